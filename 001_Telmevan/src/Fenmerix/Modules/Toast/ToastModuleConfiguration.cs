@@ -1,0 +1,12 @@
+namespace Fenmerix.Modules.Toast
+{
+	/// <summary>
+	/// Empty hook; nothing is configured for this module.
+	/// </summary>
+	public class ToastModuleConfiguration
+	{
+		public static void Initialize()
+		{
+		}
+	}
+}

@@ -1,0 +1,12 @@
+namespace FenmerixApp.Modules.Storage
+{
+	/// <summary>
+	/// Empty hook; nothing is configured for this module.
+	/// </summary>
+	public class StorageModuleConfiguration
+	{
+		public static void Initialize()
+		{
+		}
+	}
+}

@@ -1,0 +1,237 @@
+using System;
+using System.Collections.Immutable;
+using System.Linq;
+using System.Reactive;
+using System.Reactive.Linq;
+using Telmevan.Corporate.Business;
+using velneNex.Fenmerix.Extensions;
+using velneNex.Fenmerix.Logging;
+using velneNex.Fenmerix.Patterns.Feeds;
+using Uno.Serialization;
+
+namespace Telmevan.Corporate.Client
+{
+    /// <summary>
+    /// The serialized form of this class is what SetConfig parses.
+    /// </summary>
+    public class ConnectTestEndpointConfiguration
+    {
+        /// <summary>
+        /// Nullable, so a configuration that leaves it out stays null rather than false.
+        /// </summary>
+        public bool? IsLoggedIn { get; set; }
+    }
+
+    /// <summary>
+    /// Test endpoint that answers with canned provider data and ignores the request inputs, apart
+    /// from the menu id in ConcessionItemsByCategory.
+    /// </summary>
+    public class ConnectTestEndpoint : IConnectTestEndpoint, IConnectEndpoint
+    {
+        /// <summary>
+        /// The provider and serializer are factories, so each one is resolved at call time rather
+        /// than during construction.
+        /// </summary>
+        private readonly Func<IConnectTestDataProvider> _connectTestDataProvider;
+        private readonly Func<IObjectSerializer> _objectSerializer;
+        private ConnectTestEndpointConfiguration _config = new ConnectTestEndpointConfiguration();
+
+        public ConnectTestEndpoint(Func<IConnectTestDataProvider> connectTestDataProvider, Func<IObjectSerializer> objectSerializer)
+        {
+            _connectTestDataProvider = connectTestDataProvider;
+            _objectSerializer = objectSerializer;
+        }
+
+        /// <summary>
+        /// Replaces the whole configuration from a serialized string.
+        /// </summary>
+        public void SetConfig(string config)
+        {
+            try
+            {
+                Console.WriteLine($"Configuration has been set to {config}");
+                // The cast and the assignment run only after parsing succeeds. If parsing fails,
+                // the previous configuration stays in place.
+                _config = (ConnectTestEndpointConfiguration)_objectSerializer().FromString(config, typeof(ConnectTestEndpointConfiguration));
+            }
+            catch (Exception ex)
+            {
+                // The message is built lazily and only when error logging is enabled. The
+                // exception is swallowed, so callers never see the failure.
+                this.Log().ErrorIfEnabled(() => "An error occurred while setting the configuration", ex);
+            }
+        }
+        #region UserTicketing
+        /// <summary>
+        /// Expression-bodied, so every access builds a new feed. Both the input and the history
+        /// count are ignored.
+        /// </summary>
+        public CollectionFeed<(UserApplicationRequestData, int history), OrderHistoryData> TicketingOrderHistory =>
+            this.Feeds().FromAsync(async (ct, input) => (await _connectTestDataProvider().TicketingOrderHistory(ct)).OrderHistories).ToCollectionFeed();
+
+        public Intent<(UserApplicationRequestData, string, string, long), SendTicketResponseData> SendTicket => this.Intents().FromAsync(async (ct, input) => new SendTicketResponseData());
+
+        /// <summary>
+        /// Returns a one-byte placeholder array rather than a real pass file.
+        /// </summary>
+        public Intent<(ConfigurationType cinema, string name, long orderId), byte[]> WalletPass => this.Intents().FromAsync(async (ct, input) => new byte[1]);
+
+        /// <summary>
+        /// Reuses the order history data for whatever booking number is passed in.
+        /// </summary>
+        public CollectionFeed<(UserApplicationRequestData, string number), OrderHistoryData> BookingDetails =>
+            this.Feeds().FromAsync(async (ct, input) => (await _connectTestDataProvider().TicketingOrderHistory(ct)).OrderHistories).ToCollectionFeed();
+
+        #endregion UserTicketing
+
+        #region ApplicationCards
+        /// <summary>
+        /// Cards are sorted ascending by SortOrder. Cards with equal SortOrder keep the order the
+        /// provider gave them, because OrderBy is a stable sort.
+        /// </summary>
+        public Feed<UserApplicationRequestData, ImmutableList<SceneCardData>> SceneCards =>
+            this.Feeds().FromAsync(async (ct, input) => (await _connectTestDataProvider().SceneInfoResponseData(ct)).SceneInfo.Cards.OrderBy(cards => cards.SortOrder).ToImmutableList());
+
+        public Intent<(UserApplicationRequestData, string cardType, string titleId, bool favourite), Unit> AddSceneCard => this.Intents().FromAsync(async (ct, input) => Unit.Default);
+
+        public Intent<(UserApplicationRequestData, string cardType, string titleId), StatusResultData> RemoveSceneCard => this.Intents().FromAsync(async (ct, input) => new StatusResultData());
+
+        public Intent<(UserApplicationRequestData, int previousSortOrder, SceneCardData sceneCard), Unit> UpdateSceneCardSortOrder => this.Intents().FromAsync(async (ct, input) => Unit.Default);
+
+        /// <summary>
+        /// Always reports success, whatever theatre or flag is passed.
+        /// </summary>
+        public Intent<(UserApplicationRequestData, int, bool), bool> SetFavouriteTheatre => this.Intents().FromAsync(async (ct, input) => true);
+        public Feed<UserApplicationRequestData, ImmutableList<TheatreData>> FavouriteTheatres { get; }
+
+        public Intent<(UserApplicationRequestData, bool isLiked, long ContentKey), Unit> RateContent => this.Intents().FromAsync(async (ct, input) => Unit.Default);
+        #endregion ApplicationCards
+
+        #region Concession
+        public Feed<(ApplicationRequestData input, int theatreId), MenusData> Menus =>
+            this.Feeds().FromAsync(async (ct, input) => (await _connectTestDataProvider().MenuData(ct)));
+
+        public Feed<(ApplicationRequestData input, string Category, int theatreId), ImmutableList<ConcessionCategoryData>> ConcessionCategories =>
+            this.Feeds().FromAsync(async (ct, _) => (await _connectTestDataProvider().ConcessionCategories(ct)).ConcessionCategories.ToImmutableList());
+
+        public Feed<(ApplicationRequestData input, int TheatreId, string categoryId, string CategoryMenuId), CategoryItemsData> ConcessionItemsByCategory =>
+            this.Feeds().FromAsync(async (ct, input) =>
+            {
+                CategoryItemsData concessionItems;
+                // Only the CategoryMenuId chooses the data set. Exact string comparison means an
+                // id with a different number of leading zeros falls through to the default list.
+                if (input.CategoryMenuId == "0000000210")
+                {
+                    concessionItems = await _connectTestDataProvider().ConsessionCocktailsByCategory(ct);
+                }
+                else if (input.CategoryMenuId == "0000000211")
+                {
+                    concessionItems = await _connectTestDataProvider().ConsessionBeerByCategory(ct);
+                }
+                else if (input.CategoryMenuId == "0000000212")
+                {
+                    concessionItems = await _connectTestDataProvider().ConsessionAppetizersByCaregory(ct);
+                }
+                else if (input.CategoryMenuId == "0000000213")
+                {
+                    concessionItems = await _connectTestDataProvider().ConsessionAppetizersByCaregory(ct);
+                }
+                else
+                {
+                    // Any id that is not listed above gets the generic category items.
+                    concessionItems = await _connectTestDataProvider().ConcessionItemsByCategory(ct);
+                }
+                return concessionItems;
+            });
+
+        public Feed<(ApplicationRequestData input, int TheatreId), ItemDetailsData> ItemDetails =>
+            this.Feeds().FromAsync(async (ct, input) => await _connectTestDataProvider().ConsessionItemDetails(ct));
+
+        public Intent<(UserApplicationRequestData input, int orderInfo, long TheatreId, string orderKey), CreateOrderData> CreateOrder { get; }
+        public Intent<(UserApplicationRequestData input, string orderId, AddItemToOrderData item), Unit> AddItemToOrder { get; }
+        public Intent<(UserApplicationRequestData input, string orderId, int lineItemTotalQuantity), Unit> RemoveItemFromOrder { get; }
+
+        /// <summary>
+        /// Returns the same order details for every order info and front-end flag.
+        /// </summary>
+        public Feed<(UserApplicationRequestData input, Business.OrderInfo orderInfo, bool isFrontEnd), OrderDetailsResponseData> Order =>
+            this.Feeds().FromAsync(async (ct, input) => await _connectTestDataProvider().OrderDetails(ct));
+        public Intent<(UserApplicationRequestData input, string orderId, decimal tipAmount), Unit> AddTipToOrder { get; }
+        public Feed<(UserApplicationRequestData input, string orderId), OrderWindowTimesResponseData> OrderTimeWindows { get; }
+        public Feed<(UserApplicationRequestData input, string orderId), OrderWindowTimesResponseData> OrderWindowTimes { get; }
+        public Feed<(UserApplicationRequestData input, int theatreRecentOrdersBreakdown), ImmutableList<RecentOrderData>> RecentOrders { get; }
+        #endregion Concession
+
+        #region UserAccount
+
+        /// <summary>
+        /// Only the session token is copied from the provider response. All other session fields
+        /// keep their default values.
+        /// </summary>
+        public Feed<ApplicationSessionData> ApplicationSession =>
+            this.Feeds().FromAsync(async (ct) =>
+             {
+                 var apiResponse = await _connectTestDataProvider().CreateApplicationSessionResponse(ct);
+                 return new ApplicationSessionData
+                 {
+                     SessionToken = apiResponse.SessionToken
+                 };
+             }
+            );
+
+        /// <summary>
+        /// Any credentials sign in, because the request is ignored and fixed login data is
+        /// returned.
+        /// </summary>
+        public Intent<LoginRequestData, LoginData> Login =>
+            this.Intents().FromAsync(async (ct, _) => await _connectTestDataProvider().LoginData(ct));
+
+        /// <summary>
+        /// Sign-up returns the same login data as Login.
+        /// </summary>
+        public Intent<SignUpRequestData, LoginData> SignUp =>
+            this.Intents().FromAsync(async (ct, _) => await _connectTestDataProvider().LoginData(ct));
+
+        /// <summary>
+        /// Unwraps the response and returns only the ConnectUser profile.
+        /// </summary>
+        public Feed<UserApplicationRequestData, UserProfileData> UserProfile =>
+            this.Feeds().FromAsync(async (ct, _) => (await _connectTestDataProvider().UserProfileResponse(ct)).ConnectUser);
+
+        public Feed<ApplicationRequestData, string> UserAgreement =>
+            this.Feeds().FromAsync(async (ct, _) => "Sample User Agreement for testing purpose only.");
+
+        /// <summary>
+        /// Returns the provider's fixed status for any email and theatre.
+        /// </summary>
+        public Intent<(string email, string theatre), StatusResultData> ForgotPassword =>
+            this.Intents().FromAsync(async (ct, input) => await _connectTestDataProvider().StatusResultData(ct));
+
+        /// <summary>
+        /// Completes at once and clears no state.
+        /// </summary>
+        public Intent<UserApplicationRequestData, Unit> Logout =>
+            this.Intents().FromAsync(async (ct, input) => Unit.Default);
+
+        public Feed<(UserApplicationRequestData, string), OrderConfirmationData> ConfirmedOrder { get => this.Feeds().FromAsync(async (ct, _) => await _connectTestDataProvider().OrderConfirmation(ct)); }
+        public Intent<(UserApplicationRequestData, string), AcceptTicketResponseData> AcceptTicket { get; }
+        #endregion
+
+        public Intent<(ConfigurationType cinema, Guid cancellationToken), bool> CancelTicketPurchase { get; }
+        public Intent<LoginStatusRequestData, LoginStatusResponseData> LoginStatus { get; }
+
+        public Intent<(UserApplicationRequestData input, string mfaToken, string userHint), SendMFATokenResponseData> SendMFAToken { get; }
+
+        public Intent<UserApplicationRequestData, SaveUserMFAInfoResponseData> SaveUserMFAInfo { get; }
+
+        public Intent<UserApplicationRequestData, GetMfaContactNumberResponseData> GetMfaContactNumber { get; }
+
+        public Intent<UserApplicationRequestData, CancelMFATokenResponseData> CancelMFAToken { get; }
+
+        public Intent<(UserApplicationRequestData input, string mfaToken, bool rememberDevice), VerifyMFATokenResponseData> VerifyMFAToken { get; }
+
+        public Intent<UserApplicationRequestData, SkipMfaEnrollResponseData> SkipMFAEnroll { get; }
+
+        public Intent<UserApplicationRequestData, RemoveAllTrustedDevicesResponseData> RemoveAllTrustedDevices { get; }
+    }
+}

@@ -1,0 +1,15 @@
+using Telmevan.Corporate;
+using Uno;
+using Uno.Serialization;
+using Windows.UI.Xaml.Data;
+namespace Telmevan.Corporate.Client
+{
+	[Immutable, InternalsWriteableFrom("Fenmerix.Modules.Serialization")]
+	public partial class SaveUserMFAInfoRequestData
+	{
+		/// <summary>
+		/// Carries only the shared application request.
+		/// </summary>
+		public UserApplicationRequestData ApplicationRequest { get; internal set; }
+	}
+}

@@ -1,0 +1,6 @@
+namespace Telmevan.Corporate
+{
+	public sealed partial class GlobalStaticResources
+	{
+	}
+}

@@ -1,0 +1,48 @@
+#pragma warning disable 414
+
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Input;
+using Windows.UI.Xaml.Media;
+using Windows.UI.Xaml.Media.Animation;
+using Telmevan.Corporate.Converters;
+
+namespace Telmevan.Corporate
+{
+	internal static class MetadataBuilder_1042
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build()
+		{
+			return Build(null);
+		}
+
+		internal static global::Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
+		{
+			var type = parent
+				?? new Uno.UI.DataBinding.BindableType(
+					371,
+					typeof(global::Telmevan.Corporate.Views.Controls.PopupPresenter));
+
+			MetadataBuilder_004.Build(type);
+			if(parent == null)
+			{
+				type.AddActivator(CreateInstance);
+			}
+			type.AddProperty(global::Telmevan.Corporate.Views.Controls.PopupPresenter.TitleProperty);
+			type.AddProperty(global::Telmevan.Corporate.Views.Controls.PopupPresenter.TitleTemplateProperty);
+			type.AddProperty(global::Telmevan.Corporate.Views.Controls.PopupPresenter.TitleHorizontalAlignmentProperty);
+			type.AddProperty(global::Telmevan.Corporate.Views.Controls.PopupPresenter.TitleVerticalAlignmentProperty);
+			type.AddProperty(global::Telmevan.Corporate.Views.Controls.PopupPresenter.TitleMarginProperty);
+			type.AddProperty(global::Telmevan.Corporate.Views.Controls.PopupPresenter.CloseCommandProperty);
+			type.AddProperty(global::Telmevan.Corporate.Views.Controls.PopupPresenter.CloseButtonForegroundProperty);
+			return type;
+		}
+
+		private static object CreateInstance()
+		{
+			return new global::Telmevan.Corporate.Views.Controls.PopupPresenter();
+		}
+	}
+}

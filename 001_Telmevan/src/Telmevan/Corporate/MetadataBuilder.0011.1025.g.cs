@@ -1,0 +1,41 @@
+#pragma warning disable 414
+
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Input;
+using Windows.UI.Xaml.Media;
+using Windows.UI.Xaml.Media.Animation;
+using Telmevan.Corporate.Converters;
+
+namespace Telmevan.Corporate
+{
+	internal static class MetadataBuilder_1025
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build()
+		{
+			return Build(null);
+		}
+
+		internal static global::Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
+		{
+			var type = parent
+				?? new Uno.UI.DataBinding.BindableType(
+					368,
+					typeof(global::Telmevan.Corporate.Views.Content.TicketsPage));
+
+			MetadataBuilder_452.Build(type);
+			if(parent == null)
+			{
+				type.AddActivator(CreateInstance);
+			}
+			return type;
+		}
+
+		private static object CreateInstance()
+		{
+			return new global::Telmevan.Corporate.Views.Content.TicketsPage();
+		}
+	}
+}

@@ -1,0 +1,45 @@
+namespace Telmevan.Corporate
+{
+	internal static class MetadataBuilder_843
+	{
+		/// <summary>
+		/// Builds a stand-alone description for CastData with its one Name property.
+		/// </summary>
+		internal static Uno.UI.DataBinding.IBindableType Build()
+		{
+			return Build(null);
+		}
+
+		/// <summary>
+		/// A parent passed here gets Name added and no CastData activator.
+		/// </summary>
+		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
+		{
+			var builder = parent ?? new Uno.UI.DataBinding.BindableType(
+				propertiesCount: 1,
+				type: typeof(Telmevan.Corporate.Client.CastData)
+			);
+
+
+			if (parent == null)
+			{
+				builder.AddActivator(CreateInstance);
+			}
+
+
+				builder.AddProperty("Name", typeof(string), GetName, null);
+			return builder;
+		}
+
+		private static object CreateInstance()
+		{
+			return new global::Telmevan.Corporate.Client.CastData();
+		}
+
+
+		private static object GetName(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+		{
+			return ((global::Telmevan.Corporate.Client.CastData)instance).Name;
+		}
+	}
+}

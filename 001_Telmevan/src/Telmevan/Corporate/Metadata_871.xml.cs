@@ -1,0 +1,19 @@
+namespace Telmevan.Corporate
+{
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Uno.UI.BindingsGenerator", "1.0")]
+	internal static class MetadataBuilder_871
+	{
+		internal static Uno.UI.DataBinding.IBindableType Build()
+		{
+			return Build(null);
+		}
+		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
+		{
+			var instance = parent ?? new Uno.UI.DataBinding.BindableType(7, typeof(global::Telmevan.Corporate.Presentation.TabSectionViewModelBase));
+
+			global::Telmevan.Corporate.MetadataBuilder_018.Build(instance);
+
+			return instance;
+		}
+	}
+}

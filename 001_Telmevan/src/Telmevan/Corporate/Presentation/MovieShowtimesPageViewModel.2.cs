@@ -1,0 +1,304 @@
+using ApplicationFramework.Contracts;
+using ApplicationFramework.Entities;
+using ApplicationFramework.Extensions;
+using Telmevan.Corporate.Business;
+using Telmevan.Corporate.Business.Entities;
+using velneNex.Fenmerix.Concurrency;
+using velneNex.Fenmerix.Extensions;
+using velneNex.Fenmerix.Patterns.Feeds;
+using velneNex.Fenmerix.Presentation.Light;
+using System;
+using System.Collections.Immutable;
+using System.Linq;
+using System.Reactive.Linq;
+using System.Reactive.Threading.Tasks;
+using System.Threading.Tasks;
+using Fenmerix.Feeds.Building;
+using Fenmerix.Modules.Navigation;
+using Fenmerix.Navigation.Feeds;
+using Fenmerix.Navigation.Presentation;
+using Fenmerix.Navigation.Presentation.Multi;
+using Fenmerix.Web.Browser;
+
+namespace Telmevan.Corporate.Presentation
+{
+    public partial class MovieShowtimesPageViewModel
+    {
+		public MovieShowtimesPageViewModel(int movieId, DateTimeOffset? initalDate = null)
+		{
+            this.HasMore = _feeds.GetFeed(this,
+                (that => (that.TheatreListItems, that.FilteredTheatreListItems.Source())
+                    .Combine()
+                    .Select((all, filtered) => all.Length > filtered.Count)));
+
+            this.TheatreCount = _feeds.GetState(this,
+                (that => _feeds.StateFromValue(PresentationConstants.Movie.MovieTheatreDisplayCount)));
+
+            this.IsAuthenticated = _feeds.GetFeed(this,
+                (that => that._authenticationService().IsAuthenticated));
+
+            this.SelectedTheatreDate = _feeds.GetState(this,
+                (that => _feeds.StateFromFeed(that.DefaultTheatreDate)));
+
+            this.DefaultTheatreDate = _feeds.GetFeed(this,
+                (that =>
+                    _feeds.FeedFromAsync(async ct =>
+                        await that.GetDefaultTheatreDate(ct))));
+
+            this.InitiallySelectedTheatreDate = _feeds.GetFeed(this,
+                (that =>
+                {
+                    if (!that.InitialDate.HasValue)
+                    {
+                        return (that.TheatresDates, that.MovieTheatres.Select(th => th.First()))
+                            .Combine()
+                            .Select(
+                                ((theatresDates, selectedTheatre) =>
+                                {
+                                    if (theatresDates.Any(x => x.Theatre.Id == selectedTheatre?.Id))
+                                    {
+                                        var date = theatresDates
+                                            .SelectMany(td => td.DateTimes)
+                                            .Distinct()
+                                            .Safe()
+                                            .OrderBy(datetime => datetime)
+                                            .ToArray()
+                                            .First();
+
+                                        return new TheatreDate(selectedTheatre, date);
+                                    }
+
+                                    return new TheatreDate(selectedTheatre);
+                                }));
+                    }
+
+                    return (that.MovieTheatres.Select(th => th.First()), that.NowPlayingSelectedDate.Get)
+                        .Combine()
+                        .Select((theatre, date) =>
+                            new TheatreDate(theatre, date));
+                }));
+
+
+            this.SelectedDate = _feeds.GetFeed(this,
+                that => that.SelectedTheatreDate.Get
+                    .Select(theatreDate => theatreDate?.Date ?? DateTimeOffset.Now));
+
+            this.NowPlayingSelectedDate = _feeds.GetState(this,
+                that => _feeds.StateFromValue(that.InitialDate ?? DateTimeOffset.Now));
+        
+            this.Movie = _feeds.GetFeed(this, that => 
+                that._movieService().ById.With(that.MovieId));
+
+            this.ModalPromptModel = _feeds.GetFeed(this,
+                that =>
+                    that.Movie
+                        .Select(movie =>
+                            new ModalPromptItemViewModel(that, movie)));
+
+            this.TrackMovieShowtimesPage = _feeds.GetIntent(this,
+                (that =>
+                    _feeds.IntentFromAsync(
+                        async (ct, movie) =>
+                        {
+                            that.Analytics().TryTrackAction(AnalyticsKeyValues.Movie.MovieDetailsPage(movie.Name));
+                        })));
+
+            this.MovieRatingWarning = _feeds.GetFeed(this,
+                that => (that.Movie, that.SelectedTheatre)
+                    .Combine()
+                    .Select((movie, theatre) => movie.GetMovieRatingWarningFromTheatre(theatre)));
+
+            this.TheatreExperienceIcons = _feeds
+                .GetFeed(this, that => that._mediaService()
+                .ExperienceTypeImageUrls
+                .With(ImageDescription.TheatreExperienceSmallWhiteIcon)
+                .With(that.SelectedTheatre));
+
+            this.ShowModalPrompt = _feeds.GetIntent(
+                this,
+                that => _feeds.IntentFromAsync(async ct =>
+                {
+                    that.IsModalPromptOpen.Value.OnNext(true);
+
+                    return true;
+                }));
+
+            this.ShowMovieRatingWarning = _feeds.GetIntent(
+                this,
+                (that => _feeds.IntentFromAsync(async ct =>
+                    {
+                        await that._navigationController().ShowModalAsync(ct, NavigationModule.Registrations, () => new MovieRatingWarningPageViewModel(that.Movie, that.SelectedTheatre));
+                    })));
+
+            this.ShowTrailer = _feeds.GetIntent(
+                    this,
+                    (that => _feeds.IntentFromAsync(async (ct, movie) =>
+                    {
+#if !__ANDROID__
+                        await that._navigationController().NavigateToAsync(ct, new TrailerPageViewModel(movie.TrailerUrl));
+#else
+                        that._appLauncherService().Launch(that._appLauncherService().GetYouTubeLaunchOptionFromUrl(that.Movie.Current.TrailerUrl), ct);
+#endif
+                    })
+                    .Capture(that.Movie)));
+
+            this.ShowMovieDetails = _feeds.GetIntent(
+                this,
+                (that => _feeds.IntentFromAsync(async ct => await that._navigationController().NavigateToAsync(ct, () => new MovieDetailsPageViewModel(that.Movie, that.SelectedTheatre)))));
+
+            this.ShowTheatreShowtimes = _feeds.GetIntent(
+                this,
+                (that => _feeds.IntentFromAsync(async (ct, theatre) =>
+                {
+                    await that._navigationController().NavigateToAsync(ct, () => new TheatreShowtimesPageViewModel(that.SelectedTheatre, that.ToggleFavouriteForSelectedTheatre));
+                })));
+
+            this.TheatreListItems = _feeds.GetFeed(this,
+                (that => (that.Movie, that.TheatresDates, that.SelectedDate)
+                    .Combine()
+                    .Select((movie, theatresDates, selecteddate) =>
+                    {
+                        var theatres = theatresDates.Where(
+                            theatresdate => theatresdate.DateTimes.Any(date => date.Date == selecteddate.Date)).Select(theatresdate => theatresdate.Theatre).ToArray();
+                        return theatres.Safe().Select(
+                            theatre => that.CreateItemViewModel(() => new TheatreListItemAccViewModel(movie, theatre, selecteddate, that,
+                                 theatre.Id == theatres[0].Id))).ToArray();
+                    })
+                    .Where(feed => feed != null && feed.Any())));
+
+            this.FilteredTheatreListItems = _feeds.GetCollectionFeed(this,
+                (that => (that.TheatreListItems, that.TheatreCount.Get).Combine().Select((theatreListItems, count) => theatreListItems.Take(count).ToArray()).ToCollectionFeed()));
+
+            this.VistaEventCode = _feeds.GetFeed(this,
+                (that => that.Movie.Select(movie => movie.VistaEventCode)));
+
+            this.PickDate = _feeds.GetIntent(
+                this,
+                (that =>
+                {
+                    return _feeds
+                        .FromPicker<(ImmutableList<TheatreDates>, bool), TheatreDate>(that.SelectedTheatreDate, that._statePickerService(), "PickDate")
+                        .Capture(that.TheatreDatesByMovie.Select(td => td.ToImmutableList()), "PickDate")
+                        .Capture(true);
+                }));
+        
+
+            this.TheatresDatesForSelectedTheatre = _feeds.GetFeed(this,
+                (that =>
+                {
+                    if (!that.InitialDate.HasValue)
+                    {
+                        return (that.TheatresDates, that.SelectedTheatre)
+                            .Combine()
+                            .Select((theatresDates, selectedTheatre) =>
+                            {
+                                if (theatresDates.Any(x => x.Theatre.Id == selectedTheatre?.Id))
+                                {
+                                    return theatresDates.Where(theatreDate => theatreDate.Theatre.Id == selectedTheatre?.Id).Take(1).ToImmutableList();
+                                }
+
+                                return null;
+                            });
+                    }
+
+                    return (that.NowPlayingDates, that.SelectedTheatre)
+                        .Combine()
+                        .Select((dates, selectedTheatre) =>
+                            ImmutableList.Create(new TheatreDates(selectedTheatre, dates)));
+                }));
+
+            this.NowPlayingDates = _feeds.GetFeed(this,
+                (that => that._feeds.FeedFromObservable(() =>
+                {
+                    var localDate = Schedulers.Default.Now.LocalDateTime.Date;
+                    return Observable
+                                .Timer(localDate.AddDays(1) - Schedulers.Default.Now.LocalDateTime, TimeSpan.FromDays(1), Schedulers.Default)
+                                .Select(_ => DateHelper.GetFutureDays(7).ToImmutableList())
+                                .StartWith(DateHelper.GetFutureDays(7).ToImmutableList());
+                })));
+
+            this.MovieTheatres = _feeds.GetFeed(this,
+                (that => that.TheatreDatesByMovie
+                    .Select(theatresDates =>
+                        theatresDates.Safe().Select(th => th.Theatre).ToImmutableList())));
+
+            this.TheatreDatesByMovie = _feeds.GetFeed(this,
+                (that => that._theatreService().TheatreDatesByMovie.With(that.MovieId)));
+
+            this.TheatresDates = _feeds.GetFeed(this,
+                (that => that.TheatreDatesByMovie
+                    .Select(theatresDates => theatresDates.Safe().Where(theatreDates => theatreDates.DateTimes.Safe().Any()).ToImmutableList())));
+
+            this.ShowImdbRating = _feeds.GetIntent(
+                this,
+                (that => _feeds.IntentFromAsync(async (ct, movie) =>
+                    {
+                        await that._browserService().NavigateToAsync(ct, new Uri(movie.ImdbUrl), default(DesiredViewSize));
+                    })
+                    .Capture(that.Movie)));
+
+            this.ShowMetacriticRating = _feeds.GetIntent(
+                this,
+                (that => _feeds.IntentFromAsync(async (ct, movie) =>
+                {
+                    await that._browserService().NavigateToAsync(ct, new Uri(movie.MetacriticUrl), default(DesiredViewSize));
+                })
+                    .Capture(that.Movie)));
+
+            this.ForceRefreshCommand = _feeds.GetIntent(this,
+                (that => _feeds.IntentFromAsync(
+                    async ct =>
+                    {
+                        that.Analytics().TryTrackAction(AnalyticsKeyValues.Movie.PullToRefreshTapped);
+
+                        var feedRefreshCompletion = that.ForceRefresh
+                            .Raise()
+                            .GetAndObserveStatus()
+                            .Where(s => s.Progress == FeedProgress.Completed)
+                            .FirstAsync(ct);
+
+                        var minimumWaitTask = Task.Delay(TimeSpan.FromSeconds(3), ct);
+
+                        await Task.WhenAny(feedRefreshCompletion, minimumWaitTask);
+                    })));
+
+            this.ShowLoginPage = _feeds.GetIntent(
+                this,
+                (that => _feeds.IntentFromAsync(
+                    async ct =>
+                    {
+                        await that._navigationController().ShowModalAsync(ct, NavigationModule.Registrations, () => new SocialLoginPageViewModel(false, false, true, null));
+
+                        // When refreshed back to this page, hide the modal prompt.
+                        that.IsModalPromptOpen.Value.OnNext(false);
+                    })));
+
+            this.GetDeviceLanguage = _feeds.GetFeed(this,
+                (that => that._feeds.FeedFromValue(that._languageProvider().GetCurrentLanguage(LanguageType.English))));
+
+            this.ShowSceneWebsite = _feeds.GetIntent(
+                this,
+                (that => _feeds.IntentFromAsync(async ct =>
+                {
+                    var movieByScene = await that._movieService().CompleteListAllMovies
+                        .Where(movie => movie.CanBookOnline)
+                        .GetOrThrowException(ct);
+
+                    // Give priority to common coming soon movies first
+                    var telmevanComingSoonExpectedMovie = movieByScene.Where(movie => CommonMovieProperties.IsTelmevanComingSoon(movie.MovieFormat, movie.VistaEventCode)).FirstOrDefault();
+                    var expectedMovie = telmevanComingSoonExpectedMovie ??
+                        movieByScene.Where(movie => movie.Status == MovieStatus.ComingSoon && movie.Theatres.Any()).FirstOrDefault();
+
+                    if (expectedMovie == null)
+                    {
+                        throw ContentException.NotFound;
+                    }
+
+                    await that._browserService().NavigateToAsync(ct, new Uri($"{URLConstants.Scene.HomepageURL}{(await that.GetDeviceLanguage.GetOrThrowException(ct) == LanguageType.English ? string.Empty : URLConstants.Scene.FrenchUrlSuffix)}"),
+                        DesiredViewSize.FullScreen);
+                })));
+
+            this.Ctor(movieId, initalDate);
+        }
+    }
+}

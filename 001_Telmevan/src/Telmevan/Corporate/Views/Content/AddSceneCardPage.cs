@@ -1,0 +1,8 @@
+namespace Telmevan.Corporate.Views.Content {
+	public sealed partial class AddSceneCardPage : global::Windows.UI.Xaml.Controls.Page {
+		public AddSceneCardPage()
+		{
+			this.InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,14 @@
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+
+namespace Telmevan.Corporate.Views.Content
+{
+
+	public sealed partial class CreateTwitterAccountPage : Page
+	{
+		public CreateTwitterAccountPage()
+		{
+			this.InitializeComponent();
+		}
+	}
+}

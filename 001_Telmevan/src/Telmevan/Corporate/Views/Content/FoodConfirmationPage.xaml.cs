@@ -1,0 +1,19 @@
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Documents;
+using Windows.UI.Xaml.Media;
+using Windows.UI.Xaml.Data;
+using Telmevan.Models.Transactions.Core;
+using Fenmerix.Navigation.UWP;
+using Windows.UI.Text;
+
+namespace Telmevan.Corporate.Views.Content
+{
+	public sealed partial class FoodConfirmationPage : Windows.UI.Xaml.Controls.Page
+	{
+		public FoodConfirmationPage()
+		{
+			this.InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace Telmevan.Corporate.Views.Content
+{
+    public sealed partial class FoodTicketTemplate : global::Windows.UI.Xaml.Controls.UserControl
+    {
+		public FoodTicketTemplate()
+		{
+			this.InitializeComponent();
+		}
+	}
+}

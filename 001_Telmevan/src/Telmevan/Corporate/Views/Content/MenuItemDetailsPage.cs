@@ -1,0 +1,27 @@
+namespace Telmevan.Corporate.Views.Content
+{
+	using Windows.Foundation;
+	using Windows.UI.Xaml;
+	using Windows.UI.Xaml.Controls;
+	using Windows.UI.Xaml.Controls.Primitives;
+	using Windows.UI.Xaml.Data;
+	using Windows.UI.Xaml.Documents;
+	using Windows.UI.Xaml.Input;
+	using Windows.UI.Xaml.Media;
+	using Windows.UI.Xaml.Media.Animation;
+	using Fenmerix.View.Converters;
+	using Telmevan.Corporate.Views.Controls;
+	using Fenmerix.View.Controls;
+	using Fenmerix.View.ViewModels;
+	using Telmevan.Corporate.ApplicationFramework.Controls;
+	using Telmevan.Corporate.Views.ViewModels;
+
+    public sealed partial class MenuItemDetailsPage : global::Windows.UI.Xaml.Controls.Page
+    {
+        public MenuItemDetailsPage()
+        {
+            this.InitializeComponent();
+        }
+    }
+
+}

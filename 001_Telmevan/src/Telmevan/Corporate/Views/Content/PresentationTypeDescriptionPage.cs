@@ -1,0 +1,20 @@
+using Uno;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Media;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Markup;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
+using Telmevan.Corporate.Views.Controls;
+
+
+namespace Telmevan.Corporate.Views.Content
+{
+	public sealed partial class PresentationTypeDescriptionPage : global::Windows.UI.Xaml.Controls.Page
+	{
+		public PresentationTypeDescriptionPage()
+		{
+			this.InitializeComponent();
+		}
+	}
+}

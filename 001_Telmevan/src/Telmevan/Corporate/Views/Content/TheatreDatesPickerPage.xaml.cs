@@ -1,0 +1,22 @@
+using Telmevan.Corporate.ViewModels;
+using Telmevan.Corporate.ViewModels.Content;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+using Windows.UI;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Media;
+using Windows.UI.Xaml.Navigation;
+using Fenmerix.ViewExtensions;
+using Fenmerix.View.Mvvm;
+
+namespace Telmevan.Corporate.Views.Content
+{
+    public sealed partial class TheatreDatesPickerPage : Page
+    {
+        public TheatreDatesPickerPage()
+        {
+            this.InitializeComponent();
+        }
+    }
+}

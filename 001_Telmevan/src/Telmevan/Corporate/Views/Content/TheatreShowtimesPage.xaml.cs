@@ -1,0 +1,10 @@
+namespace Telmevan.Corporate.Views.Content
+{
+	public sealed partial class TheatreShowtimesPage : Windows.UI.Xaml.Controls.Page
+	{
+		public TheatreShowtimesPage()
+		{
+			this.InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace Telmevan.Corporate.Views.Content
+{
+	public sealed partial class TicketsPage : global::Windows.UI.Xaml.Controls.Page
+	{
+		public TicketsPage()
+		{
+			this.InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace Telmevan.Corporate.Views.Content
+{
+	public sealed partial class UserAgreementPage
+	{
+		public UserAgreementPage()
+		{
+			InitializeComponent();
+		}
+	}
+}

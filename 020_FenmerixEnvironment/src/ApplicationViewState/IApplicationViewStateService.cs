@@ -1,0 +1,12 @@
+using System;
+
+namespace Fenmerix.Environment.ApplicationViewState
+{
+	public interface IApplicationViewStateService
+	{
+		/// <summary>
+		/// The name labels the state; the builder adds its conditions.
+		/// </summary>
+		void RegisterState(string name, Action<IViewStateBuilder> builder);
+	}
+}

@@ -1,0 +1,16 @@
+using velneNex.Fenmerix.Patterns.Feeds.Intents;
+
+namespace velneNex.Fenmerix.Extensions
+{
+	public static class IntentExecutionStatusExtensions
+	{
+		public static bool HasParameters(this IntentExecutionStatus status)
+			=> status.State > IntentExecutionStatusState.NotStarted;
+
+		/// <summary>
+		/// True for ResultCompleted and every state ordered after it.
+		/// </summary>
+		public static bool IsFinal(this IntentExecutionStatus status)
+			=> status.State >= IntentExecutionStatusState.ResultCompleted;
+	}
+}

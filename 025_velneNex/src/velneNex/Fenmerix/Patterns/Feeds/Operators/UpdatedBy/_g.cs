@@ -1,0 +1,77 @@
+using Windows.UI.Xaml;
+using Fenmerix;
+using Fenmerix.Builders;
+using Fenmerix.Feeds;
+using Fenmerix.Feeds.Operators.UpdatedBy;
+using velneNex.Fenmerix.Patterns.Feeds.Building;
+using velneNex.Fenmerix.Patterns.Feeds.Diagnostics;
+using velneNex.Fenmerix.Patterns.Feeds.Mutators;
+using velneNex.Fenmerix.Patterns.Feeds.Mutators.Configurations;
+using System.Collections.Immutable;
+using Uno.Extensions;
+using Uno.Threading;
+using Uno.Threading.Tasks;
+using velneNex.Fenmerix.Patterns.Feeds.Diagnostics.Eventing;
+using velneNex.Fenmerix.Patterns.Feeds.Diagnostics.Introspection;
+using velneNex.Fenmerix.Patterns.Feeds.Diagnostics.Introspection.Operators;
+using Fenmerix.Patterns.Collections;
+using Fenmerix.Patterns.Contracts;
+using System;
+using System.Linq;
+using System.Reactive;
+using System.Reactive.Concurrency;
+using System.Reactive.Disposables;
+using velneNex.Fenmerix.Patterns.Feeds.Collections.CopyOnWrite;
+using velneNex.Fenmerix.Patterns.Feeds.Operators.PageCopyOnWrite;
+using velneNex.Fenmerix.Patterns.Feeds.Operators;
+using velneNex.Fenmerix.Patterns.Feeds.Operators.Contracts;
+using velneNex.Fenmerix.Patterns.Feeds.Operators.Builders;
+using velneNex.Fenmerix.Patterns.Feeds.Operators.Protocols;
+using velneNex.Fenmerix.Patterns.Feeds.Operators.Protocols.SelectAsyncIgnoreStale;
+using Uno.Collections;
+using Fenmerix.Patterns.Laziness;
+using velneNex.Fenmerix.Patterns.Feeds.Equality;
+using velneNex.Fenmerix.Patterns.Feeds.Extensions.CodeGeneration.StubsExtensions;
+using Fenmerix.Generics;
+using velneNex.Fenmerix.Patterns.Feeds.Extensions;
+using velneNex.Fenmerix.Diagnostics.Helpers;
+
+namespace velneNex.Fenmerix.Patterns.Feeds.Operators.UpdatedBy
+{
+	internal class MutationTrackingHandler : IProgressReporter, IDisposable
+	{
+		private PropagationStatus _status;
+
+		public PropagationTracker Tracker { get; }
+
+		public string Name { get; } = "Mutator";
+
+		public MutationTrackingHandler(PropagationTracker tracker, IScheduler reportScheduler)
+		{
+			Tracker = new PropagationTracker(tracker, (IProgressReporter)this, reportScheduler);
+			Tracker.Initialize(Enumerable.Empty<IProgressReporter>());
+			_status = PropagationStatus.Unknown;
+			tracker.AddChild(this);
+		}
+
+		public void SetProgress(FeedProgress progress)
+		{
+			Tracker.Report(_status = _status.WithProgress(progress));
+		}
+
+		public void SetError(Exception error)
+		{
+			Tracker.Report(_status = _status.WithError(error));
+		}
+
+		public void Complete()
+		{
+			Tracker.Report(_status = PropagationStatus.Done);
+		}
+
+		public void Dispose()
+		{
+			Tracker.RemoveChild(this);
+		}
+	}
+}

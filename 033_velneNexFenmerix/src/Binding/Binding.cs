@@ -1,0 +1,26 @@
+using System;
+
+namespace velneNex.Fenmerix.Binding
+{
+	/// <summary>
+	/// Inherited and allowed once per class.
+	/// </summary>
+	[System.AttributeUsage(System.AttributeTargets.Class, Inherited = true, AllowMultiple = false)]
+	public sealed class BindableAttribute : Attribute
+	{
+		public BindableAttribute()
+		{
+		}
+	}
+
+	/// <summary>
+	/// Applies to fields only, once per field.
+	/// </summary>
+	[System.AttributeUsage(System.AttributeTargets.Field, Inherited = true, AllowMultiple = false)]
+	public sealed class NonBindableAttribute : Attribute
+	{
+		public NonBindableAttribute()
+		{
+		}
+	}
+}

@@ -1,0 +1,7 @@
+namespace Fenmerix.Social.Authentication
+{
+	public abstract class SocialUser
+	{
+		public string Id { get; set; }
+	}
+}

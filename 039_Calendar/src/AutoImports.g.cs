@@ -1,0 +1,17 @@
+global using Android.App;
+global using Android.Content;
+global using Android.OS;
+global using Android.Runtime;
+global using Android.Views;
+global using Android.Widget;
+global using Microsoft.Extensions.Logging;
+global using System;
+global using System.Collections.Generic;
+global using System.Linq;
+global using System.Reactive.Concurrency;
+global using System.Text;
+global using System.Threading;
+global using System.Threading.Tasks;
+global using Fenmerix.Social.Calendar;
+global using Uno.Extensions;
+global using Uno.Logging;

@@ -1,0 +1,13 @@
+namespace velneNex.Fenmerix.Presentation.Light
+{
+	using velneNex.Fenmerix.Client.Commands;
+	using velneNex.Fenmerix.Client.ComponentModel;
+
+	/// <summary>
+	/// App-wide default setup applied to every user command before the caller's own configuration.
+	/// </summary>
+	public interface ICommandConfigurator
+	{
+		IAsyncCommandBuilder2<TParam, TResult> Configure<TParam, TResult>(ViewModelBase vm, IAsyncCommandBuilder2<TParam, TResult> builder);
+	}
+}

@@ -1,0 +1,68 @@
+using System;
+using System.Reactive.Linq;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Microsoft.Extensions.Logging;
+using Uno.Extensions;
+using Uno.Logging;
+using System.Reactive.Concurrency;
+
+namespace Fenmerix.View.Extensions
+{
+    public class TextBoxAutoFocusBehavior
+    {
+        /// <summary>
+        /// Lazy defers creating the logger until the first error is reported.
+        /// </summary>
+        private static readonly Lazy<ILogger> _log = new Lazy<ILogger>(() => typeof(TextBoxAutoFocusBehavior).Log());
+
+        public static bool GetIsAutoFocus(TextBox obj)
+        {
+            return (bool)obj.GetValue(IsAutoFocusProperty);
+        }
+
+        public static void SetIsAutoFocus(TextBox obj, bool value)
+        {
+            obj.SetValue(IsAutoFocusProperty, value);
+        }
+
+        public static readonly DependencyProperty IsAutoFocusProperty =
+            DependencyProperty.RegisterAttached("IsAutoFocus", typeof(bool), typeof(TextBoxAutoFocusBehavior),
+                new PropertyMetadata(null, IsAutoFocusChanged));
+
+        private static void IsAutoFocusChanged(object dependencyObject, DependencyPropertyChangedEventArgs eventArgs)
+        {
+            var textBox = dependencyObject as TextBox;
+
+            RequestFocus(textBox);
+
+            if (eventArgs != null && (bool)eventArgs.NewValue)
+            {
+                // Loaded is raised each time the field enters the visual tree again, so focus is
+                // requested on every showing, not only once.
+                Observable
+                    .FromEventPattern<RoutedEventHandler, RoutedEventArgs>(
+                        h => textBox.Loaded += h,
+                        h => textBox.Loaded -= h, Scheduler.Immediate)
+                    .Do(args => RequestFocus(args.Sender as TextBox))
+                    .Subscribe(_ => { },
+                        err =>
+                        {
+                            var log = _log.Value;
+                            // Checking the level first skips formatting the message and stack
+                            // trace when debug logging is off.
+                            if (log.IsEnabled(LogLevel.Debug))
+                            {
+                                log.DebugFormat("{0}: TextBoxAutoFocusBehavior Loaded error: {1} ; {2}", textBox.Name, err.Message, err.StackTrace);
+                            }
+                        });
+            }
+        }
+
+        private static void RequestFocus(TextBox textBox)
+        {
+            // A null field, as from a non-TextBox target, is ignored.
+            textBox?.Focus(FocusState.Programmatic);
+        }
+    }
+}
