@@ -1,8 +1,12 @@
 #!/usr/bin/env python3
 """Keeps the out-lists (build/NNN.props) in step with what compiles.
 
-  outlist.py refresh   start from every file not held out by hand, build, hold out each file
-                       that shows an error, and build again until the build is green
+  outlist.py refresh [PREFIX ...]
+                       start from every file not held out by hand, build, hold out each file
+                       that shows an error, and build again until the build is green. With
+                       prefixes (such as ../012_velneNex/ or ../001_Telmevan/src/Telmevan/
+                       Corporate/Client/), only the files under them move in or out; an error
+                       in any other file stops it, and the README is left as it is.
   outlist.py show      count the files each part holds out
   outlist.py readme    write the README's list of the files held out
 
@@ -75,18 +79,22 @@ def reason(errs):
     return f'{AUTO}: {code}{what}'.replace('--', '- -')
 
 
-def refresh():
-    entries = {s: w for s, w in read_all().items() if not w.startswith(AUTO)}
+def refresh(*scope):
+    def mine(spec):
+        return not scope or any(spec.startswith(p) for p in scope)
+    entries = {s: w for s, w in read_all().items() if not (w.startswith(AUTO) and mine(s))}
     for round_ in range(1, 40):
         write_all(entries)
         errors, other = build()
-        stray = [p for p in errors if not p.startswith(ROOT + '/0')]
+        stray = [p for p in errors
+                 if not p.startswith(ROOT + '/0') or not mine('../' + os.path.relpath(p, ROOT))]
         if stray or (other and not errors):
-            print('errors outside the parts:', *(stray or other)[:20], sep='\n  ')
+            print('errors outside the scope:', *(stray or other)[:20], sep='\n  ')
             return 1
         if not errors:
             print(f'green after {round_} builds; {len(entries)} files held out')
-            readme()
+            if not scope:
+                readme()
             return 0
         for path, errs in errors.items():
             spec = '../' + os.path.relpath(path, ROOT)
@@ -126,4 +134,5 @@ def show():
 
 
 if __name__ == '__main__':
-    sys.exit({'refresh': refresh, 'show': show, 'readme': readme}[sys.argv[1] if len(sys.argv) > 1 else 'show']())
+    verb = sys.argv[1] if len(sys.argv) > 1 else 'show'
+    sys.exit({'refresh': refresh, 'show': show, 'readme': readme}[verb](*sys.argv[2:]))
