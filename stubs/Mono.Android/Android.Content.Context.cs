@@ -21,6 +21,23 @@ namespace Android.Content
 	}
 }
 
+namespace Android.Content
+{
+	public partial class Intent : Java.Lang.Object
+	{
+		public Intent() { }
+	}
+}
+
+namespace Android.Content.PM
+{
+	public enum Permission
+	{
+		Denied = -1,
+		Granted = 0,
+	}
+}
+
 namespace Android.Views
 {
 	public partial class ContextThemeWrapper : Android.Content.ContextWrapper
@@ -37,6 +54,18 @@ namespace Android.App
 	{
 		public Activity() { }
 		protected Activity(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+		public virtual Android.Content.Intent Intent { get; set; }
+
+		protected virtual void OnCreate(Android.OS.Bundle savedInstanceState) { }
+		protected virtual void OnStart() { }
+		protected virtual void OnResume() { }
+		protected virtual void OnPause() { }
+		protected virtual void OnStop() { }
+		protected virtual void OnDestroy() { }
+		protected virtual void OnNewIntent(Android.Content.Intent intent) { }
+
+		public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] grantResults) { }
 	}
 
 	public partial class Application : Android.Content.ContextWrapper
