@@ -1,0 +1,99 @@
+// Stand-in for the Uno helper library (Uno.Core): Option and Option<T>, a value that is either
+// Some(value) or None. Options are reference types; callers test them for null as well.
+using System;
+using System.Collections.Generic;
+
+namespace Uno
+{
+	/// <summary>
+	/// An optional value without its type: either Some (with a value, which may itself be null) or None.
+	/// </summary>
+	public abstract class Option
+	{
+		internal Option()
+		{
+		}
+
+		public static Option<T> Some<T>(T value) => new Option<T>(true, value);
+
+		public static Option<T> None<T>() => Option<T>.None();
+
+		/// <summary>
+		/// True when this option has a value.
+		/// </summary>
+		public abstract bool MatchSome();
+
+		/// <summary>
+		/// True when this option has a value; the value is given in <paramref name="value"/>.
+		/// </summary>
+		public abstract bool MatchSome(out object value);
+
+		public bool MatchNone() => !MatchSome();
+
+	}
+
+	/// <summary>
+	/// An optional value of type <typeparamref name="T"/>.
+	/// </summary>
+	public sealed class Option<T> : Option, IEquatable<Option<T>>
+	{
+		private static readonly Option<T> _none = new Option<T>(false, default(T));
+
+		private readonly bool _hasValue;
+		private readonly T _value;
+
+		internal Option(bool hasValue, T value)
+		{
+			_hasValue = hasValue;
+			_value = value;
+		}
+
+		public static Option<T> None() => _none;
+
+		public override bool MatchSome() => _hasValue;
+
+		public override bool MatchSome(out object value)
+		{
+			value = _hasValue ? (object)_value : null;
+			return _hasValue;
+		}
+
+		public bool MatchSome(out T value)
+		{
+			value = _hasValue ? _value : default(T);
+			return _hasValue;
+		}
+
+		public T SomeOrDefault() => _hasValue ? _value : default(T);
+
+		public T SomeOrDefault(T defaultValue) => _hasValue ? _value : defaultValue;
+
+		public Option<TResult> Map<TResult>(Func<T, TResult> selector)
+			=> _hasValue ? Option.Some(selector(_value)) : Option<TResult>.None();
+
+		public static explicit operator T(Option<T> option) => option == null ? default(T) : option.SomeOrDefault();
+
+		public bool Equals(Option<T> other)
+		{
+			if (ReferenceEquals(this, other))
+			{
+				return true;
+			}
+			if (other is null || _hasValue != other._hasValue)
+			{
+				return false;
+			}
+			return !_hasValue || EqualityComparer<T>.Default.Equals(_value, other._value);
+		}
+
+		public override bool Equals(object obj) => obj is Option<T> other && Equals(other);
+
+		public override int GetHashCode() => _hasValue ? EqualityComparer<T>.Default.GetHashCode(_value) ^ 0x5a5a : 0;
+
+		public static bool operator ==(Option<T> left, Option<T> right) => left is null ? right is null : left.Equals(right);
+
+		public static bool operator !=(Option<T> left, Option<T> right) => !(left == right);
+
+		public override string ToString() => _hasValue ? $"Some({_value})" : "None";
+	}
+}
