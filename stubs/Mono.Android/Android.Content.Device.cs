@@ -1,0 +1,244 @@
+// Stand-in for the Android runtime for .NET: the state of the stand-in device that every context
+// shares (application info, resources, assets, content resolver, system services, preferences,
+// broadcast receivers, the stack of running activities) and what the device does when an app
+// starts an activity or sends a broadcast.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Android.App;
+
+namespace Android.Content
+{
+	internal static class Device
+	{
+		private static readonly object s_gate = new object();
+		private static readonly Dictionary<string, ISharedPreferences> s_preferences = new Dictionary<string, ISharedPreferences>();
+		private static readonly Dictionary<string, Java.Lang.Object> s_services = new Dictionary<string, Java.Lang.Object>();
+		private static readonly List<(BroadcastReceiver receiver, IntentFilter filter)> s_receivers = new List<(BroadcastReceiver, IntentFilter)>();
+		private static readonly List<IComponentCallbacks> s_componentCallbacks = new List<IComponentCallbacks>();
+		private static readonly List<Activity> s_activities = new List<Activity>();
+		private static string s_dataRoot;
+
+		public static string DataRoot
+		{
+			get => s_dataRoot ?? (s_dataRoot = Path.Combine(Path.GetTempPath(), "android-stand-in", PackageName));
+			set => s_dataRoot = value;
+		}
+
+		public static string PackageName
+		{
+			get
+			{
+				var ns = Android.App.Application.Context?.GetType().Namespace;
+				return string.IsNullOrEmpty(ns) ? "app" : ns.ToLowerInvariant();
+			}
+		}
+
+		public static Android.Content.PM.ApplicationInfo ApplicationInfo { get; } = new Android.Content.PM.ApplicationInfo();
+		public static Android.Content.Res.AssetManager Assets { get; } = new Android.Content.Res.AssetManager();
+		public static ContentResolver ContentResolver { get; } = new ContentResolver();
+		public static Android.Content.PM.PackageManager PackageManager { get; } = new Android.Content.PM.PackageManager();
+		public static Android.Content.Res.Resources Resources { get; } = new Android.Content.Res.Resources();
+		public static Android.Content.Res.Resources.Theme Theme { get; } = new Android.Content.Res.Resources.Theme();
+		public static Android.Views.Display Display { get; } = new Android.Views.Display();
+		public static Java.Util.Concurrent.IExecutor MainExecutor { get; } = new MainLooperExecutor();
+
+		public static Java.IO.File Folder(string relative)
+		{
+			var path = Path.Combine(DataRoot, relative.Replace('/', Path.DirectorySeparatorChar));
+			Directory.CreateDirectory(path);
+			return new Java.IO.File(path);
+		}
+
+		public static ISharedPreferences GetSharedPreferences(string name)
+		{
+			lock (s_gate)
+			{
+				if (!s_preferences.TryGetValue(name ?? string.Empty, out var preferences))
+				{
+					s_preferences[name ?? string.Empty] = preferences = new MemorySharedPreferences();
+				}
+				return preferences;
+			}
+		}
+
+		public static Android.Content.PM.Permission CheckPermission(string permission) => Android.Content.PM.Permission.Granted;
+
+		public static Java.Lang.Object GetSystemService(Context context, string name)
+		{
+			lock (s_gate)
+			{
+				if (!s_services.TryGetValue(name, out var service))
+				{
+					service = CreateService(name);
+					if (service != null)
+					{
+						s_services[name] = service;
+					}
+				}
+				return service;
+			}
+		}
+
+		private static Java.Lang.Object CreateService(string name)
+		{
+			switch (name)
+			{
+				case Context.WindowService: return new Android.Views.WindowManagerImpl();
+				case Context.InputMethodService: return new Android.Views.InputMethods.InputMethodManager();
+				case Context.LocationService: return new Android.Locations.LocationManager();
+				case Context.ConnectivityService: return new Android.Net.ConnectivityManager();
+				case Context.DownloadService: return new Android.App.DownloadManager();
+				case Context.NotificationService: return new Android.App.NotificationManager();
+				default: return null;
+			}
+		}
+
+		public static Intent RegisterReceiver(BroadcastReceiver receiver, IntentFilter filter)
+		{
+			lock (s_gate)
+			{
+				s_receivers.Add((receiver, filter));
+			}
+			return null;
+		}
+
+		public static void UnregisterReceiver(BroadcastReceiver receiver)
+		{
+			lock (s_gate)
+			{
+				if (s_receivers.RemoveAll(r => r.receiver == receiver) == 0)
+				{
+					throw new Java.Lang.IllegalArgumentException("Receiver not registered: " + receiver);
+				}
+			}
+		}
+
+		// A broadcast reaches each receiver whose filter has its action, on the main looper.
+		public static void SendBroadcast(Context context, Intent intent)
+		{
+			BroadcastReceiver[] receivers;
+			lock (s_gate)
+			{
+				receivers = s_receivers.Where(r => r.filter?.HasAction(intent.Action) ?? false).Select(r => r.receiver).ToArray();
+			}
+			var handler = new Android.OS.Handler(Android.OS.Looper.MainLooper);
+			foreach (var receiver in receivers)
+			{
+				handler.Post(() => receiver.OnReceive(context, intent));
+			}
+		}
+
+		public static void RegisterComponentCallbacks(IComponentCallbacks callback)
+		{
+			lock (s_gate)
+			{
+				s_componentCallbacks.Add(callback);
+			}
+		}
+
+		public static void UnregisterComponentCallbacks(IComponentCallbacks callback)
+		{
+			lock (s_gate)
+			{
+				s_componentCallbacks.Remove(callback);
+			}
+		}
+
+		public static void OnActivityCreated(Activity activity)
+		{
+			lock (s_gate)
+			{
+				s_activities.Remove(activity);
+				s_activities.Add(activity);
+			}
+		}
+
+		public static void OnActivityResumed(Activity activity) { }
+
+		public static void OnActivityDestroyed(Activity activity)
+		{
+			lock (s_gate)
+			{
+				s_activities.Remove(activity);
+			}
+		}
+
+		private static Activity TopActivity(Activity except = null)
+		{
+			lock (s_gate)
+			{
+				return s_activities.LastOrDefault(a => a != except && !a.IsDestroyed && !a.IsFinishing);
+			}
+		}
+
+		// An activity of the app is created and brought up on the main looper, over the activity
+		// that was on top. Any other intent goes to another app of the device, which is not here:
+		// the device writes it to the console, and a caller waiting for a result gets Canceled, as
+		// when the user comes back without doing anything.
+		public static void StartActivity(Context context, Intent intent, int requestCode, Activity caller)
+		{
+			var handler = new Android.OS.Handler(Android.OS.Looper.MainLooper);
+			var type = intent?.Component?.Type;
+			if (type != null && typeof(Activity).IsAssignableFrom(type))
+			{
+				Console.WriteLine($"Android: start activity {type.FullName}");
+				handler.Post(() =>
+				{
+					var below = TopActivity();
+					if (below != null && below.IsResumed)
+					{
+						below.PerformPause();
+					}
+					var activity = Activity.Create(type);
+					activity.Intent = intent;
+					activity.ResultTarget = requestCode >= 0 ? caller : null;
+					activity.ResultRequestCode = requestCode;
+					activity.PerformCreate(null);
+					activity.PerformStart();
+					activity.PerformResume();
+				});
+				return;
+			}
+
+			Console.WriteLine($"Android: start activity {intent}");
+			if (requestCode >= 0 && caller != null)
+			{
+				handler.Post(() => caller.PerformActivityResult(requestCode, Result.Canceled, null));
+			}
+		}
+
+		public static void Finish(Activity activity, Result resultCode, Intent data)
+		{
+			if (activity.IsDestroyed)
+			{
+				return;
+			}
+			var wasOnTop = activity.IsResumed;
+			if (activity.IsResumed)
+			{
+				activity.PerformPause();
+			}
+			if (activity.ResultTarget != null && activity.ResultRequestCode >= 0)
+			{
+				activity.ResultTarget.PerformActivityResult(activity.ResultRequestCode, resultCode, data);
+			}
+			if (wasOnTop)
+			{
+				var below = TopActivity(activity);
+				if (below != null && !below.IsResumed)
+				{
+					below.PerformResume();
+				}
+			}
+			activity.PerformStop();
+			activity.PerformDestroy();
+		}
+
+		private sealed class MainLooperExecutor : Java.Lang.Object, Java.Util.Concurrent.IExecutor
+		{
+			public void Execute(Java.Lang.IRunnable command) => new Android.OS.Handler(Android.OS.Looper.MainLooper).Post(command);
+		}
+	}
+}
