@@ -1,0 +1,131 @@
+// Stand-in for Universal Image Loader for Android (Com.Nostra13.Universalimageloader): the loader
+// singleton, its configuration and the memory and disk caches it is configured with. Images are
+// not fetched or decoded here; Uno's image sources load through the Uno.UI stand-in.
+using System;
+using Android.Content;
+
+namespace Com.Nostra13.Universalimageloader.Cache.Memory
+{
+	public partial interface IMemoryCache : Android.Runtime.IJavaObject
+	{
+	}
+}
+
+namespace Com.Nostra13.Universalimageloader.Cache.Memory.Impl
+{
+	public partial class UsingFreqLimitedMemoryCache : Java.Lang.Object, Com.Nostra13.Universalimageloader.Cache.Memory.IMemoryCache
+	{
+		public UsingFreqLimitedMemoryCache(int sizeLimit) { SizeLimit = sizeLimit; }
+
+		public int SizeLimit { get; }
+	}
+}
+
+namespace Com.Nostra13.Universalimageloader.Cache.Disc
+{
+	public partial interface IDiskCache : Android.Runtime.IJavaObject
+	{
+	}
+}
+
+namespace Com.Nostra13.Universalimageloader.Cache.Disc.Naming
+{
+	public partial interface IFileNameGenerator : Android.Runtime.IJavaObject
+	{
+		string Generate(string imageUri);
+	}
+
+	public partial class Md5FileNameGenerator : Java.Lang.Object, IFileNameGenerator
+	{
+		public string Generate(string imageUri)
+		{
+			using (var md5 = System.Security.Cryptography.MD5.Create())
+			{
+				var hash = md5.ComputeHash(System.Text.Encoding.UTF8.GetBytes(imageUri ?? string.Empty));
+				return new System.Numerics.BigInteger(hash, isUnsigned: true, isBigEndian: true).ToString("D");
+			}
+		}
+	}
+}
+
+namespace Com.Nostra13.Universalimageloader.Cache.Disc.Impl
+{
+	public partial class UnlimitedDiskCache : Java.Lang.Object, Com.Nostra13.Universalimageloader.Cache.Disc.IDiskCache
+	{
+		public UnlimitedDiskCache(Java.IO.File cacheDir) { Directory = cacheDir; }
+
+		public Java.IO.File Directory { get; }
+	}
+}
+
+namespace Com.Nostra13.Universalimageloader.Cache.Disc.Impl.Ext
+{
+	public partial class LruDiskCache : Java.Lang.Object, Com.Nostra13.Universalimageloader.Cache.Disc.IDiskCache
+	{
+		public LruDiskCache(Java.IO.File cacheDir, Com.Nostra13.Universalimageloader.Cache.Disc.Naming.IFileNameGenerator fileNameGenerator, long cacheMaxSize)
+		{
+			Directory = cacheDir;
+			FileNameGenerator = fileNameGenerator;
+			CacheMaxSize = cacheMaxSize;
+		}
+
+		public Java.IO.File Directory { get; }
+		public Com.Nostra13.Universalimageloader.Cache.Disc.Naming.IFileNameGenerator FileNameGenerator { get; }
+		public long CacheMaxSize { get; }
+	}
+}
+
+namespace Com.Nostra13.Universalimageloader.Core
+{
+	public sealed partial class ImageLoaderConfiguration : Java.Lang.Object
+	{
+		private ImageLoaderConfiguration() { }
+
+		public Context Context { get; private set; }
+		public Com.Nostra13.Universalimageloader.Cache.Memory.IMemoryCache MemoryCache { get; private set; }
+		public Com.Nostra13.Universalimageloader.Cache.Disc.IDiskCache DiskCache { get; private set; }
+
+		public partial class Builder : Java.Lang.Object
+		{
+			private readonly ImageLoaderConfiguration _configuration = new ImageLoaderConfiguration();
+
+			public Builder(Context context) { _configuration.Context = context?.ApplicationContext ?? context; }
+
+			public Builder MemoryCache(Com.Nostra13.Universalimageloader.Cache.Memory.IMemoryCache memoryCache) { _configuration.MemoryCache = memoryCache; return this; }
+
+			public Builder DiskCache(Com.Nostra13.Universalimageloader.Cache.Disc.IDiskCache diskCache) { _configuration.DiskCache = diskCache; return this; }
+
+			public ImageLoaderConfiguration Build() => _configuration;
+		}
+	}
+
+	public partial class ImageLoader : Java.Lang.Object
+	{
+		protected ImageLoader() { }
+
+		public static ImageLoader Instance { get; } = new ImageLoader();
+
+		public ImageLoaderConfiguration Configuration { get; private set; }
+
+		public bool IsInited => Configuration != null;
+
+		// Android's loader keeps its first configuration and warns about the others.
+		public void Init(ImageLoaderConfiguration configuration)
+		{
+			if (configuration == null)
+			{
+				throw new Java.Lang.IllegalArgumentException("ImageLoader configuration can not be initialized with null");
+			}
+			if (Configuration == null)
+			{
+				Configuration = configuration;
+			}
+			else
+			{
+				Android.Util.Log.Warn("ImageLoader", "Try to initialize ImageLoader which had already been initialized before. To re-init ImageLoader with new configuration call ImageLoader.destroy() at first.");
+			}
+		}
+
+		public void Destroy() => Configuration = null;
+	}
+}
