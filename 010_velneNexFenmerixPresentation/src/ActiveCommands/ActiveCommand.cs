@@ -129,9 +129,9 @@ namespace velneNex.Fenmerix.Presentation.ActiveCommands
 					break;
 
 				case RepeatPermission.UntilSuccessful:
-					// Any result up to and including CompletedWithError allows another run, so
+					// Any result up to and including Unsuccessful allows another run, so
 					// only success blocks further runs.
-					_canRepeatSubject.OnNext(result <= ActiveCommandResult.CompletedWithError);
+					_canRepeatSubject.OnNext(result <= ActiveCommandResult.Unsuccessful);
 					break;
 
 				default:

@@ -16,7 +16,7 @@ using Uno;
 
 namespace velneNex.Fenmerix.Presentation.ActiveCommands
 {
-	[Bindable]
+	[Binding.Bindable]
 	public class ActiveCommandProxy : ICommand, INotifyPropertyChanged, IDisposable
 	{
 		private readonly IActiveCommand _activeCommand;

@@ -14,9 +14,9 @@ namespace velneNex.Fenmerix.Binding
 	}
 
 	/// <summary>
-	/// Applies to fields only, once per field.
+	/// Applies to fields and properties, once per member.
 	/// </summary>
-	[System.AttributeUsage(System.AttributeTargets.Field, Inherited = true, AllowMultiple = false)]
+	[System.AttributeUsage(System.AttributeTargets.Field | System.AttributeTargets.Property, Inherited = true, AllowMultiple = false)]
 	public sealed class NonBindableAttribute : Attribute
 	{
 		public NonBindableAttribute()

@@ -1,4 +1,3 @@
-using velneNex.Fenmerix.AsyncValues;
 
 namespace velneNex.Fenmerix.Services.Messaging
 {

@@ -1,5 +1,4 @@
 using System.Reactive;
-using velneNex.Fenmerix.AsyncValues;
 
 namespace velneNex.Fenmerix.Views.Messaging
 {

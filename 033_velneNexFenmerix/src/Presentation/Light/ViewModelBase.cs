@@ -20,7 +20,7 @@ using Microsoft.Practices.ServiceLocation;
 using Uno.Logging;
 using velneNex.Fenmerix.Binding;
 using velneNex.Fenmerix.Concurrency;
-using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties.Internal;
+using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using Uno.ComponentModel;
 using velneNex.Fenmerix.Services.Diagnostics;
 using velneNex.Fenmerix.Diagnostics.Eventing;
@@ -32,7 +32,7 @@ namespace velneNex.Fenmerix.Presentation.Light
 	/// paradigm is still being resolved.
 	/// </summary>
 	[System.Diagnostics.DebuggerTypeProxy(typeof(ViewModelBaseDebuggerProxy))]
-	[Bindable] // This is primarily for the dev's convenience (since the ViewModel is often passed to a subview that requires a binding).
+	[Binding.Bindable] // This is primarily for the dev's convenience (since the ViewModel is often passed to a subview that requires a binding).
 	public partial class ViewModelBase : IDisposable, INotifyPropertyChanged, IViewModelExtensionProvider, IViewModelExtensionSource, IExtensibleDisposable, IServiceLocatorProvider
 	{
 		/// <summary>

@@ -16,7 +16,7 @@ namespace velneNex.Fenmerix.Presentation.Light
 	/// <summary>
 	/// Helpers that tie child view models and the view lookup to an owning ViewModelBase.
 	/// </summary>
-	public static class ViewModelBaseExtensions
+	public static partial class ViewModelBaseExtensions
 	{
 		private static readonly Uno.Collections.WeakAttachedDictionary<ViewModelBase, string> _lazyValues = new Uno.Collections.WeakAttachedDictionary<ViewModelBase, string>();
 

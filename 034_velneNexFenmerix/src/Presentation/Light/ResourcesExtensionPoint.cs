@@ -7,7 +7,7 @@ using Uno.UI;
 
 namespace velneNex.Fenmerix.Presentation.Light
 {
-	public static class ViewModelBaseExtensions
+	public static partial class ViewModelBaseExtensions
 	{
 		public static ResourcesExtensionPoint Resources(this ViewModelBase viewModel) => new ResourcesExtensionPoint(viewModel);
 	}

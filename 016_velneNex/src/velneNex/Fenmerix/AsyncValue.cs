@@ -1,0 +1,72 @@
+using System;
+using System.Reactive;
+using System.Reactive.Concurrency;
+using System.Reactive.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+
+namespace velneNex.Fenmerix
+{
+	/// <summary>
+	/// Creates <see cref="IAsyncValue{T}"/>. Every value is deferred: nothing runs before it is
+	/// subscribed, and each subscription runs the work again.
+	/// </summary>
+	public static class AsyncValue
+	{
+		/// <summary>
+		/// A value that completes on the given scheduler without producing anything.
+		/// </summary>
+		public static IAsyncValue<T> Empty<T>(IScheduler scheduler)
+			=> Observable.Empty<T>(scheduler).AsAsyncValue();
+
+		/// <summary>
+		/// Runs the selector on the scheduler when subscribed and produces its result.
+		/// </summary>
+		public static IAsyncValue<T> DeferredStart<T>(Func<T> selector, IScheduler scheduler)
+			=> Observable.Defer(() => Observable.Start(selector, scheduler)).AsAsyncValue();
+
+		/// <summary>
+		/// Runs the action on the scheduler when subscribed and produces <see cref="Unit.Default"/> once it is done.
+		/// </summary>
+		public static IAsyncValue<Unit> DeferredStart(Action action, IScheduler scheduler)
+			=> Observable.Defer(() => Observable.Start(action, scheduler)).AsAsyncValue();
+
+		/// <summary>
+		/// Starts the task on <paramref name="executionScheduler"/> (or on <paramref name="scheduler"/>
+		/// when none is given) when subscribed, and notifies its result on <paramref name="scheduler"/>.
+		/// Disposing the subscription cancels the task.
+		/// </summary>
+		public static IAsyncValue<T> FromTask<T>(Func<CancellationToken, Task<T>> task, IScheduler scheduler, IScheduler executionScheduler = null)
+			=> Observable
+				.FromAsync(task, scheduler)
+				.SubscribeOn(executionScheduler ?? scheduler)
+				.AsAsyncValue();
+
+		/// <summary>
+		/// Same as <see cref="FromTask{T}"/> for a task without result: produces <see cref="Unit.Default"/> once it is done.
+		/// </summary>
+		public static IAsyncValue<Unit> FromTask(Func<CancellationToken, Task> task, IScheduler scheduler, IScheduler executionScheduler = null)
+			=> Observable
+				.FromAsync(task, scheduler)
+				.SubscribeOn(executionScheduler ?? scheduler)
+				.AsAsyncValue();
+
+		/// <summary>
+		/// Exposes an observable as an <see cref="IAsyncValue{T}"/>; subscribing goes straight to the source.
+		/// </summary>
+		public static IAsyncValue<T> AsAsyncValue<T>(this IObservable<T> source)
+			=> source as IAsyncValue<T> ?? new ObservableAsyncValue<T>(source);
+
+		private sealed class ObservableAsyncValue<T> : IAsyncValue<T>
+		{
+			private readonly IObservable<T> _source;
+
+			public ObservableAsyncValue(IObservable<T> source)
+			{
+				_source = source;
+			}
+
+			public IDisposable Subscribe(IObserver<T> observer) => _source.Subscribe(observer);
+		}
+	}
+}
