@@ -3,7 +3,6 @@ namespace velneNex.Fenmerix.Presentation.Light
 	using System;
 	using System.Threading;
 	using System.Threading.Tasks;
-	using velneNex.Fenmerix.Client.ComponentModel;
 	using velneNex.Fenmerix.Client.Commands;
 	using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
     using Uno.Logging;

@@ -1,7 +1,6 @@
 namespace velneNex.Fenmerix.Presentation.Light
 {
 	using velneNex.Fenmerix.Client.Commands;
-	using velneNex.Fenmerix.Client.ComponentModel;
 
 	/// <summary>
 	/// App-wide default setup applied to every user command before the caller's own configuration.

@@ -10,7 +10,7 @@ namespace velneNex.Fenmerix.Views.Panels
 {
     public class StrategyRegistrationCollection : ObservableCollection<LayoutStrategyBase>
 	{
-		public LayoutStrategyBase FindStrategyForState(PageState.IEnumObservableSource stateSource, string newStateCondition)
+		public LayoutStrategyBase FindStrategyForState(Presentation.PageState.IEnumObservableSource stateSource, string newStateCondition)
 		{
 			// Returns the first strategy whose condition matches, ignoring case, so a duplicate
 			// condition is never reached. A strategy with no condition set throws when compared.
