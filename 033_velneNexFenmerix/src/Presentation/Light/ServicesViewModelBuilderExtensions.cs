@@ -43,13 +43,13 @@ namespace velneNex.Fenmerix.Presentation.Light
 				// Builders that do not implement IViewModelBuilderInternal cannot take a priority,
 				// so service injection is registered without the Services ordering.
 				builder.Log().ErrorIfEnabled(() => "***\\n*** The root IViewModelBuilder is not implementing IViewModelBuilderInternal, which indicates an application has created its own builder. This pattern must be avoided as it can bypass important internal implementations, like prioritizing child builders.\\n***");
-				builder.RegisterBuildDependency(() => serviceBuilder(sBuilder), wrapExceptions: true);
+				builder.RegisterBuildDependency(() => serviceBuilder(sBuilder), supportsPostInjectionBuild: true);
 			}
 			else
 			{
 				// The Services priority lets service field setters be ordered ahead of other build
 				// dependencies that take a priority.
-				internalBuilder.RegisterBuildDependency(() => serviceBuilder(sBuilder), wrapExceptions: true, priority: ViewModelBuilderPriority.Services);
+				internalBuilder.RegisterBuildDependency(() => serviceBuilder(sBuilder), supportsPostInjectionBuild: true, priority: ViewModelBuilderPriority.Services);
 			}
 			return builder;
 		}
