@@ -33,23 +33,21 @@ namespace velneNex.Fenmerix
 
 		/// <summary>
 		/// Starts the task on <paramref name="executionScheduler"/> (or on <paramref name="scheduler"/>
-		/// when none is given) when subscribed, and notifies its result on <paramref name="scheduler"/>.
+		/// when none is given) when subscribed, and notifies its result on <paramref name="scheduler"/>;
+		/// without schedulers the task starts on the subscribing thread and notifies where it ends.
 		/// Disposing the subscription cancels the task.
 		/// </summary>
-		public static IAsyncValue<T> FromTask<T>(Func<CancellationToken, Task<T>> task, IScheduler scheduler, IScheduler executionScheduler = null)
-			=> Observable
-				.FromAsync(task, scheduler)
-				.SubscribeOn(executionScheduler ?? scheduler)
-				.AsAsyncValue();
+		public static IAsyncValue<T> FromTask<T>(Func<CancellationToken, Task<T>> task, IScheduler scheduler = null, IScheduler executionScheduler = null)
+			=> On(scheduler == null ? Observable.FromAsync(task) : Observable.FromAsync(task, scheduler), executionScheduler ?? scheduler);
 
 		/// <summary>
 		/// Same as <see cref="FromTask{T}"/> for a task without result: produces <see cref="Unit.Default"/> once it is done.
 		/// </summary>
-		public static IAsyncValue<Unit> FromTask(Func<CancellationToken, Task> task, IScheduler scheduler, IScheduler executionScheduler = null)
-			=> Observable
-				.FromAsync(task, scheduler)
-				.SubscribeOn(executionScheduler ?? scheduler)
-				.AsAsyncValue();
+		public static IAsyncValue<Unit> FromTask(Func<CancellationToken, Task> task, IScheduler scheduler = null, IScheduler executionScheduler = null)
+			=> On(scheduler == null ? Observable.FromAsync(task) : Observable.FromAsync(task, scheduler), executionScheduler ?? scheduler);
+
+		private static IAsyncValue<T> On<T>(IObservable<T> source, IScheduler subscriptionScheduler)
+			=> (subscriptionScheduler == null ? source : source.SubscribeOn(subscriptionScheduler)).AsAsyncValue();
 
 		/// <summary>
 		/// Exposes an observable as an <see cref="IAsyncValue{T}"/>; subscribing goes straight to the source.
