@@ -46,6 +46,17 @@ namespace Fenmerix.AsyncMessaging
 		}
 		
 		/// <summary>
+		/// This library has no default styles or resource dictionaries of its own to register.
+		/// </summary>
+		public static void RegisterDefaultStyles()
+		{
+		}
+
+		public static void RegisterResourceDictionariesBySource()
+		{
+		}
+
+		/// <summary>
 		/// Returns the first non-null result, or null when no resolver knows the name.
 		/// </summary>
 		public static object FindResource(String name)

@@ -57,6 +57,11 @@ namespace Fenmerix.AsyncValue.Presentation
 		}
 	 
 		/// <summary>
+		/// This assembly has no named resources of its own, so every lookup returns null.
+		/// </summary>
+		public static object FindResource(string name) => null;
+
+		/// <summary>
 		/// This assembly registers no styles of its own; the flag only makes repeated calls no-ops.
 		/// </summary>
 		public static void RegisterDefaultStyles()

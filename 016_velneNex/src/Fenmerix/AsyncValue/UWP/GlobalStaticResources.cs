@@ -46,6 +46,17 @@ namespace Fenmerix.AsyncValue.UWP
 		}
 
 		/// <summary>
+		/// This library has no default styles or resource dictionaries of its own to register.
+		/// </summary>
+		public static void RegisterDefaultStyles()
+		{
+		}
+
+		public static void RegisterResourceDictionariesBySource()
+		{
+		}
+
+		/// <summary>
 		/// Tries to find the specified resource using all the registered resolvers.
 		/// </summary>
 		/// <param name="name">Name of the resource to resolve.</param>
