@@ -18,7 +18,7 @@ namespace Telmevan.Corporate.Business
 
 			// Prod links carry the id as the last query parameter; other configurations as the
 			// last path segment.
-			if (configurationType == Corporate.Client.ConfigurationType.Prod)
+			if (configurationType == Corporate.Client.ConfigurationType.Production)
 			{
 				rawGuid = uri.FenmerixGetParameters().Safe().LastOrDefault().Value;
 			}

@@ -12,7 +12,7 @@ using System.Collections.Immutable;
 using System.Net;
 using System.Text;
 using Fenmerix.Environment.Environment;
-using ApplicationEnvironment = Telmevan.Corporate.Business.ApplicationEnvironment;
+using ApplicationEnvironment = Telmevan.Corporate.Client.ApplicationEnvironment;
 using ApiConfigType = velneNex.Fenmerix.Web.Query.ApiEndpointConfiguration;
 using velneNex.Fenmerix.Extensions;
 using Telmevan.Corporate.SubscriptionService;

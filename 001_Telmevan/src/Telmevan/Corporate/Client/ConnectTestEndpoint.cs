@@ -66,7 +66,7 @@ namespace Telmevan.Corporate.Client
         /// Expression-bodied, so every access builds a new feed. Both the input and the history
         /// count are ignored.
         /// </summary>
-        public CollectionFeed<(UserApplicationRequestData, int history), OrderHistoryData> TicketingOrderHistory =>
+        public CollectionFeed<(UserApplicationRequestData, int), OrderHistoryData> TicketingOrderHistory =>
             this.Feeds().FromAsync(async (ct, input) => (await _connectTestDataProvider().TicketingOrderHistory(ct)).OrderHistories).ToCollectionFeed();
 
         public Intent<(UserApplicationRequestData, string, string, long), SendTicketResponseData> SendTicket => this.Intents().FromAsync(async (ct, input) => new SendTicketResponseData());
@@ -74,12 +74,12 @@ namespace Telmevan.Corporate.Client
         /// <summary>
         /// Returns a one-byte placeholder array rather than a real pass file.
         /// </summary>
-        public Intent<(ConfigurationType cinema, string name, long orderId), byte[]> WalletPass => this.Intents().FromAsync(async (ct, input) => new byte[1]);
+        public Intent<(ConfigurationType, string, long), byte[]> WalletPass => this.Intents().FromAsync(async (ct, input) => new byte[1]);
 
         /// <summary>
         /// Reuses the order history data for whatever booking number is passed in.
         /// </summary>
-        public CollectionFeed<(UserApplicationRequestData, string number), OrderHistoryData> BookingDetails =>
+        public CollectionFeed<(UserApplicationRequestData, string), OrderHistoryData> BookingDetails =>
             this.Feeds().FromAsync(async (ct, input) => (await _connectTestDataProvider().TicketingOrderHistory(ct)).OrderHistories).ToCollectionFeed();
 
         #endregion UserTicketing
@@ -92,11 +92,11 @@ namespace Telmevan.Corporate.Client
         public Feed<UserApplicationRequestData, ImmutableList<SceneCardData>> SceneCards =>
             this.Feeds().FromAsync(async (ct, input) => (await _connectTestDataProvider().SceneInfoResponseData(ct)).SceneInfo.Cards.OrderBy(cards => cards.SortOrder).ToImmutableList());
 
-        public Intent<(UserApplicationRequestData, string cardType, string titleId, bool favourite), Unit> AddSceneCard => this.Intents().FromAsync(async (ct, input) => Unit.Default);
+        public Intent<(UserApplicationRequestData, string, string, bool), Unit> AddSceneCard => this.Intents().FromAsync(async (ct, input) => Unit.Default);
 
-        public Intent<(UserApplicationRequestData, string cardType, string titleId), StatusResultData> RemoveSceneCard => this.Intents().FromAsync(async (ct, input) => new StatusResultData());
+        public Intent<(UserApplicationRequestData, string, string), StatusResultData> RemoveSceneCard => this.Intents().FromAsync(async (ct, input) => new StatusResultData());
 
-        public Intent<(UserApplicationRequestData, int previousSortOrder, SceneCardData sceneCard), Unit> UpdateSceneCardSortOrder => this.Intents().FromAsync(async (ct, input) => Unit.Default);
+        public Intent<(UserApplicationRequestData, int, SceneCardData), Unit> UpdateSceneCardSortOrder => this.Intents().FromAsync(async (ct, input) => Unit.Default);
 
         /// <summary>
         /// Always reports success, whatever theatre or flag is passed.
@@ -104,35 +104,35 @@ namespace Telmevan.Corporate.Client
         public Intent<(UserApplicationRequestData, int, bool), bool> SetFavouriteTheatre => this.Intents().FromAsync(async (ct, input) => true);
         public Feed<UserApplicationRequestData, ImmutableList<TheatreData>> FavouriteTheatres { get; }
 
-        public Intent<(UserApplicationRequestData, bool isLiked, long ContentKey), Unit> RateContent => this.Intents().FromAsync(async (ct, input) => Unit.Default);
+        public Intent<(UserApplicationRequestData, bool, long), Unit> RateContent => this.Intents().FromAsync(async (ct, input) => Unit.Default);
         #endregion ApplicationCards
 
         #region Concession
-        public Feed<(ApplicationRequestData input, int theatreId), MenusData> Menus =>
+        public Feed<(ApplicationRequestData, int), MenusData> Menus =>
             this.Feeds().FromAsync(async (ct, input) => (await _connectTestDataProvider().MenuData(ct)));
 
-        public Feed<(ApplicationRequestData input, string Category, int theatreId), ImmutableList<ConcessionCategoryData>> ConcessionCategories =>
+        public Feed<(ApplicationRequestData, string, int), ImmutableList<ConcessionCategoryData>> ConcessionCategories =>
             this.Feeds().FromAsync(async (ct, _) => (await _connectTestDataProvider().ConcessionCategories(ct)).ConcessionCategories.ToImmutableList());
 
-        public Feed<(ApplicationRequestData input, int TheatreId, string categoryId, string CategoryMenuId), CategoryItemsData> ConcessionItemsByCategory =>
+        public Feed<(ApplicationRequestData, int, string, string), CategoryItemsData> ConcessionItemsByCategory =>
             this.Feeds().FromAsync(async (ct, input) =>
             {
                 CategoryItemsData concessionItems;
                 // Only the CategoryMenuId chooses the data set. Exact string comparison means an
                 // id with a different number of leading zeros falls through to the default list.
-                if (input.CategoryMenuId == "0000000210")
+                if (input.Item4 == "0000000210")
                 {
                     concessionItems = await _connectTestDataProvider().ConsessionCocktailsByCategory(ct);
                 }
-                else if (input.CategoryMenuId == "0000000211")
+                else if (input.Item4 == "0000000211")
                 {
                     concessionItems = await _connectTestDataProvider().ConsessionBeerByCategory(ct);
                 }
-                else if (input.CategoryMenuId == "0000000212")
+                else if (input.Item4 == "0000000212")
                 {
                     concessionItems = await _connectTestDataProvider().ConsessionAppetizersByCaregory(ct);
                 }
-                else if (input.CategoryMenuId == "0000000213")
+                else if (input.Item4 == "0000000213")
                 {
                     concessionItems = await _connectTestDataProvider().ConsessionAppetizersByCaregory(ct);
                 }
@@ -144,22 +144,22 @@ namespace Telmevan.Corporate.Client
                 return concessionItems;
             });
 
-        public Feed<(ApplicationRequestData input, int TheatreId), ItemDetailsData> ItemDetails =>
+        public Feed<(ApplicationRequestData, int), ItemDetailsData> ItemDetails =>
             this.Feeds().FromAsync(async (ct, input) => await _connectTestDataProvider().ConsessionItemDetails(ct));
 
-        public Intent<(UserApplicationRequestData input, int orderInfo, long TheatreId, string orderKey), CreateOrderData> CreateOrder { get; }
-        public Intent<(UserApplicationRequestData input, string orderId, AddItemToOrderData item), Unit> AddItemToOrder { get; }
-        public Intent<(UserApplicationRequestData input, string orderId, int lineItemTotalQuantity), Unit> RemoveItemFromOrder { get; }
+        public Intent<(UserApplicationRequestData, int, long, string), CreateOrderData> CreateOrder { get; }
+        public Intent<(UserApplicationRequestData, string, AddItemToOrderData), Unit> AddItemToOrder { get; }
+        public Intent<(UserApplicationRequestData, string, int), Unit> RemoveItemFromOrder { get; }
 
         /// <summary>
         /// Returns the same order details for every order info and front-end flag.
         /// </summary>
-        public Feed<(UserApplicationRequestData input, Business.OrderInfo orderInfo, bool isFrontEnd), OrderDetailsResponseData> Order =>
+        public Feed<(UserApplicationRequestData, Business.OrderInfo, bool), OrderDetailsResponseData> Order =>
             this.Feeds().FromAsync(async (ct, input) => await _connectTestDataProvider().OrderDetails(ct));
-        public Intent<(UserApplicationRequestData input, string orderId, decimal tipAmount), Unit> AddTipToOrder { get; }
+        public Intent<(UserApplicationRequestData, string, decimal), Unit> AddTipToOrder { get; }
         public Feed<(UserApplicationRequestData input, string orderId), OrderWindowTimesResponseData> OrderTimeWindows { get; }
-        public Feed<(UserApplicationRequestData input, string orderId), OrderWindowTimesResponseData> OrderWindowTimes { get; }
-        public Feed<(UserApplicationRequestData input, int theatreRecentOrdersBreakdown), ImmutableList<RecentOrderData>> RecentOrders { get; }
+        public Feed<(UserApplicationRequestData, string), OrderWindowTimesResponseData> OrderWindowTimes { get; }
+        public Feed<(UserApplicationRequestData, int), ImmutableList<RecentOrderData>> RecentOrders { get; }
         #endregion Concession
 
         #region UserAccount
@@ -204,7 +204,7 @@ namespace Telmevan.Corporate.Client
         /// <summary>
         /// Returns the provider's fixed status for any email and theatre.
         /// </summary>
-        public Intent<(string email, string theatre), StatusResultData> ForgotPassword =>
+        public Intent<(string, string), StatusResultData> ForgotPassword =>
             this.Intents().FromAsync(async (ct, input) => await _connectTestDataProvider().StatusResultData(ct));
 
         /// <summary>
@@ -217,10 +217,10 @@ namespace Telmevan.Corporate.Client
         public Intent<(UserApplicationRequestData, string), AcceptTicketResponseData> AcceptTicket { get; }
         #endregion
 
-        public Intent<(ConfigurationType cinema, Guid cancellationToken), bool> CancelTicketPurchase { get; }
+        public Intent<(ConfigurationType, Guid), bool> CancelTicketPurchase { get; }
         public Intent<LoginStatusRequestData, LoginStatusResponseData> LoginStatus { get; }
 
-        public Intent<(UserApplicationRequestData input, string mfaToken, string userHint), SendMFATokenResponseData> SendMFAToken { get; }
+        public Intent<(UserApplicationRequestData, string, string), SendMFATokenResponseData> SendMFAToken { get; }
 
         public Intent<UserApplicationRequestData, SaveUserMFAInfoResponseData> SaveUserMFAInfo { get; }
 
@@ -228,7 +228,7 @@ namespace Telmevan.Corporate.Client
 
         public Intent<UserApplicationRequestData, CancelMFATokenResponseData> CancelMFAToken { get; }
 
-        public Intent<(UserApplicationRequestData input, string mfaToken, bool rememberDevice), VerifyMFATokenResponseData> VerifyMFAToken { get; }
+        public Intent<(UserApplicationRequestData, string, bool), VerifyMFATokenResponseData> VerifyMFAToken { get; }
 
         public Intent<UserApplicationRequestData, SkipMfaEnrollResponseData> SkipMFAEnroll { get; }
 

@@ -1,0 +1,39 @@
+namespace Telmevan.Corporate.Client
+{
+    using System;
+    using velneNex.Fenmerix;
+    using velneNex.Fenmerix.Extensions;
+    using Uno.Serialization;
+    using Windows.UI.Xaml.Data;
+
+    /// <summary>
+    /// Genre of a movie, identified and compared by name only.
+    /// </summary>
+    [Bindable]
+    [Immutable]
+    [InternalsWriteableFrom("Fenmerix.Modules.Serialization")]
+    public class GenreData
+    {
+        /// <summary>
+        /// A null Name hashes to 0 rather than throwing.
+        /// </summary>
+        public string Name{get;internal set;}
+        /// <inheritdoc />
+        public override int GetHashCode()
+            => Name?.GetHashCode() ?? 0
+                ;
+
+        private static readonly Func<GenreData, object[]> Fields
+            = obj => new object[]
+            {
+                obj.Name,
+            }
+        ;
+
+        /// <inheritdoc />
+        public override bool Equals(object obj)
+            => (obj is GenreData objTyped)
+                && this.Equality().Equal(objTyped, Fields)
+                ;
+    }
+}

@@ -1,0 +1,16 @@
+namespace Telmevan.Corporate.Client
+{
+    using velneNex.Fenmerix;
+    using velneNex.Fenmerix.Extensions;
+    using Uno.Serialization;
+
+    /// <summary>
+    /// Array response of MovieData.
+    /// </summary>
+    [Immutable]
+    [InternalsWriteableFrom("Fenmerix.Modules.Serialization")]
+    public class MovieDataArray
+        : DataArray<MovieData>
+    {
+    }
+}
