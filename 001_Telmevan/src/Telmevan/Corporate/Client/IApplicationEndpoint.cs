@@ -10,15 +10,15 @@ namespace Telmevan.Corporate.Client
 	/// </summary>
 	public interface IApplicationEndpoint
 	{
-		CollectionFeed<(Region region, string searchCriteria, string projection), TheatreData> TheatresByGeoLocationAsync { get; }
+		CollectionFeed<(Region region, string city, string zip), TheatreData> TheatresByGeoLocationAsync { get; }
 
 		CollectionFeed<TheatreData> AllTheatresByGeoLocationAsync { get; }
 
-		Feed<(int Nearmap, Region region), ImmutableList<TheatreData>> TheatresByGeoLocation { get; }
+		Feed<(int count, Region region), ImmutableList<TheatreData>> TheatresByGeoLocation { get; }
 
-		CollectionFeed<(int movieid, DateTimeOffset dateGiven), TheatreData> TheatresByMovie { get; }
+		CollectionFeed<(int movieId, DateTimeOffset date), TheatreData> TheatresByMovie { get; }
 
-		Feed<(int theatreId, int movieId, Region region, int nearMap), TheatreDatesData[]> TheatreDatesByMovie { get; }
+		Feed<(int skip, int take, Region region, int movieId), TheatreDatesData[]> TheatreDatesByMovie { get; }
 
 		Feed<Region, TheatreData> NearestTheatreByGeoLocation { get; }
 
@@ -26,15 +26,15 @@ namespace Telmevan.Corporate.Client
 
 		Feed<int, ImmutableList<MovieDatesData>> TheatreAvailableMovies { get; }
 
-		CollectionFeed<(bool useCache, MoviesRequestParameters parametersRequest), MovieData> Movies { get; }
+		CollectionFeed<(bool marketLanguageCodeFilter, MoviesRequestParameters parameters), MovieData> Movies { get; }
 
-		CollectionFeed<(bool useCache, DateTimeOffset selectedDateTime), MovieData> MoviesByDate { get; }
+		CollectionFeed<(bool marketLanguageCodeFilter, DateTimeOffset date), MovieData> MoviesByDate { get; }
 
 		Feed<int, MovieData> MovieById { get; }
 
-		Feed<(DateTimeOffset selectedDateTime, int theatreId, int movieId), (DateTimeOffset selectedDateTime, ImmutableList<ExperienceTypeData> experienceTypes)> ExperienceTypes { get; }
+		Feed<(DateTimeOffset date, int movieId, int theatreId), (DateTimeOffset date, ImmutableList<ExperienceTypeData> experienceTypes)> ExperienceTypes { get; }
 
-		CollectionFeed<(int movieId, DateTimeOffset date), TheatreMovieShowtimesData> AvailableMovieShowtimes { get; }
+		CollectionFeed<(int theatreId, DateTimeOffset date), TheatreMovieShowtimesData> AvailableMovieShowtimes { get; }
 
 		Feed<ImmutableList<ShowtimeExperienceData>> ShowtimeExperiences { get; }
 
@@ -51,7 +51,7 @@ namespace Telmevan.Corporate.Client
 		/// </summary>
 		Intent<string, ShareShowtimeData> ShowtimesImage { get; }
 
-		Feed<(int movieId, DateTimeOffset day), ImmutableList<TheatreMovieShowtimesData>> AvailableVIPMovieShowtimes { get; }
+		Feed<(int theatreId, DateTimeOffset date), ImmutableList<TheatreMovieShowtimesData>> AvailableVIPMovieShowtimes { get; }
 
 		Feed<IPLocationResponseData> UserLocationByIP { get; }
 	}
