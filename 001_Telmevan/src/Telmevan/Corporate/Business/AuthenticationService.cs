@@ -57,7 +57,7 @@ namespace Telmevan.Corporate.Business
 		/// UserApplicationRequest in front. A rejected code still returns Unit.Default, but the
 		/// stored authentication flag is left unchanged.
 		/// </summary>
-		public Intent<(string, bool, bool), Unit> VerifyMFAToken { get; } = _feeds.GetIntent((AuthenticationService that) => _feeds
+		public Intent<(string secretToken, bool rememberMe, bool skipEnroll), Unit> VerifyMFAToken { get; } = _feeds.GetIntent((AuthenticationService that) => _feeds
 				.IntentFromAsync<(UserApplicationRequestData userApplicationRequest, string mfaToken, bool allowDeviceToken, bool doSaveMFAInfo), Unit>(async (ct, input) =>
 				{
 					var response = await that._connectEndpoint()
@@ -120,7 +120,7 @@ namespace Telmevan.Corporate.Business
 		/// <summary>
 		/// Callers pass (contactInfo, verificationType). The server response is not inspected.
 		/// </summary>
-		public Intent<(string, string), Unit> SendMFAToken { get; } = _feeds.GetIntent((AuthenticationService that) => _feeds
+		public Intent<(string phoneNumber, string methodName), Unit> SendMFAToken { get; } = _feeds.GetIntent((AuthenticationService that) => _feeds
 				.IntentFromAsync<(UserApplicationRequestData userApplicationRequest, string contactInfo, string verificationType), Unit>(async (ct, input) =>
 				{
 					await that._connectEndpoint()
@@ -215,7 +215,7 @@ namespace Telmevan.Corporate.Business
 		/// Callers pass two strings, and the captured session token becomes Item1. Item2 and Item3
 		/// then go to WithTelmevanCredentials.
 		/// </summary>
-		public Intent<(string, string), LoginData> LoginWithConnect { get; } = _feeds
+		public Intent<(string username, string password), LoginData> LoginWithConnect { get; } = _feeds
 				.GetIntent((AuthenticationService that) => _feeds
 				.IntentFromAsync<(string, string, string), LoginData>(
 					(ct, input) => that.LoginCore(ct, input.Item1, loginRequest => loginRequest.WithTelmevanCredentials(input.Item2, input.Item3)))
@@ -224,7 +224,7 @@ namespace Telmevan.Corporate.Business
 		/// <summary>
 		/// Callers pass four strings; the captured session token is prepended as Item1.
 		/// </summary>
-		public Intent<(string, string, string, string), LoginData> SignUpWithConnect { get; } = _feeds
+		public Intent<(string firstName, string lastName, string username, string password), LoginData> SignUpWithConnect { get; } = _feeds
 				.GetIntent((AuthenticationService that) => _feeds
 				.IntentFromAsync<(string, string, string, string, string), LoginData>(
 					(ct, input) => that.SignUpCore(ct, input.Item1, signUpRequest => signUpRequest.WithTelmevanCredentials(input.Item2, input.Item3, input.Item4, input.Item5)))

@@ -19,7 +19,7 @@ using Uno;
 namespace Telmevan.Corporate.Business
 {
 	[GeneratedFeeds]
-	public class FoodTimeService : IFoodTimeService
+	public partial class FoodTimeService : IFoodTimeService
 	{
 		private static Feeds<FoodTimeService> _feeds = null;
 
@@ -35,7 +35,7 @@ namespace Telmevan.Corporate.Business
 		public FoodTimeService(
 			Func<IFoodOrderService> foodOrderService,
 			Func<IReferenceTimeSchedulerProvider<Option<DateTimeOffset>>> referenceTimeSchedulerProvider
-		)
+		) : this()
 		{
 			_foodOrderService = foodOrderService;
 			_referenceTimeSchedulerProvider = referenceTimeSchedulerProvider;

@@ -26,7 +26,7 @@ namespace Telmevan.Corporate.Business
             _languageProvider = languageProvider;
         }
 
-        public Feed<(ImageDescription ImageDescription, string ExperienceId), string> ExperienceTypeImageUrl => this.GetFeed(that => 
+        public Feed<(ImageDescription ImageDescription, string ExperienceId), string> ExperienceTypeImageUrl { get; } = _feeds.GetFeed(that => 
             _feeds.FeedFromAsync(async (ct, input) =>
             {
                 // A null language code leaves an empty segment rather than failing.
@@ -38,7 +38,7 @@ namespace Telmevan.Corporate.Business
             })
         );
 
-        public Feed<(ImageDescription ImageDescription, Theatre Theatre), string[]> ExperienceTypeImageUrls => this.GetFeed(that =>
+        public Feed<(ImageDescription ImageDescription, Theatre Theatre), string[]> ExperienceTypeImageUrls { get; } = _feeds.GetFeed(that =>
             _feeds.FeedFromAsync(async (ct, input) =>
             {
                 var languageUrlPart = that._languageProvider().GetCurrentLanguage().ToLanguageCode().UppercaseFirst() ?? "";
@@ -49,7 +49,7 @@ namespace Telmevan.Corporate.Business
             })
         );
 
-        public Feed<string, string> VoucherImage => this.GetFeed(that =>
+        public Feed<string, string> VoucherImage { get; } = _feeds.GetFeed(that =>
             _feeds.FeedFromAsync(async (ct, voucherBarcode) => {
                 var languageUrlPart = that._languageProvider().GetCurrentLanguage().ToLanguageCode().UppercaseFirst() ?? "";
                 // Barcodes shorter than VoucherIdSize throw here. Barcodes that share this prefix

@@ -39,22 +39,22 @@ namespace Telmevan.Corporate.Business
         /// <summary>
         /// The date is passed through unchanged; only the experience types are wrapped.
         /// </summary>
-        public Feed<(DateTimeOffset, int, int), (DateTimeOffset, ExperienceType[])> ExperienceTypes => _feeds.GetFeed(that => that._applicationEndpoint().ExperienceTypes
+        public Feed<(DateTimeOffset, int, int), (DateTimeOffset, ExperienceType[])> ExperienceTypes { get; } = _feeds.GetFeed(that => that._applicationEndpoint().ExperienceTypes
             .Select((date, experienceTypes) =>
             {
                 return (date, experienceTypes.Select(experienceType => new ExperienceType(experienceType)).ToArray());
             })
         );
 
-        public CollectionFeed<(int, DateTimeOffset), TheatreMovieShowtimes> AvailableMovieShowtimes => _feeds.GetCollectionFeed(that => that._applicationEndpoint().AvailableMovieShowtimes
+        public CollectionFeed<(int, DateTimeOffset), TheatreMovieShowtimes> AvailableMovieShowtimes { get; } = _feeds.GetCollectionFeed(that => that._applicationEndpoint().AvailableMovieShowtimes
             .Select(availableMovieShowtimes => new TheatreMovieShowtimes(availableMovieShowtimes))
         );
 
-        public Feed<(int, DateTimeOffset), ImmutableList<TheatreMovieShowtimes>> AvailableVIPMovieShowtimes => _feeds.GetFeed(that => that._applicationEndpoint().AvailableVIPMovieShowtimes
+        public Feed<(int, DateTimeOffset), ImmutableList<TheatreMovieShowtimes>> AvailableVIPMovieShowtimes { get; } = _feeds.GetFeed(that => that._applicationEndpoint().AvailableVIPMovieShowtimes
             .Select(availableMovieShowtimes => availableMovieShowtimes.Select(availableMovieShowtime => new TheatreMovieShowtimes(availableMovieShowtime)).ToImmutableList())
         );
 
-        public Intent<Showtime[], Unit> Share => _feeds.GetIntent(that => _feeds.IntentFromAsync<Showtime[]>(async (ct, showtimes) =>
+        public Intent<Showtime[], Unit> Share { get; } = _feeds.GetIntent(that => _feeds.IntentFromAsync<Showtime[]>(async (ct, showtimes) =>
         {
             // Share keys are sent as one comma-separated string, e.g. keys A and B become "A,B".
             var showtimeKeys = String.Join(",", showtimes.Safe().Select(showtime => showtime.ShowtimeShareKey));
@@ -74,7 +74,7 @@ namespace Telmevan.Corporate.Business
         })
         );
 
-        public Feed<ImmutableList<ShowtimeExperienceData>> ShowtimeExperiences => _feeds.GetFeed(that => that._applicationEndpoint().ShowtimeExperiences
+        public Feed<ImmutableList<ShowtimeExperienceData>> ShowtimeExperiences { get; } = _feeds.GetFeed(that => that._applicationEndpoint().ShowtimeExperiences
         );
     }
 }

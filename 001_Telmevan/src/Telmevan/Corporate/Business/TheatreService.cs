@@ -27,7 +27,7 @@ namespace Telmevan.Corporate.Business
         private readonly Func<IMovieService> _movieService;
         private readonly Func<IUserSettingsService> _userSettingsService;
 
-        public TheatreService(Func<IApplicationEndpoint> applicationEndpoint, Func<IConnectEndpoint> connectEndpoint, Func<IAuthenticationService> authenticationService, Func<IRegionService> regionService, Func<IMovieService> movieService, Func<IUserSettingsService> userSettingService)
+        public TheatreService(Func<IApplicationEndpoint> applicationEndpoint, Func<IConnectEndpoint> connectEndpoint, Func<IAuthenticationService> authenticationService, Func<IRegionService> regionService, Func<IMovieService> movieService, Func<IUserSettingsService> userSettingService) : this()
         {
             _applicationEndpoint = applicationEndpoint;
             _connectEndpoint = connectEndpoint;
@@ -46,19 +46,19 @@ namespace Telmevan.Corporate.Business
         /// Distance is worked out against the current region, and the list is sorted nearest first.
         /// A null response becomes an empty list.
         /// </summary>
-        public Feed<ImmutableList<Theatre>> AllTheatres => _feeds.GetFeed(that => _feeds.FeedFromAsync<Region, ImmutableList<Theatre>>(async (ct, region) => await that._applicationEndpoint().AllTheatresByGeoLocationAsync.Source().Select(theatres => theatres.Safe().Select(t => new Theatre(t.WithDistance(region))).OrderBy(t => t.Distance).ToImmutableList()).ToTask(ct))
+        public Feed<ImmutableList<Theatre>> AllTheatres { get; } = _feeds.GetFeed(that => _feeds.FeedFromAsync<Region, ImmutableList<Theatre>>(async (ct, region) => await that._applicationEndpoint().AllTheatresByGeoLocationAsync.Source().Select(theatres => theatres.Safe().Select(t => new Theatre(t.WithDistance(region))).OrderBy(t => t.Distance).ToImmutableList()).ToTask(ct))
             .With(that._regionService().CurrentRegion));
 
         /// <summary>
         /// The list is refetched after SetFavourite and when the user request changes, so it
         /// follows favourite edits and sign-in changes. Safe() makes a null response an empty list.
         /// </summary>
-        public Feed<ImmutableList<Theatre>> AllFavouriteTheatres => _feeds.GetFeed(that => _feeds.FeedFromAsync<Region, ImmutableList<Theatre>>(async (ct, region) => await that._connectEndpoint().FavouriteTheatres.With(that._authenticationService().UserApplicationRequest).Select(theatres => theatres.Safe().Select(t => new Theatre(t.WithDistance(region))).OrderBy(t => t.Distance).ToImmutableList()).ToTask(ct))
+        public Feed<ImmutableList<Theatre>> AllFavouriteTheatres { get; } = _feeds.GetFeed(that => _feeds.FeedFromAsync<Region, ImmutableList<Theatre>>(async (ct, region) => await that._connectEndpoint().FavouriteTheatres.With(that._authenticationService().UserApplicationRequest).Select(theatres => theatres.Safe().Select(t => new Theatre(t.WithDistance(region))).OrderBy(t => t.Distance).ToImmutableList()).ToTask(ct))
             .With(that._regionService().CurrentRegion)
             .RefreshedBy(that.SetFavourite)
             .RefreshedBy(that._authenticationService().UserApplicationRequest));
 
-        public Feed<ImmutableList<Theatre>> AllAndFavouriteTheatres => _feeds.GetFeed(that => (that.AllTheatres, that.AllFavouriteTheatres).Combine().Select((all, allfavs) =>
+        public Feed<ImmutableList<Theatre>> AllAndFavouriteTheatres { get; } = _feeds.GetFeed(that => (that.AllTheatres, that.AllFavouriteTheatres).Combine().Select((all, allfavs) =>
         {
             if (allfavs != null)
             {
@@ -74,60 +74,60 @@ namespace Telmevan.Corporate.Business
             }
         }).RefreshedBy(that.SetFavourite));
 
-        public CollectionFeed<Theatre> AllVIPs => _feeds.GetCollectionFeed(that => that._applicationEndpoint().TheatresByGeoLocationAsync.With(that._regionService().CurrentRegion).With(that.EmptyVIPSearchParameters).Select(theatre => new Theatre(theatre)));
+        public CollectionFeed<Theatre> AllVIPs { get; } = _feeds.GetCollectionFeed(that => that._applicationEndpoint().TheatresByGeoLocationAsync.With(that._regionService().CurrentRegion).With(that.EmptyVIPSearchParameters).Select(theatre => new Theatre(theatre)));
 
-        public CollectionFeed<(int movieId, DateTimeOffset dateTime), Theatre> AllByMovie => _feeds.GetCollectionFeed(that => that._applicationEndpoint().TheatresByMovie.Select(theatre => new Theatre(theatre)));
-        public Feed<int, TheatreDates[]> TheatreDatesByMovie => _feeds.GetFeed(that => that._applicationEndpoint().TheatreDatesByMovie.With(0).With(int.MaxValue).With(that._regionService().CurrentRegion, RefreshMode.EnsureOne)
+        public CollectionFeed<(int movieId, DateTimeOffset dateTime), Theatre> AllByMovie { get; } = _feeds.GetCollectionFeed(that => that._applicationEndpoint().TheatresByMovie.Select(theatre => new Theatre(theatre)));
+        public Feed<int, TheatreDates[]> TheatreDatesByMovie { get; } = _feeds.GetFeed(that => that._applicationEndpoint().TheatreDatesByMovie.With(0).With(int.MaxValue).With(that._regionService().CurrentRegion, RefreshMode.EnsureOne)
 
             .Select(theatresDatesData => theatresDatesData.Select(theatreDatesData => new TheatreDates(theatreDatesData)).ToArray()));
 
-        private Feed<(string city, string zip)> EmptySearchParameters => _feeds.GetFeed(that => _feeds.FeedFromValue((city: null as string, zip: null as string)));
+        private Feed<(string city, string zip)> EmptySearchParameters { get; } = _feeds.GetFeed(that => _feeds.FeedFromValue((city: null as string, zip: null as string)));
 
         /// <summary>
         /// The VIP list reuses the geolocation search, with no city and "vip" as the zip.
         /// </summary>
-        private Feed<(string city, string zip)> EmptyVIPSearchParameters => _feeds.GetFeed(that => _feeds.FeedFromValue((city: null as string, zip: "vip" as string)));
+        private Feed<(string city, string zip)> EmptyVIPSearchParameters { get; } = _feeds.GetFeed(that => _feeds.FeedFromValue((city: null as string, zip: "vip" as string)));
 
         /// <summary>
         /// Replaces the region's radius with 1000000 so a text search is not limited to the current
         /// region's radius.
         /// </summary>
-        public CollectionFeed<(string city, string zip), Theatre> Search => _feeds.GetCollectionFeed(that => that._applicationEndpoint().TheatresByGeoLocationAsync.With(that._regionService().CurrentRegion.Select(region => region.WithRadius(1000000)), RefreshMode.EnsureOne).Select(theatre => new Theatre(theatre)));
+        public CollectionFeed<(string city, string zip), Theatre> Search { get; } = _feeds.GetCollectionFeed(that => that._applicationEndpoint().TheatresByGeoLocationAsync.With(that._regionService().CurrentRegion.Select(region => region.WithRadius(1000000)), RefreshMode.EnsureOne).Select(theatre => new Theatre(theatre)));
 
-        public Feed<Theatre> Nearest => _feeds.GetFeed(that => that._applicationEndpoint().NearestTheatreByGeoLocation.With(that._regionService().CurrentRegion, RefreshMode.EnsureOne).Select(theatre => new Theatre(theatre)));
+        public Feed<Theatre> Nearest { get; } = _feeds.GetFeed(that => that._applicationEndpoint().NearestTheatreByGeoLocation.With(that._regionService().CurrentRegion, RefreshMode.EnsureOne).Select(theatre => new Theatre(theatre)));
 
-        public Intent<(int theatreId, bool isFavourite), bool> SetFavourite => _feeds.GetIntent(that => that._connectEndpoint().SetFavouriteTheatre.Capture(that._authenticationService().UserApplicationRequest));
+        public Intent<(int theatreId, bool isFavourite), bool> SetFavourite { get; } = _feeds.GetIntent(that => that._connectEndpoint().SetFavouriteTheatre.Capture(that._authenticationService().UserApplicationRequest));
 
         /// <summary>
         /// Keeps only the theatres the response already flags as favourites. It is refetched after
         /// each SetFavourite.
         /// </summary>
-        public Feed<ImmutableList<Theatre>> Favourites => _feeds.GetFeed(that => that._applicationEndpoint().TheatresByGeoLocation.With(5).With(that._regionService().CurrentRegion, RefreshMode.EnsureOne)
+        public Feed<ImmutableList<Theatre>> Favourites { get; } = _feeds.GetFeed(that => that._applicationEndpoint().TheatresByGeoLocation.With(5).With(that._regionService().CurrentRegion, RefreshMode.EnsureOne)
             .Select(theatres => theatres.Safe().Select(theatre => new Theatre(theatre)).Where(theatre => theatre.IsFavourite).ToImmutableList())
             .RefreshedBy(that.SetFavourite));
 
         /// <summary>
         /// Dates are sorted in ascending order.
         /// </summary>
-        public Feed<int, ImmutableList<DateTimeOffset>> AvailableDates => _feeds.GetFeed(that => that._applicationEndpoint().TheatreAvailableDates.Select(dates => dates.OrderBy(date => date).ToImmutableList()));
+        public Feed<int, ImmutableList<DateTimeOffset>> AvailableDates { get; } = _feeds.GetFeed(that => that._applicationEndpoint().TheatreAvailableDates.Select(dates => dates.OrderBy(date => date).ToImmutableList()));
 
         /// <summary>
         /// Null responses are dropped rather than mapped, so the Select never sees null.
         /// </summary>
-        public Feed<int, ImmutableList<MovieDates>> MovieDatesByTheatre => _feeds.GetFeed(that => that._applicationEndpoint().TheatreAvailableMovies.Where(movieDates => movieDates != null).Select(movieDates => movieDates.Select(movieDate => new MovieDates(movieDate)).ToImmutableList()));
+        public Feed<int, ImmutableList<MovieDates>> MovieDatesByTheatre { get; } = _feeds.GetFeed(that => that._applicationEndpoint().TheatreAvailableMovies.Where(movieDates => movieDates != null).Select(movieDates => movieDates.Select(movieDate => new MovieDates(movieDate)).ToImmutableList()));
 
         /// <summary>
         /// The input tuple is (region, theatre id). Distance is measured from the current region,
         /// and the theatre is refetched after favourite or user changes.
         /// </summary>
-        public Feed<int, Theatre> ById => _feeds.GetFeed(that => _feeds.FeedFromAsync<(Region, int), Theatre>(async (ct, input) => new Theatre((await that._applicationEndpoint().TheatreById.With(input.Item2).ToTask(ct)).WithDistance(input.Item1))).With(that._regionService().CurrentRegion, RefreshMode.EnsureOne)
+        public Feed<int, Theatre> ById { get; } = _feeds.GetFeed(that => _feeds.FeedFromAsync<(Region, int), Theatre>(async (ct, input) => new Theatre((await that._applicationEndpoint().TheatreById.With(input.Item2).ToTask(ct)).WithDistance(input.Item1))).With(that._regionService().CurrentRegion, RefreshMode.EnsureOne)
             .RefreshedBy(that.SetFavourite)
             .RefreshedBy(that._authenticationService().UserApplicationRequest));
         /// <summary>
         /// Overlays the favourite flag from AllFavouriteTheatres onto the ById result. When that
         /// list is null, the theatre is returned unchanged.
         /// </summary>
-        public Feed<int, Theatre> SearchTheatreById => _feeds.GetFeed(that => (that.ById, that.AllFavouriteTheatres).Combine().Select((byid, allfavs) =>
+        public Feed<int, Theatre> SearchTheatreById { get; } = _feeds.GetFeed(that => (that.ById, that.AllFavouriteTheatres).Combine().Select((byid, allfavs) =>
         {
             if (allfavs != null)
             {
@@ -140,6 +140,6 @@ namespace Telmevan.Corporate.Business
             }
         }).RefreshedBy(that.SetFavourite).RefreshedBy(that._authenticationService().UserApplicationRequest)
          );
-        public Feed<ImmutableList<TheatreExperience>> Experiences => _feeds.GetFeed(that => that._applicationEndpoint().TheatreExperiences.Select(experiences => experiences.Select(experience => new TheatreExperience(experience)).ToImmutableList()));
+        public Feed<ImmutableList<TheatreExperience>> Experiences { get; } = _feeds.GetFeed(that => that._applicationEndpoint().TheatreExperiences.Select(experiences => experiences.Select(experience => new TheatreExperience(experience)).ToImmutableList()));
     }
 }

@@ -16,7 +16,7 @@ using static velneNex.Fenmerix.Patterns.Feeds.Building.FeedsFactory;
 namespace Telmevan.Corporate.Business
 {
 	[GeneratedFeeds]
-	public class TicketService : ITicketService
+	public partial class TicketService : ITicketService
 	{
 		// Enum to get different ticket booking status
 		private static class TicketTimeFrame
@@ -44,7 +44,7 @@ namespace Telmevan.Corporate.Business
 		public TicketService(
 			Func<IConnectEndpoint> connectEndpoint,
 			Func<IAuthenticationService> authenticationService,
-			Func<IUserSettingsService> userSettingsService)
+			Func<IUserSettingsService> userSettingsService) : this()
 		{
 			_connectEndpoint = connectEndpoint;
 			_authenticationService = authenticationService;
@@ -58,8 +58,8 @@ namespace Telmevan.Corporate.Business
 		/// <summary>
 		/// 3 is TicketTimeFrame.Past, and only the first five items are kept.
 		/// </summary>
-		public CollectionFeed<OrderHistory> RecentlyWatched
-			=> _feeds.GetCollectionFeed(that
+		public CollectionFeed<OrderHistory> RecentlyWatched { get; }
+			= _feeds.GetCollectionFeed(that
 				=> that
 					.TicketingOrderHistorySource
 					.With(3) // Get past tickets
@@ -73,8 +73,8 @@ namespace Telmevan.Corporate.Business
 		/// <summary>
 		/// A list with no unfinished show is filtered out rather than shown empty.
 		/// </summary>
-		public CollectionFeed<OrderHistory> UpcomingShows
-			=> _feeds.GetCollectionFeed(that
+		public CollectionFeed<OrderHistory> UpcomingShows { get; }
+			= _feeds.GetCollectionFeed(that
 				=> that
 					.ShowsHistory
 					.Select(orderHistories
@@ -88,8 +88,8 @@ namespace Telmevan.Corporate.Business
 		/// <summary>
 		/// 6 is TicketTimeFrame.CurrentAndUpcoming, narrowed to VIP shows that haven't finished.
 		/// </summary>
-		public Feed<ImmutableList<OrderHistory>> NextVIPShows
-			=> _feeds.GetFeed(that
+		public Feed<ImmutableList<OrderHistory>> NextVIPShows { get; }
+			= _feeds.GetFeed(that
 				=> that
 					.TicketingOrderHistorySource
 					.With(6) // Get current and upcoming booked VIP
@@ -99,31 +99,31 @@ namespace Telmevan.Corporate.Business
 							.Where(orderHistory => !orderHistory.IsMovieFinished && orderHistory.IsVIP)
 							.ToImmutableList()));
 
-		public CollectionFeed<NextShowItem> NextShowItems
-			=> _feeds.GetCollectionFeed(that
+		public CollectionFeed<NextShowItem> NextShowItems { get; }
+			= _feeds.GetCollectionFeed(that
 				=> that
 					.ShowsHistory
 					.Select(orderHistoryList
 						=> NextShowItemsFactory.GetNextShowItems(orderHistoryList))
 					.ToCollectionFeed());
 
-		public Intent<(string confirmationId, string emailToSend, long theatreNumber), SendTicketResponseData> SendTicket
-			=> _feeds.GetIntent(that
+		public Intent<(string confirmationId, string emailToSend, long theatreNumber), SendTicketResponseData> SendTicket { get; }
+			= _feeds.GetIntent(that
 				=> that._connectEndpoint()
 					.SendTicket
 					.Capture(that._authenticationService()
 						.UserApplicationRequest));
 
-		public Intent<long, Unit> Like
-			=> _feeds.GetIntent(that
+		public Intent<long, Unit> Like { get; }
+			= _feeds.GetIntent(that
 				=> that._connectEndpoint()
 					.RateContent
 					.Capture(that._authenticationService()
 						.UserApplicationRequest)
 					.Capture(true));//true for like
 
-		public Intent<long, Unit> Dislike
-			=> _feeds.GetIntent(that
+		public Intent<long, Unit> Dislike { get; }
+			= _feeds.GetIntent(that
 				=> that._connectEndpoint()
 					.RateContent
 					.Capture(that._authenticationService()
@@ -133,8 +133,8 @@ namespace Telmevan.Corporate.Business
 		/// <summary>
 		/// Keyed by the booking id string, and reloaded after a ticket is sent.
 		/// </summary>
-		public CollectionFeed<string, OrderHistory> BookingDetails
-			=> _feeds.GetCollectionFeed(that =>
+		public CollectionFeed<string, OrderHistory> BookingDetails { get; }
+			= _feeds.GetCollectionFeed(that =>
 				that._connectEndpoint()
 					.BookingDetails
 					.With(that._authenticationService().UserApplicationRequest)
@@ -146,8 +146,8 @@ namespace Telmevan.Corporate.Business
 						.Select(orderHistoryData => new OrderHistory(orderHistoryData)))
 					.ToCollectionFeed());
 
-		public Intent<string, AcceptTicketResponseData> AcceptTicket
-			=> _feeds.GetIntent(that
+		public Intent<string, AcceptTicketResponseData> AcceptTicket { get; }
+			= _feeds.GetIntent(that
 				=> that._connectEndpoint()
 					.AcceptTicket
 					.Capture(that._authenticationService()
@@ -156,8 +156,8 @@ namespace Telmevan.Corporate.Business
 		/// <summary>
 		/// This one captures the environment instead of the user request.
 		/// </summary>
-		public Intent<Guid, bool> CancelTicketPurchase
-			=> _feeds.GetIntent(that
+		public Intent<Guid, bool> CancelTicketPurchase { get; }
+			= _feeds.GetIntent(that
 				=> that._connectEndpoint()
 					.CancelTicketPurchase
 					.Capture(that._authenticationService()
@@ -167,8 +167,8 @@ namespace Telmevan.Corporate.Business
 		/// before the endpoint answers. A null or empty array becomes None, so no empty list is
 		/// shown.
 		/// </summary>
-		private Feed<OrderHistoryData[]> ShowsHistory
-			=> _feeds.GetFeed(that
+		private Feed<OrderHistoryData[]> ShowsHistory { get; }
+			= _feeds.GetFeed(that
 				=> that.TicketingOrderHistorySource
 					.With(6) //Current and Upcoming
 					.Select(feedCollection => feedCollection.CurrentItems.ToArray())
@@ -180,8 +180,8 @@ namespace Telmevan.Corporate.Business
 		/// Shared source keyed by time frame. Like and dislike patch items in place, while sending,
 		/// accepting or Refresh reload from the endpoint.
 		/// </summary>
-		private Feed<int, FeedCollection<OrderHistoryData>> TicketingOrderHistorySource
-			=> _feeds.GetFeed(that
+		private Feed<int, FeedCollection<OrderHistoryData>> TicketingOrderHistorySource { get; }
+			= _feeds.GetFeed(that
 				=> that.Feeds()
 						.UpdatedBy(that.TicketingOrderHistorySourceInternal,
 							that.LikeUpdateSignal,
@@ -197,8 +197,8 @@ namespace Telmevan.Corporate.Business
 		/// Orders whose tickets are all refunded are dropped, and an empty result is filtered out
 		/// rather than passed on.
 		/// </summary>
-		private CollectionFeed<int, OrderHistoryData> TicketingOrderHistorySourceInternal
-			=> _feeds.GetCollectionFeed(that
+		private CollectionFeed<int, OrderHistoryData> TicketingOrderHistorySourceInternal { get; }
+			= _feeds.GetCollectionFeed(that
 				=> that._connectEndpoint()
 					.TicketingOrderHistory
 					.With(that._authenticationService()
@@ -225,8 +225,8 @@ namespace Telmevan.Corporate.Business
 				.AsUpdateSignalWithPreview(IsIdentifiedOrderHistory,
 				 	(orderHistory, id) => orderHistory.WithIsLike(1));
 
-		public Intent<(string barcode, long accountNumber), Unit> AddPassToWallet
-			=> _feeds.GetIntent(that
+		public Intent<(string barcode, long accountNumber), Unit> AddPassToWallet { get; }
+			= _feeds.GetIntent(that
 				=> _feeds.IntentFromAsync(async (ct, inputs) =>
 				{
 					await that._connectEndpoint()

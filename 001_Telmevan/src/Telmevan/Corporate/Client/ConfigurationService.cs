@@ -37,7 +37,7 @@ namespace Telmevan.Corporate.Client
 			Func<INetworkService> networkService,
 			Func<IAuthenticationService> authenticationService,
 			Func<IEnvironmentService> environmentService
-			)
+			) : this()
 		{
 			_networkService = networkService;
 			_languageProvider = languageProvider;
@@ -49,11 +49,11 @@ namespace Telmevan.Corporate.Client
 		/// This wraps the availability stream as a NetworkStatus feed. The environment-based
 		/// endpoint configurations pass it on as their StatusFeed.
 		/// </summary>
-		private Feed<NetworkStatus> NetworkStatus =>
-			this.GetFeed(that => that._networkService.Invoke().IsNetworkAvailable.Select(isNetworkAvailable => new NetworkStatus(isNetworkAvailable)));
+		private Feed<NetworkStatus> NetworkStatus { get; } =
+			_feeds.GetFeed(that => that._networkService.Invoke().IsNetworkAvailable.Select(isNetworkAvailable => new NetworkStatus(isNetworkAvailable)));
 
-		public Feed<ApiEndpointConfiguration> ConnectEndpointConfiguration =>
-		  this.GetFeed(
+		public Feed<ApiEndpointConfiguration> ConnectEndpointConfiguration { get; } =
+		  _feeds.GetFeed(
 			 that =>
 				that._authenticationService.Invoke().Environment.Get.Select(that.ToConnectEndpointConfiguration)
 		  );
@@ -63,7 +63,7 @@ namespace Telmevan.Corporate.Client
 		/// This is rebuilt whenever the environment or the authentication info changes, so signing
 		/// in or out yields a configuration with or without the Authorization header.
 		/// </summary>
-		public Feed<ApiEndpointConfiguration> ApplicationEndpointConfiguration => this.GetFeed
+		public Feed<ApiEndpointConfiguration> ApplicationEndpointConfiguration { get; } = _feeds.GetFeed
 		(
 			that => _feeds
 				.FeedFromAsync<(ConfigurationType EnvConfig, AuthenticationInfo AuthenticationInfo), ApiEndpointConfiguration>(
@@ -78,15 +78,15 @@ namespace Telmevan.Corporate.Client
 		/// This is built once from a fixed root that does not depend on the environment, with no
 		/// StatusFeed and no auto-refresh.
 		/// </summary>
-		public Feed<ApiEndpointConfiguration> BrightcoveEndpointConfiguration => this.GetFeed(
+		public Feed<ApiEndpointConfiguration> BrightcoveEndpointConfiguration { get; } = _feeds.GetFeed(
 			that => _feeds.FeedFromValue(that.ToBrightcoveEndpointConfiguration())
 		);
 		/// <summary>
 		/// This is rebuilt on environment or authentication changes. Only the environment changes
 		/// its root URI, and its headers do not depend on the signed-in user.
 		/// </summary>
-		public Feed<ApiEndpointConfiguration> SubscriptionEndpointConfiguration =>
-		  this.GetFeed
+		public Feed<ApiEndpointConfiguration> SubscriptionEndpointConfiguration { get; } =
+		  _feeds.GetFeed
 		  (
 			 that => _feeds
 				.FeedFromAsync<(ConfigurationType EnvConfig, AuthenticationInfo AuthenticationInfo), ApiEndpointConfiguration>(
@@ -102,9 +102,9 @@ namespace Telmevan.Corporate.Client
 		/// than UAT, Prestage or Production makes the mapping throw ArgumentOutOfRangeException
 		/// inside the feed.
 		/// </summary>
-		public Feed<string> ConnectApiEndpoint =>
+		public Feed<string> ConnectApiEndpoint { get; } =
 
-		  this.GetFeed
+		  _feeds.GetFeed
 		  (
 			 that =>
 				that._authenticationService.Invoke().Environment.Get.Select
@@ -129,9 +129,9 @@ namespace Telmevan.Corporate.Client
 		/// This is a composite format string with three slots. {0} and {1} fill the CreateSession
 		/// path, and {2} is the RedirectUrl query value.
 		/// </summary>
-		public Feed<string> ConnectRedirectUrlFormat =>
+		public Feed<string> ConnectRedirectUrlFormat { get; } =
 
-		 this.GetFeed
+		 _feeds.GetFeed
 		 (
 			that =>
 			   that._authenticationService.Invoke().Environment.Get.Select
@@ -158,9 +158,9 @@ namespace Telmevan.Corporate.Client
 		/// This takes the same three slots as ConnectRedirectUrlFormat, and its addresses are
 		/// identical for every environment.
 		/// </summary>
-		public Feed<string> ConnectRedirectTicketingUrlFormat =>
+		public Feed<string> ConnectRedirectTicketingUrlFormat { get; } =
 
-		  this.GetFeed
+		  _feeds.GetFeed
 		  (
 			 that => that._authenticationService.Invoke().Environment.Get.Select
 			   (
@@ -184,9 +184,9 @@ namespace Telmevan.Corporate.Client
 		/// <summary>
 		/// The host has no trailing slash, so callers must add the path separator themselves.
 		/// </summary>
-		public Feed<string> ConnectBaseUrl =>
+		public Feed<string> ConnectBaseUrl { get; } =
 
-		  this.GetFeed
+		  _feeds.GetFeed
 		  (
 			 that => that._authenticationService.Invoke().Environment.Get.Select
 			   (
@@ -212,9 +212,9 @@ namespace Telmevan.Corporate.Client
 		/// <summary>
 		/// The host has no trailing slash, so callers must add the path separator themselves.
 		/// </summary>
-		public Feed<string> WebBaseUrl =>
+		public Feed<string> WebBaseUrl { get; } =
 
-		 this.GetFeed
+		 _feeds.GetFeed
 		 (
 			that => that._authenticationService.Invoke().Environment.Get.Select
 			   (
@@ -238,9 +238,9 @@ namespace Telmevan.Corporate.Client
 		/// <summary>
 		/// This must list the same constants as the switch in ToApplicationEndpointConfiguration.
 		/// </summary>
-		public Feed<string> ApplicationBaseUrl =>
+		public Feed<string> ApplicationBaseUrl { get; } =
 
-		 this.GetFeed
+		 _feeds.GetFeed
 		 (
 			that => that._authenticationService.Invoke().Environment.Get.Select
 			   (
@@ -264,9 +264,9 @@ namespace Telmevan.Corporate.Client
 		/// <summary>
 		/// This must list the same constants as the switch in ToSubscriptionEndpointConfiguration.
 		/// </summary>
-		public Feed<string> SubscriptionBaseUrl =>
+		public Feed<string> SubscriptionBaseUrl { get; } =
 
-		  this.GetFeed
+		  _feeds.GetFeed
 		  (
 			 that =>
 				that._authenticationService.Invoke().Environment.Get.Select
