@@ -1,6 +1,7 @@
 using System.Collections.Immutable;
 using System.Text.RegularExpressions;
 using CommonServiceLocator;
+using Uno;
 using velneNex.Fenmerix.Logging.Default;
 
 namespace velneNex.Fenmerix.Logging

@@ -136,7 +136,7 @@ namespace Fenmerix.Feeds.Diagnostics
 		{
 		}
 
-		public void ReportNotification(IFeed feed, (long transactionId, long notificationNumber, IFeedNotification notification) value)
+		public void ReportNotification(IFeed feed, (long subscriptionId, long notificationId, IFeedNotification notification) value)
 		{
 			if (feed is IFeedDiagnostics diag && _feedsInfoById.TryGetValue(diag.Id, out var info))
 			{
@@ -144,11 +144,11 @@ namespace Fenmerix.Feeds.Diagnostics
 			}
 		}
 
-		public void ReportSubscriptionStart(IFeed feed, (long subscriptionId, int concurrentSubscriptions) info)
+		public void ReportSubscriptionStart(IFeed feed, (long id, int index) info)
 		{
 			// Only the 0 to 1 transition marks the feed active. Later overlapping subscriptions do
 			// not report again.
-			if (info.concurrentSubscriptions == 1)
+			if (info.index == 1)
 			{
 				if (feed is IFeedDiagnostics diag && _feedsInfoById.TryGetValue(diag.Id, out var feedInfo))
 				{
@@ -157,10 +157,10 @@ namespace Fenmerix.Feeds.Diagnostics
 			}
 		}
 
-		public void ReportSubscriptionStop(IFeed feed, (long subscriptionId, int concurrentSubscriptions) info)
+		public void ReportSubscriptionStop(IFeed feed, (long id, int index) info)
 		{
 			// Only the drop to zero marks the feed inactive.
-			if (info.concurrentSubscriptions == 0)
+			if (info.index == 0)
 			{
 				if (feed is IFeedDiagnostics diag && _feedsInfoById.TryGetValue(diag.Id, out var feedInfo))
 				{

@@ -31,13 +31,13 @@ namespace Fenmerix.Feeds.Diagnostics
 		/// </summary>
 		/// <param name="feed">The source feed on which the notification has been received.</param>
 		/// <param name="value">The notification, the (incremental) subscription identifier and the time (as a number) of its emission.</param>
-		void ReportNotification(IFeed feed, (long subscription, long msTimeStamp, IFeedNotification notification) value);
+		void ReportNotification(IFeed feed, (long subscriptionId, long notificationId, IFeedNotification notification) value);
 
 		/// <summary>
 		/// Start and stop reports for one subscription share the same Id.
 		/// </summary>
-		void ReportSubscriptionStart(IFeed feed, (long id, int subscribeThreadId) info);
-		void ReportSubscriptionStop(IFeed feed, (long id, int subscribeThreadId) info);
+		void ReportSubscriptionStart(IFeed feed, (long id, int index) info);
+		void ReportSubscriptionStop(IFeed feed, (long id, int index) info);
 		void ReportNewTransactionInstance(PropagationTracker tracker);
 	}
 }

@@ -259,7 +259,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 			return source.InstrumentalDo(
 				value =>
 				{
-					var current = value.notification;
+					var current = value.value;
 					var last = lastVersion;
 
 					// A duplicate or older id, for instance one replayed to a second subscriber,
@@ -269,13 +269,13 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 						return;
 					}
 
-					FeedsDiagnostics.ReportNotification(this, (value.threadId, value.eventId, value.notification));
+					FeedsDiagnostics.ReportNotification(this, (value.subscriptionId, value.valueNumber, value.value));
 
 					// Note: We don't care to use the result of the CompareExchange, we are only using the atomic aspect of the call to be thread-safe.
 					Interlocked.CompareExchange(ref lastVersion, current.Id, last);
 				},
-				subscriptionStart: info => FeedsDiagnostics.ReportSubscriptionStart(this, info),
-				subscriptionStop: info => FeedsDiagnostics.ReportSubscriptionStop(this, info)
+				onSubscriptionStart: info => FeedsDiagnostics.ReportSubscriptionStart(this, info),
+				onSubscriptionTerminated: info => FeedsDiagnostics.ReportSubscriptionStop(this, info)
 			);
 		}
 

@@ -21,23 +21,23 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Base
 			return notifications.InstrumentalDo(
 				value =>
 				{
-					var notification = value.notification;
+					var notification = value.value;
 					var viewedVersion = lastVersion;
 					if (notification.Id <= viewedVersion)
 					{
 						return;
 					}
 
-					FeedsDiagnostics.ReportNotification(source, (value.subscription, value.msTimeStamp, notification));
+					FeedsDiagnostics.ReportNotification(source, (value.subscriptionId, value.valueNumber, notification));
 					// If another report moved lastVersion meanwhile, this update is skipped rather
 					// than overwriting a newer Id.
 					Interlocked.CompareExchange(ref lastVersion, notification.Id, viewedVersion);
 				},
-				onStart: info =>
+				onSubscriptionStart: info =>
 				{
 					FeedsDiagnostics.ReportSubscriptionStart(source, info);
 				},
-				onStop: info =>
+				onSubscriptionTerminated: info =>
 				{
 					FeedsDiagnostics.ReportSubscriptionStop(source, info);
 				});

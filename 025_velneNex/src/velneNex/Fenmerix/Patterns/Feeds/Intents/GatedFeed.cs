@@ -22,7 +22,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Intents
 	/// 
 	/// When the gate feed is opened it forwards the values from the source feed.
 	/// </summary>
-	internal sealed class GatedFeed<TGate, TValue> : OperatorFeed<ValueTuple<TGate, TValue>>
+	internal sealed class GatedFeed<TGate, TValue> : OperatorFeed<ValueTuple<TGate, TValue>>, IFeedTrigger
 	{
 		private readonly Subject<PropagationTracker> _progressTrackers = new Subject<PropagationTracker>();
 		private readonly Feed<TGate> _gate;

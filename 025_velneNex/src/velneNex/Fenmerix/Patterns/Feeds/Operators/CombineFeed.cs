@@ -50,7 +50,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Operators
 					Values = new object[sources.Count]
 				},
 				UpdateState,
-				onChangeIgnored: null,
+				resultSeed: null,
 				ToNotification,
 				observer
 			));

@@ -38,7 +38,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Operators
 				sources,
 				null,
 				null,
-				onChangeIgnored: null,
+				resultSeed: null,
 				ToNotification,
 				observer
 			));

@@ -1,0 +1,17 @@
+namespace velneNex.Fenmerix.Patterns.Feeds.Building
+{
+	/// <summary>
+	/// The kind of a lazy feed property, as declared by the Get[Feed|CollectionFeed|Intent|State]
+	/// factory of its owner (the opened kinds are the ones that take an input).
+	/// </summary>
+	public enum FeedKind
+	{
+		Feed,
+		OpenedFeed,
+		CollectionFeed,
+		OpenedCollectionFeed,
+		Intent,
+		OpenedIntent,
+		State,
+	}
+}

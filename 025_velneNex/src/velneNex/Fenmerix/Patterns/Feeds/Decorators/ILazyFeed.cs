@@ -1,0 +1,12 @@
+using System.Threading.Tasks;
+
+namespace Fenmerix.Feeds.Decorators
+{
+	/// <summary>
+	/// A feed whose inner feed is built later; the awaiter completes once it is built.
+	/// </summary>
+	public interface ILazyFeed
+	{
+		Task MaterializedAwaiter { get; }
+	}
+}

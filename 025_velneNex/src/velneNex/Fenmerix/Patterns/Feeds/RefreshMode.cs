@@ -1,0 +1,17 @@
+namespace velneNex.Fenmerix.Patterns.Feeds
+{
+	/// <summary>
+	/// Whether the refreshes of an input feed reach the operator built on top of it.
+	/// </summary>
+	public enum RefreshMode
+	{
+		/// <summary>
+		/// Follows the global configuration (FeedsConfiguration.BlockRefreshInWithOperator).
+		/// </summary>
+		Default = 0,
+
+		AllowRefreshPropagation,
+
+		BlockRefreshPropagation,
+	}
+}
