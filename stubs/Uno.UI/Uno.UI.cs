@@ -45,7 +45,10 @@ namespace Uno.UI
 		}
 	}
 
-	/// <summary>The activity base of Uno programs: the current activity, and its Android callbacks as events.</summary>
+	/// <summary>
+	/// The activity base of Uno programs: the current activity, and its Android callbacks as
+	/// events (each raised when Android calls the callback).
+	/// </summary>
 	public partial class BaseActivity : Android.App.Activity, DependencyObject, IDependencyObjectStoreProvider
 	{
 		private DependencyObjectStore _store;
@@ -62,6 +65,8 @@ namespace Uno.UI
 
 		DependencyObjectStore IDependencyObjectStoreProvider.Store => _store ??= new DependencyObjectStore(this, DataContextProperty, TemplatedParentProperty);
 
+		public bool IsStoreInitialized => _store != null;
+
 		public object DataContext
 		{
 			get => ((IDependencyObjectStoreProvider)this).Store.GetValue(DataContextProperty);
@@ -70,15 +75,88 @@ namespace Uno.UI
 
 		public Windows.UI.Core.CoreDispatcher Dispatcher => Windows.UI.Core.CoreDispatcher.Main;
 
+		/// <summary>A number that tells activities apart.</summary>
+		public int Id { get; } = global::System.Threading.Interlocked.Increment(ref _nextId);
+		private static int _nextId;
+
 		public static BaseActivity Current { get; private set; }
 
 		public static event EventHandler<CurrentActivityChangedEventArgs> CurrentChanged;
 
 		public bool IsCurrent => ReferenceEquals(Current, this);
 
-		public event EventHandler<BackPressedEventArgs> BackPressed;
+		public event EventHandler<Android.Views.ActionMode> ActionModeFinished;
+		public event EventHandler<Android.Views.ActionMode> ActionModeStarted;
+		public event EventHandler<ActivityReenterEventArgs> ActivityReenter;
+		public event EventHandler<ActivityResultEventArgs> ActivityResult;
+		public event EventHandler<Android.App.Fragment> AttachFragment;
+		public event EventHandler<ChildTitleChangedEventArgs> ChildTitleChanged;
+		public event EventHandler<Android.Content.Res.Configuration> ConfigurationChanged;
+		public event EventHandler<Android.Views.IMenuItem> ContextItemSelected;
+		public event EventHandler<Android.Views.IMenu> ContextMenuClosed;
+		public event EventHandler<Android.OS.Bundle> Create;
+		public event EventHandler<CreateWithPersistedStateEventArgs> CreateWithPersistedState;
+		public event EventHandler<CreateContextMenuEventArgs> CreateContextMenu;
+		public event EventHandler<Android.App.TaskStackBuilder> CreateNavigateUpTaskStack;
+		public event EventHandler<Android.Views.IMenu> CreateOptionsMenu;
+		public event EventHandler<CreatePanelMenuEventArgs> CreatePanelMenu;
+		public event EventHandler<int> CreatePanelView;
+		public event EventHandler<CreateThumbnailEventArgs> CreateThumbnail;
+		public event EventHandler<CreateViewEventArgs> CreateView;
+		public event EventHandler<CreateViewWithParentEventArgs> CreateViewWithParent;
+		public event EventHandler<Android.Views.MotionEvent> GenericMotionEvent;
+		public event EventHandler<KeyDownEventArgs> KeyDown;
+		public event EventHandler<KeyLongPressEventArgs> KeyLongPress;
+		public event EventHandler<KeyMultipleEventArgs> KeyMultiple;
+		public event EventHandler<KeyShortcutEventArgs> KeyShortcut;
+		public event EventHandler<KeyUpEventArgs> KeyUp;
+		public event EventHandler<MenuOpenedEventArgs> MenuOpened;
+		public event EventHandler<Android.App.Activity> NavigateUpFromChild;
+		public event EventHandler<Android.Content.Intent> NewIntent;
+		public event EventHandler<Android.Views.IMenuItem> OptionsItemSelected;
+		public event EventHandler<Android.Views.IMenu> OptionsMenuClosed;
+		public event EventHandler<PanelClosedEventArgs> PanelClosed;
+		public event EventHandler<Android.OS.Bundle> PostCreate;
+		public event EventHandler<PostCreateWithPersistedStateEventArgs> PostCreateWithPersistedState;
+		public event EventHandler<Android.App.TaskStackBuilder> PrepareNavigateUpTaskStack;
+		public event EventHandler<Android.Views.IMenu> PrepareOptionsMenu;
+		public event EventHandler<PrepareOptionsPanelEventArgs> PrepareOptionsPanel;
+		public event EventHandler<PreparePanelEventArgs> PreparePanel;
+		public event EventHandler<Android.OS.Bundle> ProvideAssistData;
 		public event EventHandler<RequestPermissionsResultWithResultsEventArgs> RequestPermissionsResultWithResults;
-		public event EventHandler<NewIntentEventArgs> NewIntent;
+		public event EventHandler<Android.OS.Bundle> RestoreInstanceState;
+		public event EventHandler<RestoreInstanceStateWithPersistedStateEventArgs> RestoreInstanceStateWithPersistedState;
+		public event EventHandler<Android.OS.Bundle> SaveInstanceState;
+		public event EventHandler<SaveInstanceStateWithPersistedStateEventArgs> SaveInstanceStateWithPersistedState;
+		public event EventHandler<TitleChangedEventArgs> TitleChanged;
+		public event EventHandler<Android.Views.MotionEvent> TouchEvent;
+		public event EventHandler<Android.Views.MotionEvent> TrackballEvent;
+		public event EventHandler<Android.Content.TrimMemory> TrimMemory;
+		public event EventHandler<Android.Views.WindowManagerLayoutParams> WindowAttributesChanged;
+		public event EventHandler<bool> WindowFocusChanged;
+		public event EventHandler<Android.Views.ActionMode.ICallback> WindowStartingActionMode;
+		public event EventHandler AttachedToWindow;
+		public event EventHandler BackPressed;
+		public event EventHandler ContentChanged;
+		public event EventHandler CreateDescriptionFormatted;
+		public event EventHandler Destroy;
+		public event EventHandler DetachedFromWindow;
+		public event EventHandler EnterAnimationComplete;
+		public event EventHandler LowMemory;
+		public event EventHandler NavigateUp;
+		public event EventHandler Pause;
+		public event EventHandler PostResume;
+		public event EventHandler Restart;
+		public event EventHandler Resume;
+		public event EventHandler ResumeFragments;
+		public event EventHandler RetainCustomNonConfigurationInstance;
+		public event EventHandler SearchRequested;
+		public event EventHandler Start;
+		public event EventHandler StateNotSaved;
+		public event EventHandler Stop;
+		public event EventHandler UserInteraction;
+		public event EventHandler UserLeaveHint;
+		public event EventHandler VisibleBehindCanceled;
 
 		private static void SetCurrent(BaseActivity activity)
 		{
@@ -95,21 +173,138 @@ namespace Uno.UI
 		{
 			base.OnCreate(savedInstanceState);
 			SetCurrent(this);
+			Create?.Invoke(this, savedInstanceState);
+		}
+
+		protected override void OnPostCreate(Android.OS.Bundle savedInstanceState)
+		{
+			base.OnPostCreate(savedInstanceState);
+			PostCreate?.Invoke(this, savedInstanceState);
+		}
+
+		protected override void OnStart()
+		{
+			base.OnStart();
+			Start?.Invoke(this, EventArgs.Empty);
+		}
+
+		protected override void OnRestart()
+		{
+			base.OnRestart();
+			Restart?.Invoke(this, EventArgs.Empty);
 		}
 
 		protected override void OnResume()
 		{
 			base.OnResume();
 			SetCurrent(this);
+			Resume?.Invoke(this, EventArgs.Empty);
+		}
+
+		protected override void OnPostResume()
+		{
+			base.OnPostResume();
+			PostResume?.Invoke(this, EventArgs.Empty);
+		}
+
+		protected override void OnPause()
+		{
+			base.OnPause();
+			Pause?.Invoke(this, EventArgs.Empty);
+		}
+
+		protected override void OnStop()
+		{
+			base.OnStop();
+			Stop?.Invoke(this, EventArgs.Empty);
 		}
 
 		protected override void OnDestroy()
 		{
 			base.OnDestroy();
+			Destroy?.Invoke(this, EventArgs.Empty);
 			if (IsCurrent)
 			{
 				SetCurrent(null);
 			}
+		}
+
+		protected override void OnNewIntent(Android.Content.Intent intent)
+		{
+			base.OnNewIntent(intent);
+			NewIntent?.Invoke(this, intent);
+		}
+
+		protected override void OnSaveInstanceState(Android.OS.Bundle outState)
+		{
+			base.OnSaveInstanceState(outState);
+			SaveInstanceState?.Invoke(this, outState);
+		}
+
+		protected override void OnRestoreInstanceState(Android.OS.Bundle savedInstanceState)
+		{
+			base.OnRestoreInstanceState(savedInstanceState);
+			RestoreInstanceState?.Invoke(this, savedInstanceState);
+		}
+
+		protected override void OnActivityResult(int requestCode, Android.App.Result resultCode, Android.Content.Intent data)
+		{
+			base.OnActivityResult(requestCode, resultCode, data);
+			ActivityResult?.Invoke(this, new ActivityResultEventArgs(requestCode, resultCode, data));
+		}
+
+		public override void OnConfigurationChanged(Android.Content.Res.Configuration newConfig)
+		{
+			base.OnConfigurationChanged(newConfig);
+			ConfigurationChanged?.Invoke(this, newConfig);
+		}
+
+		public override void OnLowMemory()
+		{
+			base.OnLowMemory();
+			LowMemory?.Invoke(this, EventArgs.Empty);
+		}
+
+		public override void OnTrimMemory(Android.Content.TrimMemory level)
+		{
+			base.OnTrimMemory(level);
+			TrimMemory?.Invoke(this, level);
+		}
+
+		public override void OnWindowFocusChanged(bool hasFocus)
+		{
+			base.OnWindowFocusChanged(hasFocus);
+			WindowFocusChanged?.Invoke(this, hasFocus);
+		}
+
+		public override void OnAttachedToWindow()
+		{
+			base.OnAttachedToWindow();
+			AttachedToWindow?.Invoke(this, EventArgs.Empty);
+		}
+
+		public override void OnDetachedFromWindow()
+		{
+			base.OnDetachedFromWindow();
+			DetachedFromWindow?.Invoke(this, EventArgs.Empty);
+		}
+
+		public override void OnUserInteraction()
+		{
+			base.OnUserInteraction();
+			UserInteraction?.Invoke(this, EventArgs.Empty);
+		}
+
+		/// <summary>Raises BackPressed; with no handler, Android's back (finishing the activity) happens.</summary>
+		public override void OnBackPressed()
+		{
+			var handler = BackPressed;
+			if (handler != null)
+			{
+				handler(this, EventArgs.Empty);
+				return;
+			}
+			base.OnBackPressed();
 		}
 
 		public override void OnRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] grantResults)
@@ -118,34 +313,246 @@ namespace Uno.UI
 			RequestPermissionsResultWithResults?.Invoke(this, new RequestPermissionsResultWithResultsEventArgs(requestCode, permissions, grantResults));
 		}
 
-		protected override void OnNewIntent(Android.Content.Intent intent)
+		public partial class ActivityReenterEventArgs : EventArgs
 		{
-			base.OnNewIntent(intent);
-			NewIntent?.Invoke(this, new NewIntentEventArgs(intent));
-		}
-
-		public partial class CurrentActivityChangedEventArgs : EventArgs
-		{
-			public CurrentActivityChangedEventArgs(BaseActivity previous, BaseActivity current)
+			public ActivityReenterEventArgs(int resultCode, Android.Content.Intent data)
 			{
-				Previous = previous;
-				Current = current;
+				ResultCode = resultCode;
+				Data = data;
 			}
 
-			public BaseActivity Previous { get; }
-			public BaseActivity Current { get; }
+			public int ResultCode { get; }
+			public Android.Content.Intent Data { get; }
 		}
 
-		public partial class BackPressedEventArgs : EventArgs
+		public partial class ActivityResultEventArgs : EventArgs
 		{
-			public bool Handled { get; set; }
+			public ActivityResultEventArgs(int requestCode, Android.App.Result resultCode, Android.Content.Intent data)
+			{
+				RequestCode = requestCode;
+				ResultCode = resultCode;
+				Data = data;
+			}
+
+			public int RequestCode { get; }
+			public Android.App.Result ResultCode { get; }
+			public Android.Content.Intent Data { get; }
 		}
 
-		public partial class NewIntentEventArgs : EventArgs
+		public partial class ChildTitleChangedEventArgs : EventArgs
 		{
-			public NewIntentEventArgs(Android.Content.Intent intent) { Intent = intent; }
+			public ChildTitleChangedEventArgs(Android.App.Activity childActivity, Java.Lang.ICharSequence title)
+			{
+				ChildActivity = childActivity;
+				Title = title;
+			}
 
-			public Android.Content.Intent Intent { get; }
+			public Android.App.Activity ChildActivity { get; }
+			public Java.Lang.ICharSequence Title { get; }
+		}
+
+		public partial class CreateWithPersistedStateEventArgs : EventArgs
+		{
+			public CreateWithPersistedStateEventArgs(Android.OS.Bundle savedInstanceState, Android.OS.PersistableBundle persistentState)
+			{
+				SavedInstanceState = savedInstanceState;
+				PersistentState = persistentState;
+			}
+
+			public Android.OS.Bundle SavedInstanceState { get; }
+			public Android.OS.PersistableBundle PersistentState { get; }
+		}
+
+		public partial class CreateContextMenuEventArgs : EventArgs
+		{
+			public CreateContextMenuEventArgs(Android.Views.IContextMenu menu, Android.Views.View view, Android.Views.IContextMenuContextMenuInfo menuInfo)
+			{
+				Menu = menu;
+				View = view;
+				MenuInfo = menuInfo;
+			}
+
+			public Android.Views.IContextMenu Menu { get; }
+			public Android.Views.View View { get; }
+			public Android.Views.IContextMenuContextMenuInfo MenuInfo { get; }
+		}
+
+		public partial class CreatePanelMenuEventArgs : EventArgs
+		{
+			public CreatePanelMenuEventArgs(int featureId, Android.Views.IMenu menu)
+			{
+				FeatureId = featureId;
+				Menu = menu;
+			}
+
+			public int FeatureId { get; }
+			public Android.Views.IMenu Menu { get; }
+		}
+
+		public partial class CreateThumbnailEventArgs : EventArgs
+		{
+			public CreateThumbnailEventArgs(Android.Graphics.Bitmap outBitmap, Android.Graphics.Canvas canvas)
+			{
+				OutBitmap = outBitmap;
+				Canvas = canvas;
+			}
+
+			public Android.Graphics.Bitmap OutBitmap { get; }
+			public Android.Graphics.Canvas Canvas { get; }
+		}
+
+		public partial class CreateViewEventArgs : EventArgs
+		{
+			public CreateViewEventArgs(string name, Android.Content.Context context, Android.Util.IAttributeSet attrs)
+			{
+				Name = name;
+				Context = context;
+				Attrs = attrs;
+			}
+
+			public string Name { get; }
+			public Android.Content.Context Context { get; }
+			public Android.Util.IAttributeSet Attrs { get; }
+		}
+
+		public partial class CreateViewWithParentEventArgs : EventArgs
+		{
+			public CreateViewWithParentEventArgs(Android.Views.View parent, string name, Android.Content.Context context, Android.Util.IAttributeSet attrs)
+			{
+				Parent = parent;
+				Name = name;
+				Context = context;
+				Attrs = attrs;
+			}
+
+			public Android.Views.View Parent { get; }
+			public string Name { get; }
+			public Android.Content.Context Context { get; }
+			public Android.Util.IAttributeSet Attrs { get; }
+		}
+
+		public partial class KeyDownEventArgs : EventArgs
+		{
+			public KeyDownEventArgs(Android.Views.Keycode keyCode, Android.Views.KeyEvent e)
+			{
+				KeyCode = keyCode;
+				E = e;
+			}
+
+			public Android.Views.Keycode KeyCode { get; }
+			public Android.Views.KeyEvent E { get; }
+		}
+
+		public partial class KeyLongPressEventArgs : EventArgs
+		{
+			public KeyLongPressEventArgs(Android.Views.Keycode keyCode, Android.Views.KeyEvent e)
+			{
+				KeyCode = keyCode;
+				E = e;
+			}
+
+			public Android.Views.Keycode KeyCode { get; }
+			public Android.Views.KeyEvent E { get; }
+		}
+
+		public partial class KeyMultipleEventArgs : EventArgs
+		{
+			public KeyMultipleEventArgs(Android.Views.Keycode keyCode, int repeatCount, Android.Views.KeyEvent e)
+			{
+				KeyCode = keyCode;
+				RepeatCount = repeatCount;
+				E = e;
+			}
+
+			public Android.Views.Keycode KeyCode { get; }
+			public int RepeatCount { get; }
+			public Android.Views.KeyEvent E { get; }
+		}
+
+		public partial class KeyShortcutEventArgs : EventArgs
+		{
+			public KeyShortcutEventArgs(Android.Views.Keycode keyCode, Android.Views.KeyEvent e)
+			{
+				KeyCode = keyCode;
+				E = e;
+			}
+
+			public Android.Views.Keycode KeyCode { get; }
+			public Android.Views.KeyEvent E { get; }
+		}
+
+		public partial class KeyUpEventArgs : EventArgs
+		{
+			public KeyUpEventArgs(Android.Views.Keycode keyCode, Android.Views.KeyEvent e)
+			{
+				KeyCode = keyCode;
+				E = e;
+			}
+
+			public Android.Views.Keycode KeyCode { get; }
+			public Android.Views.KeyEvent E { get; }
+		}
+
+		public partial class MenuOpenedEventArgs : EventArgs
+		{
+			public MenuOpenedEventArgs(int featureId, Android.Views.IMenu menu)
+			{
+				FeatureId = featureId;
+				Menu = menu;
+			}
+
+			public int FeatureId { get; }
+			public Android.Views.IMenu Menu { get; }
+		}
+
+		public partial class PanelClosedEventArgs : EventArgs
+		{
+			public PanelClosedEventArgs(int featureId, Android.Views.IMenu menu)
+			{
+				FeatureId = featureId;
+				Menu = menu;
+			}
+
+			public int FeatureId { get; }
+			public Android.Views.IMenu Menu { get; }
+		}
+
+		public partial class PostCreateWithPersistedStateEventArgs : EventArgs
+		{
+			public PostCreateWithPersistedStateEventArgs(Android.OS.Bundle savedInstanceState, Android.OS.PersistableBundle persistentState)
+			{
+				SavedInstanceState = savedInstanceState;
+				PersistentState = persistentState;
+			}
+
+			public Android.OS.Bundle SavedInstanceState { get; }
+			public Android.OS.PersistableBundle PersistentState { get; }
+		}
+
+		public partial class PrepareOptionsPanelEventArgs : EventArgs
+		{
+			public PrepareOptionsPanelEventArgs(Android.Views.View view, Android.Views.IMenu menu)
+			{
+				View = view;
+				Menu = menu;
+			}
+
+			public Android.Views.View View { get; }
+			public Android.Views.IMenu Menu { get; }
+		}
+
+		public partial class PreparePanelEventArgs : EventArgs
+		{
+			public PreparePanelEventArgs(int featureId, Android.Views.View view, Android.Views.IMenu menu)
+			{
+				FeatureId = featureId;
+				View = view;
+				Menu = menu;
+			}
+
+			public int FeatureId { get; }
+			public Android.Views.View View { get; }
+			public Android.Views.IMenu Menu { get; }
 		}
 
 		public partial class RequestPermissionsResultWithResultsEventArgs : EventArgs
@@ -162,13 +569,59 @@ namespace Uno.UI
 			public Android.Content.PM.Permission[] GrantResults { get; }
 		}
 
-		public partial class TitleChangedEventArgs : EventArgs { }
-		public partial class SaveInstanceStateWithPersistedStateEventArgs : EventArgs { }
-		public partial class RestoreInstanceStateWithPersistedStateEventArgs : EventArgs { }
-		public partial class PreparePanelEventArgs : EventArgs { }
-		public partial class PrepareOptionsPanelEventArgs : EventArgs { }
-		public partial class PostCreateWithPersistedStateEventArgs : EventArgs { }
-		public partial class PanelClosedEventArgs : EventArgs { }
+		public partial class RestoreInstanceStateWithPersistedStateEventArgs : EventArgs
+		{
+			public RestoreInstanceStateWithPersistedStateEventArgs(Android.OS.Bundle savedInstanceState, Android.OS.PersistableBundle persistentState)
+			{
+				SavedInstanceState = savedInstanceState;
+				PersistentState = persistentState;
+			}
+
+			public Android.OS.Bundle SavedInstanceState { get; }
+			public Android.OS.PersistableBundle PersistentState { get; }
+		}
+
+		public partial class SaveInstanceStateWithPersistedStateEventArgs : EventArgs
+		{
+			public SaveInstanceStateWithPersistedStateEventArgs(Android.OS.Bundle outState, Android.OS.PersistableBundle outPersistentState)
+			{
+				OutState = outState;
+				OutPersistentState = outPersistentState;
+			}
+
+			public Android.OS.Bundle OutState { get; }
+			public Android.OS.PersistableBundle OutPersistentState { get; }
+		}
+
+		public partial class TitleChangedEventArgs : EventArgs
+		{
+			public TitleChangedEventArgs(Java.Lang.ICharSequence title, Android.Graphics.Color color)
+			{
+				Title = title;
+				Color = color;
+			}
+
+			public Java.Lang.ICharSequence Title { get; }
+			public Android.Graphics.Color Color { get; }
+		}
+	}
+
+	public partial class CurrentActivityChangedEventArgs : EventArgs
+	{
+		public CurrentActivityChangedEventArgs(BaseActivity previous, BaseActivity current)
+		{
+			Previous = previous;
+			Current = current;
+		}
+
+		public BaseActivity Previous { get; }
+		public BaseActivity Current { get; }
+	}
+
+	public static partial class ActivityHelper
+	{
+		/// <summary>Every configuration change the activity handles itself (so rotation does not recreate it).</summary>
+		public const Android.Content.PM.ConfigChanges AllConfigChanges = (Android.Content.PM.ConfigChanges)0x7FFFFFFF;
 	}
 
 	/// <summary>An activity started for a result: it hands its callbacks to whoever started it.</summary>

@@ -1,7 +1,6 @@
 // Stand-in for the Uno flavour of the UWP API: Windows.UI.Core, chiefly CoreDispatcher, the UI
-// thread's work queue. The host runs the queue on its UI thread with ProcessEvents (the thread that
-// builds the application is the UI thread); work items run there one at a time, higher priority
-// first, and awaits on the UI thread come back to it.
+// thread's work queue. As on Android, its work runs on the main looper's thread (the host's UI
+// thread): one item a turn, higher priority first, and awaits on the UI thread come back to it.
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -18,14 +17,6 @@ namespace Windows.UI.Core
 		High = 1,
 	}
 
-	public enum CoreProcessEventsOption
-	{
-		ProcessOneAndAllPending = 0,
-		ProcessOneIfPresent = 1,
-		ProcessUntilQuit = 2,
-		ProcessAllIfPresent = 3,
-	}
-
 	public delegate void DispatchedHandler();
 
 	public delegate void IdleDispatchedHandler(IdleDispatchedHandlerArgs e);
@@ -37,33 +28,45 @@ namespace Windows.UI.Core
 		public bool IsDispatcherIdle { get; }
 	}
 
+	/// <summary>
+	/// The UI thread's work queue. Work items wait here by priority; each one queued posts a turn
+	/// to Android's main looper, and the turn runs the highest-priority item waiting. The UI thread
+	/// is the thread that runs the main looper (the host's, or one the looper starts itself).
+	/// </summary>
 	public sealed partial class CoreDispatcher
 	{
 		private readonly object _gate = new object();
 		private readonly SortedDictionary<CoreDispatcherPriority, Queue<Action>> _queues = new SortedDictionary<CoreDispatcherPriority, Queue<Action>>(
 			Comparer<CoreDispatcherPriority>.Create((a, b) => b.CompareTo(a)));
-		private Thread _uiThread;
-		private bool _stopRequested;
+		private Android.OS.Handler _handler;
+		private DispatcherSynchronizationContext _context;
 
 		private CoreDispatcher() { }
 
 		/// <summary>The dispatcher of the UI thread.</summary>
 		public static CoreDispatcher Main { get; } = new CoreDispatcher();
 
-		/// <summary>True on the UI thread (or anywhere while no UI thread is known yet).</summary>
-		public bool HasThreadAccess => _uiThread == null || _uiThread == Thread.CurrentThread;
+		private Android.OS.Handler Handler => _handler ??= new Android.OS.Handler(Android.OS.Looper.MainLooper);
+
+		/// <summary>True on the UI thread (or anywhere while no thread runs the main looper yet).</summary>
+		public bool HasThreadAccess
+		{
+			get
+			{
+				var thread = Android.OS.Looper.MainLooper.Thread;
+				return thread == null || thread == Thread.CurrentThread;
+			}
+		}
 
 		public CoreDispatcherPriority CurrentPriority { get; set; } = CoreDispatcherPriority.Normal;
 
-		/// <summary>Makes the calling thread the UI thread (done when the application is built, and by ProcessEvents).</summary>
-		internal void BindToCurrentThread()
+		/// <summary>On the UI thread, awaits come back to the UI thread.</summary>
+		internal void InstallSynchronizationContext()
 		{
-			if (_uiThread == Thread.CurrentThread)
+			if (Android.OS.Looper.MainLooper.IsCurrentThread && !(SynchronizationContext.Current is DispatcherSynchronizationContext))
 			{
-				return;
+				SynchronizationContext.SetSynchronizationContext(_context ??= new DispatcherSynchronizationContext(this));
 			}
-			_uiThread = Thread.CurrentThread;
-			SynchronizationContext.SetSynchronizationContext(new DispatcherSynchronizationContext(this));
 		}
 
 		public IAsyncAction RunAsync(CoreDispatcherPriority priority, DispatchedHandler agileCallback)
@@ -112,14 +115,8 @@ namespace Windows.UI.Core
 
 		public bool ShouldYield(CoreDispatcherPriority priority) => false;
 
-		/// <summary>Queues work; with no UI thread known (no host), the work runs at once on the caller.</summary>
 		private void Enqueue(CoreDispatcherPriority priority, Action work)
 		{
-			if (_uiThread == null)
-			{
-				Run(work, priority);
-				return;
-			}
 			lock (_gate)
 			{
 				if (!_queues.TryGetValue(priority, out var queue))
@@ -127,12 +124,15 @@ namespace Windows.UI.Core
 					_queues[priority] = queue = new Queue<Action>();
 				}
 				queue.Enqueue(work);
-				Monitor.PulseAll(_gate);
 			}
+			Handler.Post(RunNext);
 		}
 
-		private bool TryDequeue(out Action work, out CoreDispatcherPriority priority)
+		/// <summary>One turn of the main looper: runs the highest-priority work item waiting.</summary>
+		private void RunNext()
 		{
+			Action work = null;
+			var priority = CoreDispatcherPriority.Normal;
 			lock (_gate)
 			{
 				foreach (var pair in _queues)
@@ -141,17 +141,15 @@ namespace Windows.UI.Core
 					{
 						work = pair.Value.Dequeue();
 						priority = pair.Key;
-						return true;
+						break;
 					}
 				}
 			}
-			work = null;
-			priority = CoreDispatcherPriority.Normal;
-			return false;
-		}
-
-		private void Run(Action work, CoreDispatcherPriority priority)
-		{
+			if (work == null)
+			{
+				return;
+			}
+			InstallSynchronizationContext();
 			var previous = CurrentPriority;
 			CurrentPriority = priority;
 			try
@@ -168,77 +166,6 @@ namespace Windows.UI.Core
 			finally
 			{
 				CurrentPriority = previous;
-			}
-		}
-
-		/// <summary>Runs queued work on the calling thread, which becomes the UI thread.</summary>
-		public void ProcessEvents(CoreProcessEventsOption options)
-		{
-			BindToCurrentThread();
-			switch (options)
-			{
-				case CoreProcessEventsOption.ProcessOneIfPresent:
-					if (TryDequeue(out var one, out var onePriority))
-					{
-						Run(one, onePriority);
-					}
-					break;
-
-				case CoreProcessEventsOption.ProcessAllIfPresent:
-					while (TryDequeue(out var work, out var priority))
-					{
-						Run(work, priority);
-					}
-					break;
-
-				case CoreProcessEventsOption.ProcessOneAndAllPending:
-					WaitForWork(Timeout.Infinite);
-					while (TryDequeue(out var work, out var priority))
-					{
-						Run(work, priority);
-					}
-					break;
-
-				case CoreProcessEventsOption.ProcessUntilQuit:
-					_stopRequested = false;
-					while (!_stopRequested)
-					{
-						if (TryDequeue(out var work, out var priority))
-						{
-							Run(work, priority);
-						}
-						else
-						{
-							WaitForWork(Timeout.Infinite);
-						}
-					}
-					break;
-			}
-		}
-
-		private void WaitForWork(int millisecondsTimeout)
-		{
-			lock (_gate)
-			{
-				var empty = true;
-				foreach (var queue in _queues.Values)
-				{
-					empty &= queue.Count == 0;
-				}
-				if (empty && !_stopRequested)
-				{
-					Monitor.Wait(_gate, millisecondsTimeout);
-				}
-			}
-		}
-
-		/// <summary>Makes ProcessEvents(ProcessUntilQuit) return once the work item running now is done.</summary>
-		public void StopProcessEvents()
-		{
-			lock (_gate)
-			{
-				_stopRequested = true;
-				Monitor.PulseAll(_gate);
 			}
 		}
 

@@ -50,7 +50,7 @@ namespace Windows.UI.Xaml
 		public Application()
 		{
 			Current = this;
-			CoreDispatcher.Main.BindToCurrentThread();
+			CoreDispatcher.Main.InstallSynchronizationContext();
 		}
 
 		public static Application Current { get; private set; }
@@ -83,8 +83,8 @@ namespace Windows.UI.Xaml
 
 		public static void Start(ApplicationInitializationCallback callback) => callback?.Invoke(new ApplicationInitializationCallbackParams());
 
-		/// <summary>Ends the program: the UI loop stops.</summary>
-		public void Exit() => CoreDispatcher.Main.StopProcessEvents();
+		/// <summary>Ends the program: the main looper (the UI loop) stops.</summary>
+		public void Exit() => Android.OS.Looper.MainLooper.Quit();
 
 		/// <summary>Calls OnLaunched the first time, OnActivated after that.</summary>
 		internal void Launch(LaunchActivatedEventArgs args)
@@ -280,10 +280,15 @@ namespace Windows.UI.Xaml
 		{
 			if (_app == null)
 			{
-				CoreDispatcher.Main.BindToCurrentThread();
 				_app = _appBuilder();
 			}
 			return _app;
+		}
+
+		public override void OnCreate()
+		{
+			base.OnCreate();
+			EnsureApp();
 		}
 
 		internal static NativeApplication Instance => Uno.UI.ContextHelper.Application;
@@ -305,18 +310,18 @@ namespace Windows.UI.Xaml
 		{
 			base.OnCreate(bundle);
 			Uno.UI.ContextHelper.Current = this;
-			var app = NativeApplication.Instance?.EnsureApp() ?? Application.Current;
+			var app = NativeApplication.Instance?.EnsureApp() ?? global::Windows.UI.Xaml.Application.Current;
 			app?.Launch(new LaunchActivatedEventArgs(ActivationKind.Launch, Intent?.ToString() ?? string.Empty, ApplicationExecutionState.NotRunning));
 		}
 
 		protected override void OnStart()
 		{
 			base.OnStart();
-			Window.Current.SetVisible(true);
+			global::Windows.UI.Xaml.Window.Current.SetVisible(true);
 			if (_stopped)
 			{
 				_stopped = false;
-				Application.Current?.RaiseResuming();
+				global::Windows.UI.Xaml.Application.Current?.RaiseResuming();
 			}
 		}
 
@@ -324,8 +329,8 @@ namespace Windows.UI.Xaml
 		{
 			base.OnStop();
 			_stopped = true;
-			Window.Current.SetVisible(false);
-			Application.Current?.RaiseSuspending();
+			global::Windows.UI.Xaml.Window.Current.SetVisible(false);
+			global::Windows.UI.Xaml.Application.Current?.RaiseSuspending();
 		}
 	}
 }

@@ -286,3 +286,44 @@ namespace Windows.UI.Xaml
 		public UIElement Content => Window.Current?.Content;
 	}
 }
+
+namespace Windows.UI.Xaml
+{
+	[global::System.AttributeUsage(global::System.AttributeTargets.Class, AllowMultiple = true)]
+	public sealed partial class TemplateVisualStateAttribute : global::System.Attribute
+	{
+		public string Name { get; set; }
+		public string GroupName { get; set; }
+	}
+
+	[global::System.AttributeUsage(global::System.AttributeTargets.Class, AllowMultiple = true)]
+	public sealed partial class TemplatePartAttribute : global::System.Attribute
+	{
+		public string Name { get; set; }
+		public global::System.Type Type { get; set; }
+	}
+
+}
+
+namespace Windows.UI.Xaml.Markup
+{
+	[global::System.AttributeUsage(global::System.AttributeTargets.Class)]
+	public sealed partial class ContentPropertyAttribute : global::System.Attribute
+	{
+		public string Name { get; set; }
+	}
+
+	public static partial class XamlBindingHelper
+	{
+		/// <summary>Converts a value (a string as XAML writes it, or any value) to the type given.</summary>
+		public static object ConvertValue(global::System.Type type, object value) => Uno.UI.DataBinding.BindingPropertyHelper.Convert(type, value);
+
+		public static void SetPropertyFromString(object dependencyObject, DependencyProperty propertyToSet, string value)
+			=> DependencyObjectExtensions.GetStore(dependencyObject).SetValue(propertyToSet, Uno.UI.DataBinding.BindingPropertyHelper.Convert(propertyToSet.Type, value));
+
+		public static void SetPropertyFromBoolean(object dependencyObject, DependencyProperty propertyToSet, bool value) => DependencyObjectExtensions.GetStore(dependencyObject).SetValue(propertyToSet, value);
+		public static void SetPropertyFromDouble(object dependencyObject, DependencyProperty propertyToSet, double value) => DependencyObjectExtensions.GetStore(dependencyObject).SetValue(propertyToSet, value);
+		public static void SetPropertyFromInt32(object dependencyObject, DependencyProperty propertyToSet, int value) => DependencyObjectExtensions.GetStore(dependencyObject).SetValue(propertyToSet, value);
+		public static void SetPropertyFromObject(object dependencyObject, DependencyProperty propertyToSet, object value) => DependencyObjectExtensions.GetStore(dependencyObject).SetValue(propertyToSet, value);
+	}
+}
