@@ -190,6 +190,10 @@ namespace Uno.UI.DataBinding
 
 	public delegate object ActivatorDelegate();
 
+	public delegate object StringIndexerGetterDelegate(object instance, string name);
+
+	public delegate void StringIndexerSetterDelegate(object instance, string name, object value);
+
 	public partial interface IBindableProperty
 	{
 		string Name { get; }
@@ -243,6 +247,14 @@ namespace Uno.UI.DataBinding
 		{
 			Type = type;
 		}
+
+		// The generated builders of different generator versions name the two arguments
+		// differently; each naming has its own constructor (the last argument only tells them apart).
+		public BindableType(int typeIndex, Type type, bool byTypeIndex = true) : this(typeIndex, type) { }
+
+		public BindableType(int returnType, Type sourceType, byte byReturnType = 0) : this(returnType, sourceType) { }
+
+		public BindableType(int propertiesCount, Type type, short byPropertiesCount = 0) : this(propertiesCount, type) { }
 
 		public Type Type { get; }
 		public IBindableType BaseType { get; set; }

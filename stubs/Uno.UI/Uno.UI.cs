@@ -81,6 +81,15 @@ namespace Uno.UI
 
 		public static BaseActivity Current { get; private set; }
 
+		/// <summary>The view set as the activity's content.</summary>
+		public Android.Views.View ContentView { get; private set; }
+
+		public override void SetContentView(Android.Views.View view)
+		{
+			ContentView = view;
+			base.SetContentView(view);
+		}
+
 		public static event EventHandler<CurrentActivityChangedEventArgs> CurrentChanged;
 
 		public bool IsCurrent => ReferenceEquals(Current, this);
@@ -736,6 +745,9 @@ namespace Uno.UI
 
 		public bool ResolveResourceStatic(object key, out object value)
 			=> ResourceResolver.ResolveResourceStatic(key, out value);
+
+		public bool ResolveResourceStatic(object key, out object value, object context)
+			=> ResourceResolver.ResolveResourceStatic(key, out value, context as Uno.UI.Xaml.XamlParseContext);
 
 		public object ResolveResourceStatic(object key, Type type, Uno.UI.Xaml.XamlParseContext context)
 			=> ResourceResolver.ResolveResourceStatic(key, type, context);

@@ -160,7 +160,7 @@ namespace Windows.UI.Xaml
 	{
 		private static readonly Window _current = new Window();
 		private UIElement _content;
-		private Rect _bounds = new Rect(0, 0, 360, 640);
+		private Rect? _bounds;
 
 		private Window()
 		{
@@ -173,7 +173,8 @@ namespace Windows.UI.Xaml
 
 		public CoreDispatcher Dispatcher => CoreDispatcher.Main;
 
-		public Rect Bounds => _bounds;
+		/// <summary>The window's size: the screen's (in view units) unless the host sets another.</summary>
+		public Rect Bounds => _bounds ??= new Rect(new Point(0, 0), Uno.UI.ViewHelper.ScreenSize);
 
 		public bool Visible { get; private set; }
 

@@ -420,6 +420,25 @@ namespace Windows.UI.Xaml.Controls
 
 		public UIElementCollection Children => _children ??= new UIElementCollection(this);
 
+		public BrushTransition BackgroundTransition { get; set; }
+
+		/// <summary>Adds the children (the generated code's fluent form) and gives back the panel.</summary>
+		public Panel AddChildren(params Android.Views.View[] children)
+		{
+			foreach (var child in children)
+			{
+				Children.Add(child);
+			}
+			return this;
+		}
+
+		/// <summary>Lets the builder add the children, then gives back the panel.</summary>
+		public Panel AddChildren(Action<UIElementCollection> builder)
+		{
+			builder(Children);
+			return this;
+		}
+
 		public bool IsItemsHost { get; internal set; }
 	}
 
@@ -529,12 +548,12 @@ namespace Windows.UI.Xaml.Controls
 		protected Border(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
 		public static DependencyProperty ChildProperty { get; } = DependencyProperty.Register(
-			"Child", typeof(UIElement), typeof(Border),
+			"Child", typeof(Android.Views.View), typeof(Border),
 			new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.None, (s, e) => ((Border)s).OnChildChanged(e)));
 
-		public UIElement Child
+		public Android.Views.View Child
 		{
-			get => (UIElement)GetValue(ChildProperty);
+			get => (Android.Views.View)GetValue(ChildProperty);
 			set => SetValue(ChildProperty, value);
 		}
 

@@ -244,6 +244,9 @@ namespace Windows.UI.Xaml.Controls.Primitives
 		public FlyoutShowMode ShowMode { get => (FlyoutShowMode)GetValue(ShowModeProperty); set => SetValue(ShowModeProperty, value); }
 		public FrameworkElement Target { get => (FrameworkElement)GetValue(TargetProperty); private set => SetValue(TargetProperty, value); }
 		public bool IsOpen { get => (bool)GetValue(IsOpenProperty); private set => SetValue(IsOpenProperty, value); }
+		public bool IsConstrainedToRootBounds => (bool)GetValue(ShouldConstrainToRootBoundsProperty);
+		public XamlRoot XamlRoot { get; set; }
+		public bool UseNativePopup { get; set; }
 
 		public event EventHandler<object> Opening;
 		public event EventHandler<object> Opened;
@@ -801,6 +804,10 @@ namespace Windows.UI.Xaml.Controls
 		public bool IsEditable { get => (bool)GetValue(IsEditableProperty); set => SetValue(IsEditableProperty, value); }
 		public string Text { get => (string)GetValue(TextProperty); set => SetValue(TextProperty, value); }
 		public ComboBoxTemplateSettings TemplateSettings { get; } = new ComboBoxTemplateSettings();
+		public bool IsSelectionBoxHighlighted { get; }
+		public object SelectionBoxItem => SelectedItem;
+		public DataTemplate SelectionBoxItemTemplate => ItemTemplate;
+		public bool IsPopupFullscreen { get; set; }
 
 		public event EventHandler<object> DropDownOpened;
 		public event EventHandler<object> DropDownClosed;
@@ -1064,6 +1071,13 @@ namespace Windows.UI.Xaml.Controls
 
 	public partial class ListViewBaseScrollContentPresenter : ContentPresenter
 	{
+		public ScrollBarVisibility HorizontalScrollBarVisibility { get; set; }
+		public ScrollBarVisibility VerticalScrollBarVisibility { get; set; }
+		public bool IsZoomEnabled { get; set; }
+		public float MinimumZoomScale { get; set; } = 1;
+		public float MaximumZoomScale { get; set; } = 1;
+		public float ZoomScale { get; set; } = 1;
+		public bool BringIntoViewOnFocusChange { get; set; } = true;
 	}
 
 	public partial class ToggleSwitch

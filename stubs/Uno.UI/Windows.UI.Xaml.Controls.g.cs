@@ -327,6 +327,12 @@ namespace Windows.UI.Xaml.Controls
 
 	public partial class TextBlock : FrameworkElement
 	{
+		public TextPointer SelectionStart { get; set; }
+		public TextPointer SelectionEnd { get; set; }
+		public TextPointer ContentStart { get; set; }
+		public TextPointer ContentEnd { get; set; }
+		public double BaselineOffset { get; set; }
+		public global::System.Collections.Generic.IList<TextHighlighter> TextHighlighters { get; set; } = new global::System.Collections.Generic.List<TextHighlighter>();
 		public TextBlock() { }
 		protected TextBlock(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
 		public static global::Windows.UI.Xaml.DependencyProperty TextProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Text", typeof(string), typeof(TextBlock), new global::Windows.UI.Xaml.FrameworkPropertyMetadata("", global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
@@ -540,6 +546,8 @@ namespace Windows.UI.Xaml.Controls
 	}
 	public partial class StackPanel : Panel
 	{
+		public bool AreHorizontalSnapPointsRegular { get; set; }
+		public bool AreVerticalSnapPointsRegular { get; set; }
 		public StackPanel() { }
 		protected StackPanel(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
 		public static global::Windows.UI.Xaml.DependencyProperty OrientationProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Orientation", typeof(Orientation), typeof(StackPanel), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(Orientation.Vertical, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
@@ -638,6 +646,7 @@ namespace Windows.UI.Xaml.Controls
 	}
 	public partial class VirtualizingPanel : Panel
 	{
+		public ItemContainerGenerator ItemContainerGenerator { get; set; } = new ItemContainerGenerator();
 	}
 	public partial class OrientedVirtualizingPanel : VirtualizingPanel
 	{
@@ -661,6 +670,7 @@ namespace Windows.UI.Xaml.Controls
 	}
 	public partial class ItemsStackPanel : Panel
 	{
+		public PanelScrollingDirection ScrollingDirection { get; set; }
 		public static global::Windows.UI.Xaml.DependencyProperty OrientationProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Orientation", typeof(Orientation), typeof(ItemsStackPanel), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(Orientation.Vertical, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
 		public Orientation Orientation { get => (Orientation)GetValue(OrientationProperty); set => SetValue(OrientationProperty, value); }
 		public static global::Windows.UI.Xaml.DependencyProperty CacheLengthProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("CacheLength", typeof(double), typeof(ItemsStackPanel), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(4.0, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
@@ -680,6 +690,11 @@ namespace Windows.UI.Xaml.Controls
 	}
 	public partial class ItemsWrapGrid : Panel
 	{
+		public PanelScrollingDirection ScrollingDirection { get; set; }
+		public int FirstVisibleIndex { get; set; }
+		public int LastVisibleIndex { get; set; }
+		public int FirstCacheIndex { get; set; }
+		public int LastCacheIndex { get; set; }
 		public static global::Windows.UI.Xaml.DependencyProperty OrientationProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Orientation", typeof(Orientation), typeof(ItemsWrapGrid), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(Orientation.Vertical, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
 		public Orientation Orientation { get => (Orientation)GetValue(OrientationProperty); set => SetValue(OrientationProperty, value); }
 		public static global::Windows.UI.Xaml.DependencyProperty CacheLengthProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("CacheLength", typeof(double), typeof(ItemsWrapGrid), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(4.0, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
@@ -740,6 +755,15 @@ namespace Windows.UI.Xaml.Controls
 	}
 	public partial class ScrollViewer : ContentControl
 	{
+		public bool ChangeView(double? horizontalOffset, double? verticalOffset, float? zoomFactor) => ChangeView(horizontalOffset, verticalOffset, zoomFactor, false);
+		public bool ChangeView(double? horizontalOffset, double? verticalOffset, float? zoomFactor, bool disableAnimation)
+		{
+		HorizontalOffset = horizontalOffset ?? HorizontalOffset;
+		VerticalOffset = verticalOffset ?? VerticalOffset;
+		ZoomFactor = zoomFactor ?? ZoomFactor;
+		ViewChanged?.Invoke(this, new ScrollViewerViewChangedEventArgs { IsIntermediate = false });
+		return true;
+		}
 		public static global::Windows.UI.Xaml.DependencyProperty HorizontalScrollBarVisibilityProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("HorizontalScrollBarVisibility", typeof(ScrollBarVisibility), typeof(ScrollViewer), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(ScrollBarVisibility.Disabled, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
 		public ScrollBarVisibility HorizontalScrollBarVisibility { get => (ScrollBarVisibility)GetValue(HorizontalScrollBarVisibilityProperty); set => SetValue(HorizontalScrollBarVisibilityProperty, value); }
 		public static global::Windows.UI.Xaml.DependencyProperty VerticalScrollBarVisibilityProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("VerticalScrollBarVisibility", typeof(ScrollBarVisibility), typeof(ScrollViewer), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(ScrollBarVisibility.Visible, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
@@ -1149,6 +1173,7 @@ namespace Windows.UI.Xaml.Controls
 	}
 	public partial class SettingsFlyout : ContentControl
 	{
+		public SettingsFlyoutTemplateSettings TemplateSettings { get; set; } = new SettingsFlyoutTemplateSettings();
 		public static global::Windows.UI.Xaml.DependencyProperty TitleProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Title", typeof(string), typeof(SettingsFlyout), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
 		public string Title { get => (string)GetValue(TitleProperty); set => SetValue(TitleProperty, value); }
 		public static global::Windows.UI.Xaml.DependencyProperty HeaderBackgroundProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("HeaderBackground", typeof(Brush), typeof(SettingsFlyout), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
@@ -1707,6 +1732,9 @@ namespace Windows.UI.Xaml.Controls.Primitives
 	}
 	public partial class AppBarTemplateSettings : DependencyObjectBase
 	{
+		public double NegativeCompactVerticalDelta { get; set; }
+		public double NegativeMinimalVerticalDelta { get; set; }
+		public double NegativeHiddenVerticalDelta { get; set; }
 		public Windows.Foundation.Rect ClipRect { get; set; }
 		public double CompactVerticalDelta { get; set; }
 		public Thickness CompactRootMargin { get; set; }
@@ -1747,6 +1775,17 @@ namespace Windows.UI.Xaml.Controls.Primitives
 
 	public partial class CalendarViewTemplateSettings : DependencyObjectBase
 	{
+		public double CenterX { get; set; }
+		public double CenterY { get; set; }
+		public Windows.Foundation.Rect ClipRect { get; set; }
+		public bool HasMoreViews { get; set; }
+		public string WeekDay1 { get; set; }
+		public string WeekDay2 { get; set; }
+		public string WeekDay3 { get; set; }
+		public string WeekDay4 { get; set; }
+		public string WeekDay5 { get; set; }
+		public string WeekDay6 { get; set; }
+		public string WeekDay7 { get; set; }
 		public bool HasMoreContentAfter { get; set; }
 		public bool HasMoreContentBefore { get; set; }
 		public string HeaderText { get; set; }
@@ -1947,6 +1986,7 @@ namespace Windows.UI.Xaml.Controls
 {
 	public partial class WebView : FrameworkElement
 	{
+		public global::System.Collections.Generic.IReadOnlyList<WebViewDeferredPermissionRequest> DeferredPermissionRequests { get; set; } = new global::System.Collections.Generic.List<WebViewDeferredPermissionRequest>();
 		public static global::Windows.UI.Xaml.DependencyProperty SourceProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Source", typeof(Uri), typeof(WebView), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
 		public Uri Source { get => (Uri)GetValue(SourceProperty); set => SetValue(SourceProperty, value); }
 		public static global::Windows.UI.Xaml.DependencyProperty AllowedScriptNotifyUrisProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("AllowedScriptNotifyUris", typeof(global::System.Collections.Generic.IList<Uri>), typeof(WebView), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
@@ -1985,6 +2025,7 @@ namespace Windows.UI.Xaml.Controls
 	}
 	public partial class MediaElement : FrameworkElement
 	{
+		public TimelineMarkerCollection Markers { get; set; } = new TimelineMarkerCollection();
 		public static global::Windows.UI.Xaml.DependencyProperty SourceProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Source", typeof(Uri), typeof(MediaElement), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
 		public Uri Source { get => (Uri)GetValue(SourceProperty); set => SetValue(SourceProperty, value); }
 		public static global::Windows.UI.Xaml.DependencyProperty PosterSourceProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("PosterSource", typeof(ImageSource), typeof(MediaElement), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));

@@ -250,9 +250,11 @@ namespace Windows.UI.Xaml.Data
 			}
 		}
 
+		internal bool IsSuspended { get; set; }
+
 		private void Evaluate()
 		{
-			if (_disposed)
+			if (_disposed || IsSuspended)
 			{
 				return;
 			}
@@ -342,7 +344,7 @@ namespace Windows.UI.Xaml.Data
 			WriteBack(newValue);
 		}
 
-		private void WriteBack(object value)
+		internal void WriteBack(object value)
 		{
 			if (_leafSource == null || _leafName == null)
 			{

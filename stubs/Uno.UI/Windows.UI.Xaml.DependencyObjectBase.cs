@@ -24,6 +24,8 @@ namespace Windows.UI.Xaml
 
 		public DependencyObjectStore Store => _store ??= new DependencyObjectStore(this, DataContextProperty, TemplatedParentProperty);
 
+		public bool IsStoreInitialized => _store != null;
+
 		DependencyObjectStore IDependencyObjectStoreProvider.Store => Store;
 
 		Uno.UI.DataBinding.ManagedWeakReference Uno.UI.DataBinding.IWeakReferenceProvider.WeakReference
@@ -81,6 +83,7 @@ namespace Windows.UI.Xaml
 		}
 
 		public int Count => _items.Count;
+		public uint Size => (uint)_items.Count;
 		public bool IsReadOnly => false;
 
 		public void Add(T item)

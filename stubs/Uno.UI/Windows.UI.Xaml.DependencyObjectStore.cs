@@ -224,7 +224,7 @@ namespace Windows.UI.Xaml
 		/// <summary>Values that are dependency objects (not views) take this object as their parent, so the DataContext reaches them.</summary>
 		private void OnValueSet(DependencyProperty property, object value, DependencyPropertyValuePrecedences precedence)
 		{
-			if (property == DataContextProperty || property == TemplatedParentProperty || precedence == DependencyPropertyValuePrecedences.Inheritance)
+			if (!IsAutoPropertyInheritanceEnabled || property == DataContextProperty || property == TemplatedParentProperty || precedence == DependencyPropertyValuePrecedences.Inheritance)
 			{
 				return;
 			}
@@ -463,6 +463,53 @@ namespace Windows.UI.Xaml
 			foreach (var binding in bindings)
 			{
 				binding.Dispose();
+			}
+		}
+
+		/// <summary>While suspended, bindings leave their targets as they are.</summary>
+		public void SuspendBindings()
+		{
+			foreach (var binding in AllBindings())
+			{
+				binding.IsSuspended = true;
+			}
+		}
+
+		/// <summary>Bindings update their targets again, from their sources' current values.</summary>
+		public void ResumeBindings()
+		{
+			foreach (var binding in AllBindings())
+			{
+				binding.IsSuspended = false;
+				binding.UpdateTarget();
+			}
+		}
+
+		/// <summary>Reads every binding's source again.</summary>
+		public void RestoreBindings()
+		{
+			foreach (var binding in AllBindings())
+			{
+				binding.UpdateTarget();
+			}
+		}
+
+		/// <summary>Writes the value to the source of the binding set on the named property.</summary>
+		public void SetBindingValue(object value, string propertyName)
+		{
+			var property = DependencyProperty.GetProperty(_ownerType, propertyName);
+			var binding = property == null ? null : GetBindingExpression(property);
+			binding?.WriteBack(value);
+		}
+
+		/// <summary>When on, dependency objects put in this object's properties take it as their parent.</summary>
+		public bool IsAutoPropertyInheritanceEnabled { get; set; } = true;
+
+		private BindingExpression[] AllBindings()
+		{
+			lock (_bindings)
+			{
+				return _bindings.Values.ToArray();
 			}
 		}
 

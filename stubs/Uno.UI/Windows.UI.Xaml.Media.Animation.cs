@@ -117,7 +117,7 @@ namespace Windows.UI.Xaml.Media.Animation
 		public static KeyTime FromTimeSpan(TimeSpan timeSpan) => KeyTime.FromTimeSpan(timeSpan);
 	}
 
-	public abstract partial class Timeline : DependencyObjectBase
+	public partial class Timeline : DependencyObjectBase
 	{
 		public static DependencyProperty AutoReverseProperty { get; } = DependencyProperty.Register("AutoReverse", typeof(bool), typeof(Timeline), new FrameworkPropertyMetadata(false));
 		public static DependencyProperty BeginTimeProperty { get; } = DependencyProperty.Register("BeginTime", typeof(TimeSpan?), typeof(Timeline), new FrameworkPropertyMetadata(TimeSpan.Zero));
@@ -143,7 +143,7 @@ namespace Windows.UI.Xaml.Media.Animation
 		internal virtual object GetFinalValue() => DependencyProperty.UnsetValue;
 	}
 
-	public sealed partial class TimelineCollection : List<Timeline>
+	public sealed partial class TimelineCollection : DependencyObjectCollection<Timeline>
 	{
 	}
 
@@ -362,7 +362,7 @@ namespace Windows.UI.Xaml.Media.Animation
 
 	public partial class DiscreteObjectKeyFrame : ObjectKeyFrame { }
 
-	public sealed partial class ObjectKeyFrameCollection : List<ObjectKeyFrame> { }
+	public sealed partial class ObjectKeyFrameCollection : DependencyObjectCollection<ObjectKeyFrame> { }
 
 	public sealed partial class ObjectAnimationUsingKeyFrames : KeyFrameAnimation<ObjectKeyFrame>
 	{
@@ -386,12 +386,14 @@ namespace Windows.UI.Xaml.Media.Animation
 	public sealed partial class SplineDoubleKeyFrame : DoubleKeyFrame { public KeySpline KeySpline { get; set; } }
 	public sealed partial class EasingDoubleKeyFrame : DoubleKeyFrame { public EasingFunctionBase EasingFunction { get; set; } }
 
-	public sealed partial class DoubleKeyFrameCollection : List<DoubleKeyFrame> { }
+	public sealed partial class DoubleKeyFrameCollection : DependencyObjectCollection<DoubleKeyFrame> { }
 
 	public sealed partial class DoubleAnimationUsingKeyFrames : KeyFrameAnimation<DoubleKeyFrame>
 	{
+		public static DependencyProperty EnableDependentAnimationProperty { get; } = DependencyProperty.Register("EnableDependentAnimation", typeof(bool), typeof(DoubleAnimationUsingKeyFrames), new FrameworkPropertyMetadata(false));
+
 		public DoubleKeyFrameCollection KeyFrames { get; } = new DoubleKeyFrameCollection();
-		public bool EnableDependentAnimation { get; set; }
+		public bool EnableDependentAnimation { get => (bool)GetValue(EnableDependentAnimationProperty); set => SetValue(EnableDependentAnimationProperty, value); }
 
 		internal override IEnumerable<(KeyTime time, object value)> Frames() => KeyFrames.Select(k => (k.KeyTime, (object)k.Value));
 	}
@@ -410,12 +412,15 @@ namespace Windows.UI.Xaml.Media.Animation
 	public sealed partial class EasingColorKeyFrame : ColorKeyFrame { public EasingFunctionBase EasingFunction { get; set; } }
 	public sealed partial class SplineColorKeyFrame : ColorKeyFrame { public KeySpline KeySpline { get; set; } }
 
-	public sealed partial class ColorKeyFrameCollection : List<ColorKeyFrame> { }
+	public sealed partial class ColorKeyFrameCollection : DependencyObjectCollection<ColorKeyFrame> { }
 
 	public sealed partial class ColorAnimationUsingKeyFrames : KeyFrameAnimation<ColorKeyFrame>
 	{
+		public static DependencyProperty KeyFramesProperty { get; } = DependencyProperty.Register("KeyFrames", typeof(ColorKeyFrameCollection), typeof(ColorAnimationUsingKeyFrames), new FrameworkPropertyMetadata(null));
+		public static DependencyProperty EnableDependentAnimationProperty { get; } = DependencyProperty.Register("EnableDependentAnimation", typeof(bool), typeof(ColorAnimationUsingKeyFrames), new FrameworkPropertyMetadata(false));
+
 		public ColorKeyFrameCollection KeyFrames { get; } = new ColorKeyFrameCollection();
-		public bool EnableDependentAnimation { get; set; }
+		public bool EnableDependentAnimation { get => (bool)GetValue(EnableDependentAnimationProperty); set => SetValue(EnableDependentAnimationProperty, value); }
 
 		internal override IEnumerable<(KeyTime time, object value)> Frames() => KeyFrames.Select(k => (k.KeyTime, (object)k.Value));
 	}
@@ -433,7 +438,7 @@ namespace Windows.UI.Xaml.Media.Animation
 	public sealed partial class LinearPointKeyFrame : PointKeyFrame { }
 	public sealed partial class EasingPointKeyFrame : PointKeyFrame { public EasingFunctionBase EasingFunction { get; set; } }
 
-	public sealed partial class PointKeyFrameCollection : List<PointKeyFrame> { }
+	public sealed partial class PointKeyFrameCollection : DependencyObjectCollection<PointKeyFrame> { }
 
 	public sealed partial class PointAnimationUsingKeyFrames : KeyFrameAnimation<PointKeyFrame>
 	{
@@ -459,8 +464,6 @@ namespace Windows.UI.Xaml.Media.Animation
 		public double Ease(double normalizedTime) => normalizedTime;
 	}
 
-	public sealed partial class BackEase : EasingFunctionBase { public double Amplitude { get; set; } = 1; }
-	public sealed partial class BounceEase : EasingFunctionBase { public int Bounces { get; set; } = 3; public double Bounciness { get; set; } = 2; }
 	public sealed partial class CircleEase : EasingFunctionBase { }
 	public sealed partial class CubicEase : EasingFunctionBase { }
 	public sealed partial class ElasticEase : EasingFunctionBase { public int Oscillations { get; set; } = 3; public double Springiness { get; set; } = 3; }
@@ -473,9 +476,8 @@ namespace Windows.UI.Xaml.Media.Animation
 
 	public partial class Transition : DependencyObjectBase { }
 
-	public sealed partial class TransitionCollection : List<Transition> { }
+	public sealed partial class TransitionCollection : DependencyObjectCollection<Transition> { }
 
-	public sealed partial class ContentThemeTransition : Transition { public double HorizontalOffset { get; set; } public double VerticalOffset { get; set; } }
 	public sealed partial class EntranceThemeTransition : Transition { public double FromHorizontalOffset { get; set; } public double FromVerticalOffset { get; set; } public bool IsStaggeringEnabled { get; set; } }
 	public sealed partial class AddDeleteThemeTransition : Transition { }
 	public sealed partial class ReorderThemeTransition : Transition { }
@@ -487,8 +489,6 @@ namespace Windows.UI.Xaml.Media.Animation
 
 	public partial class NavigationTransitionInfo : DependencyObjectBase { }
 
-	public sealed partial class CommonNavigationTransitionInfo : NavigationTransitionInfo { public bool IsStaggeringEnabled { get; set; } }
-	public sealed partial class ContinuumNavigationTransitionInfo : NavigationTransitionInfo { public UIElement ExitElement { get; set; } }
 	public sealed partial class DrillInNavigationTransitionInfo : NavigationTransitionInfo { }
 	public sealed partial class EntranceNavigationTransitionInfo : NavigationTransitionInfo { }
 	public sealed partial class SuppressNavigationTransitionInfo : NavigationTransitionInfo { }

@@ -619,28 +619,6 @@ namespace Windows.UI.Xaml.Media.Media3D
 {
 	public partial class Transform3D : DependencyObjectBase { }
 
-	public sealed partial class CompositeTransform3D : Transform3D
-	{
-		public double CenterX { get; set; }
-		public double CenterY { get; set; }
-		public double CenterZ { get; set; }
-		public double RotationX { get; set; }
-		public double RotationY { get; set; }
-		public double RotationZ { get; set; }
-		public double ScaleX { get; set; } = 1;
-		public double ScaleY { get; set; } = 1;
-		public double ScaleZ { get; set; } = 1;
-		public double TranslateX { get; set; }
-		public double TranslateY { get; set; }
-		public double TranslateZ { get; set; }
-	}
-
-	public sealed partial class PerspectiveTransform3D : Transform3D
-	{
-		public double Depth { get; set; } = 1000;
-		public double OffsetX { get; set; }
-		public double OffsetY { get; set; }
-	}
 }
 
 namespace Windows.UI.Xaml.Media

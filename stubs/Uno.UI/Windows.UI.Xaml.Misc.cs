@@ -430,6 +430,8 @@ namespace Windows.UI.Xaml.Automation.Peers
 	public partial class ToggleSwitchAutomationPeer : FrameworkElementAutomationPeer
 	{
 		public ToggleSwitchAutomationPeer(Windows.UI.Xaml.Controls.ToggleSwitch owner) : base(owner) { }
+
+		public Windows.UI.Xaml.Automation.ToggleState ToggleState => ((Windows.UI.Xaml.Controls.ToggleSwitch)Owner).IsOn ? Windows.UI.Xaml.Automation.ToggleState.On : Windows.UI.Xaml.Automation.ToggleState.Off;
 	}
 
 	public partial class SettingsFlyoutAutomationPeer : FrameworkElementAutomationPeer

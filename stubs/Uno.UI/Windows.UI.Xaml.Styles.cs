@@ -63,9 +63,9 @@ namespace Windows.UI.Xaml
 
 		public Setter() { }
 
-		public Setter(DependencyProperty targetProperty, object value)
+		public Setter(DependencyProperty property, object value)
 		{
-			Property = targetProperty;
+			Property = property;
 			Value = value;
 		}
 
@@ -143,7 +143,7 @@ namespace Windows.UI.Xaml
 		}
 	}
 
-	public partial class Style : DependencyObjectBase
+	public partial class Style : DependencyObjectBase, IEnumerable
 	{
 		private static readonly Dictionary<Type, Func<Style>> _defaultStyles = new Dictionary<Type, Func<Style>>();
 		private static readonly Dictionary<Type, Style> _builtDefaultStyles = new Dictionary<Type, Style>();
@@ -162,6 +162,11 @@ namespace Windows.UI.Xaml
 			IsSealed = true;
 			Setters.IsSealed = true;
 		}
+
+		/// <summary>Lets the generated code list setters in a collection initializer.</summary>
+		public void Add(SetterBase setter) => Setters.Add(setter);
+
+		IEnumerator IEnumerable.GetEnumerator() => Setters.GetEnumerator();
 
 		internal IEnumerable<SetterBase> AllSetters()
 		{
@@ -405,12 +410,12 @@ namespace Windows.UI.Xaml
 		public NameScope() { }
 
 		public static DependencyProperty NameScopeProperty { get; } = DependencyProperty.RegisterAttached(
-			"NameScope", typeof(NameScope), typeof(NameScope), new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.ValueDoesNotInheritDataContext));
+			"NameScope", typeof(Windows.UI.Xaml.Markup.INameScope), typeof(NameScope), new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.ValueDoesNotInheritDataContext));
 
-		public static NameScope GetNameScope(DependencyObject dependencyObject)
-			=> (NameScope)DependencyObjectExtensions.GetStore(dependencyObject).GetValue(NameScopeProperty);
+		public static Windows.UI.Xaml.Markup.INameScope GetNameScope(DependencyObject dependencyObject)
+			=> (Windows.UI.Xaml.Markup.INameScope)DependencyObjectExtensions.GetStore(dependencyObject).GetValue(NameScopeProperty);
 
-		public static void SetNameScope(DependencyObject dependencyObject, NameScope value)
+		public static void SetNameScope(DependencyObject dependencyObject, Windows.UI.Xaml.Markup.INameScope value)
 			=> DependencyObjectExtensions.GetStore(dependencyObject).SetValue(NameScopeProperty, value);
 
 		public object Owner { get; set; }

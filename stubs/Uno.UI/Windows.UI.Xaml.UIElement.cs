@@ -27,6 +27,8 @@ namespace Uno.UI.Controls
 		public DependencyObjectStore Store
 			=> _store ??= new DependencyObjectStore(this, FrameworkElement.DataContextProperty, FrameworkElement.TemplatedParentProperty);
 
+		public bool IsStoreInitialized => _store != null;
+
 		DependencyObjectStore IDependencyObjectStoreProvider.Store => Store;
 
 		Uno.UI.DataBinding.ManagedWeakReference Uno.UI.DataBinding.IWeakReferenceProvider.WeakReference
@@ -130,6 +132,8 @@ namespace Windows.UI.Xaml
 		public RoutedEventArgs() { }
 		public RoutedEventArgs(object originalSource) { OriginalSource = originalSource; }
 
+		public static new RoutedEventArgs Empty { get; } = new RoutedEventArgs();
+
 		public object OriginalSource { get; internal set; }
 	}
 
@@ -181,6 +185,12 @@ namespace Windows.UI.Xaml
 		public bool IsLoaded { get; private set; }
 
 		public Size DesiredSize { get; private set; }
+
+		public global::System.Numerics.Vector3 ActualOffset { get; internal set; }
+
+		public global::System.Numerics.Vector2 ActualSize => new global::System.Numerics.Vector2((float)RenderSize.Width, (float)RenderSize.Height);
+
+		public Windows.UI.UIContext UIContext { get; } = new Windows.UI.UIContext();
 		public Size RenderSize { get; internal set; }
 
 		public void AddHandler(RoutedEvent routedEvent, object handler, bool handledEventsToo)
@@ -512,11 +522,18 @@ namespace Windows.UI.Xaml
 		public double ActualWidth { get; private set; }
 		public double ActualHeight { get; private set; }
 
-		public Size ActualSize => new Size(ActualWidth, ActualHeight);
 
 		protected virtual void OnApplyTemplate() { }
 
 		public Uri BaseUri { get; set; } = new Uri("ms-appx:///");
+
+		/// <summary>Uno: true when the element's size does not depend on its content.</summary>
+		public bool? AreDimensionsConstrained { get; set; }
+
+		/// <summary>Uno: the phase in which the element's x:Bind values are applied.</summary>
+		public int? RenderPhase { get; set; }
+
+		public TriggerCollection Triggers { get; } = new TriggerCollection();
 
 		public event DependencyPropertyChangedEventHandler IsEnabledChanged;
 

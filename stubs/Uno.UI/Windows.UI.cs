@@ -14,6 +14,10 @@ namespace Windows.UI
 
 		public static Color FromArgb(byte a, byte r, byte g, byte b) => new Color { A = a, R = r, G = g, B = b };
 
+		public static implicit operator Android.Graphics.Color(Color color) => new Android.Graphics.Color(color.R, color.G, color.B, color.A);
+
+		public static implicit operator Color(Android.Graphics.Color color) => FromArgb(color.A, color.R, color.G, color.B);
+
 		public bool Equals(Color other) => A == other.A && R == other.R && G == other.G && B == other.B;
 		public override bool Equals(object obj) => obj is Color c && Equals(c);
 		public override int GetHashCode() => (A << 24) | (R << 16) | (G << 8) | B;
