@@ -161,6 +161,13 @@ namespace Uno.UI.Controls
 
 		protected BindableImageView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
+		public ImageLoaderHandler ImageLoader { get; set; }
+		public string UriSource { get; set; }
+		public bool UseTargetSize { get; set; }
+		public Android.Graphics.Drawables.Drawable DrawableSource { get; set; }
+		public float MinZoom { get; } = 1;
+		public float MaxZoom { get; set; } = 1;
+
 		private DependencyObjectStore _store;
 
 		public static DependencyProperty DataContextProperty { get; } = DependencyProperty.Register(
@@ -320,6 +327,11 @@ namespace Uno.UI.Controls
 		public NativeHorizontalListView() : this(ContextHelper.Current) { }
 
 		public NativeHorizontalListView(Context context) : base(context) { }
+
+		public Android.Widget.Scroller Scroller { get; } = new Android.Widget.Scroller(ContextHelper.Current);
+		public int CurrentScreen { get; protected set; }
+		public int CurrentX { get; protected set; }
+		public bool Snap { get; set; }
 	}
 
 	public partial class BindableHorizontalListView : NativeHorizontalListView
@@ -327,10 +339,26 @@ namespace Uno.UI.Controls
 		public BindableHorizontalListView() { }
 
 		public BindableHorizontalListView(Context context) : base(context) { }
+
+		public IEnumerable ItemsSource { get; set; }
+		public int ItemTemplateId { get; set; }
+		public ICommand ItemClickCommand { get; set; }
+		public ICommand ItemLongClickCommand { get; set; }
+
+		/// <summary>The index of the item scrolled to.</summary>
+		public int ScrollToIndex
+		{
+			get => CurrentScreen;
+			set => CurrentScreen = value;
+		}
 	}
 
 	public partial class BindableItemsView : Windows.UI.Xaml.Controls.ItemsControl
 	{
+		public int ItemsTemplateId { get; set; }
+		public ICommand ItemClickCommand { get; set; }
+		public ICommand ItemLongClickCommand { get; set; }
+		public int ScrollToIndex { get; set; }
 	}
 }
 
@@ -342,6 +370,11 @@ namespace Uno.UI.Controls.Legacy
 		public ListView() { }
 
 		protected ListView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+		public static DependencyProperty GroupStyleProperty { get; } = DependencyProperty.Register(
+			"GroupStyle", typeof(Windows.UI.Xaml.Controls.GroupStyle), typeof(ListView), new FrameworkPropertyMetadata(null));
+
+		public event EventHandler<Android.Widget.AbsListView.ScrollStateChangedEventArgs> ScrollStateChanged;
 
 		public ICommand ItemClickCommand { get; set; }
 		public ICommand ItemLongClickCommand { get; set; }

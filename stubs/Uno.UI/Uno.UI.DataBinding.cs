@@ -278,6 +278,13 @@ namespace Uno.UI.DataBinding
 		public void AddIndexer(PropertyGetterHandler getter, PropertySetterHandler setter)
 			=> _indexer = new BindableProperty("Item", typeof(object), getter, setter);
 
+		private readonly Dictionary<string, (StringIndexerGetterDelegate getter, StringIndexerSetterDelegate setter)> _stringIndexer
+			= new Dictionary<string, (StringIndexerGetterDelegate, StringIndexerSetterDelegate)>();
+
+		/// <summary>An indexer by name (instance["name"]).</summary>
+		public void AddIndexer(StringIndexerGetterDelegate getter, StringIndexerSetterDelegate setter)
+			=> _stringIndexer[string.Empty] = (getter, setter);
+
 		public ActivatorDelegate CreateInstance() => _activator;
 
 		public IBindableProperty GetProperty(string name) => _properties.TryGetValue(name, out var p) ? p : null;

@@ -133,12 +133,20 @@ namespace Windows.Foundation
 	{
 		AsyncActionCompletedHandler Completed { get; set; }
 		void GetResults();
+
+		Task AsTask() => global::System.WindowsRuntimeSystemExtensions.AsTask(this);
+		Task AsTask(CancellationToken cancellationToken) => global::System.WindowsRuntimeSystemExtensions.AsTask(this, cancellationToken);
+		global::System.Runtime.CompilerServices.TaskAwaiter GetAwaiter() => AsTask().GetAwaiter();
 	}
 
 	public interface IAsyncOperation<TResult> : IAsyncInfo
 	{
 		AsyncOperationCompletedHandler<TResult> Completed { get; set; }
 		TResult GetResults();
+
+		Task<TResult> AsTask() => global::System.WindowsRuntimeSystemExtensions.AsTask(this);
+		Task<TResult> AsTask(CancellationToken cancellationToken) => global::System.WindowsRuntimeSystemExtensions.AsTask(this, cancellationToken);
+		global::System.Runtime.CompilerServices.TaskAwaiter<TResult> GetAwaiter() => AsTask().GetAwaiter();
 	}
 
 	/// <summary>An IAsyncAction / IAsyncOperation over a Task.</summary>

@@ -648,14 +648,7 @@ namespace Windows.UI.Xaml.Controls
 	{
 		public ItemContainerGenerator ItemContainerGenerator { get; set; } = new ItemContainerGenerator();
 	}
-	public partial class OrientedVirtualizingPanel : VirtualizingPanel
-	{
-		public static global::Windows.UI.Xaml.DependencyProperty AreHorizontalSnapPointsRegularProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("AreHorizontalSnapPointsRegular", typeof(bool), typeof(OrientedVirtualizingPanel), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public bool AreHorizontalSnapPointsRegular { get => (bool)GetValue(AreHorizontalSnapPointsRegularProperty); set => SetValue(AreHorizontalSnapPointsRegularProperty, value); }
-		public static global::Windows.UI.Xaml.DependencyProperty AreVerticalSnapPointsRegularProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("AreVerticalSnapPointsRegular", typeof(bool), typeof(OrientedVirtualizingPanel), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public bool AreVerticalSnapPointsRegular { get => (bool)GetValue(AreVerticalSnapPointsRegularProperty); set => SetValue(AreVerticalSnapPointsRegularProperty, value); }
-	}
-	public partial class VirtualizingStackPanel : OrientedVirtualizingPanel
+	public partial class VirtualizingStackPanel : Windows.UI.Xaml.Controls.Primitives.OrientedVirtualizingPanel
 	{
 		public static global::Windows.UI.Xaml.DependencyProperty OrientationProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Orientation", typeof(Orientation), typeof(VirtualizingStackPanel), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(Orientation.Vertical, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
 		public Orientation Orientation { get => (Orientation)GetValue(OrientationProperty); set => SetValue(OrientationProperty, value); }
@@ -712,7 +705,7 @@ namespace Windows.UI.Xaml.Controls
 		public static global::Windows.UI.Xaml.DependencyProperty MaximumRowsOrColumnsProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("MaximumRowsOrColumns", typeof(int), typeof(ItemsWrapGrid), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(-1, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
 		public int MaximumRowsOrColumns { get => (int)GetValue(MaximumRowsOrColumnsProperty); set => SetValue(MaximumRowsOrColumnsProperty, value); }
 	}
-	public partial class WrapGrid : OrientedVirtualizingPanel
+	public partial class WrapGrid : Windows.UI.Xaml.Controls.Primitives.OrientedVirtualizingPanel
 	{
 		public static global::Windows.UI.Xaml.DependencyProperty OrientationProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Orientation", typeof(Orientation), typeof(WrapGrid), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(Orientation.Vertical, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
 		public Orientation Orientation { get => (Orientation)GetValue(OrientationProperty); set => SetValue(OrientationProperty, value); }
@@ -726,13 +719,6 @@ namespace Windows.UI.Xaml.Controls
 		public HorizontalAlignment HorizontalChildrenAlignment { get => (HorizontalAlignment)GetValue(HorizontalChildrenAlignmentProperty); set => SetValue(HorizontalChildrenAlignmentProperty, value); }
 		public static global::Windows.UI.Xaml.DependencyProperty VerticalChildrenAlignmentProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("VerticalChildrenAlignment", typeof(VerticalAlignment), typeof(WrapGrid), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(VerticalAlignment.Top, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
 		public VerticalAlignment VerticalChildrenAlignment { get => (VerticalAlignment)GetValue(VerticalChildrenAlignmentProperty); set => SetValue(VerticalChildrenAlignmentProperty, value); }
-	}
-	public partial class CarouselPanel : VirtualizingPanel
-	{
-		public bool CanVerticallyScroll { get; set; }
-		public bool CanHorizontallyScroll { get; set; }
-		public bool AreHorizontalSnapPointsRegular { get; set; }
-		public bool AreVerticalSnapPointsRegular { get; set; }
 	}
 	public partial class SwapChainPanel : Grid
 	{
@@ -1681,6 +1667,20 @@ namespace Windows.UI.Xaml.Controls.Primitives
 		public static global::Windows.UI.Xaml.DependencyProperty LargeChangeProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("LargeChange", typeof(double), typeof(RangeBase), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(1.0, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
 		public double LargeChange { get => (double)GetValue(LargeChangeProperty); set => SetValue(LargeChangeProperty, value); }
 		public event RangeBaseValueChangedEventHandler ValueChanged;
+	}
+	public partial class OrientedVirtualizingPanel : Windows.UI.Xaml.Controls.VirtualizingPanel
+	{
+		public static global::Windows.UI.Xaml.DependencyProperty AreHorizontalSnapPointsRegularProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("AreHorizontalSnapPointsRegular", typeof(bool), typeof(OrientedVirtualizingPanel), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
+		public bool AreHorizontalSnapPointsRegular { get => (bool)GetValue(AreHorizontalSnapPointsRegularProperty); set => SetValue(AreHorizontalSnapPointsRegularProperty, value); }
+		public static global::Windows.UI.Xaml.DependencyProperty AreVerticalSnapPointsRegularProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("AreVerticalSnapPointsRegular", typeof(bool), typeof(OrientedVirtualizingPanel), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
+		public bool AreVerticalSnapPointsRegular { get => (bool)GetValue(AreVerticalSnapPointsRegularProperty); set => SetValue(AreVerticalSnapPointsRegularProperty, value); }
+	}
+	public partial class CarouselPanel : Windows.UI.Xaml.Controls.VirtualizingPanel
+	{
+		public bool CanVerticallyScroll { get; set; }
+		public bool CanHorizontallyScroll { get; set; }
+		public bool AreHorizontalSnapPointsRegular { get; set; }
+		public bool AreVerticalSnapPointsRegular { get; set; }
 	}
 	public partial class RangeBaseValueChangedEventArgs : RoutedEventArgs
 	{

@@ -202,7 +202,22 @@ namespace Windows.UI.Xaml.Media
 	{
 		protected ImageSource() { }
 
+		/// <summary>Loads the picture of a Uri into a bitmap for an image view (the program sets it at start).</summary>
+		public delegate global::System.Threading.Tasks.Task<Android.Graphics.Bitmap> ImageLoaderHandler(global::System.Threading.CancellationToken ct, string uri, Android.Widget.ImageView imageView, global::System.Drawing.Size targetSize);
+
+		public static ImageLoaderHandler DefaultImageLoader { get; set; }
+
 		public Uri UriSource { get; set; }
+
+		internal global::System.IO.Stream Stream { get; private set; }
+		internal Android.Graphics.Bitmap Bitmap { get; private set; }
+		internal Android.Graphics.Drawables.Drawable Drawable { get; private set; }
+
+		public static implicit operator ImageSource(global::System.IO.Stream stream) => new Imaging.BitmapImage { Stream = stream };
+
+		public static implicit operator ImageSource(Android.Graphics.Bitmap bitmap) => new Imaging.BitmapImage { Bitmap = bitmap };
+
+		public static implicit operator ImageSource(Android.Graphics.Drawables.Drawable drawable) => new Imaging.BitmapImage { Drawable = drawable };
 
 		public static implicit operator ImageSource(string url) => new Imaging.BitmapImage(new Uri(url, UriKind.RelativeOrAbsolute));
 
@@ -689,7 +704,20 @@ namespace Windows.UI.Xaml.Media
 
 	public sealed partial class PolyBezierSegment : PathSegment { public PointCollection Points { get; set; } = new PointCollection(); }
 
-	public sealed partial class PointCollection : List<Point> { }
+	public sealed partial class PointCollection : List<Point>
+	{
+		/// <summary>Reads "x1,y1 x2,y2 ..." as XAML writes points.</summary>
+		public static implicit operator PointCollection(string points)
+		{
+			var collection = new PointCollection();
+			var numbers = points.Split(new[] { ',', ' ' }, StringSplitOptions.RemoveEmptyEntries);
+			for (var i = 0; i + 1 < numbers.Length; i += 2)
+			{
+				collection.Add(new Point(double.Parse(numbers[i], CultureInfo.InvariantCulture), double.Parse(numbers[i + 1], CultureInfo.InvariantCulture)));
+			}
+			return collection;
+		}
+	}
 
 	public sealed partial class GeometryGroup : Geometry
 	{

@@ -36,6 +36,12 @@ namespace Uno.UI.Controls
 
 		public Windows.UI.Core.CoreDispatcher Dispatcher => Windows.UI.Core.CoreDispatcher.Main;
 
+		public object DataContext
+		{
+			get => GetValue(FrameworkElement.DataContextProperty);
+			set => SetValue(FrameworkElement.DataContextProperty, value);
+		}
+
 		public object GetValue(DependencyProperty dp) => Store.GetValue(dp);
 
 		public void SetValue(DependencyProperty dp, object value) => Store.SetValue(dp, value);
@@ -341,12 +347,6 @@ namespace Windows.UI.Xaml
 
 		public static DependencyProperty NameProperty { get; } = DependencyProperty.Register(
 			"Name", typeof(string), typeof(FrameworkElement), new FrameworkPropertyMetadata(""));
-
-		public object DataContext
-		{
-			get => GetValue(DataContextProperty);
-			set => SetValue(DataContextProperty, value);
-		}
 
 		public DependencyObject TemplatedParent
 		{
