@@ -6,7 +6,12 @@
                        that shows an error, and build again until the build is green. With
                        prefixes (such as ../012_velneNex/ or ../001_Telmevan/src/Telmevan/
                        Corporate/Client/), only the files under them move in or out; an error
-                       in any other file stops it, and the README is left as it is.
+                       in any other file stops it, and the README is left as it is. A
+                       prefix that starts with ! takes its files out of the scope.
+  outlist.py resolve [PREFIX ...]
+                       after a merge that conflicts in the props: in each conflict, keep our
+                       side's entries under the prefixes and their side's entries elsewhere
+  outlist.py fmt       write the props again in their usual form
   outlist.py show      count the files each part holds out
   outlist.py readme    write the README's list of the files held out
 
@@ -47,14 +52,33 @@ def write_all(entries):
         if not re.match(r'0\d\d_', d):
             continue
         nnn = d[:3]
+        mine = sorted(parts.get(nnn, []))
         lines = ['<Project>',
-                 f'  <!-- {d}: the files that are not in the build, each with the reason. -->',
-                 "  <ItemGroup Condition=\"'$(WholeTree)' != 'true'\">"]
-        for spec, why in sorted(parts.get(nnn, [])):
-            lines.append(f'    <Compile Remove="{spec}" /><!-- {why} -->')
+                 f'  <!-- {d}: the files that are not in the build, each with the reason. The',
+                 '       lasting ones (repeats, other platforms...) stay out of a WholeTree build too. -->',
+                 '  <ItemGroup>']
+        lines += [f'    <Compile Remove="{s}" /><!-- {w} -->' for s, w in mine if not w.startswith(AUTO)]
+        lines += ['  </ItemGroup>', "  <ItemGroup Condition=\"'$(WholeTree)' != 'true'\">"]
+        lines += [f'    <Compile Remove="{s}" /><!-- {w} -->' for s, w in mine if w.startswith(AUTO)]
         lines += ['  </ItemGroup>', '</Project>', '']
         with open(os.path.join(HERE, f'{nnn}.props'), 'w') as f:
             f.write('\n'.join(lines))
+
+
+def line_map():
+    """#line directives make the compiler name another file: map those names back."""
+    found = {}
+    for top, _, files in os.walk(ROOT):
+        if '/.git' in top or '/bin' in top or '/obj' in top and not '/src/' in top:
+            continue
+        for name in files:
+            if name.endswith('.cs'):
+                path = os.path.join(top, name)
+                with open(path, errors='replace') as f:
+                    for m in re.finditer(r'^\s*#line \d+ "([^"]+)"', f.read(), re.M):
+                        target = m.group(1).replace('\\', '/')
+                        found[os.path.normpath(os.path.join(top, target))] = path
+    return found
 
 
 def build():
@@ -79,14 +103,50 @@ def reason(errs):
     return f'{AUTO}: {code}{what}'.replace('--', '- -')
 
 
-def refresh(*scope):
+def in_scope(scope):
+    take = [p for p in scope if not p.startswith('!')]
+    skip = [p[1:] for p in scope if p.startswith('!')]
+
     def mine(spec):
-        return not scope or any(spec.startswith(p) for p in scope)
+        return ((not take or any(spec.startswith(p) for p in take))
+                and not any(spec.startswith(p) for p in skip))
+    return mine
+
+
+def resolve(*scope):
+    mine = in_scope(scope)
+    entries = {}
+    for name in sorted(os.listdir(HERE)):
+        if not name.endswith('.props'):
+            continue
+        side = None
+        with open(os.path.join(HERE, name)) as f:
+            for line in f:
+                if line.startswith('<<<<<<<'):
+                    side = 'ours'
+                elif line.startswith('=======') and side:
+                    side = 'theirs'
+                elif line.startswith('>>>>>>>'):
+                    side = None
+                else:
+                    m = ENTRY.search(line)
+                    if m and (side is None or (side == 'ours') == mine(m.group(1))):
+                        entries[m.group(1)] = m.group(2) or ''
+    write_all(entries)
+
+
+def fmt():
+    write_all(read_all())
+
+
+def refresh(*scope):
+    mine = in_scope(scope)
     entries = {s: w for s, w in read_all().items() if not (w.startswith(AUTO) and mine(s))}
     for round_ in range(1, 40):
         write_all(entries)
         errors, other = build()
-        stray = [p for p in errors
+        real = line_map() if any(not os.path.exists(p) for p in errors) else {}
+        stray = [p for p in (real.get(os.path.normpath(e), e) for e in errors)
                  if not p.startswith(ROOT + '/0') or not mine('../' + os.path.relpath(p, ROOT))]
         if stray or (other and not errors):
             print('errors outside the scope:', *(stray or other)[:20], sep='\n  ')
@@ -97,6 +157,7 @@ def refresh(*scope):
                 readme()
             return 0
         for path, errs in errors.items():
+            path = real.get(os.path.normpath(path), path)
             spec = '../' + os.path.relpath(path, ROOT)
             entries[spec] = reason(errs)
         print(f'build {round_}: {len(errors)} more files held out')
@@ -135,4 +196,4 @@ def show():
 
 if __name__ == '__main__':
     verb = sys.argv[1] if len(sys.argv) > 1 else 'show'
-    sys.exit({'refresh': refresh, 'show': show, 'readme': readme}[verb](*sys.argv[2:]))
+    sys.exit({'refresh': refresh, 'show': show, 'readme': readme, 'resolve': resolve, 'fmt': fmt}[verb](*sys.argv[2:]))
