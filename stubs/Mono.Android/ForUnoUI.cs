@@ -7,3 +7,12 @@ namespace Android.OS
 		public PersistableBundle() { }
 	}
 }
+
+namespace Android.Views
+{
+	public partial class View
+	{
+		/// <summary>Called when the device's configuration changes while the view is shown.</summary>
+		protected virtual void OnConfigurationChanged(Android.Content.Res.Configuration newConfig) { }
+	}
+}

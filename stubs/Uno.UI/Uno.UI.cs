@@ -853,3 +853,41 @@ namespace Uno.UI.Helpers.Xaml
 		public static Setter ApplyThemeResourceUpdateValues(this Setter setter, string themeResourceKey, Uno.UI.Xaml.XamlParseContext context) => setter;
 	}
 }
+
+namespace Uno.UI
+{
+	/// <summary>Walks and names elements (Uno.UI's view helpers).</summary>
+	public static partial class ViewExtensions
+	{
+		/// <summary>The parents of the element, nearest first: the logical parent when there is one (or when asked to prefer it), else the Android view parent.</summary>
+		public static IEnumerable<DependencyObject> GetParentHierarchy(this DependencyObject element, bool preferLogicalParent)
+		{
+			var current = element;
+			while (current != null)
+			{
+				var logical = DependencyObjectExtensions.GetStore(current).Parent as DependencyObject;
+				var visual = (current as Android.Views.View)?.Parent as DependencyObject;
+				var next = preferLogicalParent ? logical ?? visual : visual ?? logical;
+				if (next == null)
+				{
+					yield break;
+				}
+				yield return next;
+				current = next;
+			}
+		}
+
+		/// <summary>A short name of the element for logs: its type, its x:Name and a number that tells instances apart.</summary>
+		public static string GetDebugIdentifier(this DependencyObject element)
+		{
+			if (element == null)
+			{
+				return "--null--";
+			}
+			var name = (element as FrameworkElement)?.Name;
+			return string.IsNullOrEmpty(name)
+				? $"{element.GetType().Name}#{element.GetHashCode():X8}"
+				: $"{element.GetType().Name}#{element.GetHashCode():X8}({name})";
+		}
+	}
+}

@@ -1670,6 +1670,15 @@ namespace Windows.UI.Xaml.Controls.Primitives
 	}
 	public partial class OrientedVirtualizingPanel : Windows.UI.Xaml.Controls.VirtualizingPanel
 	{
+		public Windows.UI.Xaml.Controls.ScrollViewer ScrollOwner { get; set; }
+		public bool CanVerticallyScroll { get; set; }
+		public bool CanHorizontallyScroll { get; set; }
+		public double ExtentHeight { get; set; }
+		public double ExtentWidth { get; set; }
+		public double HorizontalOffset { get; set; }
+		public double VerticalOffset { get; set; }
+		public double ViewportHeight { get; set; }
+		public double ViewportWidth { get; set; }
 		public static global::Windows.UI.Xaml.DependencyProperty AreHorizontalSnapPointsRegularProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("AreHorizontalSnapPointsRegular", typeof(bool), typeof(OrientedVirtualizingPanel), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
 		public bool AreHorizontalSnapPointsRegular { get => (bool)GetValue(AreHorizontalSnapPointsRegularProperty); set => SetValue(AreHorizontalSnapPointsRegularProperty, value); }
 		public static global::Windows.UI.Xaml.DependencyProperty AreVerticalSnapPointsRegularProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("AreVerticalSnapPointsRegular", typeof(bool), typeof(OrientedVirtualizingPanel), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
@@ -1677,8 +1686,15 @@ namespace Windows.UI.Xaml.Controls.Primitives
 	}
 	public partial class CarouselPanel : Windows.UI.Xaml.Controls.VirtualizingPanel
 	{
+		public Windows.UI.Xaml.Controls.ScrollViewer ScrollOwner { get; set; }
 		public bool CanVerticallyScroll { get; set; }
 		public bool CanHorizontallyScroll { get; set; }
+		public double ExtentHeight { get; set; }
+		public double ExtentWidth { get; set; }
+		public double HorizontalOffset { get; set; }
+		public double VerticalOffset { get; set; }
+		public double ViewportHeight { get; set; }
+		public double ViewportWidth { get; set; }
 		public bool AreHorizontalSnapPointsRegular { get; set; }
 		public bool AreVerticalSnapPointsRegular { get; set; }
 	}

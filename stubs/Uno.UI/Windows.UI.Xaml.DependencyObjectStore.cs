@@ -555,5 +555,36 @@ namespace Windows.UI.Xaml
 
 		public static BindingExpression GetBindingExpression(this DependencyObject instance, DependencyProperty property)
 			=> GetStore(instance).GetBindingExpression(property);
+
+		/// <summary>The first view of type T below the view (depth first), or null.</summary>
+		public static T FindFirstChild<T>(this Android.Views.ViewGroup view) where T : class
+		{
+			for (var i = 0; i < view.ChildCount; i++)
+			{
+				var child = view.GetChildAt(i);
+				if (child is T match)
+				{
+					return match;
+				}
+				if (child is Android.Views.ViewGroup group && group.FindFirstChild<T>() is T inner)
+				{
+					return inner;
+				}
+			}
+			return null;
+		}
+
+		/// <summary>The nearest parent of type T of the view, or null.</summary>
+		public static T FindFirstParent<T>(this Android.Views.View view) where T : class
+		{
+			for (var parent = view.Parent; parent != null; parent = (parent as Android.Views.View)?.Parent)
+			{
+				if (parent is T match)
+				{
+					return match;
+				}
+			}
+			return null;
+		}
 	}
 }
