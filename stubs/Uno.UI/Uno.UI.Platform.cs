@@ -107,11 +107,12 @@ namespace Uno.UI
 		public static Windows.UI.Xaml.Media.Brush SystemControlForegroundChromeHighBrush => Brush(nameof(SystemControlForegroundChromeHighBrush));
 		public static Windows.UI.Xaml.Media.Brush SystemControlPageTextBaseHighBrush => Brush(nameof(SystemControlPageTextBaseHighBrush));
 		public static Windows.UI.Xaml.Media.Brush SystemControlPageBackgroundAltMediumBrush => Brush(nameof(SystemControlPageBackgroundAltMediumBrush));
-		public static object ControlContentThemeFontSize => FindResource(nameof(ControlContentThemeFontSize));
-		public static object ContentControlThemeFontFamily => FindResource(nameof(ContentControlThemeFontFamily));
-		public static object ButtonBorderThemeThickness => FindResource(nameof(ButtonBorderThemeThickness));
-		public static object ComboBoxHeaderThemeMargin => FindResource(nameof(ComboBoxHeaderThemeMargin));
-		public static object ComboBoxHeaderThemeFontWeight => FindResource(nameof(ComboBoxHeaderThemeFontWeight));
+		// Values the dictionary does not hold read as the type's default.
+		public static double ControlContentThemeFontSize => FindResource(nameof(ControlContentThemeFontSize)) is double d ? d : default;
+		public static Windows.UI.Xaml.Media.FontFamily ContentControlThemeFontFamily => FindResource(nameof(ContentControlThemeFontFamily)) as Windows.UI.Xaml.Media.FontFamily;
+		public static Thickness ButtonBorderThemeThickness => FindResource(nameof(ButtonBorderThemeThickness)) is Thickness t ? t : default;
+		public static Thickness ComboBoxHeaderThemeMargin => FindResource(nameof(ComboBoxHeaderThemeMargin)) is Thickness m ? m : default;
+		public static Windows.UI.Text.FontWeight ComboBoxHeaderThemeFontWeight => FindResource(nameof(ComboBoxHeaderThemeFontWeight)) is Windows.UI.Text.FontWeight w ? w : default;
 		public static Style ListViewBaseScrollViewerStyle => FindResource(nameof(ListViewBaseScrollViewerStyle)) as Style;
 	}
 

@@ -749,6 +749,18 @@ namespace Uno.UI
 		public bool ResolveResourceStatic(object key, out object value, object context)
 			=> ResourceResolver.ResolveResourceStatic(key, out value, context as Uno.UI.Xaml.XamlParseContext);
 
+		/// <summary>Finds the resource and gives it as T (default when it is missing or of another type).</summary>
+		public bool ResolveResourceStatic<T>(object key, out T value, Uno.UI.Xaml.XamlParseContext context)
+		{
+			if (ResourceResolver.ResolveResourceStatic(key, out var found, context) && found is T typed)
+			{
+				value = typed;
+				return true;
+			}
+			value = default;
+			return false;
+		}
+
 		public object ResolveResourceStatic(object key, Type type, Uno.UI.Xaml.XamlParseContext context)
 			=> ResourceResolver.ResolveResourceStatic(key, type, context);
 

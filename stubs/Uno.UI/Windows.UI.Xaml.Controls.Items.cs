@@ -248,9 +248,9 @@ namespace Windows.UI.Xaml.Controls.Primitives
 		public XamlRoot XamlRoot { get; set; }
 		public bool UseNativePopup { get; set; }
 
-		public event EventHandler<object> Opening;
-		public event EventHandler<object> Opened;
-		public event EventHandler<object> Closed;
+		public event EventHandler Opening;
+		public event EventHandler Opened;
+		public event EventHandler Closed;
 		public event Windows.Foundation.TypedEventHandler<FlyoutBase, FlyoutBaseClosingEventArgs> Closing;
 
 		public static FlyoutBase GetAttachedFlyout(FrameworkElement element) => (FlyoutBase)element.GetValue(AttachedFlyoutProperty);
@@ -260,9 +260,9 @@ namespace Windows.UI.Xaml.Controls.Primitives
 		public void ShowAt(FrameworkElement placementTarget)
 		{
 			Target = placementTarget;
-			Opening?.Invoke(this, null);
+			Opening?.Invoke(this, EventArgs.Empty);
 			IsOpen = true;
-			Opened?.Invoke(this, null);
+			Opened?.Invoke(this, EventArgs.Empty);
 		}
 
 		public void ShowAt(DependencyObject placementTarget, FlyoutShowOptions showOptions) => ShowAt(placementTarget as FrameworkElement);
@@ -280,7 +280,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
 				return;
 			}
 			IsOpen = false;
-			Closed?.Invoke(this, null);
+			Closed?.Invoke(this, EventArgs.Empty);
 		}
 
 		protected virtual Control CreatePresenter() => null;

@@ -1670,7 +1670,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
 	}
 	public partial class OrientedVirtualizingPanel : Windows.UI.Xaml.Controls.VirtualizingPanel
 	{
-		public Windows.UI.Xaml.Controls.ScrollViewer ScrollOwner { get; set; }
+		public object ScrollOwner { get; set; }
 		public bool CanVerticallyScroll { get; set; }
 		public bool CanHorizontallyScroll { get; set; }
 		public double ExtentHeight { get; set; }
@@ -1686,7 +1686,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
 	}
 	public partial class CarouselPanel : Windows.UI.Xaml.Controls.VirtualizingPanel
 	{
-		public Windows.UI.Xaml.Controls.ScrollViewer ScrollOwner { get; set; }
+		public object ScrollOwner { get; set; }
 		public bool CanVerticallyScroll { get; set; }
 		public bool CanHorizontallyScroll { get; set; }
 		public double ExtentHeight { get; set; }
