@@ -261,11 +261,8 @@ namespace Uno.UI.DataBinding
 
 		public void AddActivator(ActivatorDelegate activator) => _activator = activator;
 
-		public void AddProperty(string name, Type propertyType, PropertyGetterHandler getter, PropertySetterHandler setter)
-			=> _properties[name] = new BindableProperty(name, propertyType, getter, setter);
-
-		public void AddProperty(string name, Type propertyType, PropertyGetterHandler getter)
-			=> AddProperty(name, propertyType, getter, null);
+		public void AddProperty(string name, Type type, PropertyGetterHandler getter, PropertySetterHandler setter = null)
+			=> _properties[name] = new BindableProperty(name, type, getter, setter);
 
 		public void AddProperty(DependencyProperty property)
 			=> _properties[property.Name] = new BindableProperty(

@@ -857,6 +857,10 @@ namespace Uno.UI.Helpers.Xaml
 
 		public static Setter GetPropertySetterWithResourceValue(DependencyProperty dependencyProperty, object key, Uno.UI.Xaml.XamlParseContext context)
 			=> GetPropertySetterWithResourceValue(dependencyProperty, key, context, null);
+
+		/// <summary>The form of another generator version, which passes the style's owner (unused) instead of a fallback value.</summary>
+		public static Setter GetPropertySetterWithResourceValue(DependencyProperty dependencyProperty, object key, Uno.UI.Xaml.XamlParseContext context, object __owner_, bool ownerForm = true)
+			=> GetPropertySetterWithResourceValue(dependencyProperty, key, context, null);
 	}
 
 	public static partial class SetterExtensions

@@ -147,6 +147,9 @@ namespace Windows.UI.Xaml
 	{
 		public Thickness(double uniformLength) : this(uniformLength, uniformLength, uniformLength, uniformLength) { }
 
+		/// <summary>Uno: the left and right lengths, then the top and bottom ones (as XAML's "x,y").</summary>
+		public Thickness(double leftRight, double topBottom) : this(leftRight, topBottom, leftRight, topBottom) { }
+
 		public Thickness(double left, double top, double right, double bottom)
 		{
 			Left = left;
