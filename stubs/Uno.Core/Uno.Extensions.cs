@@ -1,0 +1,424 @@
+// Stand-in for the Uno helper library (Uno.Extensions): the general-purpose extension methods
+// that the code calls (dictionaries, strings, sequences, disposables, null-safe access,
+// exceptions, reflection, memoized and curried delegates).
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Reactive.Disposables;
+using System.Reactive.Linq;
+using System.Reactive.Threading.Tasks;
+using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
+using Uno.Logging;
+
+namespace Uno.Extensions
+{
+	public static class DictionaryExtensions
+	{
+		/// <summary>
+		/// The value of the key, or <paramref name="defaultValue"/> when the key is missing.
+		/// </summary>
+		public static TValue UnoGetValueOrDefault<TKey, TValue>(this IDictionary<TKey, TValue> dictionary, TKey key, TValue defaultValue = default(TValue))
+			=> dictionary.TryGetValue(key, out var value) ? value : defaultValue;
+
+		/// <summary>
+		/// Removes the key and gives its value, or the default of the type when the key is missing.
+		/// </summary>
+		public static TValue GetValueOrDefaultAndRemove<TKey, TValue>(this IDictionary<TKey, TValue> dictionary, TKey key)
+		{
+			if (dictionary.TryGetValue(key, out var value))
+			{
+				dictionary.Remove(key);
+				return value;
+			}
+			return default(TValue);
+		}
+
+		/// <summary>
+		/// The value of the key, adding the one made by <paramref name="factory"/> when the key is
+		/// missing; both under the lock of the dictionary.
+		/// </summary>
+		public static TValue FindOrCreate<TKey, TValue>(this Uno.Threading.ISynchronizable<IDictionary<TKey, TValue>> dictionary, TKey key, Func<TValue> factory)
+		{
+			TValue value = default(TValue);
+			dictionary.Lock.Write(
+				d => d.TryGetValue(key, out value),
+				d => d[key] = value = factory());
+			return value;
+		}
+	}
+
+	public static class StringExtensions
+	{
+		public static string InvariantCultureFormat(this string format, params object[] args)
+			=> string.Format(CultureInfo.InvariantCulture, format, args);
+
+		public static bool IsNullOrEmpty(this string value) => string.IsNullOrEmpty(value);
+
+		public static bool IsNullOrWhiteSpace(this string value) => string.IsNullOrWhiteSpace(value);
+	}
+
+	public static class EnumerableExtensions
+	{
+		/// <summary>
+		/// The sequence, or an empty one when it is null.
+		/// </summary>
+		public static IEnumerable<T> Safe<T>(this IEnumerable<T> source) => source ?? Enumerable.Empty<T>();
+
+		/// <summary>
+		/// The items that are not null.
+		/// </summary>
+		public static IEnumerable<T> Trim<T>(this IEnumerable<T> source) where T : class => source.Where(item => item != null);
+
+		public static void ForEach<T>(this IEnumerable<T> source, Action<T> action)
+		{
+			foreach (var item in source)
+			{
+				action(item);
+			}
+		}
+
+		public static string JoinBy<T>(this IEnumerable<T> source, string delimiter) => string.Join(delimiter, source);
+
+		public static bool AllTrue(this IEnumerable<bool> source) => source.All(value => value);
+
+		public static T MaxOrDefault<T>(this IEnumerable<T> source, T defaultValue = default(T))
+			=> source.Any() ? source.Max() : defaultValue;
+
+		/// <summary>
+		/// Adds the items that the collection does not hold yet.
+		/// </summary>
+		public static void AddRangeDistinct<T>(this ICollection<T> collection, IEnumerable<T> items)
+		{
+			foreach (var item in items)
+			{
+				if (!collection.Contains(item))
+				{
+					collection.Add(item);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Removes the items from <paramref name="index"/> to the end of the list.
+		/// </summary>
+		public static void RemoveAllAt<T>(this IList<T> list, int index)
+		{
+			for (var i = list.Count - 1; i >= index; i--)
+			{
+				list.RemoveAt(i);
+			}
+		}
+
+		/// <summary>
+		/// The first item that matches, adding the one made by <paramref name="factory"/> when none does.
+		/// </summary>
+		public static T FindOrCreate<T>(this IList<T> list, Func<T, bool> predicate, Func<T> factory)
+		{
+			foreach (var item in list)
+			{
+				if (predicate(item))
+				{
+					return item;
+				}
+			}
+			var created = factory();
+			list.Add(created);
+			return created;
+		}
+
+		/// <summary>
+		/// The item and those reached from it by <paramref name="next"/>, up to the first null.
+		/// </summary>
+		public static IEnumerable<T> Flatten<T>(this T item, Func<T, T> next) where T : class
+		{
+			for (var current = item; current != null; current = next(current))
+			{
+				yield return current;
+			}
+		}
+
+		/// <summary>
+		/// The item and, depth first, all those reached from it by <paramref name="children"/>.
+		/// </summary>
+		public static IEnumerable<T> Flatten<T>(this T item, Func<T, IEnumerable<T>> children)
+		{
+			yield return item;
+			foreach (var child in children(item) ?? Enumerable.Empty<T>())
+			{
+				foreach (var descendant in Flatten(child, children))
+				{
+					yield return descendant;
+				}
+			}
+		}
+	}
+
+	public static class DisposableExtensions
+	{
+		/// <summary>
+		/// Adds the item; disposing the result removes it again.
+		/// </summary>
+		public static IDisposable DisposableAdd<T>(this ICollection<T> collection, T item)
+		{
+			collection.Add(item);
+			return Disposable.Create(() => collection.Remove(item));
+		}
+
+		public static void SafeDispose(this IDisposable disposable) => disposable?.Dispose();
+
+		/// <summary>
+		/// Disposes the object when it is disposable.
+		/// </summary>
+		public static void TryDispose(this object instance) => (instance as IDisposable)?.Dispose();
+
+		/// <summary>
+		/// Disposes the object; a failure is logged with <paramref name="errorMessage"/> and not thrown.
+		/// </summary>
+		public static void DisposeOrLog(this IDisposable disposable, string errorMessage)
+		{
+			try
+			{
+				disposable?.Dispose();
+			}
+			catch (Exception e)
+			{
+				typeof(DisposableExtensions).Log().Error(errorMessage, e);
+			}
+		}
+
+		/// <summary>
+		/// Disposes every item; each failure is logged with <paramref name="errorMessage"/> and the
+		/// other items are still disposed.
+		/// </summary>
+		public static void DisposeAllOrLog<T>(this IEnumerable<T> items, string errorMessage) where T : IDisposable
+		{
+			foreach (var item in items.ToList())
+			{
+				DisposeOrLog(item, errorMessage);
+			}
+		}
+
+		public static IDisposable ToDisposable(this Action action) => Disposable.Create(action);
+	}
+
+	public static class ObjectExtensions
+	{
+		/// <summary>
+		/// <paramref name="selector"/> of the source, or <paramref name="defaultValue"/> when the source is null.
+		/// </summary>
+		public static TResult SelectOrDefault<TSource, TResult>(this TSource source, Func<TSource, TResult> selector, TResult defaultValue = default(TResult))
+			=> source == null ? defaultValue : selector(source);
+
+		/// <summary>
+		/// Runs <paramref name="action"/> on the source when it is not null.
+		/// </summary>
+		public static void Maybe<T>(this T source, Action<T> action) where T : class
+		{
+			if (source != null)
+			{
+				action(source);
+			}
+		}
+
+		public static bool SafeEquals(this object left, object right) => Equals(left, right);
+
+		public static T SafeValue<T>(this T? value) where T : struct => value.GetValueOrDefault();
+
+		public static ValidationExtensionPoint<T> Validation<T>(this T value) => new ValidationExtensionPoint<T>(value);
+	}
+
+	/// <summary>
+	/// The checks of a value: <c>value.Validation().NotNull(nameof(value))</c> gives the value or throws.
+	/// </summary>
+	public sealed class ValidationExtensionPoint<T>
+	{
+		public ValidationExtensionPoint(T value)
+		{
+			Value = value;
+		}
+
+		public T Value { get; }
+	}
+
+	public static class ValidationExtensions
+	{
+		public static T NotNull<T>(this ValidationExtensionPoint<T> validation, string name)
+		{
+			if (validation.Value == null)
+			{
+				throw new ArgumentNullException(name);
+			}
+			return validation.Value;
+		}
+
+		public static string NotNullOrEmpty(this ValidationExtensionPoint<string> validation, string name)
+		{
+			if (string.IsNullOrEmpty(validation.Value))
+			{
+				throw new ArgumentException("The value must not be null or empty.", name);
+			}
+			return validation.Value;
+		}
+	}
+
+	public static class ExceptionExtensions
+	{
+		public static bool IsOrContainsExceptionType<T>(this Exception exception) where T : Exception
+			=> IsOrContainsExceptionType(exception, typeof(T));
+
+		/// <summary>
+		/// True when the exception, one of its inner exceptions or one of the exceptions of an
+		/// AggregateException is of the type.
+		/// </summary>
+		public static bool IsOrContainsExceptionType(this Exception exception, Type type)
+		{
+			if (exception == null)
+			{
+				return false;
+			}
+			if (type.IsInstanceOfType(exception))
+			{
+				return true;
+			}
+			if (exception is AggregateException aggregate && aggregate.InnerExceptions.Any(inner => IsOrContainsExceptionType(inner, type)))
+			{
+				return true;
+			}
+			return IsOrContainsExceptionType(exception.InnerException, type);
+		}
+	}
+
+	public static class TypeExtensions
+	{
+		/// <summary>
+		/// The property of the name declared on the type or on one of its base types or interfaces.
+		/// </summary>
+		public static PropertyInfo GetFlattenedDeclaredProperty(this Type type, string name)
+		{
+			for (var current = type; current != null; current = current.BaseType)
+			{
+				var property = current.GetProperty(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+				if (property != null)
+				{
+					return property;
+				}
+			}
+			return type.GetInterfaces()
+				.Select(i => i.GetProperty(name))
+				.FirstOrDefault(property => property != null);
+		}
+	}
+
+	public static class TaskObservableExtensions
+	{
+		/// <summary>
+		/// The result of the task as an observable whose notification runs on the synchronization
+		/// context current at the call (when there is one).
+		/// </summary>
+		public static IObservable<T> ToObservableWithCurrentSynchronizationContext<T>(this Task<T> task)
+		{
+			var context = SynchronizationContext.Current;
+			var observable = task.ToObservable();
+			return context == null ? observable : observable.ObserveOn(context);
+		}
+	}
+
+	public static class FuncExtensions
+	{
+		/// <summary>
+		/// A function that calls the source once, on its first call, and then gives the same result.
+		/// </summary>
+		public static Func<TResult> AsMemoized<TResult>(this Func<TResult> source)
+		{
+			var value = new Lazy<TResult>(source, LazyThreadSafetyMode.ExecutionAndPublication);
+			return () => value.Value;
+		}
+
+		/// <summary>
+		/// A function that calls the source once per argument and then gives the same result for it.
+		/// </summary>
+		public static Func<T, TResult> AsMemoized<T, TResult>(this Func<T, TResult> source)
+		{
+			var values = new System.Collections.Concurrent.ConcurrentDictionary<T, TResult>();
+			return argument => values.GetOrAdd(argument, source);
+		}
+
+		/// <summary>
+		/// As <see cref="AsMemoized{T,TResult}"/>, and the source never runs twice at once nor twice
+		/// for the same argument.
+		/// </summary>
+		public static Func<T, TResult> AsLockedMemoized<T, TResult>(this Func<T, TResult> source)
+		{
+			var values = new Dictionary<T, TResult>();
+			return argument =>
+			{
+				lock (values)
+				{
+					if (!values.TryGetValue(argument, out var value))
+					{
+						values[argument] = value = source(argument);
+					}
+					return value;
+				}
+			};
+		}
+
+		public static Func<T2, TResult> CurryFirst<T1, T2, TResult>(this Func<T1, T2, TResult> source, T1 first)
+			=> second => source(first, second);
+
+		public static ActionAsync<T1> CurryLast<T1, T2>(this ActionAsync<T1, T2> source, T2 last)
+			=> (ct, first) => source(ct, first, last);
+
+		/// <summary>
+		/// Invokes the delegate when it is not null.
+		/// </summary>
+		public static Task SafeInvoke(this ActionAsync source, CancellationToken ct)
+			=> source?.Invoke(ct) ?? Task.CompletedTask;
+
+		public static Task SafeInvoke<T>(this ActionAsync<T> source, CancellationToken ct, T value)
+			=> source?.Invoke(ct, value) ?? Task.CompletedTask;
+
+		/// <summary>
+		/// Keeps the invocations of the source from running at the same time: in
+		/// <see cref="InvocationLockingMode.Share"/> mode a caller that comes while an invocation
+		/// runs gets the result of that invocation; otherwise it waits and then invokes the source
+		/// again.
+		/// </summary>
+		public static FuncAsync<TResult> LockInvocation<TResult>(this FuncAsync<TResult> source, InvocationLockingMode mode = InvocationLockingMode.Sequential)
+		{
+			if (mode == InvocationLockingMode.Share)
+			{
+				var gate = new object();
+				Task<TResult> current = null;
+				return ct =>
+				{
+					lock (gate)
+					{
+						if (current == null || current.IsCompleted)
+						{
+							current = source(CancellationToken.None);
+						}
+						return current;
+					}
+				};
+			}
+
+			var semaphore = new SemaphoreSlim(1, 1);
+			return async ct =>
+			{
+				await semaphore.WaitAsync(ct);
+				try
+				{
+					return await source(ct);
+				}
+				finally
+				{
+					semaphore.Release();
+				}
+			};
+		}
+	}
+}
