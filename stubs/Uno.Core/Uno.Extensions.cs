@@ -422,3 +422,22 @@ namespace Uno.Extensions
 		}
 	}
 }
+
+namespace Uno.Extensions.Specialized
+{
+	/// <summary>
+	/// Extension methods of the non-generic sequences.
+	/// </summary>
+	public static class EnumerableExtensions
+	{
+		public static object[] ToObjectArray(this System.Collections.IEnumerable source)
+		{
+			var items = new List<object>();
+			foreach (var item in source)
+			{
+				items.Add(item);
+			}
+			return items.ToArray();
+		}
+	}
+}
