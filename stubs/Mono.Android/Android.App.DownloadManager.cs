@@ -36,6 +36,14 @@ namespace Android.App
 		FileAlreadyExists = 1009,
 	}
 
+	public enum DownloadPausedReason
+	{
+		WaitingToRetry = 1,
+		WaitingForNetwork = 2,
+		QueuedForWifi = 3,
+		Unknown = 4,
+	}
+
 	public enum DownloadVisibility
 	{
 		Visible = 0,

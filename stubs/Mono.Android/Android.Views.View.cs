@@ -231,6 +231,8 @@ namespace Android.Views
 
 		protected virtual void OnVisibilityChanged(View changedView, ViewStates visibility) { }
 
+		protected virtual void OnConfigurationChanged(Android.Content.Res.Configuration newConfig) { }
+
 		// Attaches a view and its children to the window, as when the activity shows it.
 		internal virtual void DispatchAttachedToWindow()
 		{
@@ -460,6 +462,13 @@ namespace Android.Views
 		}
 	}
 
+	public enum DescendantFocusability
+	{
+		BeforeDescendants = 131072,
+		AfterDescendants = 262144,
+		BlockDescendants = 393216,
+	}
+
 	public enum LayerType
 	{
 		None = 0,
@@ -488,6 +497,8 @@ namespace Android.Views
 		public bool ClipChildren { get; private set; } = true;
 
 		public bool ClipToPadding { get; private set; } = true;
+
+		public DescendantFocusability DescendantFocusability { get; set; } = DescendantFocusability.BeforeDescendants;
 
 		public void SetClipChildren(bool clipChildren) => ClipChildren = clipChildren;
 
@@ -722,6 +733,7 @@ namespace Android.Views
 		public ViewPropertyAnimator Rotation(float value) => Change(() => _view.Rotation = value);
 		public ViewPropertyAnimator SetDuration(long duration) => this;
 		public ViewPropertyAnimator SetStartDelay(long startDelay) => this;
+		public ViewPropertyAnimator WithLayer() => this;
 		public ViewPropertyAnimator SetInterpolator(Android.Animation.ITimeInterpolator interpolator) => this;
 		public ViewPropertyAnimator WithEndAction(Java.Lang.IRunnable runnable) { _endAction = runnable.Run; return this; }
 		public ViewPropertyAnimator WithEndAction(Action action) { _endAction = action; return this; }

@@ -13,7 +13,7 @@ using Android.Runtime;
 
 namespace Android.Gms.Common
 {
-	public partial class ConnectionResult : Java.Lang.Object
+	public partial class ConnectionResult : global::Java.Lang.Object
 	{
 		public const int Success = 0;
 		public const int ServiceMissing = 1;
@@ -34,7 +34,7 @@ namespace Android.Gms.Common
 		public override string ToString() => "ConnectionResult{statusCode=" + ErrorCode + "}";
 	}
 
-	public partial class GoogleApiAvailability : Java.Lang.Object
+	public partial class GoogleApiAvailability : global::Java.Lang.Object
 	{
 		private GoogleApiAvailability() { }
 
@@ -43,7 +43,7 @@ namespace Android.Gms.Common
 		public int IsGooglePlayServicesAvailable(Context context) => ConnectionResult.Success;
 	}
 
-	public sealed partial class Scopes : Java.Lang.Object
+	public sealed partial class Scopes : global::Java.Lang.Object
 	{
 		public const string Profile = "profile";
 		public const string Email = "email";
@@ -53,7 +53,7 @@ namespace Android.Gms.Common
 
 namespace Android.Gms.Common.Apis
 {
-	public sealed partial class Scope : Java.Lang.Object
+	public sealed partial class Scope : global::Java.Lang.Object
 	{
 		public Scope(string scopeUri) { ScopeUri = scopeUri; }
 
@@ -74,14 +74,14 @@ namespace Android.Gms.Common.Apis
 	{
 	}
 
-	public sealed partial class Api : Java.Lang.Object
+	public sealed partial class Api : global::Java.Lang.Object
 	{
 		internal Api(string name) { Name = name; }
 
 		internal string Name { get; }
 	}
 
-	public sealed partial class Statuses : Java.Lang.Object, IResult
+	public sealed partial class Statuses : global::Java.Lang.Object, IResult
 	{
 		public Statuses(int statusCode, string statusMessage = null)
 		{
@@ -103,7 +103,7 @@ namespace Android.Gms.Common.Apis
 		Statuses Status { get; }
 	}
 
-	public partial class CommonStatusCodes : Java.Lang.Object
+	public partial class CommonStatusCodes : global::Java.Lang.Object
 	{
 		public const int Success = 0;
 		public const int SignInRequired = 4;
@@ -136,7 +136,7 @@ namespace Android.Gms.Common.Apis
 	}
 
 	// A result that is already there; awaiting it gives the result.
-	public partial class PendingResult : Java.Lang.Object
+	public partial class PendingResult : global::Java.Lang.Object
 	{
 		private readonly IResult _result;
 
@@ -147,7 +147,7 @@ namespace Android.Gms.Common.Apis
 		public TaskAwaiter<IResult> GetAwaiter() => Task.FromResult(_result).GetAwaiter();
 	}
 
-	public abstract partial class GoogleApiClient : Java.Lang.Object
+	public abstract partial class GoogleApiClient : global::Java.Lang.Object
 	{
 		protected GoogleApiClient() { }
 
@@ -164,14 +164,14 @@ namespace Android.Gms.Common.Apis
 
 		public partial interface IOnConnectionFailedListener : IJavaObject
 		{
-			void OnConnectionFailed(Android.Gms.Common.ConnectionResult result);
+			void OnConnectionFailed(global::Android.Gms.Common.ConnectionResult result);
 		}
 
-		public sealed partial class Builder : Java.Lang.Object
+		public sealed partial class Builder : global::Java.Lang.Object
 		{
 			private readonly List<Action<Bundle>> _connected = new List<Action<Bundle>>();
 			private readonly List<Action<int>> _suspended = new List<Action<int>>();
-			private readonly List<Action<Android.Gms.Common.ConnectionResult>> _failed = new List<Action<Android.Gms.Common.ConnectionResult>>();
+			private readonly List<Action<global::Android.Gms.Common.ConnectionResult>> _failed = new List<Action<global::Android.Gms.Common.ConnectionResult>>();
 			private bool _autoManage;
 
 			public Builder(Context context) { }
@@ -203,20 +203,20 @@ namespace Android.Gms.Common.Apis
 				return this;
 			}
 
-			public Builder AddOnConnectionFailedListener(Action<Android.Gms.Common.ConnectionResult> onConnectionFailed)
+			public Builder AddOnConnectionFailedListener(Action<global::Android.Gms.Common.ConnectionResult> onConnectionFailed)
 			{
 				_failed.Add(onConnectionFailed);
 				return this;
 			}
 
-			public Builder EnableAutoManage(AndroidX.Fragment.App.FragmentActivity fragmentActivity, IOnConnectionFailedListener unresolvedConnectionFailedListener)
+			public Builder EnableAutoManage(global::AndroidX.Fragment.App.FragmentActivity fragmentActivity, IOnConnectionFailedListener unresolvedConnectionFailedListener)
 			{
 				_failed.Add(unresolvedConnectionFailedListener.OnConnectionFailed);
 				_autoManage = true;
 				return this;
 			}
 
-			public Builder EnableAutoManage(AndroidX.Fragment.App.FragmentActivity fragmentActivity, Action<Android.Gms.Common.ConnectionResult> onConnectionFailed)
+			public Builder EnableAutoManage(global::AndroidX.Fragment.App.FragmentActivity fragmentActivity, Action<global::Android.Gms.Common.ConnectionResult> onConnectionFailed)
 			{
 				_failed.Add(onConnectionFailed);
 				_autoManage = true;
@@ -281,10 +281,10 @@ namespace Android.Gms.Location
 {
 	public partial interface ILocationListener : IJavaObject
 	{
-		void OnLocationChanged(Android.Locations.Location location);
+		void OnLocationChanged(global::Android.Locations.Location location);
 	}
 
-	public sealed partial class LocationRequest : Java.Lang.Object
+	public sealed partial class LocationRequest : global::Java.Lang.Object
 	{
 		public const int PriorityHighAccuracy = 100;
 		public const int PriorityBalancedPowerAccuracy = 102;
@@ -308,44 +308,44 @@ namespace Android.Gms.Location
 
 	public partial interface IFusedLocationProviderApi : IJavaObject
 	{
-		Android.Locations.Location GetLastLocation(Android.Gms.Common.Apis.GoogleApiClient client);
-		Android.Gms.Common.Apis.PendingResult RequestLocationUpdates(Android.Gms.Common.Apis.GoogleApiClient client, LocationRequest request, ILocationListener listener);
-		Android.Gms.Common.Apis.PendingResult RequestLocationUpdates(Android.Gms.Common.Apis.GoogleApiClient client, LocationRequest request, ILocationListener listener, Looper looper);
-		Android.Gms.Common.Apis.PendingResult RemoveLocationUpdates(Android.Gms.Common.Apis.GoogleApiClient client, ILocationListener listener);
+		global::Android.Locations.Location GetLastLocation(global::Android.Gms.Common.Apis.GoogleApiClient client);
+		global::Android.Gms.Common.Apis.PendingResult RequestLocationUpdates(global::Android.Gms.Common.Apis.GoogleApiClient client, LocationRequest request, ILocationListener listener);
+		global::Android.Gms.Common.Apis.PendingResult RequestLocationUpdates(global::Android.Gms.Common.Apis.GoogleApiClient client, LocationRequest request, ILocationListener listener, Looper looper);
+		global::Android.Gms.Common.Apis.PendingResult RemoveLocationUpdates(global::Android.Gms.Common.Apis.GoogleApiClient client, ILocationListener listener);
 	}
 
-	public partial class LocationServices : Java.Lang.Object
+	public partial class LocationServices : global::Java.Lang.Object
 	{
-		public static Android.Gms.Common.Apis.Api API { get; } = new Android.Gms.Common.Apis.Api("LocationServices.API");
+		public static global::Android.Gms.Common.Apis.Api API { get; } = new global::Android.Gms.Common.Apis.Api("LocationServices.API");
 
 		public static IFusedLocationProviderApi FusedLocationApi { get; } = new FusedLocationProvider();
 
 		// Updates are registered, but the device has no position fix: no location is ever given.
-		private sealed class FusedLocationProvider : Java.Lang.Object, IFusedLocationProviderApi
+		private sealed class FusedLocationProvider : global::Java.Lang.Object, IFusedLocationProviderApi
 		{
 			private readonly HashSet<ILocationListener> _listeners = new HashSet<ILocationListener>();
 
-			public Android.Locations.Location GetLastLocation(Android.Gms.Common.Apis.GoogleApiClient client) => null;
+			public global::Android.Locations.Location GetLastLocation(global::Android.Gms.Common.Apis.GoogleApiClient client) => null;
 
-			public Android.Gms.Common.Apis.PendingResult RequestLocationUpdates(Android.Gms.Common.Apis.GoogleApiClient client, LocationRequest request, ILocationListener listener)
+			public global::Android.Gms.Common.Apis.PendingResult RequestLocationUpdates(global::Android.Gms.Common.Apis.GoogleApiClient client, LocationRequest request, ILocationListener listener)
 				=> RequestLocationUpdates(client, request, listener, Looper.MyLooper());
 
-			public Android.Gms.Common.Apis.PendingResult RequestLocationUpdates(Android.Gms.Common.Apis.GoogleApiClient client, LocationRequest request, ILocationListener listener, Looper looper)
+			public global::Android.Gms.Common.Apis.PendingResult RequestLocationUpdates(global::Android.Gms.Common.Apis.GoogleApiClient client, LocationRequest request, ILocationListener listener, Looper looper)
 			{
 				lock (_listeners)
 				{
 					_listeners.Add(listener);
 				}
-				return new Android.Gms.Common.Apis.PendingResult(new Android.Gms.Common.Apis.Statuses(Android.Gms.Common.Apis.CommonStatusCodes.Success));
+				return new global::Android.Gms.Common.Apis.PendingResult(new global::Android.Gms.Common.Apis.Statuses(global::Android.Gms.Common.Apis.CommonStatusCodes.Success));
 			}
 
-			public Android.Gms.Common.Apis.PendingResult RemoveLocationUpdates(Android.Gms.Common.Apis.GoogleApiClient client, ILocationListener listener)
+			public global::Android.Gms.Common.Apis.PendingResult RemoveLocationUpdates(global::Android.Gms.Common.Apis.GoogleApiClient client, ILocationListener listener)
 			{
 				lock (_listeners)
 				{
 					_listeners.Remove(listener);
 				}
-				return new Android.Gms.Common.Apis.PendingResult(new Android.Gms.Common.Apis.Statuses(Android.Gms.Common.Apis.CommonStatusCodes.Success));
+				return new global::Android.Gms.Common.Apis.PendingResult(new global::Android.Gms.Common.Apis.Statuses(global::Android.Gms.Common.Apis.CommonStatusCodes.Success));
 			}
 		}
 	}
@@ -353,7 +353,7 @@ namespace Android.Gms.Location
 
 namespace Android.Gms.Auth
 {
-	public partial class GoogleAuthException : Java.Lang.Exception
+	public partial class GoogleAuthException : global::Java.Lang.Exception
 	{
 		public GoogleAuthException(string message) : base(message) { }
 	}
@@ -361,17 +361,17 @@ namespace Android.Gms.Auth
 
 namespace Android.Gms.Auth.Api
 {
-	public sealed partial class Auth : Java.Lang.Object
+	public sealed partial class Auth : global::Java.Lang.Object
 	{
-		public static Android.Gms.Common.Apis.Api GOOGLE_SIGN_IN_API { get; } = new Android.Gms.Common.Apis.Api("Auth.GOOGLE_SIGN_IN_API");
+		public static global::Android.Gms.Common.Apis.Api GOOGLE_SIGN_IN_API { get; } = new global::Android.Gms.Common.Apis.Api("Auth.GOOGLE_SIGN_IN_API");
 
-		public static Android.Gms.Auth.Api.SignIn.IGoogleSignInApi GoogleSignInApi { get; } = new Android.Gms.Auth.Api.SignIn.GoogleSignInApiImpl();
+		public static global::Android.Gms.Auth.Api.SignIn.IGoogleSignInApi GoogleSignInApi { get; } = new global::Android.Gms.Auth.Api.SignIn.GoogleSignInApiImpl();
 	}
 }
 
 namespace Android.Gms.Auth.Api.SignIn
 {
-	public partial class GoogleSignInStatusCodes : Android.Gms.Common.Apis.CommonStatusCodes
+	public partial class GoogleSignInStatusCodes : global::Android.Gms.Common.Apis.CommonStatusCodes
 	{
 		public const int SignInFailed = 12500;
 		public const int SignInCancelled = 12501;
@@ -384,12 +384,12 @@ namespace Android.Gms.Auth.Api.SignIn
 				case SignInFailed: return "A non-recoverable sign in failure occurred";
 				case SignInCancelled: return "Sign in action cancelled";
 				case SignInCurrentlyInProgress: return "Sign-in in progress";
-				default: return Android.Gms.Common.Apis.CommonStatusCodes.GetStatusCodeString(statusCode);
+				default: return global::Android.Gms.Common.Apis.CommonStatusCodes.GetStatusCodeString(statusCode);
 			}
 		}
 	}
 
-	public partial class GoogleSignInAccount : Java.Lang.Object
+	public partial class GoogleSignInAccount : global::Java.Lang.Object
 	{
 		private GoogleSignInAccount() { }
 
@@ -400,36 +400,36 @@ namespace Android.Gms.Auth.Api.SignIn
 		public string GivenName { get; private set; }
 		public string FamilyName { get; private set; }
 		public string ServerAuthCode { get; private set; }
-		public Android.Net.Uri PhotoUrl { get; private set; }
+		public global::Android.Net.Uri PhotoUrl { get; private set; }
 	}
 
-	public partial class GoogleSignInResult : Java.Lang.Object, Android.Gms.Common.Apis.IResult
+	public partial class GoogleSignInResult : global::Java.Lang.Object, global::Android.Gms.Common.Apis.IResult
 	{
-		public GoogleSignInResult(GoogleSignInAccount signInAccount, Android.Gms.Common.Apis.Statuses status)
+		public GoogleSignInResult(GoogleSignInAccount signInAccount, global::Android.Gms.Common.Apis.Statuses status)
 		{
 			SignInAccount = signInAccount;
 			Status = status;
 		}
 
 		public GoogleSignInAccount SignInAccount { get; }
-		public Android.Gms.Common.Apis.Statuses Status { get; }
+		public global::Android.Gms.Common.Apis.Statuses Status { get; }
 		public bool IsSuccess => Status.IsSuccess;
 	}
 
-	public sealed partial class GoogleSignInOptions : Java.Lang.Object, Android.Gms.Common.Apis.IApiOptionsHasOptions
+	public sealed partial class GoogleSignInOptions : global::Java.Lang.Object, global::Android.Gms.Common.Apis.IApiOptionsHasOptions
 	{
-		private readonly List<Android.Gms.Common.Apis.Scope> _scopes = new List<Android.Gms.Common.Apis.Scope>();
+		private readonly List<global::Android.Gms.Common.Apis.Scope> _scopes = new List<global::Android.Gms.Common.Apis.Scope>();
 
 		private GoogleSignInOptions() { }
 
 		public static GoogleSignInOptions DefaultSignIn { get; } = new GoogleSignInOptions();
 		public static GoogleSignInOptions DefaultGamesSignIn { get; } = new GoogleSignInOptions();
 
-		public IList<Android.Gms.Common.Apis.Scope> ScopeArray => _scopes;
+		public IList<global::Android.Gms.Common.Apis.Scope> ScopeArray => _scopes;
 		public string ServerClientId { get; private set; }
 		public bool IsIdTokenRequested { get; private set; }
 
-		public sealed partial class Builder : Java.Lang.Object
+		public sealed partial class Builder : global::Java.Lang.Object
 		{
 			private readonly GoogleSignInOptions _options = new GoogleSignInOptions();
 
@@ -442,17 +442,17 @@ namespace Android.Gms.Auth.Api.SignIn
 				_options.IsIdTokenRequested = googleSignInOptions.IsIdTokenRequested;
 			}
 
-			public Builder RequestEmail() => RequestScopes(new Android.Gms.Common.Apis.Scope(Android.Gms.Common.Scopes.Email));
-			public Builder RequestProfile() => RequestScopes(new Android.Gms.Common.Apis.Scope(Android.Gms.Common.Scopes.Profile));
+			public Builder RequestEmail() => RequestScopes(new global::Android.Gms.Common.Apis.Scope(global::Android.Gms.Common.Scopes.Email));
+			public Builder RequestProfile() => RequestScopes(new global::Android.Gms.Common.Apis.Scope(global::Android.Gms.Common.Scopes.Profile));
 			public Builder RequestId() => this;
 			public Builder RequestIdToken(string serverClientId) { _options.ServerClientId = serverClientId; _options.IsIdTokenRequested = true; return this; }
 			public Builder RequestServerAuthCode(string serverClientId) { _options.ServerClientId = serverClientId; return this; }
 			public Builder RequestServerAuthCode(string serverClientId, bool forceCodeForRefreshToken) => RequestServerAuthCode(serverClientId);
 
-			public Builder RequestScopes(Android.Gms.Common.Apis.Scope scope, params Android.Gms.Common.Apis.Scope[] scopes)
+			public Builder RequestScopes(global::Android.Gms.Common.Apis.Scope scope, params global::Android.Gms.Common.Apis.Scope[] scopes)
 			{
 				_options._scopes.Add(scope);
-				_options._scopes.AddRange(scopes ?? new Android.Gms.Common.Apis.Scope[0]);
+				_options._scopes.AddRange(scopes ?? new global::Android.Gms.Common.Apis.Scope[0]);
 				return this;
 			}
 
@@ -462,35 +462,35 @@ namespace Android.Gms.Auth.Api.SignIn
 
 	public partial interface IGoogleSignInApi : IJavaObject
 	{
-		Intent GetSignInIntent(Android.Gms.Common.Apis.GoogleApiClient client);
+		Intent GetSignInIntent(global::Android.Gms.Common.Apis.GoogleApiClient client);
 		GoogleSignInResult GetSignInResultFromIntent(Intent data);
-		Android.Gms.Common.Apis.PendingResult SignOut(Android.Gms.Common.Apis.GoogleApiClient client);
-		Android.Gms.Common.Apis.PendingResult RevokeAccess(Android.Gms.Common.Apis.GoogleApiClient client);
+		global::Android.Gms.Common.Apis.PendingResult SignOut(global::Android.Gms.Common.Apis.GoogleApiClient client);
+		global::Android.Gms.Common.Apis.PendingResult RevokeAccess(global::Android.Gms.Common.Apis.GoogleApiClient client);
 	}
 
 	// The sign-in screen belongs to Play services, not to the app: the device's answer to it is
 	// the user backing out, so a sign-in result is always "cancelled".
-	internal sealed class GoogleSignInApiImpl : Java.Lang.Object, IGoogleSignInApi
+	internal sealed class GoogleSignInApiImpl : global::Java.Lang.Object, IGoogleSignInApi
 	{
 		public const string SignInAction = "com.google.android.gms.auth.GOOGLE_SIGN_IN";
 
-		public Intent GetSignInIntent(Android.Gms.Common.Apis.GoogleApiClient client)
+		public Intent GetSignInIntent(global::Android.Gms.Common.Apis.GoogleApiClient client)
 			=> new Intent(SignInAction).SetPackage("com.google.android.gms");
 
 		public GoogleSignInResult GetSignInResultFromIntent(Intent data)
-			=> new GoogleSignInResult(null, new Android.Gms.Common.Apis.Statuses(GoogleSignInStatusCodes.SignInCancelled, "Sign in action cancelled"));
+			=> new GoogleSignInResult(null, new global::Android.Gms.Common.Apis.Statuses(GoogleSignInStatusCodes.SignInCancelled, "Sign in action cancelled"));
 
-		public Android.Gms.Common.Apis.PendingResult SignOut(Android.Gms.Common.Apis.GoogleApiClient client)
-			=> new Android.Gms.Common.Apis.PendingResult(new Android.Gms.Common.Apis.Statuses(Android.Gms.Common.Apis.CommonStatusCodes.Success));
+		public global::Android.Gms.Common.Apis.PendingResult SignOut(global::Android.Gms.Common.Apis.GoogleApiClient client)
+			=> new global::Android.Gms.Common.Apis.PendingResult(new global::Android.Gms.Common.Apis.Statuses(global::Android.Gms.Common.Apis.CommonStatusCodes.Success));
 
-		public Android.Gms.Common.Apis.PendingResult RevokeAccess(Android.Gms.Common.Apis.GoogleApiClient client)
-			=> new Android.Gms.Common.Apis.PendingResult(new Android.Gms.Common.Apis.Statuses(Android.Gms.Common.Apis.CommonStatusCodes.Success));
+		public global::Android.Gms.Common.Apis.PendingResult RevokeAccess(global::Android.Gms.Common.Apis.GoogleApiClient client)
+			=> new global::Android.Gms.Common.Apis.PendingResult(new global::Android.Gms.Common.Apis.Statuses(global::Android.Gms.Common.Apis.CommonStatusCodes.Success));
 	}
 }
 
 namespace Android.Gms.Ads
 {
-	public partial class AdRequest : Java.Lang.Object
+	public partial class AdRequest : global::Java.Lang.Object
 	{
 		public const int ErrorCodeInternalError = 0;
 		public const int ErrorCodeInvalidRequest = 1;
@@ -499,7 +499,7 @@ namespace Android.Gms.Ads
 
 		private AdRequest() { }
 
-		public partial class Builder : Java.Lang.Object
+		public partial class Builder : global::Java.Lang.Object
 		{
 			public Builder AddKeyword(string keyword) => this;
 			public Builder AddTestDevice(string deviceId) => this;
@@ -507,7 +507,7 @@ namespace Android.Gms.Ads
 		}
 	}
 
-	public partial class AdError : Java.Lang.Object
+	public partial class AdError : global::Java.Lang.Object
 	{
 		public AdError(int code, string message, string domain)
 		{
@@ -528,7 +528,7 @@ namespace Android.Gms.Ads
 		public LoadAdError(int code, string message, string domain) : base(code, message, domain) { }
 	}
 
-	public abstract partial class AdListener : Java.Lang.Object
+	public abstract partial class AdListener : global::Java.Lang.Object
 	{
 		protected AdListener() { }
 		protected AdListener(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
@@ -552,7 +552,7 @@ namespace Android.Gms.Ads
 		}
 	}
 
-	public sealed partial class AdSize : Java.Lang.Object
+	public sealed partial class AdSize : global::Java.Lang.Object
 	{
 		public AdSize(int width, int height)
 		{
@@ -569,7 +569,7 @@ namespace Android.Gms.Ads
 		public int Height { get; }
 	}
 
-	public partial class AdView : Android.Views.ViewGroup
+	public partial class AdView : global::Android.Views.ViewGroup
 	{
 		public AdView(Context context) : base(context) { }
 		protected AdView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
@@ -586,7 +586,7 @@ namespace Android.Gms.Ads
 		public void Destroy() { }
 	}
 
-	public sealed partial class InterstitialAd : Java.Lang.Object
+	public sealed partial class InterstitialAd : global::Java.Lang.Object
 	{
 		public InterstitialAd(Context context) { }
 
@@ -601,7 +601,7 @@ namespace Android.Gms.Ads
 		public void Show() { }
 	}
 
-	public partial class MobileAds : Java.Lang.Object
+	public partial class MobileAds : global::Java.Lang.Object
 	{
 		public static void Initialize(Context context) { }
 	}

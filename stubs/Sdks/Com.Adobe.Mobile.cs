@@ -8,13 +8,13 @@ using Android.Content;
 
 namespace Com.Adobe.Mobile
 {
-	public sealed partial class Config : Java.Lang.Object
+	public sealed partial class Config : global::Java.Lang.Object
 	{
 		private static Context s_context;
 
 		public static string Version => "stand-in";
 
-		public static Java.Lang.Boolean DebugLogging { get; set; } = new Java.Lang.Boolean(false);
+		public static global::Java.Lang.Boolean DebugLogging { get; set; } = new global::Java.Lang.Boolean(false);
 
 		internal static bool IsDebugLogging => DebugLogging?.BooleanValue() ?? false;
 
@@ -31,9 +31,9 @@ namespace Com.Adobe.Mobile
 			Log("Config", "configuration read");
 		}
 
-		public static void CollectLifecycleData(Android.App.Activity activity) => Log("Lifecycle", "start " + activity?.GetType().Name);
+		public static void CollectLifecycleData(global::Android.App.Activity activity) => Log("Lifecycle", "start " + activity?.GetType().Name);
 
-		public static void CollectLifecycleData(Android.App.Activity activity, IDictionary<string, Java.Lang.Object> contextData) => CollectLifecycleData(activity);
+		public static void CollectLifecycleData(global::Android.App.Activity activity, IDictionary<string, global::Java.Lang.Object> contextData) => CollectLifecycleData(activity);
 
 		public static void PauseCollectingLifecycleData() => Log("Lifecycle", "pause");
 
@@ -41,20 +41,20 @@ namespace Com.Adobe.Mobile
 		{
 			if (IsDebugLogging)
 			{
-				Android.Util.Log.Debug("ADBMobile", area + " - " + message);
+				global::Android.Util.Log.Debug("ADBMobile", area + " - " + message);
 			}
 		}
 	}
 
-	public sealed partial class Analytics : Java.Lang.Object
+	public sealed partial class Analytics : global::Java.Lang.Object
 	{
-		public static void TrackAction(string action, IDictionary<string, Java.Lang.Object> contextData)
+		public static void TrackAction(string action, IDictionary<string, global::Java.Lang.Object> contextData)
 			=> Config.Log("Analytics", "track action " + action + Format(contextData));
 
-		public static void TrackState(string state, IDictionary<string, Java.Lang.Object> contextData)
+		public static void TrackState(string state, IDictionary<string, global::Java.Lang.Object> contextData)
 			=> Config.Log("Analytics", "track state " + state + Format(contextData));
 
-		private static string Format(IDictionary<string, Java.Lang.Object> contextData)
+		private static string Format(IDictionary<string, global::Java.Lang.Object> contextData)
 		{
 			if (contextData == null || contextData.Count == 0)
 			{
@@ -71,7 +71,7 @@ namespace Com.Adobe.Mobile
 
 	// The visitor id comes from Adobe's servers, which this device never reaches: there is no id,
 	// and a url is handed back as it came.
-	public sealed partial class Visitor : Java.Lang.Object
+	public sealed partial class Visitor : global::Java.Lang.Object
 	{
 		public static string MarketingCloudId => null;
 

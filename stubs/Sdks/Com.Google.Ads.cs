@@ -5,7 +5,7 @@ using Android.Runtime;
 
 namespace Com.Google.Ads.Interactivemedia.V3.Api
 {
-	public abstract partial class ImaSdkSettings : Java.Lang.Object
+	public abstract partial class ImaSdkSettings : global::Java.Lang.Object
 	{
 		protected ImaSdkSettings() { }
 		protected ImaSdkSettings(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }

@@ -6,14 +6,14 @@ using Android.Content;
 
 namespace Com.Nostra13.Universalimageloader.Cache.Memory
 {
-	public partial interface IMemoryCache : Android.Runtime.IJavaObject
+	public partial interface IMemoryCache : global::Android.Runtime.IJavaObject
 	{
 	}
 }
 
 namespace Com.Nostra13.Universalimageloader.Cache.Memory.Impl
 {
-	public partial class UsingFreqLimitedMemoryCache : Java.Lang.Object, Com.Nostra13.Universalimageloader.Cache.Memory.IMemoryCache
+	public partial class UsingFreqLimitedMemoryCache : global::Java.Lang.Object, Com.Nostra13.Universalimageloader.Cache.Memory.IMemoryCache
 	{
 		public UsingFreqLimitedMemoryCache(int sizeLimit) { SizeLimit = sizeLimit; }
 
@@ -23,19 +23,19 @@ namespace Com.Nostra13.Universalimageloader.Cache.Memory.Impl
 
 namespace Com.Nostra13.Universalimageloader.Cache.Disc
 {
-	public partial interface IDiskCache : Android.Runtime.IJavaObject
+	public partial interface IDiskCache : global::Android.Runtime.IJavaObject
 	{
 	}
 }
 
 namespace Com.Nostra13.Universalimageloader.Cache.Disc.Naming
 {
-	public partial interface IFileNameGenerator : Android.Runtime.IJavaObject
+	public partial interface IFileNameGenerator : global::Android.Runtime.IJavaObject
 	{
 		string Generate(string imageUri);
 	}
 
-	public partial class Md5FileNameGenerator : Java.Lang.Object, IFileNameGenerator
+	public partial class Md5FileNameGenerator : global::Java.Lang.Object, IFileNameGenerator
 	{
 		public string Generate(string imageUri)
 		{
@@ -50,26 +50,26 @@ namespace Com.Nostra13.Universalimageloader.Cache.Disc.Naming
 
 namespace Com.Nostra13.Universalimageloader.Cache.Disc.Impl
 {
-	public partial class UnlimitedDiskCache : Java.Lang.Object, Com.Nostra13.Universalimageloader.Cache.Disc.IDiskCache
+	public partial class UnlimitedDiskCache : global::Java.Lang.Object, Com.Nostra13.Universalimageloader.Cache.Disc.IDiskCache
 	{
-		public UnlimitedDiskCache(Java.IO.File cacheDir) { Directory = cacheDir; }
+		public UnlimitedDiskCache(global::Java.IO.File cacheDir) { Directory = cacheDir; }
 
-		public Java.IO.File Directory { get; }
+		public global::Java.IO.File Directory { get; }
 	}
 }
 
 namespace Com.Nostra13.Universalimageloader.Cache.Disc.Impl.Ext
 {
-	public partial class LruDiskCache : Java.Lang.Object, Com.Nostra13.Universalimageloader.Cache.Disc.IDiskCache
+	public partial class LruDiskCache : global::Java.Lang.Object, Com.Nostra13.Universalimageloader.Cache.Disc.IDiskCache
 	{
-		public LruDiskCache(Java.IO.File cacheDir, Com.Nostra13.Universalimageloader.Cache.Disc.Naming.IFileNameGenerator fileNameGenerator, long cacheMaxSize)
+		public LruDiskCache(global::Java.IO.File cacheDir, Com.Nostra13.Universalimageloader.Cache.Disc.Naming.IFileNameGenerator fileNameGenerator, long cacheMaxSize)
 		{
 			Directory = cacheDir;
 			FileNameGenerator = fileNameGenerator;
 			CacheMaxSize = cacheMaxSize;
 		}
 
-		public Java.IO.File Directory { get; }
+		public global::Java.IO.File Directory { get; }
 		public Com.Nostra13.Universalimageloader.Cache.Disc.Naming.IFileNameGenerator FileNameGenerator { get; }
 		public long CacheMaxSize { get; }
 	}
@@ -77,7 +77,7 @@ namespace Com.Nostra13.Universalimageloader.Cache.Disc.Impl.Ext
 
 namespace Com.Nostra13.Universalimageloader.Core
 {
-	public sealed partial class ImageLoaderConfiguration : Java.Lang.Object
+	public sealed partial class ImageLoaderConfiguration : global::Java.Lang.Object
 	{
 		private ImageLoaderConfiguration() { }
 
@@ -85,7 +85,7 @@ namespace Com.Nostra13.Universalimageloader.Core
 		public Com.Nostra13.Universalimageloader.Cache.Memory.IMemoryCache MemoryCache { get; private set; }
 		public Com.Nostra13.Universalimageloader.Cache.Disc.IDiskCache DiskCache { get; private set; }
 
-		public partial class Builder : Java.Lang.Object
+		public partial class Builder : global::Java.Lang.Object
 		{
 			private readonly ImageLoaderConfiguration _configuration = new ImageLoaderConfiguration();
 
@@ -99,7 +99,7 @@ namespace Com.Nostra13.Universalimageloader.Core
 		}
 	}
 
-	public partial class ImageLoader : Java.Lang.Object
+	public partial class ImageLoader : global::Java.Lang.Object
 	{
 		protected ImageLoader() { }
 
@@ -114,7 +114,7 @@ namespace Com.Nostra13.Universalimageloader.Core
 		{
 			if (configuration == null)
 			{
-				throw new Java.Lang.IllegalArgumentException("ImageLoader configuration can not be initialized with null");
+				throw new global::Java.Lang.IllegalArgumentException("ImageLoader configuration can not be initialized with null");
 			}
 			if (Configuration == null)
 			{
@@ -122,7 +122,7 @@ namespace Com.Nostra13.Universalimageloader.Core
 			}
 			else
 			{
-				Android.Util.Log.Warn("ImageLoader", "Try to initialize ImageLoader which had already been initialized before. To re-init ImageLoader with new configuration call ImageLoader.destroy() at first.");
+				global::Android.Util.Log.Warn("ImageLoader", "Try to initialize ImageLoader which had already been initialized before. To re-init ImageLoader with new configuration call ImageLoader.destroy() at first.");
 			}
 		}
 

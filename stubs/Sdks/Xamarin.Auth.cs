@@ -73,7 +73,7 @@ namespace Xamarin.Auth
 		public Intent GetUI(Context context) => GetPlatformUI(context);
 
 		protected virtual Intent GetPlatformUI(Context context)
-			=> new Intent(context, typeof(Android.App.Activity)).SetAction("xamarin.auth.WEB_AUTHENTICATOR");
+			=> new Intent(context, typeof(global::Android.App.Activity)).SetAction("xamarin.auth.WEB_AUTHENTICATOR");
 
 		public void OnSucceeded(Account account)
 		{

@@ -7,15 +7,15 @@ namespace Xamarin.Essentials
 {
 	public static partial class Platform
 	{
-		public static Android.App.Activity CurrentActivity { get; private set; }
+		public static global::Android.App.Activity CurrentActivity { get; private set; }
 
-		public static void Init(Android.App.Activity activity, Android.OS.Bundle bundle) => CurrentActivity = activity;
+		public static void Init(global::Android.App.Activity activity, global::Android.OS.Bundle bundle) => CurrentActivity = activity;
 
-		public static void Init(Android.App.Application application) { }
+		public static void Init(global::Android.App.Application application) { }
 
 		// Essentials asks for no permission of its own here, so there is no pending request to
 		// complete.
-		public static void OnRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] grantResults) { }
+		public static void OnRequestPermissionsResult(int requestCode, string[] permissions, global::Android.Content.PM.Permission[] grantResults) { }
 	}
 
 	public enum ConnectionProfile

@@ -8,7 +8,7 @@ using Android.Runtime;
 
 namespace Xamarin.Facebook
 {
-	public partial class FacebookException : Java.Lang.RuntimeException
+	public partial class FacebookException : global::Java.Lang.RuntimeException
 	{
 		public FacebookException() { }
 		public FacebookException(string message) : base(message) { }
@@ -18,7 +18,7 @@ namespace Xamarin.Facebook
 	{
 		void OnCancel();
 		void OnError(FacebookException error);
-		void OnSuccess(Java.Lang.Object result);
+		void OnSuccess(global::Java.Lang.Object result);
 	}
 
 	public partial interface ICallbackManager : IJavaObject
@@ -26,13 +26,13 @@ namespace Xamarin.Facebook
 		bool OnActivityResult(int requestCode, int resultCode, Intent data);
 	}
 
-	public partial class CallbackManagerFactory : Java.Lang.Object
+	public partial class CallbackManagerFactory : global::Java.Lang.Object
 	{
 		public static ICallbackManager Create() => new CallbackManager();
 	}
 
 	// Hands an activity result to the callback registered for its request code.
-	internal sealed class CallbackManager : Java.Lang.Object, ICallbackManager
+	internal sealed class CallbackManager : global::Java.Lang.Object, ICallbackManager
 	{
 		private readonly Dictionary<int, Func<int, Intent, bool>> _callbacks = new Dictionary<int, Func<int, Intent, bool>>();
 
@@ -44,7 +44,7 @@ namespace Xamarin.Facebook
 			=> _callbacks.TryGetValue(requestCode, out var callback) && callback(resultCode, data);
 	}
 
-	public sealed partial class AccessToken : Java.Lang.Object
+	public sealed partial class AccessToken : global::Java.Lang.Object
 	{
 		private AccessToken() { }
 
@@ -55,13 +55,13 @@ namespace Xamarin.Facebook
 		public string UserId { get; private set; }
 	}
 
-	public partial class FacebookActivity : AndroidX.Fragment.App.FragmentActivity
+	public partial class FacebookActivity : global::AndroidX.Fragment.App.FragmentActivity
 	{
 		public FacebookActivity() { }
 		protected FacebookActivity(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 	}
 
-	public sealed partial class FacebookSdk : Java.Lang.Object
+	public sealed partial class FacebookSdk : global::Java.Lang.Object
 	{
 		public static bool IsInitialized { get; private set; }
 
@@ -73,7 +73,7 @@ namespace Xamarin.Facebook
 
 namespace Xamarin.Facebook.Login
 {
-	public partial class LoginResult : Java.Lang.Object
+	public partial class LoginResult : global::Java.Lang.Object
 	{
 		internal LoginResult(Xamarin.Facebook.AccessToken accessToken) { AccessToken = accessToken; }
 
@@ -82,7 +82,7 @@ namespace Xamarin.Facebook.Login
 		public ICollection<string> RecentlyDeniedPermissions { get; } = new List<string>();
 	}
 
-	public partial class LoginManager : Java.Lang.Object
+	public partial class LoginManager : global::Java.Lang.Object
 	{
 		internal const int LoginRequestCode = 64206;
 		private const string LoginActivityAction = "com.facebook.FacebookActivity";
@@ -102,7 +102,7 @@ namespace Xamarin.Facebook.Login
 		public void UnregisterCallback(Xamarin.Facebook.ICallbackManager callbackManager)
 			=> (callbackManager as Xamarin.Facebook.CallbackManager)?.Unregister(LoginRequestCode);
 
-		public void LogInWithReadPermissions(Android.App.Activity activity, ICollection<string> permissions)
+		public void LogInWithReadPermissions(global::Android.App.Activity activity, ICollection<string> permissions)
 			=> activity.StartActivityForResult(new Intent(LoginActivityAction).SetPackage("com.facebook"), LoginRequestCode);
 
 		public void LogOut() { }
