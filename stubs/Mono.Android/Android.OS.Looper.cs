@@ -1,8 +1,10 @@
 // Stand-in for the Android runtime for .NET: Looper and Handler, the message loop of a thread.
 // This one really runs: a Looper keeps a queue of work ordered by due time, and the thread that
-// calls Looper.Loop() runs it. The host makes its UI thread the main looper's thread
-// (Looper.PrepareMainLooper() then Looper.Loop()); if no thread has taken the main looper when
-// work is first posted to it, a background thread takes it so that posted work still runs.
+// calls Looper.Loop() runs it. The host makes its UI thread the main looper's thread, either
+// with Looper.PrepareMainLooper() then Looper.Loop(), or, when that thread already runs another
+// loop (the UI dispatcher), with Looper.PrepareMainLooper(post) where post hands work to that
+// loop. If no thread has taken the main looper when work is first posted to it, a background
+// thread takes it so that posted work still runs.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -67,6 +69,14 @@ namespace Android.OS
 			t_current = main;
 		}
 
+		// Makes the calling thread the main thread when it already runs a loop of its own: the main
+		// looper's due work is handed to that loop through post, and runs there.
+		public static void PrepareMainLooper(Action<Action> post)
+		{
+			PrepareMainLooper();
+			MainLooper._queue.UseExternalLoop(post ?? throw new ArgumentNullException(nameof(post)));
+		}
+
 		// Runs the calling thread's queue until Quit.
 		public static void Loop()
 		{
@@ -80,7 +90,7 @@ namespace Android.OS
 
 		internal void EnsureRunning()
 		{
-			if (this != s_main)
+			if (this != s_main || _queue.HasExternalLoop)
 			{
 				return;
 			}
@@ -109,6 +119,9 @@ namespace Android.OS
 		private readonly Stopwatch _clock = Stopwatch.StartNew();
 		private long _sequence;
 		private bool _quit;
+		private Action<Action> _externalPost;
+		private Timer _wakeUp;
+		private bool _drainPosted;
 
 		private sealed class Entry
 		{
@@ -136,6 +149,76 @@ namespace Android.OS
 				var index = _entries.FindIndex(e => e.Due > entry.Due);
 				_entries.Insert(index < 0 ? _entries.Count : index, entry);
 				Monitor.PulseAll(_gate);
+				ScheduleExternalDrain();
+			}
+		}
+
+		internal void UseExternalLoop(Action<Action> post)
+		{
+			lock (_gate)
+			{
+				_externalPost = post;
+				ScheduleExternalDrain();
+			}
+		}
+
+		internal bool HasExternalLoop => _externalPost != null;
+
+		// With an external loop, the earliest due work is handed to it when it falls due.
+		private void ScheduleExternalDrain()
+		{
+			if (_externalPost == null || _entries.Count == 0 || _drainPosted)
+			{
+				return;
+			}
+			var wait = _entries[0].Due - Now;
+			if (wait <= 0)
+			{
+				_drainPosted = true;
+				_externalPost(DrainDue);
+			}
+			else
+			{
+				_wakeUp?.Dispose();
+				_wakeUp = new Timer(_ =>
+				{
+					lock (_gate)
+					{
+						ScheduleExternalDrain();
+					}
+				}, null, wait, Timeout.Infinite);
+			}
+		}
+
+		private void DrainDue()
+		{
+			while (true)
+			{
+				Action work;
+				lock (_gate)
+				{
+					if (_entries.Count == 0 || _entries[0].Due > Now)
+					{
+						_drainPosted = false;
+						ScheduleExternalDrain();
+						return;
+					}
+					work = _entries[0].Work;
+					_entries.RemoveAt(0);
+				}
+				try
+				{
+					work();
+				}
+				catch
+				{
+					lock (_gate)
+					{
+						_drainPosted = false;
+						ScheduleExternalDrain();
+					}
+					throw;
+				}
 			}
 		}
 
