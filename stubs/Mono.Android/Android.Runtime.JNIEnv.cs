@@ -1,6 +1,9 @@
 // Stand-in for the Android runtime for .NET: the JNI plumbing (JNIEnv, JValue, JNINativeWrapper,
-// JavaList, JavaDictionary) that binding code calls. There is no Java VM here: a lookup gives
-// IntPtr.Zero, a call does nothing and gives the type's default, and a caller can go on.
+// JavaList, JavaDictionary) that binding code calls. There is no Java VM here: creating an
+// instance gives a new handle for its .NET peer, a lookup gives IntPtr.Zero, a call does nothing
+// and gives the type's default. An instance call that returns an object gives back the object it
+// was called on (what a fluent builder does): the binding then finds that peer only where the
+// return type fits it, and null anywhere else, so a caller can go on.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -49,17 +52,17 @@ namespace Android.Runtime
 
 		public static IntPtr NewGlobalRef(IntPtr jobject) => jobject;
 		public static void DeleteGlobalRef(IntPtr jobject) { }
-		public static void DeleteLocalRef(IntPtr jobject) { }
+		public static void DeleteLocalRef(IntPtr jobject) => JniPeers.DeleteLocal(jobject);
 		public static IntPtr NewLocalRef(IntPtr jobject) => jobject;
 		public static IntPtr ToLocalJniHandle(IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
 		public static IntPtr ToJniHandle(IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
 
-		public static unsafe IntPtr StartCreateInstance(Type type, string jniCtorSignature, JValue* constructorParameters) => IntPtr.Zero;
-		public static IntPtr StartCreateInstance(Type type, string jniCtorSignature, params JValue[] constructorParameters) => IntPtr.Zero;
-		public static unsafe IntPtr StartCreateInstance(string jniClassName, string jniCtorSignature, JValue* constructorParameters) => IntPtr.Zero;
-		public static IntPtr StartCreateInstance(string jniClassName, string jniCtorSignature, params JValue[] constructorParameters) => IntPtr.Zero;
-		public static unsafe IntPtr StartCreateInstance(IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) => IntPtr.Zero;
-		public static IntPtr StartCreateInstance(IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters) => IntPtr.Zero;
+		public static unsafe IntPtr StartCreateInstance(Type type, string jniCtorSignature, JValue* constructorParameters) => JniPeers.NewHandle();
+		public static IntPtr StartCreateInstance(Type type, string jniCtorSignature, params JValue[] constructorParameters) => JniPeers.NewHandle();
+		public static unsafe IntPtr StartCreateInstance(string jniClassName, string jniCtorSignature, JValue* constructorParameters) => JniPeers.NewHandle();
+		public static IntPtr StartCreateInstance(string jniClassName, string jniCtorSignature, params JValue[] constructorParameters) => JniPeers.NewHandle();
+		public static unsafe IntPtr StartCreateInstance(IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) => JniPeers.NewHandle();
+		public static IntPtr StartCreateInstance(IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters) => JniPeers.NewHandle();
 		public static unsafe void FinishCreateInstance(IntPtr instance, string jniCtorSignature, JValue* constructorParameters) { }
 		public static void FinishCreateInstance(IntPtr instance, string jniCtorSignature, params JValue[] constructorParameters) { }
 		public static unsafe void FinishCreateInstance(IntPtr instance, IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) { }
@@ -69,10 +72,10 @@ namespace Android.Runtime
 		public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) { }
 		public static unsafe void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { }
 		public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { }
-		public static unsafe IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => IntPtr.Zero;
-		public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => IntPtr.Zero;
-		public static unsafe IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => IntPtr.Zero;
-		public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => IntPtr.Zero;
+		public static unsafe IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => jobject;
+		public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => jobject;
+		public static unsafe IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => jobject;
+		public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => jobject;
 		public static unsafe bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => false;
 		public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => false;
 		public static unsafe bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => false;
@@ -100,13 +103,34 @@ namespace Android.Runtime
 		public static void SetField(IntPtr jobject, IntPtr jfieldID, long val) { }
 		public static void SetField(IntPtr jobject, IntPtr jfieldID, bool val) { }
 
-		public static IntPtr NewString(string text) => IntPtr.Zero;
-		public static string GetString(IntPtr value, JniHandleOwnership transfer) => null;
+		public static IntPtr NewString(string text)
+		{
+			if (text == null)
+			{
+				return IntPtr.Zero;
+			}
+			return JniPeers.NewLocal(text);
+		}
+		public static string GetString(IntPtr value, JniHandleOwnership transfer) => JniPeers.FindLocal(value) as string;
 
-		public static IntPtr NewArray<T>(T[] array) => IntPtr.Zero;
-		public static void CopyArray<T>(IntPtr src, T[] dest) { }
+		public static IntPtr NewArray<T>(T[] array)
+		{
+			if (array == null)
+			{
+				return IntPtr.Zero;
+			}
+			return JniPeers.NewLocal(array.Clone());
+		}
+
+		public static void CopyArray<T>(IntPtr src, T[] dest)
+		{
+			if (JniPeers.FindLocal(src) is T[] items)
+			{
+				Array.Copy(items, dest, Math.Min(items.Length, dest.Length));
+			}
+		}
 		public static void CopyArray<T>(T[] src, IntPtr dest) { }
-		public static Array GetArray(IntPtr array_ptr, JniHandleOwnership transfer, Type element_type) => null;
+		public static Array GetArray(IntPtr array_ptr, JniHandleOwnership transfer, Type element_type) => JniPeers.FindLocal(array_ptr) as Array;
 		public static T[] GetArray<T>(IntPtr array_ptr) => null;
 		public static int GetArrayLength(IntPtr array_ptr) => 0;
 	}

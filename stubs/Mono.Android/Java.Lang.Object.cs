@@ -1,6 +1,9 @@
 // Stand-in for the Android runtime for .NET: Java.Lang.Object and the JNI handle types that the
-// bindings name. There is no Java VM here; a handle is only a number that the object keeps.
+// bindings name. There is no Java VM here; a handle is only a number: JNIEnv.StartCreateInstance
+// hands out a new one for each object a binding creates, and the peer table maps it back to its
+// object, so that GetObject finds the .NET peer of a handle.
 using System;
+using System.Collections.Generic;
 
 namespace Android.Runtime
 {
@@ -34,6 +37,102 @@ namespace Android.Runtime
 		public bool DoNotGenerateAcw { get; set; }
 		public int ApiSince { get; set; }
 	}
+
+	// The handles given out and the .NET peers they belong to. A peer is held weakly; a local
+	// value (a string or array made for one call) is held until its local reference is deleted.
+	internal static class JniPeers
+	{
+		private static readonly object s_gate = new object();
+		private static readonly Dictionary<IntPtr, WeakReference<IJavaObject>> s_peers = new Dictionary<IntPtr, WeakReference<IJavaObject>>();
+		private static readonly Dictionary<IntPtr, object> s_locals = new Dictionary<IntPtr, object>();
+		private static long s_next = 0x1000;
+		private static int s_registrations;
+
+		public static IntPtr NewLocal(object value)
+		{
+			var handle = NewHandle();
+			lock (s_gate)
+			{
+				s_locals[handle] = value;
+			}
+			return handle;
+		}
+
+		public static object FindLocal(IntPtr handle)
+		{
+			lock (s_gate)
+			{
+				return s_locals.TryGetValue(handle, out var value) ? value : null;
+			}
+		}
+
+		public static void DeleteLocal(IntPtr handle)
+		{
+			lock (s_gate)
+			{
+				s_locals.Remove(handle);
+			}
+		}
+
+		public static IntPtr NewHandle()
+		{
+			lock (s_gate)
+			{
+				s_next += 8;
+				return new IntPtr(s_next);
+			}
+		}
+
+		public static void Register(IntPtr handle, IJavaObject peer)
+		{
+			if (handle == IntPtr.Zero || peer == null)
+			{
+				return;
+			}
+			lock (s_gate)
+			{
+				s_peers[handle] = new WeakReference<IJavaObject>(peer);
+				if (++s_registrations % 1024 == 0)
+				{
+					var dead = new List<IntPtr>();
+					foreach (var pair in s_peers)
+					{
+						if (!pair.Value.TryGetTarget(out _))
+						{
+							dead.Add(pair.Key);
+						}
+					}
+					foreach (var key in dead)
+					{
+						s_peers.Remove(key);
+					}
+				}
+			}
+		}
+
+		public static void Unregister(IntPtr handle, IJavaObject peer)
+		{
+			lock (s_gate)
+			{
+				if (s_peers.TryGetValue(handle, out var weak) && weak.TryGetTarget(out var current) && ReferenceEquals(current, peer))
+				{
+					s_peers.Remove(handle);
+				}
+			}
+		}
+
+		public static IJavaObject Find(IntPtr handle)
+		{
+			if (handle == IntPtr.Zero)
+			{
+				return null;
+			}
+			lock (s_gate)
+			{
+				return s_peers.TryGetValue(handle, out var weak) && weak.TryGetTarget(out var peer) ? peer : null;
+			}
+		}
+	}
 }
 
 namespace Java.Lang
@@ -45,6 +144,7 @@ namespace Java.Lang
 		public Object(IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
 			Handle = handle;
+			global::Android.Runtime.JniPeers.Register(handle, this);
 		}
 
 		public IntPtr Handle { get; protected set; }
@@ -58,23 +158,29 @@ namespace Java.Lang
 		protected void SetHandle(IntPtr value, global::Android.Runtime.JniHandleOwnership transfer)
 		{
 			Handle = value;
+			global::Android.Runtime.JniPeers.Register(value, this);
 		}
 
-		// No VM, so no Java object stands behind a handle: nothing to wrap.
+		// The .NET peer of a handle, if it is a T; with no VM there is no Java object to wrap, so
+		// any other handle gives null.
 		public static T GetObject<T>(IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 			where T : class, global::Android.Runtime.IJavaObject
-			=> null;
+			=> global::Android.Runtime.JniPeers.Find(handle) as T;
 
 		public static T GetObject<T>(IntPtr jnienv, IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 			where T : class, global::Android.Runtime.IJavaObject
-			=> null;
+			=> GetObject<T>(handle, transfer);
 
 		public static Object GetObject(IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer, Type type)
-			=> null;
+		{
+			var peer = global::Android.Runtime.JniPeers.Find(handle) as Object;
+			return peer != null && (type == null || type.IsInstanceOfType(peer)) ? peer : null;
+		}
 
 		public void Dispose()
 		{
 			Dispose(true);
+			global::Android.Runtime.JniPeers.Unregister(Handle, this);
 			GC.SuppressFinalize(this);
 		}
 

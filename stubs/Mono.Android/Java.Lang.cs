@@ -11,7 +11,11 @@ namespace Java.Lang
 		public Throwable(string message) : base(message) { }
 		public Throwable(string message, Throwable cause) : base(message, cause) { }
 		public Throwable(string message, System.Exception innerException) : base(message, innerException) { }
-		public Throwable(IntPtr javaReference, JniHandleOwnership transfer) { Handle = javaReference; }
+		public Throwable(IntPtr javaReference, JniHandleOwnership transfer)
+		{
+			Handle = javaReference;
+			JniPeers.Register(javaReference, this);
+		}
 
 		public IntPtr Handle { get; protected set; }
 
@@ -23,7 +27,11 @@ namespace Java.Lang
 
 		public virtual string LocalizedMessage => Message;
 
-		protected void SetHandle(IntPtr value, JniHandleOwnership transfer) { Handle = value; }
+		protected void SetHandle(IntPtr value, JniHandleOwnership transfer)
+		{
+			Handle = value;
+			JniPeers.Register(value, this);
+		}
 
 		public void PrintStackTrace() => Console.Error.WriteLine(ToString());
 
