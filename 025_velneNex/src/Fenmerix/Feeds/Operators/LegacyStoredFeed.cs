@@ -9,7 +9,6 @@ using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Diagnostics;
 using velneNex.Fenmerix.Patterns.Feeds.Intents;
 using velneNex.Fenmerix.Patterns.Feeds.Operators;
-using velneNex.Fenmerix.Patterns.Feeds.Synch;
 
 namespace Fenmerix.Feeds.Operators
 {

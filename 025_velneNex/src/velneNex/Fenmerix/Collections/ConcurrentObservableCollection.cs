@@ -8,6 +8,7 @@ using System.Linq;
 using System.Reactive.Disposables;
 using System.Threading;
 using velneNex.Fenmerix.Concurrency;
+using DispatcherLocal = velneNex.Fenmerix.Concurrency.DispatcherLocal;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns;
 using Uno;

@@ -10,8 +10,6 @@ using JetBrains.Annotations;
 using velneNex.Fenmerix.Collections.Tracking;
 using velneNex.Fenmerix.Concurrency;
 using velneNex.Fenmerix.Concurrency.DispatcherLocal;
-using velneNex.Fenmerix.Concurrency.DispatcherRecursion;
-using Fenmerix.Reactive.Collections;
 using Uno.Disposables;
 using Uno.Extensions;
 

@@ -5,15 +5,12 @@ using System.Collections.Immutable;
 using System.Linq;
 using Uno.Disposables;
 using velneNex.Fenmerix.Collections;
-using velneNex.Fenmerix.Collections.Builders;
 using Uno.Extensions;
 using Uno.Logging;
 using Uno.Equality;
 using System.Reactive.Subjects;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Operators;
-using velneNex.Fenmerix.Reactive;
-using velneNex.Fenmerix.Extensions.Reactive;
 using Fenmerix.Feeds;
 
 namespace velneNex.Fenmerix.Extensions

@@ -4,9 +4,7 @@ using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Reactive.Subjects;
 using velneNex.Fenmerix.Collections;
-using velneNex.Fenmerix.Collections.Builders;
 using Fenmerix.Collections.Facades.Differential;
-using velneNex.Fenmerix.Extensions.Reactive;
 using velneNex.Fenmerix.Patterns.Feeds;
 using Uno.Logging;
 

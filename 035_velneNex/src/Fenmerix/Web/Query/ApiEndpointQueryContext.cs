@@ -3,10 +3,8 @@ using System.Collections.Immutable;
 using JetBrains.Annotations;
 using Microsoft.Practices.ServiceLocation;
 using velneNex.Fenmerix.Patterns.Feeds;
-using velneNex.Fenmerix.Services.Contract.Monitoring;
 using velneNex.Fenmerix.Web.Query;
 using velneNex.Fenmerix.Web.Query.Building;
-using velneNex.Fenmerix.Web.Query.ContinuationTokenResolvers;
 using velneNex.Fenmerix.Web.Query.Interpreters;
 using Uno;
 

@@ -4,6 +4,7 @@ using System.Threading;
 using Windows.UI.Core;
 using Android.OS;
 using velneNex.Fenmerix.Concurrency;
+using velneNex.Fenmerix.Presentation.Extensions;
 using Uno.Extensions;
 using Uno.Logging;
 using Uno.Threading;
@@ -87,7 +88,7 @@ namespace velneNex.Fenmerix.Concurrency
 			// Idle priority gets the idle-callback scheduler; any other priority is cast by
 			// numeric value, so DispatcherPriority values must match CoreDispatcherPriority.
 			IScheduler scheduler =
-				kind.Priority == DispatcherPriority.Idle
+				kind.Priority == (long)DispatcherPriority.Idle
 				? new IdleCoreDispatcherScheduler(dispatcher)
 				: (IScheduler)new CoreDispatcherScheduler(dispatcher, (CoreDispatcherPriority)(int)kind.Priority);
 

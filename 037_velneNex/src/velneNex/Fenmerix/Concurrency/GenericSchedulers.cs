@@ -64,5 +64,10 @@ namespace velneNex.Fenmerix.Concurrency
 		/// Equivalent to <c>RxApp.TaskPoolScheduler</c>
 		/// </summary>
 		public IScheduler ThreadPool { get; }
+
+		public IScheduler Immediate => _immediate;
+
+		public IDisposableScheduler CreateEventLoop(Action<Exception> onUnhandledException = null, string name = null)
+			=> new EventLoopScheduler(start => new System.Threading.Thread(start) { Name = name, IsBackground = true }).AsSafe(onUnhandledException ?? _onUnhandledException);
 	}
 }

@@ -6,7 +6,7 @@ namespace Fenmerix.Collections.Facades.Altered
 {
 	internal interface ICollectionAlteration
 	{
-		(IDifferentialCollectionNode, RichNotifyCollectionChangedEventArgs) CoerceSourceChange(
+		(IDifferentialCollectionNode source, RichNotifyCollectionChangedEventArgs args) CoerceSourceChange(
 			IDifferentialCollectionNode currentNode,
 			IDifferentialCollectionNode updatedBaseNode,
 			RichNotifyCollectionChangedEventArgs baseChange);

@@ -1,6 +1,5 @@
 using velneNex.Fenmerix.Collections;
 using velneNex.Fenmerix.Concurrency;
-using velneNex.Fenmerix.Patterns.Feeds.Informations;
 using System;
 using System.Collections.Immutable;
 using System.Collections.Generic;

@@ -1,9 +1,6 @@
 using System;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
-using velneNex.Fenmerix.Patterns.Feeds.Informations;
 using velneNex.Fenmerix.Patterns.Feeds.Diagnostics;
-using velneNex.Fenmerix.Patterns.Feeds.Multiplexing;
-using velneNex.Fenmerix.Patterns.Feeds.Sorting;
 using velneNex.Fenmerix.Extensions;
 using Uno.Equality;
 using System.Collections.Immutable;

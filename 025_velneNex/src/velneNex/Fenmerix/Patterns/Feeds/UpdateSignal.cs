@@ -84,12 +84,12 @@ namespace velneNex.Fenmerix.Patterns.Feeds
         /// </summary>
         /// <param name="parameter"></param>
         /// <returns>A predicate selecting the items to update, and the updater used to perform the update</returns>
-		protected abstract (Predicate<TItem>, Func<TItem, TItem>) GetUpdater(object parameter);
+		protected abstract (Predicate<TItem> filter, Func<TItem, TItem> action) GetUpdater(object parameter);
 
 		/// <summary>
 		/// Tries to get a updater function to hint which collection item to update for the provided parameter and result
 		/// </summary>
 		/// <returns></returns>
-        protected abstract (Predicate<TItem>, Func<TItem, TItem>) GetUpdater(object parameter, object result);
+        protected abstract (Predicate<TItem> filter, Func<TItem, TItem> action) GetUpdater(object parameter, object result);
     }
 }

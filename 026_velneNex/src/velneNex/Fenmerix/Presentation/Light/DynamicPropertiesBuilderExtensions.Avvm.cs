@@ -1,11 +1,9 @@
 using System;
 using System.Reactive.Linq;
 using System.Reactive.Disposables;
-using Fenmerix.Feeds.Presentation.Updaters;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Presentation.Feeds;
-using velneNex.Fenmerix.Presentation.Feeds.Collections;
 using velneNex.Fenmerix.Presentation.Light.Extensions;
 using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using velneNex.Fenmerix.Presentation.Extensions;
@@ -17,7 +15,6 @@ using Uno.Extensions;
 using Uno.Logging;
 using Uno.Equality;
 using velneNex.Fenmerix.Collections;
-using Fenmerix.Presentation.Feeds.Collections;
 
 namespace velneNex.Fenmerix.Presentation.Light
 {
@@ -192,10 +189,10 @@ namespace velneNex.Fenmerix.Presentation.Light
 				/// <summary>
 				/// The requested kind is forwarded and only the resulting scheduler is wrapped.
 				/// </summary>
-				public System.Reactive.Concurrency.IScheduler GetDispatcher(DispatcherKind requestedKind = DispatcherKind.Default)
+				public System.Reactive.Concurrency.IScheduler GetDispatcher(DispatcherKind requestedKind = default)
 					=> _inner.GetDispatcher(requestedKind).NoRequeue();
 
-				public System.Reactive.Concurrency.IScheduler GetDispatcherOrFallback(DispatcherKind requestedKind = DispatcherKind.Default)
+				public System.Reactive.Concurrency.IScheduler GetDispatcherOrFallback(DispatcherKind requestedKind = default)
 					=> _inner.GetDispatcherOrFallback(requestedKind).NoRequeue();
 			}
 		}

@@ -5,7 +5,6 @@ using Uno.Extensions;
 using velneNex.Fenmerix.Patterns;
 using velneNex.Fenmerix.Patterns.Feeds;
 using Uno.Serialization;
-using velneNex.Fenmerix.Settings;
 using Microsoft.Practices.ServiceLocation;
 using System.Reactive.Concurrency;
 

@@ -6,7 +6,6 @@ using System.Reactive.Subjects;
 using System.Threading;
 using System.Threading.Tasks;
 using velneNex.Fenmerix.Patterns;
-using velneNex.Fenmerix.Patterns.Events;
 using Fenmerix.Web.Query;
 using Fenmerix.Web.Query.Interpreters;
 using Uno;

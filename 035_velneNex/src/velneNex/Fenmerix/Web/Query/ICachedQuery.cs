@@ -2,7 +2,6 @@ using System;
 using System.Reactive.Concurrency;
 using System.Reactive.Linq;
 using velneNex.Fenmerix.Patterns;
-using velneNex.Fenmerix.Patterns.Infrastructure.Resources;
 using Uno;
 using Uno.Immutables;
 

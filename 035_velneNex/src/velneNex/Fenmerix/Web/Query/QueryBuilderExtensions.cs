@@ -4,7 +4,6 @@ using System.Linq;
 using Uno.Arts.DSL;
 using Uno.Extensions;
 using velneNex.Fenmerix.Extensions;
-using velneNex.Fenmerix.Reactive;
 using velneNex.Fenmerix.Patterns;
 using System.Reactive.Linq;
 using Uno.AsyncValue;

@@ -5,8 +5,6 @@ using System.Threading;
 using System.ComponentModel;
 using Fenmerix.Feeds.Building;
 using Fenmerix.Patterns.Laziness;
-using Fenmerix.Logging.Patterns;
-using Fenmerix.Patterns.Diagnostics;
 using Uno;
 using Uno.Disposables;
 

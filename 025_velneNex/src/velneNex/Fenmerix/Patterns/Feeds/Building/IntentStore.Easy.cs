@@ -1,5 +1,4 @@
 using System;
-using Fenmerix.Feeds.Intents;
 using Uno;
 using velneNex.Fenmerix.Patterns.Feeds.Operators;
 using velneNex.Fenmerix.Patterns.Feeds.Tuples;

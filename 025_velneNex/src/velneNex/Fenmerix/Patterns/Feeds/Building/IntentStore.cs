@@ -11,7 +11,6 @@ using Uno.Disposables;
 using Uno.Extensions;
 using Uno.Logging;
 
-using Fenmerix.Feeds.Intents;
 using Fenmerix.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Operators;
 using Fenmerix.Feeds.Diagnostics;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Immutable;
-using Fenmerix.Patterns.Diagnostics;
 using Uno.Extensions;
 
 namespace velneNex.Fenmerix.Patterns.Feeds.Building

@@ -1,4 +1,3 @@
-using Fenmerix.Diagnostics.Eventing;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,4 @@
-using Fenmerix.Diagnostics.Eventing;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
-using velneNex.Fenmerix.Patterns.Feeds.Diagnostics.Eventing;
 using System;
 using System.Collections.Generic;
 using System.Reactive;

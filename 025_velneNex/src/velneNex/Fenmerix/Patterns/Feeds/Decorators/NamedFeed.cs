@@ -1,4 +1,3 @@
-using Fenmerix.Diagnostics.Eventing;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
 using System.Reactive;
 using System.Reactive.Concurrency;

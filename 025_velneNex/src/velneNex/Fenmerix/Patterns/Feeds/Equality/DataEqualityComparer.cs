@@ -1,17 +1,9 @@
 using Windows.UI.Xaml;
 using Fenmerix;
-using Fenmerix.Builders;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
-using velneNex.Fenmerix.Patterns.Feeds.Extensions.CodeGeneration.StubsExtensions;
 using Fenmerix.Collections.Facades;
-using Fenmerix.CollectionViews;
-using Fenmerix.Diagnostics.Eventing;
 using Fenmerix.Feeds;
-using Fenmerix.Feeds.Properties;
-using Fenmerix.Feeds.QuickOperators;
 using velneNex.Fenmerix.Patterns.Feeds.Extensions;
-using Fenmerix.Generics;
-using velneNex.Fenmerix.Diagnostics.Helpers;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -20,7 +12,6 @@ using System.Reactive.Linq;
 using Uno;
 using Uno.Diagnostics.Eventing;
 using Uno.Equality;
-using velneNex.Fenmerix.Patterns.Feeds.Diagnostics.Introspection.Common;
 
 namespace velneNex.Fenmerix.Patterns.Feeds.Equality
 {

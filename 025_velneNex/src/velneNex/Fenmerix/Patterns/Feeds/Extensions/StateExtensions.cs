@@ -1,17 +1,10 @@
 using Windows.UI.Xaml;
 using Fenmerix;
-using Fenmerix.Builders;
 using Fenmerix.Feeds;
-using Fenmerix.Outlining;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
 using velneNex.Fenmerix.Patterns.Feeds.Diagnostics;
-using velneNex.Fenmerix.Patterns.Feeds.Diagnostics.Eventing;
-using velneNex.Fenmerix.Diagnostics.Helpers;
-using velneNex.Fenmerix.Patterns.Feeds.Extensions.CodeGeneration.StubsExtensions;
 using velneNex.Fenmerix.Patterns.Feeds.Operators;
-using velneNex.Fenmerix.Patterns.Feeds.Operators.Builders;
 using velneNex.Fenmerix.Patterns.Feeds.Extensions;
-using velneNex.Fenmerix.Patterns.Feeds.Operators.StatesStore;
 using Uno;
 using Uno.Collections;
 using System.Reactive.Concurrency;

@@ -11,7 +11,6 @@ using Uno.Logging;
 using Uno.Extensions;
 using velneNex.Fenmerix.Extensions;
 using System.Collections.Immutable;
-using velneNex.Fenmerix.Patterns.Feeds.Errors;
 using velneNex.Fenmerix.Patterns.Feeds.Sources;
 using velneNex.Fenmerix.Patterns.Feeds.Operators;
 using System.Runtime.CompilerServices;

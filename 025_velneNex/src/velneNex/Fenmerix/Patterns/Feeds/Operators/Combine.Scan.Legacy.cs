@@ -11,7 +11,6 @@ using Uno.Logging;
 using Uno.Threading;
 using velneNex.Fenmerix.Diagnostics.Eventing;
 using velneNex.Fenmerix.Extensions;
-using velneNex.Fenmerix.Reactive;
 
 namespace velneNex.Fenmerix.Patterns.Feeds.Operators
 {

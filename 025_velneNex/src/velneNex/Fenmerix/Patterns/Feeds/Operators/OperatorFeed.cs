@@ -7,7 +7,6 @@ using System.Threading;
 using Uno;
 using Fenmerix.Feeds.Operators;
 using velneNex.Fenmerix.Extensions;
-using velneNex.Fenmerix.Reactive;
 
 namespace velneNex.Fenmerix.Patterns.Feeds.Operators
 {

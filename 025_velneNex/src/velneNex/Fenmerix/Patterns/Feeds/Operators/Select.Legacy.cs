@@ -6,7 +6,6 @@ using System.Reactive.Linq;
 using System.Runtime.CompilerServices;
 using Uno;
 using velneNex.Fenmerix.Patterns.Feeds.Equality;
-using velneNex.Fenmerix.Reactive;
 
 namespace velneNex.Fenmerix.Patterns.Feeds.Operators
 {

@@ -39,7 +39,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Tuples
 		public Func<object[], int, object> BuildConstruct(ImmutableList<IFeed> parameters)
 			=> (v, i) => _construct(FeedAggregator.BuildConstructMethod(_feed.Inputs, parameters)(v, i), 0);
 
-		public Func<(object[] parameters, object[] gates), object> BuildConstruct(ImmutableList<IFeed> parameters, ImmutableList<IFeed> gates)
+		public Func<(object[], object[]), object> BuildConstruct(ImmutableList<IFeed> parameters, ImmutableList<IFeed> gates)
 			=> v => _construct(FeedAggregator.BuildConstructMethod(_feed.Inputs, parameters, gates)(v), 0);
 	}
 }

@@ -9,12 +9,9 @@ using velneNex.Fenmerix.Patterns;
 using velneNex.Fenmerix.Patterns.Feeds.Intents;
 using velneNex.Fenmerix.Patterns.Feeds.Diagnostics;
 using velneNex.Fenmerix.Patterns.Feeds.Operators;
-using velneNex.Fenmerix.Patterns.Feeds.Scheduling;
-using velneNex.Fenmerix.Reactive;
 using velneNex.Fenmerix.Patterns.Feeds.Sources;
 using System.Runtime.CompilerServices;
 using System.Diagnostics.CodeAnalysis;
-using velneNex.Fenmerix.Patterns.Feeds.Diagnostics.Eventing;
 
 namespace velneNex.Fenmerix.Patterns.Feeds.Tuples
 {

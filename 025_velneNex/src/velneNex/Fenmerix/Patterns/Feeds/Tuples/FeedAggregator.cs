@@ -11,8 +11,6 @@ using velneNex.Fenmerix.Patterns;
 using velneNex.Fenmerix.Patterns.Feeds.Intents;
 using velneNex.Fenmerix.Patterns.Feeds.Diagnostics;
 using velneNex.Fenmerix.Patterns.Feeds.Operators;
-using velneNex.Fenmerix.Patterns.Feeds.Scheduling;
-using velneNex.Fenmerix.Reactive;
 using velneNex.Fenmerix.Patterns.Feeds.Sources;
 using Uno.Extensions;
 

@@ -13,7 +13,6 @@ using velneNex.Fenmerix.Web.Query.Building.Contracts;
 using velneNex.Fenmerix.Web.Query.Interpreters;
 using velneNex.Fenmerix.Web.Query.Strategies;
 using System.Collections.Immutable;
-using velneNex.Fenmerix.Web.Query.StateProviders;
 using Fenmerix.Web.Query;
 using Fenmerix.Web.Query.Interpreters;
 using velneNex.Fenmerix.Patterns.Feeds.Mutators;

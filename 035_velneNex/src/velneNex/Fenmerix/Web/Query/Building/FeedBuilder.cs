@@ -5,15 +5,12 @@ using velneNex.Fenmerix.Collections;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Mutators;
 using velneNex.Fenmerix.Patterns.Feeds.Operators;
-using velneNex.Fenmerix.Web.Query.Configuration;
 using velneNex.Fenmerix.Web.Query.Strategies;
-using velneNex.Fenmerix.Web.Query.Request;
 using Uno;
 #pragma warning disable CS0618 // Type or member is obsolete - Should allow deprecated code to be reused until we remove it.
 using velneNex.Fenmerix.Diagnostics;
 using System.Net.Http;
 using velneNex.Fenmerix.Patterns.Feeds.Diagnostics;
-using velneNex.Fenmerix.Web.Query.Metadata;
 using Fenmerix.Web.Query;
 using Fenmerix.Web.Query.Interpreters;
 using System.ComponentModel;

@@ -14,7 +14,6 @@ using velneNex.Fenmerix.Web.Query.Building.Contracts;
 using velneNex.Fenmerix.Web.Query.Strategies;
 using Fenmerix.Web.Query;
 using Fenmerix.Web.Query.Interpreters;
-using Fenmerix.Web.Query.Interpreters.InterpreterDelegates;
 using Uno;
 using Uno.Equality;
 

@@ -15,7 +15,6 @@ using Microsoft.Extensions.Logging;
 using Microsoft.Practices.ServiceLocation;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Operators;
-using velneNex.Fenmerix.Persistence.Legacy;
 using velneNex.Fenmerix.Web;
 using velneNex.Fenmerix.Web.Cache;
 using velneNex.Fenmerix.Web.Query;

@@ -2,7 +2,6 @@ using System;
 using System.Threading;
 using System.Threading.Tasks;
 using Microsoft.Extensions.Logging;
-using velneNex.Fenmerix.Web.Exceptions;
 using Uno.Extensions;
 using Uno.Logging;
 

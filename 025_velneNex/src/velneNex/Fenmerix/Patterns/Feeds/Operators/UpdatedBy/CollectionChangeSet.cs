@@ -13,7 +13,6 @@ using Uno.Extensions;
 using velneNex.Fenmerix;
 using velneNex.Fenmerix.Collections;
 using velneNex.Fenmerix.Patterns.Feeds.Equality;
-using velneNex.Fenmerix.Patterns.Feeds.Internal.Debugging;
 using velneNex.Fenmerix.Patterns.Feeds.Mutators;
 
 
@@ -38,7 +37,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Operators.UpdatedBy
 		/// Reapplies all pending edits to a refreshed source. With no edits the source is shown as
 		/// is.
 		/// </summary>
-		public (CollectionChangeSet<T> changeSet, Option<FeedCollection<T>> value) Rebase(Option<FeedCollection<T>> source, Option<FeedCollection<T>> current)
+		public (CollectionChangeSet<T> changes, Option<FeedCollection<T>> value) Rebase(Option<FeedCollection<T>> source, Option<FeedCollection<T>> current)
 		{
 			if (_alterations.Count == 0)
 			{
@@ -50,7 +49,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Operators.UpdatedBy
 			return ApplyUpdate(source, current, _alterations, rebaseOnSource: true);
 		}
 
-		public (CollectionChangeSet<T> changeSet, Option<FeedCollection<T>> value) Revert(Option<FeedCollection<T>> source, Option<FeedCollection<T>> current, CollectionChangeSet<T> changesToRevert)
+		public (CollectionChangeSet<T> changes, Option<FeedCollection<T>> value) Revert(Option<FeedCollection<T>> source, Option<FeedCollection<T>> current, CollectionChangeSet<T> changesToRevert)
 		{
 			if (_alterations.Count == 0)
 			{

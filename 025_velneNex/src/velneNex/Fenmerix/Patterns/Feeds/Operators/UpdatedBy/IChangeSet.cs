@@ -11,11 +11,11 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Operators.UpdatedBy
 		/// <summary>
 		/// Applies these changes again over a new value of the source.
 		/// </summary>
-		(TChanges, Option<TValue>) Rebase(Option<TValue> source, Option<TValue> current);
+		(TChanges changes, Option<TValue> value) Rebase(Option<TValue> source, Option<TValue> current);
 
 		/// <summary>
 		/// Removes the given changes from these ones.
 		/// </summary>
-		(TChanges, Option<TValue>) Revert(Option<TValue> source, Option<TValue> current, TChanges changesToRevert);
+		(TChanges changes, Option<TValue> value) Revert(Option<TValue> source, Option<TValue> current, TChanges changesToRevert);
 	}
 }

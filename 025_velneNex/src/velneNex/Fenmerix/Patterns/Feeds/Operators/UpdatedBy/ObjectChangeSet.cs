@@ -1,12 +1,10 @@
 using Fenmerix.Feeds;
-using Fenmerix.Feeds.Operators.UpdatedBy;
 using System;
 using System.Collections.Immutable;
 using System.Diagnostics.Contracts;
 using System.Linq;
 using System.Reactive.Concurrency;
 using System.Reactive.Linq;
-using velneNex.Fenmerix.Patterns.Feeds.Mutators.Configurations;
 using Uno;
 using velneNex.Fenmerix.Patterns.Feeds.Mutators;
 using Uno.Disposables;

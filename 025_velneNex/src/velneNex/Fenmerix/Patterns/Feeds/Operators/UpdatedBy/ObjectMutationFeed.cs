@@ -1,9 +1,6 @@
 using Fenmerix.Feeds;
-using Fenmerix.Feeds.Operators.UpdatedBy;
 using velneNex.Fenmerix.Patterns.Feeds.Diagnostics;
-using velneNex.Fenmerix.Patterns.Feeds.Diagnostics.Introspection.Operators;
 using velneNex.Fenmerix.Patterns.Feeds.Mutators;
-using velneNex.Fenmerix.Patterns.Feeds.Mutators.Configurations;
 using System;
 using System.Linq;
 using System.Reactive.Linq;

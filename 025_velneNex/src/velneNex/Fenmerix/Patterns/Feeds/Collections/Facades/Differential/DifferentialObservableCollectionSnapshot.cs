@@ -1,16 +1,7 @@
 using Fenmerix;
-using Fenmerix.Builders;
 using Fenmerix.Collections.Facades;
 using Fenmerix.Collections.Facades.Differential;
-using Fenmerix.Collections.Facades.Views;
-using Fenmerix.Collections.Notifications;
-using Fenmerix.Collections.Notifications.Items;
-using Fenmerix.CollectionViews;
-using Fenmerix.Diagnostics.Eventing;
-using Fenmerix.Feeds.QuickOperators;
 using velneNex.Fenmerix.Patterns.Feeds.Extensions;
-using Fenmerix.Generics;
-using velneNex.Fenmerix.Diagnostics.Helpers;
 using velneNex.Fenmerix.Collections;
 using System;
 using System.Collections;
@@ -18,14 +9,8 @@ using System.Collections.Generic;
 using Uno;
 using Uno.Collections;
 using Uno.Diagnostics.Eventing;
-using Fenmerix.Collections.Binary;
-using Fenmerix.Collections.Facades.Differential.Leafs;
-using Fenmerix.Collections.Facades.Differential.Changesets;
 using Fenmerix.Patterns.Laziness;
-using Fenmerix.Patterns.Diagnostics;
-using velneNex.Fenmerix.Diagnostics.CallStacks;
 using SystemCollectionsImmutable = System.Collections.Immutable;
-using Fenmerix.Collections.Facades.Refinements;
 using Uno.Core.Equality;
 
 namespace velneNex.Fenmerix.Patterns.Feeds.Collections.Facades.Differential

@@ -1,0 +1,183 @@
+using System;
+using System.Collections.Immutable;
+using System.Reactive.Concurrency;
+using System.Reactive.Disposables;
+using System.Reactive.Subjects;
+
+namespace velneNex.Fenmerix.Observables
+{
+	/// <summary>
+	/// A subject that keeps its last value: each new subscriber gets it first (on the scheduler),
+	/// then the following ones. After an error or the completion, new subscribers get the last
+	/// value (unless the mode flushes it) then the error or completion.
+	/// </summary>
+	public sealed class ReplayOneSubject<T> : ISubject<T>, IDisposable
+	{
+		private readonly object _gate = new object();
+		private readonly IScheduler _scheduler;
+		private readonly ReplayOneSubjectMode _mode;
+
+		private ImmutableList<IObserver<T>> _observers = ImmutableList<IObserver<T>>.Empty;
+		private bool _hasValue;
+		private T _value;
+		private Exception _error;
+		private bool _isCompleted;
+		private bool _isDisposed;
+
+		public ReplayOneSubject(IScheduler scheduler, ReplayOneSubjectMode mode = ReplayOneSubjectMode.Default)
+		{
+			_scheduler = scheduler ?? throw new ArgumentNullException(nameof(scheduler));
+			_mode = mode;
+		}
+
+		public ReplayOneSubject(IScheduler scheduler, T initialValue)
+			: this(scheduler)
+		{
+			_hasValue = true;
+			_value = initialValue;
+		}
+
+		public void OnNext(T value)
+		{
+			ImmutableList<IObserver<T>> observers;
+			lock (_gate)
+			{
+				if (_isDisposed || _isCompleted || _error != null)
+				{
+					return;
+				}
+
+				_hasValue = true;
+				_value = value;
+				observers = _observers;
+			}
+
+			foreach (var observer in observers)
+			{
+				observer.OnNext(value);
+			}
+		}
+
+		public void OnError(Exception error)
+		{
+			ImmutableList<IObserver<T>> observers;
+			lock (_gate)
+			{
+				if (_isDisposed || _isCompleted || _error != null)
+				{
+					return;
+				}
+
+				_error = error;
+				if (_mode.HasFlag(ReplayOneSubjectMode.FlushValueOnError))
+				{
+					_hasValue = false;
+					_value = default(T);
+				}
+
+				observers = _observers;
+				_observers = ImmutableList<IObserver<T>>.Empty;
+			}
+
+			foreach (var observer in observers)
+			{
+				observer.OnError(error);
+			}
+		}
+
+		public void OnCompleted()
+		{
+			ImmutableList<IObserver<T>> observers;
+			lock (_gate)
+			{
+				if (_isDisposed || _isCompleted || _error != null)
+				{
+					return;
+				}
+
+				_isCompleted = true;
+				if (_mode.HasFlag(ReplayOneSubjectMode.FlushValueOnCompleted))
+				{
+					_hasValue = false;
+					_value = default(T);
+				}
+
+				observers = _observers;
+				_observers = ImmutableList<IObserver<T>>.Empty;
+			}
+
+			foreach (var observer in observers)
+			{
+				observer.OnCompleted();
+			}
+		}
+
+		public IDisposable Subscribe(IObserver<T> observer)
+		{
+			var subscription = new SingleAssignmentDisposable();
+
+			// The current state is replayed on the scheduler; the observer is registered in the same
+			// step, under the lock, so no value pushed meanwhile is lost or sent twice.
+			subscription.Disposable = _scheduler.Schedule(() =>
+			{
+				bool hasValue;
+				T value;
+				Exception error;
+				bool isCompleted;
+
+				lock (_gate)
+				{
+					if (_isDisposed || subscription.IsDisposed)
+					{
+						return;
+					}
+
+					hasValue = _hasValue;
+					value = _value;
+					error = _error;
+					isCompleted = _isCompleted;
+
+					if (error == null && !isCompleted)
+					{
+						_observers = _observers.Add(observer);
+					}
+				}
+
+				if (hasValue)
+				{
+					observer.OnNext(value);
+				}
+
+				if (error != null)
+				{
+					observer.OnError(error);
+				}
+				else if (isCompleted)
+				{
+					observer.OnCompleted();
+				}
+			});
+
+			return new CompositeDisposable(
+				subscription,
+				Disposable.Create(() =>
+				{
+					lock (_gate)
+					{
+						_observers = _observers.Remove(observer);
+					}
+				}));
+		}
+
+		public void Dispose()
+		{
+			lock (_gate)
+			{
+				_isDisposed = true;
+				_observers = ImmutableList<IObserver<T>>.Empty;
+				_hasValue = false;
+				_value = default(T);
+			}
+		}
+	}
+}
