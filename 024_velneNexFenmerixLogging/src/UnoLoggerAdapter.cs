@@ -1,6 +1,6 @@
 namespace velneNex.Fenmerix.Logging
 {
-	[Legacy("UM0002")]
+	[Uno.Legacy("UM0002")]
 	public class UnoLoggerAdapter : MicrosoftLoggerAdapter
 	{
 		/// <summary>

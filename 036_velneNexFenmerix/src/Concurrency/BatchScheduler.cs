@@ -1,5 +1,6 @@
 using System;
 using System.Reactive.Concurrency;
+using System.Collections.Immutable;
 using System.Reactive.Disposables;
 using Uno;
 using Uno.Collections;
@@ -7,7 +8,6 @@ using velneNex.Fenmerix.Diagnostics.Eventing;
 using Uno.Logging;
 using Uno.Threading;
 using Uno.Extensions;
-using LogExtensions = Uno.Extensions.LogExtensions;
 using velneNex.Fenmerix.Extensions;
 
 namespace velneNex.Fenmerix.Concurrency
@@ -122,6 +122,9 @@ namespace velneNex.Fenmerix.Concurrency
 		{
 			return ScheduleCore(state, dueTime, action.AsCoreScheduledAction());
 		}
+
+		public IDisposable Schedule<TState>(TState state, DateTimeOffset dueTime, Func<IScheduler, TState, IDisposable> action)
+			=> ScheduleCore(state, dueTime, action.AsCoreScheduledAction());
 
 		public IScheduler Inner { get { return _target; } }
 	}

@@ -68,6 +68,9 @@ namespace velneNex.Fenmerix.Concurrency
 
 			public IDisposable Schedule<TState>(TState state, TimeSpan dueTime, Func<IScheduler, TState, IDisposable> action)
 				=> _parent.ScheduleInternal(this, state, dueTime, action.AsCoreScheduledAction(), _priority);
+
+			public IDisposable Schedule<TState>(TState state, DateTimeOffset dueTime, Func<IScheduler, TState, IDisposable> action)
+				=> ScheduleCore(state, dueTime, action.AsCoreScheduledAction());
 		}
 
 		/// <summary>
@@ -117,6 +120,9 @@ namespace velneNex.Fenmerix.Concurrency
 
 			public IDisposable Schedule<TState>(TState state, TimeSpan dueTime, Func<IScheduler, TState, IDisposable> action)
 				=> _parent.ScheduleInternal(this, state, dueTime, action.AsCoreScheduledAction(_context), _priority);
+
+			public IDisposable Schedule<TState>(TState state, DateTimeOffset dueTime, Func<IScheduler, TState, IDisposable> action)
+				=> ScheduleCore(state, dueTime, action.AsCoreScheduledAction());
 		}
 
 		/// <summary>
@@ -661,6 +667,9 @@ namespace velneNex.Fenmerix.Concurrency
 
 		public IDisposable Schedule<TState>(TState state, TimeSpan dueTime, Func<IScheduler, TState, IDisposable> action)
 			=> ScheduleInternal(this, state, dueTime, action.AsCoreScheduledAction(), int.MaxValue);
+
+		public IDisposable Schedule<TState>(TState state, DateTimeOffset dueTime, Func<IScheduler, TState, IDisposable> action)
+			=> ScheduleCore(state, dueTime, action.AsCoreScheduledAction());
 
 		protected abstract void Yield();
 		protected abstract void CleanupThread();

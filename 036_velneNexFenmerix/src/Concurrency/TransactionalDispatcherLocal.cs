@@ -17,7 +17,6 @@ using Uno.Disposables;
 using Uno.Threading;
 using Uno.Extensions;
 using IDisposable = System.IDisposable;
-using LogExtensions = Uno.Extensions.LogExtensions;
 using velneNex.Fenmerix.Concurrency.DispatcherLocal;
 using velneNex.Fenmerix.Extensions;
 

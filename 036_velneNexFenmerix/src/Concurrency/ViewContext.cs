@@ -1,7 +1,6 @@
 using System;
 using System.Threading;
 using Uno.Logging;
-using LogExtensions = Uno.Extensions.LogExtensions;
 using velneNex.Fenmerix.Extensions;
 
 namespace velneNex.Fenmerix.Concurrency

@@ -675,6 +675,9 @@ namespace velneNex.Fenmerix.Extensions
 				return ScheduleCore(state, dueTime, action.AsCoreScheduledAction());
 			}
 
+			public IDisposable Schedule<TState>(TState state, DateTimeOffset dueTime, Func<IScheduler, TState, IDisposable> action)
+				=> ScheduleCore(state, dueTime, action.AsCoreScheduledAction());
+
 			private CoreScheduledAction Wrap(CoreScheduledAction action)
 				=> (scheduler, state) =>
 				{

@@ -13,6 +13,7 @@ using Fenmerix.Collections.Facades.Differential;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Collections.Facades.Differential;
 using Uno;
+using System.Reactive.Disposables;
 using Uno.Disposables;
 using Uno.Equality;
 using Uno.Extensions;

@@ -97,7 +97,7 @@ namespace Fenmerix.Feeds.Diagnostics
 			}
 		}
 
-		internal static void ReportPropertyMaterialized<T>(ILazyFeedProperty property, T value, Exception error)
+		internal static void ReportPropertyMaterialized<T>(ILazyFeedProperty property, T value, Exception error = null)
 		{
 			if (_observers.IsEmpty) return;
 			foreach (var observer in _observers)

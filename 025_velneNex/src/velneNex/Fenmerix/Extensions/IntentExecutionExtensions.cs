@@ -47,7 +47,7 @@ namespace velneNex.Fenmerix.Extensions
 						{
 							// A parameter error with no parameter data, once started, ends the
 							// wait with resultFound false.
-							if (status.ParametersError != null && status.ParametersData == null && status.State > IntentExecutionStatusState.NotStarted)
+							if (status.ParametersError != null && status.ParametersData == null && status.State > IntentExecutionState.NotStarted)
 							{
 								observer.OnNext((false, null, null, status.ParametersError));
 							}

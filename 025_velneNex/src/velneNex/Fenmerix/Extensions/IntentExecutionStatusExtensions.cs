@@ -5,12 +5,12 @@ namespace velneNex.Fenmerix.Extensions
 	public static class IntentExecutionStatusExtensions
 	{
 		public static bool HasParameters(this IntentExecutionStatus status)
-			=> status.State > IntentExecutionStatusState.NotStarted;
+			=> status.State > IntentExecutionState.NotStarted;
 
 		/// <summary>
 		/// True for ResultCompleted and every state ordered after it.
 		/// </summary>
 		public static bool IsFinal(this IntentExecutionStatus status)
-			=> status.State >= IntentExecutionStatusState.ResultCompleted;
+			=> status.State >= IntentExecutionState.Completed;
 	}
 }

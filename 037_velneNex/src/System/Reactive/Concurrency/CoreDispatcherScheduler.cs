@@ -1,6 +1,6 @@
 using System;
 using System.Threading;
-using Uno.Diagnostics.Eventing;
+using velneNex.Fenmerix.Diagnostics.Eventing;
 using Uno.Extensions;
 using Uno.Logging;
 using Windows.UI.Core;
@@ -152,6 +152,9 @@ namespace System.Reactive.Concurrency
 		{
 			return ScheduleCore(state, dueTime, action.AsCoreScheduledAction());
 		}
+
+		public IDisposable Schedule<TState>(TState state, DateTimeOffset dueTime, Func<IScheduler, TState, IDisposable> action)
+			=> ScheduleCore(state, dueTime, action.AsCoreScheduledAction());
 
 		public IDisposable ScheduleCore(object state, CoreScheduledAction action)
 		{

@@ -47,5 +47,8 @@ namespace velneNex.Fenmerix.Concurrency
 
 		public IDisposable Schedule<TState>(TState state, TimeSpan dueTime, global::System.Func<IScheduler, TState, IDisposable> action)
 			=> ScheduleCore(state, dueTime, action.AsCoreScheduledAction());
+
+		public IDisposable Schedule<TState>(TState state, DateTimeOffset dueTime, global::System.Func<IScheduler, TState, IDisposable> action)
+			=> ScheduleCore(state, dueTime, action.AsCoreScheduledAction());
 	}
 }

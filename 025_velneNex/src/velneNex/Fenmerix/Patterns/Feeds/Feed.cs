@@ -58,7 +58,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 			get;
 		}
 
-		internal abstract IObservable<IFeedNotification<T>> GetAndObserveNotifications(IProgressReporter child);
+		internal abstract IObservable<IFeedNotification<T>> GetAndObserveNotifications(IProgressReporter child = null);
 
 		internal Feed(
 			string name,

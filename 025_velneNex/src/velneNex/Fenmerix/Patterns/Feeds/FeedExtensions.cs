@@ -124,6 +124,12 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 			public static implicit operator Task<T>(AwaitableFeedValue<T> v) => v.GetAsync();
 			#endregion
 #pragma warning restore 1998
+
+			public void Dispose()
+			{
+				_ctRegistration.Dispose();
+				_disposable.Dispose();
+			}
 		}
 
 		[Flags]

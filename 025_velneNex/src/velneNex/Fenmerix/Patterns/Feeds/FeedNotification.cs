@@ -53,10 +53,10 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 		private readonly IFeed<T> _source;
 		private readonly ImmutableArray<IFeedNotification> _parents;
 
-		public FeedNotification(IFeed<T> source, ImmutableArray<IFeedNotification> parents, PropagationTracker tracker, Option<T> data, Exception error, FeedProgress progress)
+		public FeedNotification(IFeed<T> source, ImmutableArray<IFeedNotification> inputs, PropagationTracker tracker, Option<T> data, Exception error, FeedProgress progress)
 		{
 			_source = source;
-			_parents = parents;
+			_parents = inputs;
 
 			Tracker = tracker;
 			Data = data;

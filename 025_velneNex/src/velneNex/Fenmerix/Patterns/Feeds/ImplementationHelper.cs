@@ -12,6 +12,7 @@ using Fenmerix.Feeds.Diagnostics;
 using Fenmerix.Feeds.Operators;
 using Uno;
 using Uno.Collections;
+using System.Reactive.Disposables;
 using Uno.Disposables;
 using Uno.Extensions;
 

@@ -92,7 +92,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 		/// Returns whichever is non-null. When both are set it returns one AggregateException with
 		/// nested aggregates flattened.
 		/// </summary>
-		public static Exception AggregateErrors(Exception first, Exception second)
+		public static Exception AggregateErrors(this Exception first, Exception second)
 		{
 			if (first == null)
 			{

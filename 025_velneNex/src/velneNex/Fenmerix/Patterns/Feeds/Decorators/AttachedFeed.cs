@@ -1,5 +1,4 @@
 using Fenmerix.Feeds;
-using Fenmerix.Feeds.Decorators;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
 using System;
 using System.Reactive;

@@ -16,7 +16,6 @@ using Uno.Threading;
 using Fenmerix.Patterns.Laziness;
 using System.Diagnostics.Contracts;
 using Fenmerix.Feeds;
-using Fenmerix.Feeds.Decorators;
 using velneNex.Fenmerix.Patterns.Feeds.Diagnostics;
 
 namespace velneNex.Fenmerix.Patterns.Feeds.Decorators

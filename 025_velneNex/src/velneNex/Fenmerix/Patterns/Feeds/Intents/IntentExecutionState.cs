@@ -6,6 +6,11 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Intents
 	public enum IntentExecutionState
 	{
 		/// <summary>
+		/// The execution has not received its parameters yet.
+		/// </summary>
+		NotStarted,
+
+		/// <summary>
 		/// The parameters are not all known yet.
 		/// </summary>
 		FetchingParameters,

@@ -13,7 +13,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Tuples
 		/// <summary>
 		/// Shared instance with no inputs or gates, on the immediate scheduler.
 		/// </summary>
-		public static ClosedFeed Empty { get; } = new ClosedFeed(null, 0, ImmutableArray<IFeedAggregatorEntry>.Empty, ImmutableList<IFeedAggregatorEntry>.Empty, FeedMetadata.Dynamic(Scheduler.Immediate));
+		public static ClosedFeed Empty { get; } = new ClosedFeed(null, 0, ImmutableArray<IFeedAggregatorEntry>.Empty, ImmutableList<IFeedAggregatorEntry>.Empty, FeedMetadata.Dynamic(System.Reactive.Concurrency.Scheduler.Immediate));
 
 		internal ClosedFeed(
 			ParentProxy? parent,

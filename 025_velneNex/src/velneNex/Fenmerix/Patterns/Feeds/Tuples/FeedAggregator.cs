@@ -186,11 +186,11 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Tuples
 					}
 
 					return Option<object[]>.None();
-				}, filePath: meta.FileName, lineNumber: meta.LineNumber);
+				}, fileName: meta.FileName, lineNumber: meta.LineNumber);
 			}
 			else
 			{
-				return new LegacyCombineFeed<object[]>(feeds, construct, meta.Property.Scheduler, filePath: meta.FileName, lineNumber: meta.LineNumber);
+				return new LegacyCombineFeed<object[]>(feeds, construct, meta.Property.Scheduler, fileName: meta.FileName, lineNumber: meta.LineNumber);
 			}
 		}
 
@@ -201,9 +201,9 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Tuples
 			var fValues = ToCombinedFeed(gates, _valuesSelector, meta);
 			var gValues = ToCombinedFeed(feeds, _valuesSelector, meta);
 
-			var gatedFeed = new GatedFeed<object[], object[]>(fValues, gValues, GatedFeedMode.FirstAuthoritative, filePath: meta.FileName, lineNumber: meta.LineNumber);
+			var gatedFeed = new GatedFeed<object[], object[]>(fValues, gValues, GatedFeedMode.FirstAuthoritative, fileName: meta.FileName, lineNumber: meta.LineNumber);
 
-			var resultFeed = new LegacySelectFeed<(object[], object[]), object[]>(gatedFeed, construct, filePath: meta.FileName, lineNumber: meta.LineNumber);
+			var resultFeed = new LegacySelectFeed<(object[], object[]), object[]>(gatedFeed, construct, fileName: meta.FileName, lineNumber: meta.LineNumber);
 
 			return (gatedFeed, resultFeed);
 		}

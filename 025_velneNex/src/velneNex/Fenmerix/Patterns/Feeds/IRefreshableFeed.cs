@@ -1,6 +1,6 @@
 using System.Reactive;
 
-namespace velneNex.Fenmerix.Patterns.Feeds.Decorators
+namespace velneNex.Fenmerix.Patterns.Feeds
 {
 	/// <summary>
 	/// A feed that accepts refresh signals; the refreshes of its parents do not go through it.

@@ -1,6 +1,6 @@
 using System.Threading.Tasks;
 
-namespace Fenmerix.Feeds.Decorators
+namespace Fenmerix.Feeds
 {
 	/// <summary>
 	/// A feed whose inner feed is built later; the awaiter completes once it is built.
