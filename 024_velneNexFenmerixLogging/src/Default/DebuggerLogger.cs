@@ -3,6 +3,8 @@ using System.Diagnostics;
 using System.Globalization;
 using System.Linq;
 using velneNex.Fenmerix.Extensions;
+using Uno;
+using Uno.Extensions;
 
 namespace velneNex.Fenmerix.Logging.Default
 {

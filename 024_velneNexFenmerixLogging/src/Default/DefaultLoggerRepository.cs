@@ -1,4 +1,5 @@
 using System.Collections.Immutable;
+using Uno;
 using Uno.Extensions;
 
 namespace velneNex.Fenmerix.Logging.Default

@@ -66,7 +66,7 @@ namespace velneNex.Fenmerix.Concurrency
 			// The update returns the queue as it was before the add; only the caller that turned
 			// an empty queue into a non-empty one schedules the Runner, so one drain is pending
 			// per batch.
-			if (Uno.Transactional.Update(ref _queue, a, (q, a2) => Tuple.Create(q.Add(a2), q)).Data.Length == 0)
+			if (Uno.Transactional.Update(ref _queue, a, (q, a2) => Tuple.Create(q.Add(a2), q)).Data.Count == 0)
 			{
 				_target.Schedule(Runner);
 			}

@@ -78,7 +78,7 @@ namespace velneNex.Fenmerix.Concurrency
 		/// this same scheduler, so awaits inside the work continue on the loop at the same
 		/// priority.
 		/// </summary>
-		private class PriorityFlowingScheduler : IScheduler
+		private class PriorityFlowingScheduler : IScheduler, ISynchronizationContextFlowingScheduler
 		{
 			private readonly PriorityEventLoopScheduler _parent;
 			private readonly int _priority;

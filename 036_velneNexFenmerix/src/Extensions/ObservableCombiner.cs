@@ -12,6 +12,7 @@ using velneNex.Fenmerix.Observables;
 using Uno;
 using Uno.Extensions;
 using Uno.Logging;
+using Microsoft.Extensions.Logging;
 
 namespace velneNex.Fenmerix.Extensions
 {

@@ -30,11 +30,19 @@ namespace velneNex.Fenmerix.Observables
 			_mode = mode;
 		}
 
-		public ReplayOneSubject(IScheduler scheduler, T initialValue)
-			: this(scheduler)
+		public ReplayOneSubject(IScheduler scheduler, T initialValue, ReplayOneSubjectMode mode = ReplayOneSubjectMode.Default)
+			: this(scheduler, mode)
 		{
 			_hasValue = true;
 			_value = initialValue;
+		}
+
+		/// <summary>
+		/// A subject which replays its value to new subscribers right away, on their own thread.
+		/// </summary>
+		public ReplayOneSubject()
+			: this(Scheduler.Immediate)
+		{
 		}
 
 		public void OnNext(T value)

@@ -32,7 +32,7 @@ namespace velneNex.Fenmerix.Observables
 		void IObserver<T>.OnError(Exception error) => _inner.OnError(error);
 		void IObserver.OnCompleted() => _inner.OnCompleted();
 		void IObserver<T>.OnCompleted() => _inner.OnCompleted();
-		public void OnNext(object value) => _inner.OnNext(value);
+		public void OnNext(object value) => _inner.OnNext((T)value);
 		public void OnNext(T value) => _inner.OnNext(value);
 
 		public IDisposable Subscribe(IObserver<T> observer)

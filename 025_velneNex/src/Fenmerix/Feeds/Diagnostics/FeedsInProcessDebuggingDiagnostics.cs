@@ -90,7 +90,7 @@ namespace Fenmerix.Feeds.Diagnostics
 				_scheduler.ScheduleTask(async (ct, scheduler) =>
 				{
 					await lazyFeed.MaterializedAwaiter;
-					return scheduler.ScheduleTask((ct2, s) => RegisterNewFeed(feedInfo, feed));
+					scheduler.ScheduleTask((ct2, s) => RegisterNewFeed(feedInfo, feed));
 				});
 				return;
 			}

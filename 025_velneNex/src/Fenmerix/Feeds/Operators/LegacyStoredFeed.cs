@@ -46,9 +46,9 @@ namespace Fenmerix.Feeds.Operators
 
 			// The intent and its subscription are both tied to this feed's lifetime, and the
 			// subscription is only connected while notifications are observed.
-			_subscription = _state
+			_subscription = ((IIntent<T, System.Reactive.Unit>)_state
 				.CreateIntentWithNotification<T>(debugMetadata, _write)
-				.DisposeWith(this)
+				.DisposeWith(this))
 				.GetSubscription(_source, Name, _fileName, _lineNumber)
 				.DisposeWith(this);
 		}

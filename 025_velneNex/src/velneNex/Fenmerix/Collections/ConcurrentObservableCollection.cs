@@ -59,6 +59,17 @@ namespace velneNex.Fenmerix.Collections
 		{
 		}
 
+		private ConcurrentObservableCollection(
+			Version initial,
+			ConcurrentObservableCollectionEnumerationMode enumerationMode,
+			ISchedulersProvider schedulersProvider)
+		{
+			_enumerationMode = enumerationMode;
+			_schedulersProvider = schedulersProvider ?? Schedulers.Provider;
+			// Each scheduler context gets its own holder, all starting from the initial version.
+			_versionManager = new TransactionalDispatcherLocal<VersionHolder, Version>(initial, CreateHolder, _schedulersProvider);
+		}
+
 		/// <inheritdoc />
 		public IObservableCollectionSnapshot<T> CurrentItems => new ObservableCollectionSnapshot<T>(_versionManager.Current.Items, _schedulersProvider.GetBackgroundSchedulerInfo());
 

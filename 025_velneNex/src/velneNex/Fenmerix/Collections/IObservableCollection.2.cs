@@ -20,6 +20,11 @@ namespace velneNex.Fenmerix.Collections
 
 		new void Clear();
 
+		/// <summary>
+		/// A snapshot of the items as they are now, which later changes do not alter.
+		/// </summary>
+		IObservableCollectionSnapshot<T> CurrentItems { get; }
+
 		void AddRange(IReadOnlyList<T> items);
 
 		void ReplaceRange(int index, int count, IReadOnlyList<T> newItems);

@@ -1,4 +1,5 @@
 using System;
+using System.Reactive.Disposables;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Immutable;
@@ -102,7 +103,7 @@ namespace velneNex.Fenmerix.Extensions
 				return srcFeed.Related.GetOrAdd(
 					key: srcFeed,
 					factory: () => CreateItemFeed(item, srcFeed, fileName, lineNumber),
-					dependencyKeys: item // The dependency key is item is used to make sure to have a unique instance per item
+					subKey: item // The dependency key is item is used to make sure to have a unique instance per item
 				);
 			}
 		}
@@ -113,12 +114,12 @@ namespace velneNex.Fenmerix.Extensions
 			var strategy = new GetItemStrategy<T>(item);
 
 			return new AsyncOperatorFeed<FeedCollection<T>, T>(
-				debugName: "GetItem",
+				name: "GetItem",
 				source: srcFeed,
 				strategy: strategy,
-				entityEqualityComparer: null,
-				propertyEqualityComparer: EqualityComparer<T>.Default,
-				exceptionCatching: AsyncOperatorFeedOptions.InvokeStrategyWhileTransient | AsyncOperatorFeedOptions.InvokeStrategyForError | AsyncOperatorFeedOptions.IgnoreRefresh,
+				sourceComparer: null,
+				resultComparer: EqualityComparer<T>.Default,
+				options: AsyncOperatorFeedOptions.InvokeStrategyWhileTransient | AsyncOperatorFeedOptions.InvokeStrategyForError | AsyncOperatorFeedOptions.IgnoreRefresh,
 				fileName: fileName,
 				lineNumber: lineNumber
 			);

@@ -29,6 +29,9 @@ namespace Fenmerix.Collections.Facades.Differential
 			_index = index;
 		}
 
+		/// <summary>The index of the first replaced item.</summary>
+		public int At => _index;
+
 		public int Count => _previous.Count - _oldCount + _newItems.Count;
 
 		public object ElementAt(int index)

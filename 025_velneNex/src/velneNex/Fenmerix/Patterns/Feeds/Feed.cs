@@ -370,7 +370,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 				var meta = FeedMetadata.Capture(fileName, lineNumber, nameof(Stored));
 				// The combiners keep the incoming value as is: the pre-combiner returns the
 				// current value and the post-combiner returns v.
-				return new StoredFeed<T, T>(meta, this, state, preCombiner: (_, current) => current, postCombiner: (_, v, __) => v);
+				return new StoredFeed<T, T>(meta, this, state, read: (_, current) => current, write: (_, v, __) => v);
 			}
 			else
 			{
@@ -378,7 +378,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 				// this feed gives back the same stored feed.
 				return Related.GetOrAdd(
 					state.Get,
-					() => new LegacyStoredFeed<T, T>(this, state, preCombiner: (_, current) => current, postCombiner: (_, v, __) => v, fileName: fileName, lineNumber: lineNumber)
+					() => new LegacyStoredFeed<T, T>(this, state, read: (_, current) => current, write: (_, v, __) => v, fileName: fileName, lineNumber: lineNumber)
 				).Named(name, fileName, lineNumber);
 			}
 		}

@@ -135,7 +135,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds
             {
                 if (child == null)
                 {
-                    return Uno.Disposables.Disposable.Empty;
+                    return System.Reactive.Disposables.Disposable.Empty;
                 }
 
                 // Transactional update of the immutable list keeps concurrent registrations from
@@ -147,7 +147,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 
                 // The dispose undoes every registration step, against whichever tracker is current
                 // at disposal, which may differ from the one at registration.
-                return Uno.Disposables.Disposable.Create(() =>
+                return System.Reactive.Disposables.Disposable.Create(() =>
                 {
                     FeedsDiagnostics.RemoveDynamicDependency(feedDependencyRegistration);
                     Transactional.Remove(ref _children, child);

@@ -9,7 +9,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 	/// A source of notifications (data, error and progress) that runs on a scheduler and may depend
 	/// on parent feeds.
 	/// </summary>
-	public interface IFeed : IProgressReporter, IDisposable
+	public interface IFeed : IProgressReporter, Uno.Disposables.IExtensibleDisposable
 	{
 		/// <summary>
 		/// The type of the values this feed produces.

@@ -126,7 +126,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 					.Select(n =>
 					{
 						var tracker = new PropagationTracker(n.Tracker, this, Scheduler);
-						tracker.Initialize(child);
+						tracker.Initialize(child == null ? new IProgressReporter[0] : new[] { child });
 						// Publishes the tracker so the executor can wait for the execution to
 						// finish consuming these parameters.
 						_trackers.OnNext(tracker);

@@ -1,4 +1,5 @@
 using System;
+using System.Reactive.Disposables;
 using System.Collections.Immutable;
 using System.Linq;
 using System.Reactive.Concurrency;

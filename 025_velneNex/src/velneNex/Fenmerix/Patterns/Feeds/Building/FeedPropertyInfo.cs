@@ -1,4 +1,5 @@
 using System;
+using System.Reactive.Disposables;
 using System.IO;
 using System.Reactive.Concurrency;
 using System.Threading;

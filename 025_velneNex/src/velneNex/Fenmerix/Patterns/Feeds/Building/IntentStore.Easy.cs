@@ -1,5 +1,6 @@
 using System;
 using Uno;
+using Fenmerix.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Operators;
 using velneNex.Fenmerix.Patterns.Feeds.Tuples;
 using System.Runtime.CompilerServices;
@@ -105,7 +106,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Building
 
 			// The static-building check already ran above; this wraps the void operation so it
 			// returns Unit once it completes.
-			return FromAsync(
+			return FromAsync<TParam, Unit>(
 				async (ct, p) =>
 				{
 					await operation(ct, p);

@@ -252,7 +252,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Intents
 						{
 							var data = sourceNotif.Notif.Data?.Map(sourceValue => (gateValue, sourceValue));
 							var tracker = UpdateTracker(gateNotif);
-							return Parent.Notification.Create(gateNotif, new IFeedNotification[] { gateNotif, sourceNotif.Notif }, data, tracker: tracker);
+							return Parent.Notification.Create(gateNotif, new IFeedNotification[] { gateNotif, sourceNotif.Notif }, data, transaction: tracker);
 						})
 					.TryStartWith(shortResultChunk);
 

@@ -49,8 +49,30 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Intents
 		public IObservable<IIntentExecution<TParam, TResult>> ToObservable<TParam>(velneNex.Fenmerix.Patterns.Feeds.Tuples.OpenedFeed<TParam> parameter)
 			=> _executions.Select(execution => new IntentExecution<TParam, TResult>(parameter, execution));
 
+		/// <summary>
+		/// Adds an intent whose executions and notifications are aggregated from now on: its
+		/// executions are relayed by <see cref="ToObservable()"/>, and its notifications reach the
+		/// current and future subscribers of <see cref="ToNotificationObservable"/>.
+		/// </summary>
+		public void AddChild(IIntentExecutionNotifier<TResult> child)
+		{
+			lock (_children)
+			{
+				_children.Add(child);
+				_newChildren.OnNext(child);
+			}
+
+			child
+				.ObserveExecutions()
+				.Subscribe(_executions.OnNext, e => this.Log().Error("Executions of a related intent failed", e))
+				.DisposeWith(_childrenExecutions);
+		}
+
+		private readonly CompositeDisposable _childrenExecutions = new CompositeDisposable();
+
 		public void Dispose()
 		{
+			_childrenExecutions.Dispose();
 			_executions.OnCompleted();
 			_executions.Dispose();
 		}

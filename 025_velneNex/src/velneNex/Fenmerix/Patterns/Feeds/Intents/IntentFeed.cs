@@ -115,6 +115,11 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Intents
 		{
 		}
 		
+		public IntentImplementation(string name, Tuples.OpenedFeed<TParam> parameter, Func<Feed<object[]>, IIntentFeed<TResult>> close, IScheduler scheduler, [CallerFilePath]string fileName = null, [CallerLineNumber]int lineNumber = default)
+			: this(name, parameter, close, ImmutableList<Mutators.IMutator>.Empty, scheduler, fileName, lineNumber)
+		{
+		}
+
 		public IntentImplementation(string name, Tuples.OpenedFeed<TParam> parameter, Func<Feed<object[]>, IIntentFeed<TResult>> close, IImmutableList<Mutators.IMutator> mutators, IScheduler scheduler, string fileName, int lineNumber) : base(name, fileName, lineNumber)
 		{
 			Parameter = parameter ?? throw new ArgumentNullException(nameof(parameter));

@@ -89,13 +89,13 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Intents
 					var weak = new WeakReference<IntentExecution<TResult>>(execution);
 
 					// We abort execution (in particular the parameters feed) if this intent is disposed
-					_pendingExecutions.Add(() => {
+					_pendingExecutions.Add(System.Reactive.Disposables.Disposable.Create(() => {
 						// If the execution has already been collected there is nothing to abort.
 						if(weak.TryGetTarget(out var abortable))
 						{
 							abortable.Abort();
 						}
-					});
+					}));
 
 					return execution;
 				})

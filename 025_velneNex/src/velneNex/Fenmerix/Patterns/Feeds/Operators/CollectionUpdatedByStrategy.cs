@@ -65,7 +65,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Operators
 
 			// Registers this strategy as an extension of the source feed. It also needs signals
 			// whose options include RefreshSource to try to register a refresh signal.
-			source.RegisterExtension(this);
+			((IExtensibleDisposable)source).RegisterExtension(this);
 
 			_currentState = State.Empty(this);
 
@@ -111,6 +111,11 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Operators
 			/// Compares by reference, so only the shared Empty instance counts as "no overrides".
 			/// </summary>
 			public bool HasOverrides => _overrides != OverrideCollection<TItem>.Empty;
+
+			/// <summary>
+			/// False until the first source collection is received, as long as there is nothing to report.
+			/// </summary>
+			public bool HasContext => _context != null;
 
 			public State Report()
 			{

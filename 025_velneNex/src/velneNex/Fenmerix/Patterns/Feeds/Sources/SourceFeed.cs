@@ -123,7 +123,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Sources
 					throw new ArgumentNullException(nameof(data), "Cannot set Option<T> value to Null.  To do that, use .CreateInitial().");
 				}
 				var tracker = FindTracker(originalNotification.Tracker);
-				return new FeedNotification<T>(_feed, ImmutableArray<IFeedNotification>.Create(originalNotification), tracker, data, originalNotification.Error, progress + originalNotification.Progress);
+				return new FeedNotification<T>(_feed, ImmutableArray.Create<IFeedNotification>(originalNotification), tracker, data, originalNotification.Error, progress + originalNotification.Progress);
 			}
 
 			public IFeedNotification<T> CreateError(Exception error, bool transient = false, Option<T>? data = null)

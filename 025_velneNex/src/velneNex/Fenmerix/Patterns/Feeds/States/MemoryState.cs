@@ -19,6 +19,7 @@ using Uno.Logging;
 using System.Reactive.Disposables;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds.Sources;
+using velneNex.Fenmerix.Patterns.Feeds.Intents;
 
 namespace velneNex.Fenmerix.Patterns.Feeds.States
 {
@@ -95,7 +96,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds.States
 			// then.
 			if (sourceFeed != null)
 			{
-				Set.Bind(sourceFeed).DisposeWith(Set);
+				((IIntent<T, Unit>)Set).Bind(sourceFeed, name, fileName, lineNumber).DisposeWith(Set);
 				// Only the first authoritative notification is watched, and only if it carries no
 				// data. In that case the state falls back to None.
 				sourceFeed

@@ -186,7 +186,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Tuples
 					}
 
 					return Option<object[]>.None();
-				}, fileName: meta.FileName, lineNumber: meta.LineNumber);
+				}, sourceComparer: null, resultComparer: null, fileName: meta.FileName, lineNumber: meta.LineNumber);
 			}
 			else
 			{

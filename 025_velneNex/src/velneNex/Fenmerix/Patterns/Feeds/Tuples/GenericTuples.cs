@@ -43,7 +43,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Tuples
 		/// cast the lone item at index 0.
 		/// </summary>
 		public static OpenedFeed<T> Create<T>(FeedMetadata meta)
-			=> new OpenedFeed<T>(parent: null, originalArity: 1, arity: 1, _emptyInputs1, ImmutableList<IFeedAggregatorEntry>.Empty, 0, new ConstructTuple<T>(Construct.Cast), new DeconstructTuple<T>(Deconstruct.Cast), meta);
+			=> new OpenedFeed<T>(parent: null, originalArity: 1, arity: 1, _emptyInputs1, ImmutableList<IFeedAggregatorEntry>.Empty, 0, new ConstructTuple<T>(Construct.Cast<T>), new DeconstructTuple<T>(Deconstruct.Cast), meta);
 
 		/// <summary>
 		/// Both inputs start empty, so arity and original arity are 2 and the input array has two
@@ -93,11 +93,11 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Tuples
 		/// The ten-item form nests items 8 to 10 in an inner tuple, reading slots parametersIndex+7
 		/// to +9.
 		/// </summary>
-		public static (T1, T2, T3, T4, T5, T6, T7, (T8, T9, T10)) ValueTuple<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10>(object[] parameters, int parametersIndex)
+		public static (T1, T2, T3, T4, T5, T6, T7, T8, T9, T10) ValueTuple<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10>(object[] parameters, int parametersIndex)
 			=> parameters is null
-				? default((T1, T2, T3, T4, T5, T6, T7, (T8, T9, T10)))
-				: ((T1)parameters[parametersIndex], (T2)parameters[parametersIndex + 1], (T3)parameters[parametersIndex + 2], (T4)parameters[parametersIndex + 3], (T5)parameters[parametersIndex + 4], (T6)parameters[parametersIndex + 5], (T7)parameters[parametersIndex + 6], (
-				(T8)parameters[parametersIndex + 7], (T9)parameters[parametersIndex + 8], (T10)parameters[parametersIndex + 9]));
+				? default((T1, T2, T3, T4, T5, T6, T7, T8, T9, T10))
+				: ((T1)parameters[parametersIndex], (T2)parameters[parametersIndex + 1], (T3)parameters[parametersIndex + 2], (T4)parameters[parametersIndex + 3], (T5)parameters[parametersIndex + 4], (T6)parameters[parametersIndex + 5], (T7)parameters[parametersIndex + 6],
+				(T8)parameters[parametersIndex + 7], (T9)parameters[parametersIndex + 8], (T10)parameters[parametersIndex + 9]);
 	}
 
 	[SuppressMessage("ReSharper", "RedundantOverload.Global")]

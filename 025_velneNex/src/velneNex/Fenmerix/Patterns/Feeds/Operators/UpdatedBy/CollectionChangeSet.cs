@@ -311,7 +311,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Operators.UpdatedBy
 					{
 						foreach (var alteration in updatedCollection.GetAlterations())
 						{
-							yield return new AlterationStackEntry(this, alteration.alteration, Option.Some(alteration.nextCollection));
+							yield return new AlterationStackEntry(this, alteration.alteration, Option.Some(alteration.node));
 						}
 					}
 					else if (alreadyCompleted)

@@ -20,7 +20,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Operators.UpdatedBy
 	internal sealed class CollectionMutationFeed<T> : MutationFeed<FeedCollection<T>, CollectionChangeSet<T>>
 		where T : class, IKeyEquatable<T>
 	{
-		public CollectionMutationFeed(FeedMetadata properties, IFeed<FeedCollection<T>> source, IMutatorsProvider[] providers, MutatorRefreshMode? refreshMode, bool ignoreLocalProgress = false)
+		public CollectionMutationFeed(FeedMetadata properties, IFeed<FeedCollection<T>> source, IMutatorsProvider[] providers, MutatorRefreshMode? refreshMode = null, bool ignoreLocalProgress = false)
 			: base(properties, source, CollectionChangeSet<T>.Empty, Adapt(providers), refreshMode, ignoreLocalProgress)
 		{
 		}

@@ -35,7 +35,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Operators.UpdatedBy
 			FeedMetadata properties,
 			IFeed<T> source,
 			IMutatorsProvider[] providers,
-			MutatorRefreshMode? refreshMode,
+			MutatorRefreshMode? refreshMode = null,
 			bool ignoreLocalProgress = false
 		)
 			: base(
