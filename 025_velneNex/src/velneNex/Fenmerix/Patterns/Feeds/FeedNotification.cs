@@ -1,9 +1,6 @@
 using System;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
-using velneNex.Fenmerix.Patterns.Feeds.Informations;
 using velneNex.Fenmerix.Patterns.Feeds.Diagnostics;
-using velneNex.Fenmerix.Patterns.Feeds.Multiplexing;
-using velneNex.Fenmerix.Patterns.Feeds.Sorting;
 using velneNex.Fenmerix.Extensions;
 using Uno.Equality;
 using System.Collections.Immutable;
@@ -56,10 +53,10 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 		private readonly IFeed<T> _source;
 		private readonly ImmutableArray<IFeedNotification> _parents;
 
-		public FeedNotification(IFeed<T> source, ImmutableArray<IFeedNotification> parents, PropagationTracker tracker, Option<T> data, Exception error, FeedProgress progress)
+		public FeedNotification(IFeed<T> source, ImmutableArray<IFeedNotification> inputs, PropagationTracker tracker, Option<T> data, Exception error, FeedProgress progress)
 		{
 			_source = source;
-			_parents = parents;
+			_parents = inputs;
 
 			Tracker = tracker;
 			Data = data;

@@ -1,12 +1,11 @@
 using System;
+using System.Reactive.Disposables;
 using System.IO;
 using System.Reactive.Concurrency;
 using System.Threading;
 using System.ComponentModel;
 using Fenmerix.Feeds.Building;
 using Fenmerix.Patterns.Laziness;
-using Fenmerix.Logging.Patterns;
-using Fenmerix.Patterns.Diagnostics;
 using Uno;
 using Uno.Disposables;
 

@@ -11,8 +11,6 @@ using velneNex.Fenmerix.Patterns;
 using velneNex.Fenmerix.Patterns.Feeds.Intents;
 using velneNex.Fenmerix.Patterns.Feeds.Diagnostics;
 using velneNex.Fenmerix.Patterns.Feeds.Operators;
-using velneNex.Fenmerix.Patterns.Feeds.Scheduling;
-using velneNex.Fenmerix.Reactive;
 using velneNex.Fenmerix.Patterns.Feeds.Sources;
 using Uno.Extensions;
 
@@ -188,11 +186,11 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Tuples
 					}
 
 					return Option<object[]>.None();
-				}, filePath: meta.FileName, lineNumber: meta.LineNumber);
+				}, sourceComparer: null, resultComparer: null, fileName: meta.FileName, lineNumber: meta.LineNumber);
 			}
 			else
 			{
-				return new LegacyCombineFeed<object[]>(feeds, construct, meta.Property.Scheduler, filePath: meta.FileName, lineNumber: meta.LineNumber);
+				return new LegacyCombineFeed<object[]>(feeds, construct, meta.Property.Scheduler, fileName: meta.FileName, lineNumber: meta.LineNumber);
 			}
 		}
 
@@ -203,9 +201,9 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Tuples
 			var fValues = ToCombinedFeed(gates, _valuesSelector, meta);
 			var gValues = ToCombinedFeed(feeds, _valuesSelector, meta);
 
-			var gatedFeed = new GatedFeed<object[], object[]>(fValues, gValues, GatedFeedMode.FirstAuthoritative, filePath: meta.FileName, lineNumber: meta.LineNumber);
+			var gatedFeed = new GatedFeed<object[], object[]>(fValues, gValues, GatedFeedMode.FirstAuthoritative, fileName: meta.FileName, lineNumber: meta.LineNumber);
 
-			var resultFeed = new LegacySelectFeed<(object[], object[]), object[]>(gatedFeed, construct, filePath: meta.FileName, lineNumber: meta.LineNumber);
+			var resultFeed = new LegacySelectFeed<(object[], object[]), object[]>(gatedFeed, construct, fileName: meta.FileName, lineNumber: meta.LineNumber);
 
 			return (gatedFeed, resultFeed);
 		}
