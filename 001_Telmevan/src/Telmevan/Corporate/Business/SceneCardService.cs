@@ -115,7 +115,7 @@ namespace Telmevan.Corporate.Business
         /// <summary>
         /// Add Scene Card to the account
         /// </summary>
-        public global::velneNex.Fenmerix.Patterns.Feeds.Intent<(string firstDigits , string lastDigits , bool isPrimary), global::System.Reactive.Unit> Add { get; }
+        public global::velneNex.Fenmerix.Patterns.Feeds.Intent<(string cardNumber, string memberName, bool isPrimaryCard), global::System.Reactive.Unit> Add { get; }
 
         /// <summary>
         /// Gets all SceneCards as a collection stored by user account.
@@ -126,7 +126,7 @@ namespace Telmevan.Corporate.Business
         /// <summary>
         /// Removes a SceneCard
         /// </summary>
-        public global::velneNex.Fenmerix.Patterns.Feeds.Intent<(string sceneCardId , string sceneCardType), global::Telmevan.Corporate.Client.StatusResultData> Remove { get; }
+        public global::velneNex.Fenmerix.Patterns.Feeds.Intent<(string cardNumber, string memberName), global::Telmevan.Corporate.Client.StatusResultData> Remove { get; }
 
         /// <summary>
         /// Promotes any SceneCard as primary.
