@@ -27,7 +27,7 @@ namespace Telmevan.Corporate.Client
 		public int LanguageType { get; internal set; }
 		public string SessionToken { get; internal set; }
 
-		public ApplicationRequestData WithLanguage(ApplicationFramework.Entities.LanguageType languageType)
+		public ApplicationRequestData WithLanguage(global::ApplicationFramework.Entities.LanguageType languageType)
 		{
 			// Returns a new instance and leaves this one unchanged. The enum is stored as its int
 			// value.

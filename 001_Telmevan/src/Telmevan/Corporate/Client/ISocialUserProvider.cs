@@ -11,7 +11,7 @@ namespace Telmevan.Corporate.Client
 		/// <summary>
 		/// Signs in with Google and gives the Google user.
 		/// </summary>
-		Intent<ApplicationFramework.Social.GoogleUser> GoogleUser { get; }
+		Intent<global::ApplicationFramework.Social.GoogleUser> GoogleUser { get; }
 
 		/// <summary>
 		/// Signs out of every social network.

@@ -78,7 +78,7 @@ namespace Telmevan.Corporate.Client
             return new LoginRequestData().WithEmail(signUpRequestData.Email).WithPassword(signUpRequestData.Password).WithSessionToken(signUpRequestData.SessionToken);
         }
         
-        public LoginRequestData WithGoogleUser(ApplicationFramework.Social.GoogleUser googleUser)
+        public LoginRequestData WithGoogleUser(global::ApplicationFramework.Social.GoogleUser googleUser)
         {
             // A null Google user gives null rather than a request, so callers must check the
             // result. The email comes from the Google account, replacing any earlier one.
@@ -96,7 +96,7 @@ namespace Telmevan.Corporate.Client
                 : null;
         }
 
-        public LoginRequestData WithLanguageType(ApplicationFramework.Entities.LanguageType languageType)
+        public LoginRequestData WithLanguageType(global::ApplicationFramework.Entities.LanguageType languageType)
         {
             return new LoginRequestData(this)
             {

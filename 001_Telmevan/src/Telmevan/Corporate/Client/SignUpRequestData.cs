@@ -75,7 +75,7 @@ namespace Telmevan.Corporate.Client
             };
         }
 
-        public SignUpRequestData WithGoogleUser(ApplicationFramework.Social.GoogleUser googleUser)
+        public SignUpRequestData WithGoogleUser(global::ApplicationFramework.Social.GoogleUser googleUser)
         {
             // A null Google user gives null rather than a request, so the sign-up is dropped
             // without a server call. The email comes from the Google account.
@@ -95,7 +95,7 @@ namespace Telmevan.Corporate.Client
                 : null;
         }
 
-        public SignUpRequestData WithLanguageType(ApplicationFramework.Entities.LanguageType languageType)
+        public SignUpRequestData WithLanguageType(global::ApplicationFramework.Entities.LanguageType languageType)
         {
             return new SignUpRequestData(this)
             {

@@ -45,7 +45,7 @@ namespace Telmevan.Corporate.Client
 		/// </summary>
 		public global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::System.Reactive.Unit> LogOut { get; } = _feeds.GetIntent(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<SocialUserProvider, global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::System.Reactive.Unit>>.Factory(that => _feeds.IntentFromAsync(async ct => await that._googleUserProvider().SignOut(ct))));
 
-		private readonly Func<ApplicationFramework.Social.Contracts.IUserProvider<global::ApplicationFramework.Social.GoogleUser>> _googleUserProvider;
+		private readonly Func<global::ApplicationFramework.Social.Contracts.IUserProvider<global::ApplicationFramework.Social.GoogleUser>> _googleUserProvider;
 		private readonly Func<IUserSettingsService> _userSettingsService;
 
 		private IScheduler _feedStoreScheduler;
@@ -58,7 +58,7 @@ namespace Telmevan.Corporate.Client
 		private readonly long _feedStoreId = global::Fenmerix.Feeds.Building.FeedStoreId.Next();
 
 		public SocialUserProvider(
-			Func<ApplicationFramework.Social.Contracts.IUserProvider<global::ApplicationFramework.Social.GoogleUser>> googleUserProvider,
+			Func<global::ApplicationFramework.Social.Contracts.IUserProvider<global::ApplicationFramework.Social.GoogleUser>> googleUserProvider,
 			Func<IUserSettingsService> userSettingsService)
 		{
 			// Both factories must be stored before Initialize, because the intents invoke them

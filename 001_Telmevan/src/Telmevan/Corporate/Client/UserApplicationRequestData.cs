@@ -30,7 +30,7 @@ namespace Telmevan.Corporate.Client
 		public string UserSessionToken { get; internal set; }
 		public string UserProfileGuid { get; internal set; }
 
-		public new UserApplicationRequestData WithLanguage(ApplicationFramework.Entities.LanguageType languageType)
+		public new UserApplicationRequestData WithLanguage(global::ApplicationFramework.Entities.LanguageType languageType)
 		{
 			// Returns a new instance and leaves this one unchanged. The enum is stored as its int
 			// value.
