@@ -12,7 +12,7 @@ namespace Telmevan.Corporate.Client
     [Bindable]
     [Immutable]
     [InternalsWriteableFrom("Fenmerix.Modules.Serialization")]
-    public class TheatreMovieShowtimesData
+    public class TheatreMovieShowtimesData : Uno.Equality.IKeyEquatable<TheatreMovieShowtimesData>
     {
         public MovieData Movie{get;internal set;}
 
@@ -35,5 +35,12 @@ namespace Telmevan.Corporate.Client
             => (obj is TheatreMovieShowtimesData objTyped)
                 && this.Equality().Equal(objTyped, Fields)
                 ;
+
+        /// <summary>
+        /// The key is the movie: two answers for the same movie are the same item of a list.
+        /// </summary>
+        public int GetKeyHashCode() => Movie?.GetKeyHashCode() ?? 0;
+
+        public bool KeyEquals(TheatreMovieShowtimesData other) => Movie?.KeyEquals(other?.Movie) ?? false;
     }
 }
