@@ -9,6 +9,7 @@ using System.Threading;
 using System.Reactive.Subjects;
 using System.Reactive.Linq;
 using System.Reactive.Concurrency;
+using System.Reactive.Disposables;
 using System.Reactive;
 
 using Uno;
