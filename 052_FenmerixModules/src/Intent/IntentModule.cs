@@ -8,7 +8,7 @@ using Fenmerix.Modules.Base;
 
 namespace Fenmerix.Modules.Intent
 {
-	[Module(Phase = ModulePhase.Application, Position = 1)]
+	[Module(Phase = ModulePhase.Application, Position = (ModulePhasePosition)1)]
 	public static class IntentModule
 	{
 		static IntentModule()

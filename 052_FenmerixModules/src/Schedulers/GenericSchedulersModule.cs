@@ -12,7 +12,7 @@ using velneNex.Fenmerix.Concurrency;
 
 namespace Fenmerix.Modules.Schedulers
 {
-	[Module(Phase = ModulePhase.Core, Position = 1)]
+	[Module(Phase = ModulePhase.Core, Position = (ModulePhasePosition)1)]
 	public static class GenericSchedulersModule
 	{
 		public static void Initialize(Container container)

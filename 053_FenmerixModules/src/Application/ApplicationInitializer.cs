@@ -52,16 +52,16 @@ namespace Fenmerix.Modules.Application
 			{
 				// Initialize for both modules runs on the current thread, and the await finishes
 				// before any Start runs.
-				Performance.Measure(nameof(ApplicationModule) + "." + nameof(ApplicationModule.Initialize), () => ApplicationModule.Initialize(Container));
-				Performance.Measure(nameof(ApplicationViewModule) + "." + nameof(ApplicationViewModule.Initialize), () => ApplicationViewModule.Initialize(Container));
+				using (Performance.Measure(nameof(ApplicationModule) + "." + nameof(ApplicationModule.Initialize))) { ApplicationModule.Initialize(Container); }
+				using (Performance.Measure(nameof(ApplicationViewModule) + "." + nameof(ApplicationViewModule.Initialize))) { ApplicationViewModule.Initialize(Container); }
 			});
 
 			Scheduler.Schedule(
 				Container.ResolveNamed<IScheduler>("ApplicationInitialization"), 
 				() =>
 				{
-					Performance.Measure(nameof(ApplicationModule) + "." + nameof(ApplicationModule.Start), () => ApplicationModule.Start(Container));
-					Performance.Measure(nameof(ApplicationViewModule) + "." + nameof(ApplicationViewModule.Start), () => ApplicationViewModule.Start(Container));
+					using (Performance.Measure(nameof(ApplicationModule) + "." + nameof(ApplicationModule.Start))) { ApplicationModule.Start(Container); }
+					using (Performance.Measure(nameof(ApplicationViewModule) + "." + nameof(ApplicationViewModule.Start))) { ApplicationViewModule.Start(Container); }
 				});
 
 			return Container;
@@ -84,8 +84,8 @@ namespace Fenmerix.Modules.Application
 
 			Scheduler.CurrentThread.Schedule(async ct =>
 			{
-				Performance.Measure(nameof(ApplicationModule) + "." + nameof(ApplicationModule.Initialize), () => ApplicationModule.Initialize(Container));
-				Performance.Measure(nameof(ApplicationViewModule) + "." + nameof(ApplicationViewModule.Initialize), () => ApplicationViewModule.Initialize(Container));
+				using (Performance.Measure(nameof(ApplicationModule) + "." + nameof(ApplicationModule.Initialize))) { ApplicationModule.Initialize(Container); }
+				using (Performance.Measure(nameof(ApplicationViewModule) + "." + nameof(ApplicationViewModule.Initialize))) { ApplicationViewModule.Initialize(Container); }
 
 				// The root view must be set up and bound before Start runs, because Start may
 				// resolve the frame or panel providers registered here.
@@ -97,13 +97,10 @@ namespace Fenmerix.Modules.Application
 					Container.ResolveNamed<IScheduler>("ApplicationInitialization"), 
 					() =>
 					{
-						Performance.Measure(
-							nameof(ApplicationModule) + "." + nameof(ApplicationModule.Start),
-							() => ApplicationModule.Start(Container));
+						using (Performance.Measure(nameof(ApplicationModule) + "." + nameof(ApplicationModule.Start))) { ApplicationModule.Start(Container); }
 					});
 
-				Performance.Measure(nameof(ApplicationViewModule) + "." + nameof(ApplicationViewModule.Start),
-					() => ApplicationViewModule.Start(Container));
+				using (Performance.Measure(nameof(ApplicationViewModule) + "." + nameof(ApplicationViewModule.Start))) { ApplicationViewModule.Start(Container); }
 			});
 		}
 

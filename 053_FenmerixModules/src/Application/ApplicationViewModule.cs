@@ -25,7 +25,7 @@ namespace Fenmerix.Modules.Application
 			// Before and After may be left unset; a null value counts as an empty list.
 			foreach (var module in Before ?? Array.Empty<(string name, Action<Container> module)>())
 			{
-				Performance.Measure(module.name, () => module.module(container));
+				using (Performance.Measure(module.name)) { module.module(container); }
 			}
 
 			// Ordering is Before, then the partial hook, then After, and each list entry is timed
@@ -34,7 +34,7 @@ namespace Fenmerix.Modules.Application
 
 			foreach (var module in After ?? Array.Empty<(string name, Action<Container> module)>())
 			{
-				Performance.Measure(module.name, () => module.module(container));
+				using (Performance.Measure(module.name)) { module.module(container); }
 			}
 		}
 
