@@ -10,6 +10,29 @@ namespace Fenmerix.Environment.Network
 		private Context _context;
 
 		/// <summary>
+		/// Listens to the connectivity of the device: through the default network callback where the
+		/// system has it (API 24 and up), through the connectivity broadcast below that.
+		/// </summary>
+		private void PartialConstructor()
+		{
+			_context = Android.App.Application.Context;
+
+			if (Android.OS.Build.VERSION.SdkInt >= Android.OS.BuildVersionCodes.N)
+			{
+				ConnectivityManager.FromContext(_context).RegisterDefaultNetworkCallback(new NetworkCallbackImpl(OnNetworkStatusChanged));
+			}
+			else
+			{
+				_context.RegisterReceiver(new NetworkReceiver(OnNetworkStatusChanged), new IntentFilter(ConnectivityManager.ConnectivityAction));
+			}
+		}
+
+		private void OnNetworkStatusChanged()
+		{
+			_networkStatusChanged.OnNext(Unit.Default);
+		}
+
+		/// <summary>
 		/// Every callback just signals a change; the actual availability is re-tested rather than
 		/// read from the arguments.
 		/// </summary>

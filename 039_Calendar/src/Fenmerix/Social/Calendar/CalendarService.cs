@@ -1,3 +1,12 @@
+using System;
+using System.Reactive.Concurrency;
+using System.Threading;
+using System.Threading.Tasks;
+using Android.Content;
+using Microsoft.Extensions.Logging;
+using Uno.Extensions;
+using Uno.Logging;
+
 namespace Fenmerix.Social.Calendar;
 
 /// <summary>

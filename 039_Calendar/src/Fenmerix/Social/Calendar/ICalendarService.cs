@@ -1,3 +1,6 @@
+using System.Threading;
+using System.Threading.Tasks;
+
 namespace Fenmerix.Social.Calendar;
 
 public interface ICalendarService

@@ -1,0 +1,9 @@
+namespace Fenmerix.Notifications.Toast
+{
+	/// <summary>
+	/// A service to display toast notifications to the user.
+	/// </summary>
+	public interface IToastNotificationService
+	{
+	}
+}
