@@ -7,12 +7,3 @@ namespace Android.OS
 		public PersistableBundle() { }
 	}
 }
-
-namespace Android.Views
-{
-	public partial class View
-	{
-		/// <summary>Called when the device's configuration changes while the view is shown.</summary>
-		protected virtual void OnConfigurationChanged(Android.Content.Res.Configuration newConfig) { }
-	}
-}
