@@ -11,7 +11,6 @@ using Uno.Logging;
 using Uno.Extensions;
 using velneNex.Fenmerix.Extensions;
 using System.Collections.Immutable;
-using velneNex.Fenmerix.Patterns.Feeds.Errors;
 using velneNex.Fenmerix.Patterns.Feeds.Sources;
 using velneNex.Fenmerix.Patterns.Feeds.Operators;
 using System.Runtime.CompilerServices;
@@ -116,6 +115,11 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Intents
 		{
 		}
 		
+		public IntentImplementation(string name, Tuples.OpenedFeed<TParam> parameter, Func<Feed<object[]>, IIntentFeed<TResult>> close, IScheduler scheduler, [CallerFilePath]string fileName = null, [CallerLineNumber]int lineNumber = default)
+			: this(name, parameter, close, ImmutableList<Mutators.IMutator>.Empty, scheduler, fileName, lineNumber)
+		{
+		}
+
 		public IntentImplementation(string name, Tuples.OpenedFeed<TParam> parameter, Func<Feed<object[]>, IIntentFeed<TResult>> close, IImmutableList<Mutators.IMutator> mutators, IScheduler scheduler, string fileName, int lineNumber) : base(name, fileName, lineNumber)
 		{
 			Parameter = parameter ?? throw new ArgumentNullException(nameof(parameter));
