@@ -49,7 +49,7 @@ namespace Uno.UI
 	/// The activity base of Uno programs: the current activity, and its Android callbacks as
 	/// events (each raised when Android calls the callback).
 	/// </summary>
-	public partial class BaseActivity : Android.App.Activity, DependencyObject, IDependencyObjectStoreProvider
+	public partial class BaseActivity : AndroidX.AppCompat.App.AppCompatActivity, DependencyObject, IDependencyObjectStoreProvider
 	{
 		private DependencyObjectStore _store;
 
