@@ -75,6 +75,7 @@ namespace Windows.UI.Xaml.Controls
 				OnNoTemplate();
 				return false;
 			}
+			OnTemplateApplying();
 			var root = template.LoadContent();
 			if (root is FrameworkElement element)
 			{
@@ -91,6 +92,11 @@ namespace Windows.UI.Xaml.Controls
 
 		/// <summary>Called when the control has no template: content controls then show their content directly.</summary>
 		private protected virtual void OnNoTemplate() { }
+
+		/// <summary>Called before the template's views are built: content held directly gives its place to the template.</summary>
+		private protected virtual void OnTemplateApplying() { }
+
+		internal override Type DefaultStyleKeyType => DefaultStyleKey as Type ?? GetType();
 
 		private protected override void ApplyTemplateCore() => ApplyTemplate();
 
@@ -245,6 +251,15 @@ namespace Windows.UI.Xaml.Controls
 		private bool IsDirectContentHost() => Template == null && (TemplateRoot == null);
 
 		private protected override void OnNoTemplate() => ShowDirectContent();
+
+		private protected override void OnTemplateApplying()
+		{
+			if (_directContent != null)
+			{
+				RemoveView(_directContent);
+				_directContent = null;
+			}
+		}
 
 		private void ShowDirectContent()
 		{

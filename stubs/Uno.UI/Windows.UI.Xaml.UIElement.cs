@@ -78,33 +78,16 @@ namespace Uno.UI.Controls
 			}
 		}
 
-		public override void AddView(Android.Views.View child, int index)
+		public override void OnViewAdded(Android.Views.View child)
 		{
-			base.AddView(child, index);
+			base.OnViewAdded(child);
 			OnChildViewAdded(child);
 		}
 
-		public override void RemoveView(Android.Views.View view)
+		public override void OnViewRemoved(Android.Views.View child)
 		{
-			base.RemoveView(view);
-			OnChildViewRemoved(view);
-		}
-
-		public override void RemoveViewAt(int index)
-		{
-			var view = GetChildAt(index);
-			base.RemoveViewAt(index);
-			OnChildViewRemoved(view);
-		}
-
-		public override void RemoveAllViews()
-		{
-			var views = ChildViews.ToArray();
-			base.RemoveAllViews();
-			foreach (var view in views)
-			{
-				OnChildViewRemoved(view);
-			}
+			base.OnViewRemoved(child);
+			OnChildViewRemoved(child);
 		}
 
 		private protected virtual void OnChildViewAdded(Android.Views.View child)
@@ -416,13 +399,16 @@ namespace Windows.UI.Xaml
 				return;
 			}
 			_defaultStyleApplied = true;
-			Style.GetDefaultStyleForType(GetType())?.ApplyTo(this, DependencyPropertyValuePrecedences.DefaultStyle);
+			Style.GetDefaultStyleForType(DefaultStyleKeyType)?.ApplyTo(this, DependencyPropertyValuePrecedences.DefaultStyle);
 			if (_appliedStyle == null && _appliedImplicitStyle == null)
 			{
 				_appliedImplicitStyle = FindImplicitStyle();
 				_appliedImplicitStyle?.ApplyTo(this, DependencyPropertyValuePrecedences.ImplicitStyle);
 			}
 		}
+
+		/// <summary>The type whose default style the element takes.</summary>
+		internal virtual Type DefaultStyleKeyType => GetType();
 
 		private Style FindImplicitStyle()
 		{
