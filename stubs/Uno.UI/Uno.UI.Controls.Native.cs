@@ -396,3 +396,14 @@ namespace Uno.UI.Controls.Legacy
 		public Windows.UI.Xaml.Thickness Padding { get; set; }
 	}
 }
+
+namespace Windows.UI.Xaml.Controls
+{
+	/// <summary>Uno's native list on Android (a RecyclerView) that a ListViewBase shows its items in.</summary>
+	public partial class NativeListViewBase : AndroidX.RecyclerView.Widget.RecyclerView
+	{
+		public NativeListViewBase() : this(Uno.UI.ContextHelper.Current) { }
+
+		public NativeListViewBase(Android.Content.Context context) : base(context) { }
+	}
+}

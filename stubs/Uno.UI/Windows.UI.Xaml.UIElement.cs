@@ -13,7 +13,7 @@ using Windows.UI.Xaml.Data;
 
 namespace Uno.UI.Controls
 {
-	public partial class BindableView : Android.Views.ViewGroup, DependencyObject, IDependencyObjectStoreProvider, Uno.UI.DataBinding.IWeakReferenceProvider
+	public partial class BindableView : Android.Views.ViewGroup, DependencyObject, IDependencyObjectStoreProvider, Uno.UI.DataBinding.IWeakReferenceProvider, IDataContextProvider
 	{
 		private DependencyObjectStore _store;
 		private Uno.UI.DataBinding.ManagedWeakReference _selfWeakReference;
@@ -110,6 +110,19 @@ namespace Uno.UI.Controls
 
 namespace Windows.UI.Xaml
 {
+	/// <summary>Uno: an object that has a DataContext (views that are not elements can have one too).</summary>
+	public partial interface IDataContextProvider
+	{
+		object DataContext { get; set; }
+	}
+
+	/// <summary>Uno: what framework elements (and the native views that act as ones) have in common.</summary>
+	public partial interface IFrameworkElement : DependencyObject, IDataContextProvider
+	{
+		string Name { get; set; }
+		Visibility Visibility { get; set; }
+	}
+
 	public delegate void RoutedEventHandler(object sender, RoutedEventArgs e);
 
 	public delegate void SizeChangedEventHandler(object sender, SizeChangedEventArgs e);
@@ -302,7 +315,7 @@ namespace Windows.UI.Xaml
 		internal IEnumerable<UIElement> ElementChildren => ChildViews.OfType<UIElement>();
 	}
 
-	public partial class FrameworkElement : UIElement
+	public partial class FrameworkElement : UIElement, IFrameworkElement
 	{
 		private ResourceDictionary _resources;
 		private bool _defaultStyleApplied;
