@@ -624,3 +624,107 @@ namespace Uno.UI.DataBinding
 		}
 	}
 }
+
+namespace Windows.UI.Xaml.Data
+{
+	public partial interface ICollectionViewGroup
+	{
+		object Group { get; }
+		Windows.Foundation.Collections.IObservableVector<object> GroupItems { get; }
+	}
+
+	/// <summary>A view over a source's items (for a grouped source: the items of all groups, in order, with the groups beside).</summary>
+	public partial interface ICollectionView : Windows.Foundation.Collections.IObservableVector<object>
+	{
+		Windows.Foundation.Collections.IObservableVector<object> CollectionGroups { get; }
+		object CurrentItem { get; }
+		int CurrentPosition { get; }
+		bool MoveCurrentTo(object item);
+		bool MoveCurrentToPosition(int index);
+		event EventHandler<object> CurrentChanged;
+	}
+
+	internal sealed class CollectionViewGroup : ICollectionViewGroup
+	{
+		public CollectionViewGroup(object group, IEnumerable<object> items)
+		{
+			Group = group;
+			foreach (var item in items)
+			{
+				GroupItems.Add(item);
+			}
+		}
+
+		public object Group { get; }
+		public Windows.Foundation.Collections.IObservableVector<object> GroupItems { get; } = new Uno.UI.ObservableVector<object>();
+	}
+
+	internal sealed class CollectionView : Uno.UI.ObservableVector<object>, ICollectionView
+	{
+		public CollectionView(object source, bool isSourceGrouped, string itemsPath)
+		{
+			if (source is IEnumerable enumerable)
+			{
+				foreach (var entry in enumerable)
+				{
+					if (!isSourceGrouped)
+					{
+						Add(entry);
+						continue;
+					}
+					var items = string.IsNullOrEmpty(itemsPath)
+						? entry as IEnumerable
+						: (Uno.UI.DataBinding.BindingPath.TryGetValue(entry, itemsPath, out var value) ? value as IEnumerable : null);
+					var groupItems = items?.Cast<object>().ToList() ?? new List<object>();
+					CollectionGroups.Add(new CollectionViewGroup(entry, groupItems));
+					foreach (var item in groupItems)
+					{
+						Add(item);
+					}
+				}
+			}
+			CurrentPosition = Count > 0 ? 0 : -1;
+		}
+
+		public Windows.Foundation.Collections.IObservableVector<object> CollectionGroups { get; } = new Uno.UI.ObservableVector<object>();
+
+		public int CurrentPosition { get; private set; }
+
+		public object CurrentItem => CurrentPosition >= 0 && CurrentPosition < Count ? this[CurrentPosition] : null;
+
+		public event EventHandler<object> CurrentChanged;
+
+		public bool MoveCurrentTo(object item) => MoveCurrentToPosition(IndexOf(item));
+
+		public bool MoveCurrentToPosition(int index)
+		{
+			if (index < -1 || index >= Count)
+			{
+				return false;
+			}
+			CurrentPosition = index;
+			CurrentChanged?.Invoke(this, null);
+			return index >= 0;
+		}
+	}
+
+	/// <summary>Gives a collection view over its source; a new view is made when the source changes.</summary>
+	public partial class CollectionViewSource : DependencyObjectBase
+	{
+		public static DependencyProperty SourceProperty { get; } = DependencyProperty.Register(
+			"Source", typeof(object), typeof(CollectionViewSource), new FrameworkPropertyMetadata(null, (s, e) => ((CollectionViewSource)s).Refresh()));
+		public static DependencyProperty IsSourceGroupedProperty { get; } = DependencyProperty.Register(
+			"IsSourceGrouped", typeof(bool), typeof(CollectionViewSource), new FrameworkPropertyMetadata(false, (s, e) => ((CollectionViewSource)s).Refresh()));
+		public static DependencyProperty ItemsPathProperty { get; } = DependencyProperty.Register(
+			"ItemsPath", typeof(PropertyPath), typeof(CollectionViewSource), new FrameworkPropertyMetadata(null, (s, e) => ((CollectionViewSource)s).Refresh()));
+		public static DependencyProperty ViewProperty { get; } = DependencyProperty.Register(
+			"View", typeof(ICollectionView), typeof(CollectionViewSource), new FrameworkPropertyMetadata(null));
+
+		public object Source { get => GetValue(SourceProperty); set => SetValue(SourceProperty, value); }
+		public bool IsSourceGrouped { get => (bool)GetValue(IsSourceGroupedProperty); set => SetValue(IsSourceGroupedProperty, value); }
+		public PropertyPath ItemsPath { get => (PropertyPath)GetValue(ItemsPathProperty); set => SetValue(ItemsPathProperty, value); }
+		public ICollectionView View => (ICollectionView)GetValue(ViewProperty);
+
+		private void Refresh() => SetValue(ViewProperty, Source == null ? null : new CollectionView(Source, IsSourceGrouped, ItemsPath?.Path));
+	}
+}
