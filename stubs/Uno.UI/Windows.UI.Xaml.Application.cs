@@ -312,7 +312,7 @@ namespace Windows.UI.Xaml
 			base.OnCreate(bundle);
 			Uno.UI.ContextHelper.Current = this;
 			var app = NativeApplication.Instance?.EnsureApp() ?? global::Windows.UI.Xaml.Application.Current;
-			app?.Launch(new LaunchActivatedEventArgs(ActivationKind.Launch, Intent?.ToString() ?? string.Empty, ApplicationExecutionState.NotRunning));
+			app?.Launch(new LaunchActivatedEventArgs(ActivationKind.Launch, Intent?.DataString ?? string.Empty, ApplicationExecutionState.NotRunning));
 		}
 
 		protected override void OnStart()

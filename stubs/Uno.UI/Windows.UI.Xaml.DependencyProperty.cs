@@ -5,6 +5,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 
 namespace Windows.UI.Xaml
 {
@@ -217,6 +218,7 @@ namespace Windows.UI.Xaml
 			{
 				list.Add(property);
 			}
+			Interlocked.Increment(ref _version);
 			return property;
 		}
 
@@ -281,8 +283,22 @@ namespace Windows.UI.Xaml
 			return result.ToArray();
 		}
 
-		internal static IEnumerable<DependencyProperty> GetInheritedPropertiesForType(Type type)
-			=> GetPropertiesForType(type).Where(p => p.IsInherited);
+		private static readonly ConcurrentDictionary<Type, (int version, DependencyProperty[] properties)> _inheritedByType
+			= new ConcurrentDictionary<Type, (int, DependencyProperty[])>();
+		private static int _version;
+
+		/// <summary>The inherited properties of the type (kept until a property is registered again).</summary>
+		internal static DependencyProperty[] GetInheritedPropertiesForType(Type type)
+		{
+			var version = Volatile.Read(ref _version);
+			if (_inheritedByType.TryGetValue(type, out var cached) && cached.version == version)
+			{
+				return cached.properties;
+			}
+			var properties = GetPropertiesForType(type).Where(p => p.IsInherited).ToArray();
+			_inheritedByType[type] = (version, properties);
+			return properties;
+		}
 
 		public override string ToString() => OwnerType.Name + "." + Name;
 
