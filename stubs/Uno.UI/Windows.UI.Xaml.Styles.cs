@@ -471,10 +471,30 @@ namespace Windows.UI.Xaml
 
 		public event EventHandler MaterializationChanged;
 
+		/// <summary>A stub made visible builds its element (once it is in its parent).</summary>
+		private protected override void OnVisibilityChanged(DependencyPropertyChangedEventArgs e)
+		{
+			if ((Visibility)e.NewValue == Visibility.Visible && ContentBuilder != null && Store.Parent is Uno.UI.Controls.BindableView)
+			{
+				Materialize();
+			}
+		}
+
+		protected override void OnLoaded()
+		{
+			base.OnLoaded();
+			if (Visibility == Visibility.Visible && ContentBuilder != null)
+			{
+				Materialize();
+			}
+		}
+
 		/// <summary>Builds the element and puts it in the stub's place.</summary>
 		public Android.Views.View Materialize()
 		{
-			var content = ContentBuilder?.Invoke();
+			var builder = ContentBuilder;
+			ContentBuilder = null;
+			var content = builder?.Invoke();
 			if (content != null && Store.Parent is Uno.UI.Controls.BindableView parent)
 			{
 				var index = parent.ChildViews.ToList().IndexOf(this);
