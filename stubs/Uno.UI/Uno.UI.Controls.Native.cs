@@ -58,8 +58,8 @@ namespace Uno.UI.Controls
 		public int ItemTemplateId { get; set; }
 		public ICommand ItemClickCommand { get; set; }
 		public ICommand ItemLongClickCommand { get; set; }
-		public Android.Views.View Header { get; set; }
-		public Android.Views.View Footer { get; set; }
+		public object Header { get; set; }
+		public object Footer { get; set; }
 		public object HeaderDataContext { get; set; }
 		public object FooterDataContext { get; set; }
 		public bool IsResetScrollOnItemsSourceChanged { get; set; } = true;
