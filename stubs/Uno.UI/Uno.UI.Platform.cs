@@ -36,9 +36,9 @@ namespace Uno.UI
 	}
 
 	/// <summary>Reads localized strings from the Android string resources (a string that is not there reads empty).</summary>
-	public static partial class AndroidStrings
+	internal static partial class AndroidStrings
 	{
-		public static string Get(Android.Content.Context context, string key)
+		internal static string Get(Android.Content.Context context, string key)
 		{
 			context = context ?? ContextHelper.Current;
 			if (context == null || string.IsNullOrEmpty(key))
@@ -56,7 +56,7 @@ namespace Uno.UI
 	}
 
 	/// <summary>The system resources (theme brushes, sizes, default styles) of an Uno.UI assembly. They are not part of this stand-in: the dictionary holds only what is registered in it.</summary>
-	public abstract partial class SystemResourcesBase
+	internal abstract partial class SystemResourcesBase
 	{
 		private readonly ResourceDictionary _resources = new ResourceDictionary();
 		private bool _initialized;
