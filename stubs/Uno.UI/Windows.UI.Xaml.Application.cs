@@ -297,7 +297,8 @@ namespace Windows.UI.Xaml
 
 	/// <summary>
 	/// The Android activity of an Uno program. Its first OnCreate launches the App (OnLaunched);
-	/// OnStop raises Suspending, OnStart after a stop raises Resuming.
+	/// OnStop raises Suspending, OnStart after a stop raises Resuming; the back button raises
+	/// SystemNavigationManager.BackRequested.
 	/// </summary>
 	public partial class ApplicationActivity : Uno.UI.BaseActivity
 	{
@@ -324,6 +325,16 @@ namespace Windows.UI.Xaml
 				_stopped = false;
 				global::Windows.UI.Xaml.Application.Current?.RaiseResuming();
 			}
+		}
+
+		/// <summary>Android's back button: BackRequested first; when no handler handles it, the activity's own back.</summary>
+		public override void OnBackPressed()
+		{
+			if (Windows.UI.Core.SystemNavigationManager.GetForCurrentView().RequestBack())
+			{
+				return;
+			}
+			base.OnBackPressed();
 		}
 
 		protected override void OnStop()
