@@ -50,3 +50,5 @@ namespace Microsoft.UI.Xaml.Markup.Reader { internal static class NamespaceMarke
 namespace Microsoft.UI.Xaml.Controls.Primitives { internal static class NamespaceMarker { } }
 namespace Microsoft.UI.Xaml.Automation { internal static class NamespaceMarker { } }
 namespace Microsoft.UI.Xaml.Shapes { internal static class NamespaceMarker { } }
+namespace Windows.Storage { internal static class NamespaceMarker { } }
+namespace Windows.Storage.Streams { internal static class NamespaceMarker { } }

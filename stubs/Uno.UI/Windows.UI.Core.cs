@@ -254,24 +254,6 @@ namespace Windows.UI.Core
 		}
 	}
 
-	public enum CoreCursorType
-	{
-		Arrow = 0,
-		Hand = 3,
-	}
-
-	public sealed partial class CoreCursor
-	{
-		public CoreCursor(CoreCursorType type, uint id)
-		{
-			Type = type;
-			Id = id;
-		}
-
-		public CoreCursorType Type { get; }
-		public uint Id { get; }
-	}
-
 	public sealed partial class WindowActivatedEventArgs : EventArgs
 	{
 		public WindowActivatedEventArgs(CoreWindowActivationState state) { WindowActivationState = state; }
@@ -312,7 +294,6 @@ namespace Windows.UI.Core
 		public CoreDispatcher Dispatcher => CoreDispatcher.Main;
 		public Rect Bounds => Windows.UI.Xaml.Window.Current.Bounds;
 		public bool Visible => Windows.UI.Xaml.Window.Current.Visible;
-		public CoreCursor PointerCursor { get; set; }
 
 		public event TypedEventHandler<CoreWindow, WindowSizeChangedEventArgs> SizeChanged;
 		public event TypedEventHandler<CoreWindow, VisibilityChangedEventArgs> VisibilityChanged;

@@ -23,12 +23,6 @@ namespace Windows.UI.Xaml
 
 	public delegate void LeavingBackgroundEventHandler(object sender, LeavingBackgroundEventArgs e);
 
-	public delegate void ApplicationInitializationCallback(ApplicationInitializationCallbackParams p);
-
-	public sealed partial class ApplicationInitializationCallbackParams
-	{
-	}
-
 	public sealed partial class UnhandledExceptionEventArgs : EventArgs
 	{
 		public UnhandledExceptionEventArgs(Exception exception)
@@ -63,12 +57,6 @@ namespace Windows.UI.Xaml
 
 		public ApplicationTheme RequestedTheme { get; set; } = ApplicationTheme.Light;
 
-		public DebugSettings DebugSettings { get; } = new DebugSettings();
-
-		public ApplicationRequiresPointerMode RequiresPointerMode { get; set; }
-
-		public FocusVisualKind FocusVisualKind { get; set; }
-
 		public event SuspendingEventHandler Suspending;
 		public event EventHandler<object> Resuming;
 		public event EnteredBackgroundEventHandler EnteredBackground;
@@ -80,8 +68,6 @@ namespace Windows.UI.Xaml
 		protected virtual void OnActivated(IActivatedEventArgs args) { }
 
 		protected virtual void OnWindowCreated(WindowCreatedEventArgs args) { }
-
-		public static void Start(ApplicationInitializationCallback callback) => callback?.Invoke(new ApplicationInitializationCallbackParams());
 
 		/// <summary>Ends the program: the main looper (the UI loop) stops.</summary>
 		public void Exit() => Android.OS.Looper.MainLooper.Quit();
@@ -130,14 +116,6 @@ namespace Windows.UI.Xaml
 			app.UnhandledException(app, args);
 			return args.Handled;
 		}
-	}
-
-	public sealed partial class DebugSettings
-	{
-		public bool EnableFrameRateCounter { get; set; }
-		public bool IsBindingTracingEnabled { get; set; }
-		public bool IsOverdrawHeatMapEnabled { get; set; }
-		public bool EnableRedrawRegions { get; set; }
 	}
 
 	public sealed partial class WindowCreatedEventArgs
@@ -463,13 +441,4 @@ namespace Windows.ApplicationModel.Activation
 		public bool PrelaunchActivated { get; }
 	}
 
-	public sealed partial class ProtocolActivatedEventArgs : IActivatedEventArgs
-	{
-		public ProtocolActivatedEventArgs(Uri uri) { Uri = uri; }
-
-		public Uri Uri { get; }
-		public ActivationKind Kind => ActivationKind.Protocol;
-		public ApplicationExecutionState PreviousExecutionState => ApplicationExecutionState.Running;
-		public SplashScreen SplashScreen { get; } = new SplashScreen();
-	}
 }

@@ -21,8 +21,6 @@ namespace Windows.UI.Xaml.Controls.Primitives
 {
 	public delegate void RangeBaseValueChangedEventHandler(object sender, RangeBaseValueChangedEventArgs e);
 
-	public delegate void DragDeltaEventHandler(object sender, DragDeltaEventArgs e);
-
 	public partial class ButtonBase : ContentControl
 	{
 		public ButtonBase() { }
@@ -1029,14 +1027,6 @@ namespace Windows.UI.Xaml.Controls
 		public Style FlyoutPresenterStyle { get => (Style)GetValue(FlyoutPresenterStyleProperty); set => SetValue(FlyoutPresenterStyleProperty, value); }
 	}
 
-	public partial class MenuFlyout : FlyoutBase
-	{
-		public IList<MenuFlyoutItemBase> Items { get; } = new List<MenuFlyoutItemBase>();
-		public Style MenuFlyoutPresenterStyle { get; set; }
-
-		public void ShowAt(UIElement targetElement, Point point) => ShowAt(targetElement as FrameworkElement);
-	}
-
 	public partial class ListPickerFlyout : PickerFlyoutBase
 	{
 		public static DependencyProperty ItemsSourceProperty { get; } = DependencyProperty.Register("ItemsSource", typeof(object), typeof(ListPickerFlyout), new FrameworkPropertyMetadata(null));
@@ -1057,16 +1047,6 @@ namespace Windows.UI.Xaml.Controls
 		public object SelectedValue { get => GetValue(SelectedValueProperty); set => SetValue(SelectedValueProperty, value); }
 		public string SelectedValuePath { get => (string)GetValue(SelectedValuePathProperty); set => SetValue(SelectedValuePathProperty, value); }
 		public IList<object> SelectedItems { get; } = new List<object>();
-	}
-
-	public partial class ScrollContentPresenter : ContentPresenter
-	{
-		public bool CanVerticallyScroll { get; set; }
-		public bool CanHorizontallyScroll { get; set; }
-		public double ExtentWidth { get; }
-		public double ExtentHeight { get; }
-		public double ViewportWidth { get; }
-		public double ViewportHeight { get; }
 	}
 
 	public partial class ListViewBaseScrollContentPresenter : ContentPresenter

@@ -293,38 +293,6 @@ namespace Windows.UI.Xaml.Controls
 		Upper = 2,
 	}
 
-	public enum CandidateWindowAlignment
-	{
-		Default = 0,
-		BottomEdge = 1,
-	}
-
-	public enum TextChangedReason
-	{
-		Unknown = 0,
-	}
-
-	public enum IncrementalLoadingTriggerMode
-	{
-		None = 0,
-	}
-
-	public enum DisabledFormattingAccelerators
-	{
-		None = 0,
-		Bold = 1,
-		Italic = 2,
-		Underline = 4,
-		All = -1,
-	}
-
-	public enum NavigationViewDisplayMode
-	{
-		Minimal = 0,
-		Compact = 1,
-		Expanded = 2,
-	}
-
 	public partial class TextBlock : FrameworkElement
 	{
 		public TextPointer SelectionStart { get; set; }
@@ -568,68 +536,6 @@ namespace Windows.UI.Xaml.Controls
 		public static global::Windows.UI.Xaml.DependencyProperty ZIndexProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached("ZIndex", typeof(int), typeof(Canvas), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(0, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
 		public static int GetZIndex(global::Windows.UI.Xaml.DependencyObject element) => (int)global::Windows.UI.Xaml.DependencyObjectExtensions.GetStore(element).GetValue(ZIndexProperty);
 		public static void SetZIndex(global::Windows.UI.Xaml.DependencyObject element, int value) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetStore(element).SetValue(ZIndexProperty, value);
-	}
-	public partial class RelativePanel : Panel
-	{
-		public static global::Windows.UI.Xaml.DependencyProperty AboveProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached("Above", typeof(object), typeof(RelativePanel), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public static object GetAbove(global::Windows.UI.Xaml.DependencyObject element) => (object)global::Windows.UI.Xaml.DependencyObjectExtensions.GetStore(element).GetValue(AboveProperty);
-		public static void SetAbove(global::Windows.UI.Xaml.DependencyObject element, object value) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetStore(element).SetValue(AboveProperty, value);
-		public static global::Windows.UI.Xaml.DependencyProperty BelowProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached("Below", typeof(object), typeof(RelativePanel), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public static object GetBelow(global::Windows.UI.Xaml.DependencyObject element) => (object)global::Windows.UI.Xaml.DependencyObjectExtensions.GetStore(element).GetValue(BelowProperty);
-		public static void SetBelow(global::Windows.UI.Xaml.DependencyObject element, object value) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetStore(element).SetValue(BelowProperty, value);
-		public static global::Windows.UI.Xaml.DependencyProperty LeftOfProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached("LeftOf", typeof(object), typeof(RelativePanel), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public static object GetLeftOf(global::Windows.UI.Xaml.DependencyObject element) => (object)global::Windows.UI.Xaml.DependencyObjectExtensions.GetStore(element).GetValue(LeftOfProperty);
-		public static void SetLeftOf(global::Windows.UI.Xaml.DependencyObject element, object value) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetStore(element).SetValue(LeftOfProperty, value);
-		public static global::Windows.UI.Xaml.DependencyProperty RightOfProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached("RightOf", typeof(object), typeof(RelativePanel), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public static object GetRightOf(global::Windows.UI.Xaml.DependencyObject element) => (object)global::Windows.UI.Xaml.DependencyObjectExtensions.GetStore(element).GetValue(RightOfProperty);
-		public static void SetRightOf(global::Windows.UI.Xaml.DependencyObject element, object value) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetStore(element).SetValue(RightOfProperty, value);
-		public static global::Windows.UI.Xaml.DependencyProperty AlignLeftWithPanelProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached("AlignLeftWithPanel", typeof(bool), typeof(RelativePanel), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(false, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public static bool GetAlignLeftWithPanel(global::Windows.UI.Xaml.DependencyObject element) => (bool)global::Windows.UI.Xaml.DependencyObjectExtensions.GetStore(element).GetValue(AlignLeftWithPanelProperty);
-		public static void SetAlignLeftWithPanel(global::Windows.UI.Xaml.DependencyObject element, bool value) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetStore(element).SetValue(AlignLeftWithPanelProperty, value);
-		public static global::Windows.UI.Xaml.DependencyProperty AlignRightWithPanelProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached("AlignRightWithPanel", typeof(bool), typeof(RelativePanel), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(false, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public static bool GetAlignRightWithPanel(global::Windows.UI.Xaml.DependencyObject element) => (bool)global::Windows.UI.Xaml.DependencyObjectExtensions.GetStore(element).GetValue(AlignRightWithPanelProperty);
-		public static void SetAlignRightWithPanel(global::Windows.UI.Xaml.DependencyObject element, bool value) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetStore(element).SetValue(AlignRightWithPanelProperty, value);
-		public static global::Windows.UI.Xaml.DependencyProperty AlignTopWithPanelProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached("AlignTopWithPanel", typeof(bool), typeof(RelativePanel), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(false, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public static bool GetAlignTopWithPanel(global::Windows.UI.Xaml.DependencyObject element) => (bool)global::Windows.UI.Xaml.DependencyObjectExtensions.GetStore(element).GetValue(AlignTopWithPanelProperty);
-		public static void SetAlignTopWithPanel(global::Windows.UI.Xaml.DependencyObject element, bool value) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetStore(element).SetValue(AlignTopWithPanelProperty, value);
-		public static global::Windows.UI.Xaml.DependencyProperty AlignBottomWithPanelProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached("AlignBottomWithPanel", typeof(bool), typeof(RelativePanel), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(false, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public static bool GetAlignBottomWithPanel(global::Windows.UI.Xaml.DependencyObject element) => (bool)global::Windows.UI.Xaml.DependencyObjectExtensions.GetStore(element).GetValue(AlignBottomWithPanelProperty);
-		public static void SetAlignBottomWithPanel(global::Windows.UI.Xaml.DependencyObject element, bool value) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetStore(element).SetValue(AlignBottomWithPanelProperty, value);
-		public static global::Windows.UI.Xaml.DependencyProperty AlignHorizontalCenterWithPanelProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached("AlignHorizontalCenterWithPanel", typeof(bool), typeof(RelativePanel), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(false, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public static bool GetAlignHorizontalCenterWithPanel(global::Windows.UI.Xaml.DependencyObject element) => (bool)global::Windows.UI.Xaml.DependencyObjectExtensions.GetStore(element).GetValue(AlignHorizontalCenterWithPanelProperty);
-		public static void SetAlignHorizontalCenterWithPanel(global::Windows.UI.Xaml.DependencyObject element, bool value) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetStore(element).SetValue(AlignHorizontalCenterWithPanelProperty, value);
-		public static global::Windows.UI.Xaml.DependencyProperty AlignVerticalCenterWithPanelProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached("AlignVerticalCenterWithPanel", typeof(bool), typeof(RelativePanel), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(false, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public static bool GetAlignVerticalCenterWithPanel(global::Windows.UI.Xaml.DependencyObject element) => (bool)global::Windows.UI.Xaml.DependencyObjectExtensions.GetStore(element).GetValue(AlignVerticalCenterWithPanelProperty);
-		public static void SetAlignVerticalCenterWithPanel(global::Windows.UI.Xaml.DependencyObject element, bool value) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetStore(element).SetValue(AlignVerticalCenterWithPanelProperty, value);
-		public static global::Windows.UI.Xaml.DependencyProperty AlignLeftWithProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached("AlignLeftWith", typeof(object), typeof(RelativePanel), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public static object GetAlignLeftWith(global::Windows.UI.Xaml.DependencyObject element) => (object)global::Windows.UI.Xaml.DependencyObjectExtensions.GetStore(element).GetValue(AlignLeftWithProperty);
-		public static void SetAlignLeftWith(global::Windows.UI.Xaml.DependencyObject element, object value) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetStore(element).SetValue(AlignLeftWithProperty, value);
-		public static global::Windows.UI.Xaml.DependencyProperty AlignRightWithProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached("AlignRightWith", typeof(object), typeof(RelativePanel), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public static object GetAlignRightWith(global::Windows.UI.Xaml.DependencyObject element) => (object)global::Windows.UI.Xaml.DependencyObjectExtensions.GetStore(element).GetValue(AlignRightWithProperty);
-		public static void SetAlignRightWith(global::Windows.UI.Xaml.DependencyObject element, object value) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetStore(element).SetValue(AlignRightWithProperty, value);
-		public static global::Windows.UI.Xaml.DependencyProperty AlignTopWithProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached("AlignTopWith", typeof(object), typeof(RelativePanel), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public static object GetAlignTopWith(global::Windows.UI.Xaml.DependencyObject element) => (object)global::Windows.UI.Xaml.DependencyObjectExtensions.GetStore(element).GetValue(AlignTopWithProperty);
-		public static void SetAlignTopWith(global::Windows.UI.Xaml.DependencyObject element, object value) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetStore(element).SetValue(AlignTopWithProperty, value);
-		public static global::Windows.UI.Xaml.DependencyProperty AlignBottomWithProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached("AlignBottomWith", typeof(object), typeof(RelativePanel), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public static object GetAlignBottomWith(global::Windows.UI.Xaml.DependencyObject element) => (object)global::Windows.UI.Xaml.DependencyObjectExtensions.GetStore(element).GetValue(AlignBottomWithProperty);
-		public static void SetAlignBottomWith(global::Windows.UI.Xaml.DependencyObject element, object value) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetStore(element).SetValue(AlignBottomWithProperty, value);
-	}
-	public partial class VariableSizedWrapGrid : Panel
-	{
-		public static global::Windows.UI.Xaml.DependencyProperty OrientationProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Orientation", typeof(Orientation), typeof(VariableSizedWrapGrid), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(Orientation.Vertical, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public Orientation Orientation { get => (Orientation)GetValue(OrientationProperty); set => SetValue(OrientationProperty, value); }
-		public static global::Windows.UI.Xaml.DependencyProperty ItemWidthProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("ItemWidth", typeof(double), typeof(VariableSizedWrapGrid), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(double.NaN, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public double ItemWidth { get => (double)GetValue(ItemWidthProperty); set => SetValue(ItemWidthProperty, value); }
-		public static global::Windows.UI.Xaml.DependencyProperty ItemHeightProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("ItemHeight", typeof(double), typeof(VariableSizedWrapGrid), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(double.NaN, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public double ItemHeight { get => (double)GetValue(ItemHeightProperty); set => SetValue(ItemHeightProperty, value); }
-		public static global::Windows.UI.Xaml.DependencyProperty MaximumRowsOrColumnsProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("MaximumRowsOrColumns", typeof(int), typeof(VariableSizedWrapGrid), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(-1, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public int MaximumRowsOrColumns { get => (int)GetValue(MaximumRowsOrColumnsProperty); set => SetValue(MaximumRowsOrColumnsProperty, value); }
-		public static global::Windows.UI.Xaml.DependencyProperty RowSpanProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached("RowSpan", typeof(int), typeof(VariableSizedWrapGrid), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(1, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public static int GetRowSpan(global::Windows.UI.Xaml.DependencyObject element) => (int)global::Windows.UI.Xaml.DependencyObjectExtensions.GetStore(element).GetValue(RowSpanProperty);
-		public static void SetRowSpan(global::Windows.UI.Xaml.DependencyObject element, int value) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetStore(element).SetValue(RowSpanProperty, value);
-		public static global::Windows.UI.Xaml.DependencyProperty ColumnSpanProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.RegisterAttached("ColumnSpan", typeof(int), typeof(VariableSizedWrapGrid), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(1, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public static int GetColumnSpan(global::Windows.UI.Xaml.DependencyObject element) => (int)global::Windows.UI.Xaml.DependencyObjectExtensions.GetStore(element).GetValue(ColumnSpanProperty);
-		public static void SetColumnSpan(global::Windows.UI.Xaml.DependencyObject element, int value) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetStore(element).SetValue(ColumnSpanProperty, value);
 	}
 	public partial class WrapPanel : Panel
 	{
@@ -1038,16 +944,6 @@ namespace Windows.UI.Xaml.Controls
 		public static global::Windows.UI.Xaml.DependencyProperty ShowAsMonochromeProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("ShowAsMonochrome", typeof(bool), typeof(BitmapIcon), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(true, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
 		public bool ShowAsMonochrome { get => (bool)GetValue(ShowAsMonochromeProperty); set => SetValue(ShowAsMonochromeProperty, value); }
 	}
-	public partial class PathIcon : IconElement
-	{
-		public static global::Windows.UI.Xaml.DependencyProperty DataProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Data", typeof(Geometry), typeof(PathIcon), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public Geometry Data { get => (Geometry)GetValue(DataProperty); set => SetValue(DataProperty, value); }
-	}
-	public partial class IconSourceElement : IconElement
-	{
-		public static global::Windows.UI.Xaml.DependencyProperty IconSourceProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("IconSource", typeof(IconSource), typeof(IconSourceElement), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public IconSource IconSource { get => (IconSource)GetValue(IconSourceProperty); set => SetValue(IconSourceProperty, value); }
-	}
 	public partial class IconSource : DependencyObjectBase
 	{
 		public static global::Windows.UI.Xaml.DependencyProperty ForegroundProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Foreground", typeof(Brush), typeof(IconSource), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
@@ -1186,42 +1082,10 @@ namespace Windows.UI.Xaml.Controls
 	public partial class MenuFlyoutItemBase : Control
 	{
 	}
-	public partial class MenuFlyoutItem : MenuFlyoutItemBase
-	{
-		public static global::Windows.UI.Xaml.DependencyProperty TextProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Text", typeof(string), typeof(MenuFlyoutItem), new global::Windows.UI.Xaml.FrameworkPropertyMetadata("", global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public string Text { get => (string)GetValue(TextProperty); set => SetValue(TextProperty, value); }
-		public static global::Windows.UI.Xaml.DependencyProperty CommandProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Command", typeof(ICommand), typeof(MenuFlyoutItem), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public ICommand Command { get => (ICommand)GetValue(CommandProperty); set => SetValue(CommandProperty, value); }
-		public static global::Windows.UI.Xaml.DependencyProperty CommandParameterProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("CommandParameter", typeof(object), typeof(MenuFlyoutItem), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public object CommandParameter { get => (object)GetValue(CommandParameterProperty); set => SetValue(CommandParameterProperty, value); }
-		public static global::Windows.UI.Xaml.DependencyProperty IconProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Icon", typeof(IconElement), typeof(MenuFlyoutItem), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public IconElement Icon { get => (IconElement)GetValue(IconProperty); set => SetValue(IconProperty, value); }
-		public event RoutedEventHandler Click;
-	}
-	public partial class MenuFlyoutSeparator : MenuFlyoutItemBase
-	{
-	}
-	public partial class ToggleMenuFlyoutItem : MenuFlyoutItem
-	{
-		public static global::Windows.UI.Xaml.DependencyProperty IsCheckedProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("IsChecked", typeof(bool), typeof(ToggleMenuFlyoutItem), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public bool IsChecked { get => (bool)GetValue(IsCheckedProperty); set => SetValue(IsCheckedProperty, value); }
-	}
-	public partial class MenuFlyoutSubItem : MenuFlyoutItemBase
-	{
-		public static global::Windows.UI.Xaml.DependencyProperty TextProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Text", typeof(string), typeof(MenuFlyoutSubItem), new global::Windows.UI.Xaml.FrameworkPropertyMetadata("", global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public string Text { get => (string)GetValue(TextProperty); set => SetValue(TextProperty, value); }
-		public global::System.Collections.Generic.IList<MenuFlyoutItemBase> Items { get; set; } = new global::System.Collections.Generic.List<MenuFlyoutItemBase>();
-	}
-	public partial class MenuFlyoutPresenter : ItemsControl
-	{
-	}
 	public partial class FlyoutPresenter : ContentControl
 	{
 	}
 	public partial class ListPickerFlyoutPresenter : Control
-	{
-	}
-	public partial class PickerFlyoutPresenter : ContentControl
 	{
 	}
 	public partial class CommandBarOverflowPresenter : ItemsControl
@@ -1255,42 +1119,6 @@ namespace Windows.UI.Xaml.Controls
 	{
 		public DateTimeOffset? OldDate { get; set; }
 		public DateTimeOffset? NewDate { get; set; }
-	}
-	public partial class TimePickerValueChangedEventArgs
-	{
-		public TimeSpan OldTime { get; set; }
-		public TimeSpan NewTime { get; set; }
-	}
-	public partial class CalendarDatePicker : Control
-	{
-		public static global::Windows.UI.Xaml.DependencyProperty DateProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Date", typeof(DateTimeOffset?), typeof(CalendarDatePicker), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public DateTimeOffset? Date { get => (DateTimeOffset?)GetValue(DateProperty); set => SetValue(DateProperty, value); }
-		public static global::Windows.UI.Xaml.DependencyProperty PlaceholderTextProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("PlaceholderText", typeof(string), typeof(CalendarDatePicker), new global::Windows.UI.Xaml.FrameworkPropertyMetadata("", global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public string PlaceholderText { get => (string)GetValue(PlaceholderTextProperty); set => SetValue(PlaceholderTextProperty, value); }
-		public static global::Windows.UI.Xaml.DependencyProperty MinDateProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("MinDate", typeof(DateTimeOffset), typeof(CalendarDatePicker), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public DateTimeOffset MinDate { get => (DateTimeOffset)GetValue(MinDateProperty); set => SetValue(MinDateProperty, value); }
-		public static global::Windows.UI.Xaml.DependencyProperty MaxDateProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("MaxDate", typeof(DateTimeOffset), typeof(CalendarDatePicker), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public DateTimeOffset MaxDate { get => (DateTimeOffset)GetValue(MaxDateProperty); set => SetValue(MaxDateProperty, value); }
-		public static global::Windows.UI.Xaml.DependencyProperty IsCalendarOpenProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("IsCalendarOpen", typeof(bool), typeof(CalendarDatePicker), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public bool IsCalendarOpen { get => (bool)GetValue(IsCalendarOpenProperty); set => SetValue(IsCalendarOpenProperty, value); }
-		public static global::Windows.UI.Xaml.DependencyProperty HeaderProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Header", typeof(object), typeof(CalendarDatePicker), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public object Header { get => (object)GetValue(HeaderProperty); set => SetValue(HeaderProperty, value); }
-	}
-	public partial class TimePicker : Control
-	{
-		public static global::Windows.UI.Xaml.DependencyProperty TimeProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Time", typeof(TimeSpan), typeof(TimePicker), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public TimeSpan Time { get => (TimeSpan)GetValue(TimeProperty); set => SetValue(TimeProperty, value); }
-		public static global::Windows.UI.Xaml.DependencyProperty SelectedTimeProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("SelectedTime", typeof(TimeSpan?), typeof(TimePicker), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public TimeSpan? SelectedTime { get => (TimeSpan?)GetValue(SelectedTimeProperty); set => SetValue(SelectedTimeProperty, value); }
-		public static global::Windows.UI.Xaml.DependencyProperty MinuteIncrementProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("MinuteIncrement", typeof(int), typeof(TimePicker), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(1, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public int MinuteIncrement { get => (int)GetValue(MinuteIncrementProperty); set => SetValue(MinuteIncrementProperty, value); }
-		public static global::Windows.UI.Xaml.DependencyProperty ClockIdentifierProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("ClockIdentifier", typeof(string), typeof(TimePicker), new global::Windows.UI.Xaml.FrameworkPropertyMetadata("12HourClock", global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public string ClockIdentifier { get => (string)GetValue(ClockIdentifierProperty); set => SetValue(ClockIdentifierProperty, value); }
-		public static global::Windows.UI.Xaml.DependencyProperty HeaderProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Header", typeof(object), typeof(TimePicker), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public object Header { get => (object)GetValue(HeaderProperty); set => SetValue(HeaderProperty, value); }
-		public static global::Windows.UI.Xaml.DependencyProperty HeaderTemplateProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("HeaderTemplate", typeof(DataTemplate), typeof(TimePicker), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public DataTemplate HeaderTemplate { get => (DataTemplate)GetValue(HeaderTemplateProperty); set => SetValue(HeaderTemplateProperty, value); }
-		public event EventHandler<TimePickerValueChangedEventArgs> TimeChanged;
 	}
 	public partial class DatePickerSelector : Control
 	{
@@ -1341,11 +1169,6 @@ namespace Windows.UI.Xaml.Controls
 		public LightDismissOverlayMode LightDismissOverlayMode { get => (LightDismissOverlayMode)GetValue(LightDismissOverlayModeProperty); set => SetValue(LightDismissOverlayModeProperty, value); }
 		public event EventHandler<DatePickerValueChangedEventArgs> DateChanged;
 		public event Windows.Foundation.TypedEventHandler<DatePicker, DatePickerSelectedValueChangedEventArgs> SelectedDateChanged;
-	}
-	public partial class DatePickerFlyout : PickerFlyoutBase
-	{
-		public DateTimeOffset Date { get; set; }
-		public event Windows.Foundation.TypedEventHandler<DatePickerFlyout, DatePickedEventArgs> DatePicked;
 	}
 	public partial class ColorPicker : Control
 	{
@@ -1457,10 +1280,6 @@ namespace Windows.UI.Xaml.Controls
 		public Uri Uri { get; set; }
 		public void Allow() { }
 		public void Deny() { }
-	}
-	public partial class SearchBoxQuerySubmittedEventArgs
-	{
-		public string QueryText { get; set; }
 	}
 	public partial class TextChangedEventArgs : RoutedEventArgs
 	{
@@ -1630,28 +1449,10 @@ namespace Windows.UI.Xaml.Controls.Primitives
 		Top = 10,
 	}
 
-	public enum GeneratorDirection
-	{
-		Forward = 0,
-		Backward = 1,
-	}
-
 	public enum ListViewItemPresenterCheckMode
 	{
 		Inline = 0,
 		Overlay = 1,
-	}
-
-	public enum ComponentResourceLocation
-	{
-		Application = 0,
-		Nested = 1,
-	}
-
-	public enum SliderSnapsTo
-	{
-		StepValues = 0,
-		Ticks = 1,
 	}
 
 	public partial class RangeBase : Control
@@ -1703,48 +1504,10 @@ namespace Windows.UI.Xaml.Controls.Primitives
 		public double OldValue { get; set; }
 		public double NewValue { get; set; }
 	}
-	public partial class ItemsChangedEventArgs
-	{
-		public int Action { get; set; }
-	}
-	public partial class DragDeltaEventArgs : RoutedEventArgs
-	{
-		public double HorizontalChange { get; set; }
-		public double VerticalChange { get; set; }
-	}
-	public partial class DragStartedEventArgs : RoutedEventArgs
-	{
-	}
-	public partial class DragCompletedEventArgs : RoutedEventArgs
-	{
-	}
 	public partial class Thumb : Control
 	{
 		public static global::Windows.UI.Xaml.DependencyProperty IsDraggingProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("IsDragging", typeof(bool), typeof(Thumb), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
 		public bool IsDragging { get => (bool)GetValue(IsDraggingProperty); set => SetValue(IsDraggingProperty, value); }
-	}
-	public partial class ScrollBar : RangeBase
-	{
-		public static global::Windows.UI.Xaml.DependencyProperty OrientationProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Orientation", typeof(Orientation), typeof(ScrollBar), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public Orientation Orientation { get => (Orientation)GetValue(OrientationProperty); set => SetValue(OrientationProperty, value); }
-		public static global::Windows.UI.Xaml.DependencyProperty ViewportSizeProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("ViewportSize", typeof(double), typeof(ScrollBar), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public double ViewportSize { get => (double)GetValue(ViewportSizeProperty); set => SetValue(ViewportSizeProperty, value); }
-		public static global::Windows.UI.Xaml.DependencyProperty IndicatorModeProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("IndicatorMode", typeof(ScrollingIndicatorMode), typeof(ScrollBar), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public ScrollingIndicatorMode IndicatorMode { get => (ScrollingIndicatorMode)GetValue(IndicatorModeProperty); set => SetValue(IndicatorModeProperty, value); }
-	}
-	public enum ScrollingIndicatorMode
-	{
-		None = 0,
-		TouchIndicator = 1,
-		MouseIndicator = 2,
-	}
-
-	public partial class RepeatButton : ButtonBase
-	{
-		public static global::Windows.UI.Xaml.DependencyProperty DelayProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Delay", typeof(int), typeof(RepeatButton), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(250, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public int Delay { get => (int)GetValue(DelayProperty); set => SetValue(DelayProperty, value); }
-		public static global::Windows.UI.Xaml.DependencyProperty IntervalProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Interval", typeof(int), typeof(RepeatButton), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(250, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public int Interval { get => (int)GetValue(IntervalProperty); set => SetValue(IntervalProperty, value); }
 	}
 	public partial class AppBarTemplateSettings : DependencyObjectBase
 	{
@@ -1831,11 +1594,6 @@ namespace Windows.UI.Xaml.Controls.Primitives
 		public Thickness BorderThickness { get; set; }
 		public ImageSource IconSource { get; set; }
 	}
-	public partial class ToolTipTemplateSettings : DependencyObjectBase
-	{
-		public double FromHorizontalOffset { get; set; }
-		public double FromVerticalOffset { get; set; }
-	}
 	public partial class JumpListItemBackgroundConverter : DependencyObjectBase, IValueConverter
 	{
 		public static global::Windows.UI.Xaml.DependencyProperty EnabledProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Enabled", typeof(Brush), typeof(JumpListItemBackgroundConverter), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
@@ -1920,9 +1678,6 @@ namespace Windows.UI.Xaml.Controls.Primitives
 		public Brush SelectedPressedBackground { get => (Brush)GetValue(SelectedPressedBackgroundProperty); set => SetValue(SelectedPressedBackgroundProperty, value); }
 		public static global::Windows.UI.Xaml.DependencyProperty SelectionCheckMarkVisualEnabledProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("SelectionCheckMarkVisualEnabled", typeof(bool), typeof(ListViewItemPresenter), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(true, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
 		public bool SelectionCheckMarkVisualEnabled { get => (bool)GetValue(SelectionCheckMarkVisualEnabledProperty); set => SetValue(SelectionCheckMarkVisualEnabledProperty, value); }
-	}
-	public partial class GridViewItemPresenter : ContentPresenter
-	{
 	}
 	public partial class ColorSpectrum : Control
 	{

@@ -61,15 +61,6 @@ namespace Windows.UI.Xaml.Input
 		RectilinearDistance = 3,
 	}
 
-	public enum XYFocusNavigationStrategyOverride
-	{
-		None = 0,
-		Auto = 1,
-		Projection = 2,
-		NavigationDirectionDistance = 3,
-		RectilinearDistance = 4,
-	}
-
 	public enum KeyTipPlacementMode
 	{
 		Auto = 0,
@@ -85,17 +76,6 @@ namespace Windows.UI.Xaml.Input
 	{
 		Auto = 0,
 		Hidden = 1,
-	}
-
-	public enum FocusNavigationDirection
-	{
-		Next = 0,
-		Previous = 1,
-		Up = 2,
-		Down = 3,
-		Left = 4,
-		Right = 5,
-		None = 6,
 	}
 
 	public enum InputScopeNameValue
@@ -299,23 +279,6 @@ namespace Windows.UI.Xaml.Input
 		public event TypedEventHandler<KeyboardAccelerator, KeyboardAcceleratorInvokedEventArgs> Invoked;
 	}
 
-	/// <summary>Keeps which element has the focus.</summary>
-	public static partial class FocusManager
-	{
-		private static object _focused;
-
-		public static object GetFocusedElement() => _focused;
-
-		public static object GetFocusedElement(XamlRoot xamlRoot) => _focused;
-
-		internal static void SetFocusedElement(object element) => _focused = element;
-
-		public static bool TryMoveFocus(FocusNavigationDirection focusNavigationDirection) => false;
-
-		public static UIElement FindNextFocusableElement(FocusNavigationDirection focusNavigationDirection) => null;
-
-		public static DependencyObject FindNextElement(FocusNavigationDirection focusNavigationDirection) => null;
-	}
 }
 
 namespace Windows.UI.Input
@@ -361,21 +324,6 @@ namespace Windows.Devices.Input
 		public PointerDeviceType PointerDeviceType { get; set; }
 	}
 
-	public partial class TouchCapabilities
-	{
-		public int TouchPresent => 1;
-		public uint Contacts => 10;
-	}
-
-	public partial class MouseCapabilities
-	{
-		public int MousePresent => 0;
-	}
-
-	public partial class KeyboardCapabilities
-	{
-		public int KeyboardPresent => 0;
-	}
 }
 
 namespace Windows.System

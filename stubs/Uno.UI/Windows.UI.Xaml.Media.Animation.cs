@@ -41,12 +41,6 @@ namespace Windows.UI.Xaml
 		public static bool operator !=(Duration a, Duration b) => !a.Equals(b);
 	}
 
-	public static partial class DurationHelper
-	{
-		public static Duration FromTimeSpan(TimeSpan timeSpan) => new Duration(timeSpan);
-		public static Duration Automatic => Duration.Automatic;
-		public static Duration Forever => Duration.Forever;
-	}
 }
 
 namespace Windows.UI.Xaml.Media.Animation
@@ -110,11 +104,6 @@ namespace Windows.UI.Xaml.Media.Animation
 		public static KeyTime FromTimeSpan(TimeSpan timeSpan) => new KeyTime { TimeSpan = timeSpan };
 
 		public static implicit operator KeyTime(TimeSpan timeSpan) => FromTimeSpan(timeSpan);
-	}
-
-	public static partial class KeyTimeHelper
-	{
-		public static KeyTime FromTimeSpan(TimeSpan timeSpan) => KeyTime.FromTimeSpan(timeSpan);
 	}
 
 	public partial class Timeline : DependencyObjectBase
@@ -324,20 +313,6 @@ namespace Windows.UI.Xaml.Media.Animation
 		internal override object GetFinalValue() => To.HasValue ? To.Value : DependencyProperty.UnsetValue;
 	}
 
-	public partial class PointAnimation : Timeline
-	{
-		public static DependencyProperty FromProperty { get; } = DependencyProperty.Register("From", typeof(Point?), typeof(PointAnimation), new FrameworkPropertyMetadata(null));
-		public static DependencyProperty ToProperty { get; } = DependencyProperty.Register("To", typeof(Point?), typeof(PointAnimation), new FrameworkPropertyMetadata(null));
-		public static DependencyProperty EasingFunctionProperty { get; } = DependencyProperty.Register("EasingFunction", typeof(EasingFunctionBase), typeof(PointAnimation), new FrameworkPropertyMetadata(null));
-
-		public Point? From { get => (Point?)GetValue(FromProperty); set => SetValue(FromProperty, value); }
-		public Point? To { get => (Point?)GetValue(ToProperty); set => SetValue(ToProperty, value); }
-		public EasingFunctionBase EasingFunction { get => (EasingFunctionBase)GetValue(EasingFunctionProperty); set => SetValue(EasingFunctionProperty, value); }
-		public bool EnableDependentAnimation { get; set; }
-
-		internal override object GetFinalValue() => To.HasValue ? To.Value : DependencyProperty.UnsetValue;
-	}
-
 	/// <summary>Key frames of one value type; the last one (by key time) gives the final value.</summary>
 	public abstract partial class KeyFrameAnimation<TKeyFrame> : Timeline
 		where TKeyFrame : class
@@ -382,10 +357,6 @@ namespace Windows.UI.Xaml.Media.Animation
 	}
 
 	public sealed partial class DiscreteDoubleKeyFrame : DoubleKeyFrame { }
-	public sealed partial class LinearDoubleKeyFrame : DoubleKeyFrame { }
-	public sealed partial class SplineDoubleKeyFrame : DoubleKeyFrame { public KeySpline KeySpline { get; set; } }
-	public sealed partial class EasingDoubleKeyFrame : DoubleKeyFrame { public EasingFunctionBase EasingFunction { get; set; } }
-
 	public sealed partial class DoubleKeyFrameCollection : DependencyObjectCollection<DoubleKeyFrame> { }
 
 	public sealed partial class DoubleAnimationUsingKeyFrames : KeyFrameAnimation<DoubleKeyFrame>
@@ -408,10 +379,6 @@ namespace Windows.UI.Xaml.Media.Animation
 	}
 
 	public sealed partial class DiscreteColorKeyFrame : ColorKeyFrame { }
-	public sealed partial class LinearColorKeyFrame : ColorKeyFrame { }
-	public sealed partial class EasingColorKeyFrame : ColorKeyFrame { public EasingFunctionBase EasingFunction { get; set; } }
-	public sealed partial class SplineColorKeyFrame : ColorKeyFrame { public KeySpline KeySpline { get; set; } }
-
 	public sealed partial class ColorKeyFrameCollection : DependencyObjectCollection<ColorKeyFrame> { }
 
 	public sealed partial class ColorAnimationUsingKeyFrames : KeyFrameAnimation<ColorKeyFrame>
@@ -435,25 +402,6 @@ namespace Windows.UI.Xaml.Media.Animation
 	}
 
 	public sealed partial class DiscretePointKeyFrame : PointKeyFrame { }
-	public sealed partial class LinearPointKeyFrame : PointKeyFrame { }
-	public sealed partial class EasingPointKeyFrame : PointKeyFrame { public EasingFunctionBase EasingFunction { get; set; } }
-
-	public sealed partial class PointKeyFrameCollection : DependencyObjectCollection<PointKeyFrame> { }
-
-	public sealed partial class PointAnimationUsingKeyFrames : KeyFrameAnimation<PointKeyFrame>
-	{
-		public PointKeyFrameCollection KeyFrames { get; } = new PointKeyFrameCollection();
-		public bool EnableDependentAnimation { get; set; }
-
-		internal override IEnumerable<(KeyTime time, object value)> Frames() => KeyFrames.Select(k => (k.KeyTime, (object)k.Value));
-	}
-
-	public sealed partial class KeySpline
-	{
-		public Point ControlPoint1 { get; set; }
-		public Point ControlPoint2 { get; set; }
-	}
-
 	public partial class EasingFunctionBase : DependencyObjectBase
 	{
 		public static DependencyProperty EasingModeProperty { get; } = DependencyProperty.Register("EasingMode", typeof(EasingMode), typeof(EasingFunctionBase), new FrameworkPropertyMetadata(EasingMode.EaseOut));
@@ -466,14 +414,6 @@ namespace Windows.UI.Xaml.Media.Animation
 
 	public sealed partial class CircleEase : EasingFunctionBase { }
 	public sealed partial class CubicEase : EasingFunctionBase { }
-	public sealed partial class ElasticEase : EasingFunctionBase { public int Oscillations { get; set; } = 3; public double Springiness { get; set; } = 3; }
-	public sealed partial class ExponentialEase : EasingFunctionBase { public double Exponent { get; set; } = 2; }
-	public sealed partial class PowerEase : EasingFunctionBase { public double Power { get; set; } = 2; }
-	public sealed partial class QuadraticEase : EasingFunctionBase { }
-	public sealed partial class QuarticEase : EasingFunctionBase { }
-	public sealed partial class QuinticEase : EasingFunctionBase { }
-	public sealed partial class SineEase : EasingFunctionBase { }
-
 	public partial class Transition : DependencyObjectBase { }
 
 	public sealed partial class TransitionCollection : DependencyObjectCollection<Transition> { }
@@ -481,19 +421,7 @@ namespace Windows.UI.Xaml.Media.Animation
 	public sealed partial class EntranceThemeTransition : Transition { public double FromHorizontalOffset { get; set; } public double FromVerticalOffset { get; set; } public bool IsStaggeringEnabled { get; set; } }
 	public sealed partial class AddDeleteThemeTransition : Transition { }
 	public sealed partial class ReorderThemeTransition : Transition { }
-	public sealed partial class RepositionThemeTransition : Transition { public bool IsStaggeringEnabled { get; set; } }
-	public sealed partial class PopupThemeTransition : Transition { public double FromHorizontalOffset { get; set; } public double FromVerticalOffset { get; set; } }
-	public sealed partial class EdgeUIThemeTransition : Transition { }
-	public sealed partial class PaneThemeTransition : Transition { }
-	public sealed partial class NavigationThemeTransition : Transition { public NavigationTransitionInfo DefaultNavigationTransitionInfo { get; set; } }
-
 	public partial class NavigationTransitionInfo : DependencyObjectBase { }
 
-	public sealed partial class DrillInNavigationTransitionInfo : NavigationTransitionInfo { }
-	public sealed partial class EntranceNavigationTransitionInfo : NavigationTransitionInfo { }
 	public sealed partial class SuppressNavigationTransitionInfo : NavigationTransitionInfo { }
-	public sealed partial class SlideNavigationTransitionInfo : NavigationTransitionInfo { }
-
-	public sealed partial class FadeInThemeAnimation : Timeline { public string TargetName { get; set; } }
-	public sealed partial class FadeOutThemeAnimation : Timeline { public string TargetName { get; set; } }
 }

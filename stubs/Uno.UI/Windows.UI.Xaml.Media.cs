@@ -186,17 +186,6 @@ namespace Windows.UI.Xaml.Media
 		public event ExceptionRoutedEventHandler ImageFailed;
 	}
 
-	public partial class AcrylicBrush : Brush
-	{
-		public Windows.UI.Color TintColor { get; set; }
-		public double TintOpacity { get; set; }
-		public Windows.UI.Color FallbackColor { get; set; }
-	}
-
-	public partial class RevealBrush : Brush { }
-
-	public partial class XamlCompositionBrushBase : Brush { public Windows.UI.Color FallbackColor { get; set; } }
-
 	/// <summary>A picture source; here it keeps where the picture comes from, no pixels.</summary>
 	public partial class ImageSource : DependencyObjectBase
 	{
@@ -282,21 +271,6 @@ namespace Windows.UI.Xaml.Media
 		internal override Matrix MatrixCore => new Matrix(1, 0, 0, 1, X, Y);
 	}
 
-	public partial class ScaleTransform : Transform
-	{
-		public static DependencyProperty ScaleXProperty { get; } = DependencyProperty.Register("ScaleX", typeof(double), typeof(ScaleTransform), new FrameworkPropertyMetadata(1d));
-		public static DependencyProperty ScaleYProperty { get; } = DependencyProperty.Register("ScaleY", typeof(double), typeof(ScaleTransform), new FrameworkPropertyMetadata(1d));
-		public static DependencyProperty CenterXProperty { get; } = DependencyProperty.Register("CenterX", typeof(double), typeof(ScaleTransform), new FrameworkPropertyMetadata(0d));
-		public static DependencyProperty CenterYProperty { get; } = DependencyProperty.Register("CenterY", typeof(double), typeof(ScaleTransform), new FrameworkPropertyMetadata(0d));
-
-		public double ScaleX { get => (double)GetValue(ScaleXProperty); set => SetValue(ScaleXProperty, value); }
-		public double ScaleY { get => (double)GetValue(ScaleYProperty); set => SetValue(ScaleYProperty, value); }
-		public double CenterX { get => (double)GetValue(CenterXProperty); set => SetValue(CenterXProperty, value); }
-		public double CenterY { get => (double)GetValue(CenterYProperty); set => SetValue(CenterYProperty, value); }
-
-		internal override Matrix MatrixCore => new Matrix(ScaleX, 0, 0, ScaleY, CenterX - ScaleX * CenterX, CenterY - ScaleY * CenterY);
-	}
-
 	public partial class RotateTransform : Transform
 	{
 		public static DependencyProperty AngleProperty { get; } = DependencyProperty.Register("Angle", typeof(double), typeof(RotateTransform), new FrameworkPropertyMetadata(0d));
@@ -317,19 +291,6 @@ namespace Windows.UI.Xaml.Media
 				return new Matrix(c, s, -s, c, CenterX - c * CenterX + s * CenterY, CenterY - s * CenterX - c * CenterY);
 			}
 		}
-	}
-
-	public partial class SkewTransform : Transform
-	{
-		public static DependencyProperty AngleXProperty { get; } = DependencyProperty.Register("AngleX", typeof(double), typeof(SkewTransform), new FrameworkPropertyMetadata(0d));
-		public static DependencyProperty AngleYProperty { get; } = DependencyProperty.Register("AngleY", typeof(double), typeof(SkewTransform), new FrameworkPropertyMetadata(0d));
-		public static DependencyProperty CenterXProperty { get; } = DependencyProperty.Register("CenterX", typeof(double), typeof(SkewTransform), new FrameworkPropertyMetadata(0d));
-		public static DependencyProperty CenterYProperty { get; } = DependencyProperty.Register("CenterY", typeof(double), typeof(SkewTransform), new FrameworkPropertyMetadata(0d));
-
-		public double AngleX { get => (double)GetValue(AngleXProperty); set => SetValue(AngleXProperty, value); }
-		public double AngleY { get => (double)GetValue(AngleYProperty); set => SetValue(AngleYProperty, value); }
-		public double CenterX { get => (double)GetValue(CenterXProperty); set => SetValue(CenterXProperty, value); }
-		public double CenterY { get => (double)GetValue(CenterYProperty); set => SetValue(CenterYProperty, value); }
 	}
 
 	public partial class CompositeTransform : Transform
@@ -424,20 +385,7 @@ namespace Windows.UI.Xaml.Media
 		}
 	}
 
-	public static partial class MatrixHelper
-	{
-		public static Matrix Identity => Matrix.Identity;
-		public static Matrix FromElements(double m11, double m12, double m21, double m22, double offsetX, double offsetY) => new Matrix(m11, m12, m21, m22, offsetX, offsetY);
-	}
-
 	public partial class Projection : DependencyObjectBase { }
-
-	public partial class PlaneProjection : Projection
-	{
-		public double RotationX { get; set; }
-		public double RotationY { get; set; }
-		public double RotationZ { get; set; }
-	}
 
 	public partial class CacheMode : DependencyObjectBase { }
 
@@ -470,17 +418,6 @@ namespace Windows.UI.Xaml.Media
 	}
 
 	public sealed partial class TimelineMarkerCollection : List<TimelineMarker> { }
-
-	public sealed partial class TimelineMarkerRoutedEventArgs : RoutedEventArgs
-	{
-		public TimelineMarker Marker { get; set; }
-	}
-
-	public delegate void TimelineMarkerRoutedEventHandler(object sender, TimelineMarkerRoutedEventArgs e);
-
-	public sealed partial class RateChangedRoutedEventArgs : RoutedEventArgs { }
-
-	public delegate void RateChangedRoutedEventHandler(object sender, RateChangedRoutedEventArgs e);
 
 	public enum AudioCategory
 	{
@@ -542,10 +479,6 @@ namespace Windows.UI.Xaml.Media
 		public static void DisconnectChildrenRecursive(UIElement element) { }
 	}
 
-	public static partial class CompositionTarget
-	{
-		public static event EventHandler<object> Rendering;
-	}
 }
 
 namespace Windows.UI.Xaml.Media.Imaging
@@ -569,11 +502,6 @@ namespace Windows.UI.Xaml.Media.Imaging
 
 		public int PixelWidth => (int)GetValue(PixelWidthProperty);
 		public int PixelHeight => (int)GetValue(PixelHeightProperty);
-
-		public void SetSource(Windows.Storage.Streams.IRandomAccessStream streamSource) { }
-
-		public Windows.Foundation.IAsyncAction SetSourceAsync(Windows.Storage.Streams.IRandomAccessStream streamSource)
-			=> Windows.Foundation.AsyncInfo.Run(_ => global::System.Threading.Tasks.Task.CompletedTask);
 	}
 
 	public sealed partial class BitmapImage : BitmapSource
@@ -599,35 +527,6 @@ namespace Windows.UI.Xaml.Media.Imaging
 		public int Progress { get; set; }
 	}
 
-	public sealed partial class SvgImageSource : ImageSource
-	{
-		public SvgImageSource() { }
-
-		public SvgImageSource(Uri uriSource) { UriSource = uriSource; }
-
-		public double RasterizePixelWidth { get; set; }
-		public double RasterizePixelHeight { get; set; }
-	}
-
-	public partial class WriteableBitmap : BitmapSource
-	{
-		public WriteableBitmap(int pixelWidth, int pixelHeight)
-		{
-			SetValue(PixelWidthProperty, pixelWidth);
-			SetValue(PixelHeightProperty, pixelHeight);
-		}
-
-		public void Invalidate() { }
-	}
-
-	public sealed partial class RenderTargetBitmap : ImageSource
-	{
-		public Windows.Foundation.IAsyncAction RenderAsync(UIElement element)
-			=> Windows.Foundation.AsyncInfo.Run(_ => global::System.Threading.Tasks.Task.CompletedTask);
-
-		public int PixelWidth => 0;
-		public int PixelHeight => 0;
-	}
 }
 
 namespace Windows.UI.Xaml.Media.Media3D
@@ -685,12 +584,6 @@ namespace Windows.UI.Xaml.Media
 		public Point Point3 { get; set; }
 	}
 
-	public sealed partial class QuadraticBezierSegment : PathSegment
-	{
-		public Point Point1 { get; set; }
-		public Point Point2 { get; set; }
-	}
-
 	public sealed partial class ArcSegment : PathSegment
 	{
 		public Point Point { get; set; }
@@ -699,10 +592,6 @@ namespace Windows.UI.Xaml.Media
 		public bool IsLargeArc { get; set; }
 		public SweepDirection SweepDirection { get; set; }
 	}
-
-	public sealed partial class PolyLineSegment : PathSegment { public PointCollection Points { get; set; } = new PointCollection(); }
-
-	public sealed partial class PolyBezierSegment : PathSegment { public PointCollection Points { get; set; } = new PointCollection(); }
 
 	public sealed partial class PointCollection : List<Point>
 	{
@@ -719,21 +608,6 @@ namespace Windows.UI.Xaml.Media
 		}
 	}
 
-	public sealed partial class GeometryGroup : Geometry
-	{
-		public GeometryCollection Children { get; set; } = new GeometryCollection();
-		public FillRule FillRule { get; set; }
-	}
-
-	public sealed partial class GeometryCollection : DependencyObjectCollection<Geometry> { }
-
-	public sealed partial class EllipseGeometry : Geometry
-	{
-		public Point Center { get; set; }
-		public double RadiusX { get; set; }
-		public double RadiusY { get; set; }
-	}
-
 	public sealed partial class RectangleGeometry : Geometry
 	{
 		public static DependencyProperty RectProperty { get; } = DependencyProperty.Register("Rect", typeof(Rect), typeof(RectangleGeometry), new FrameworkPropertyMetadata(new Rect()));
@@ -741,11 +615,6 @@ namespace Windows.UI.Xaml.Media
 		public Rect Rect { get => (Rect)GetValue(RectProperty); set => SetValue(RectProperty, value); }
 	}
 
-	public sealed partial class LineGeometry : Geometry
-	{
-		public Point StartPoint { get; set; }
-		public Point EndPoint { get; set; }
-	}
 }
 
 namespace Uno.Media
@@ -776,9 +645,6 @@ namespace Uno.Media
 
 		public StreamGeometryContext BezierTo(Point point1, Point point2, Point point3, bool isStroked = true, bool isSmoothJoin = false, bool isFilled = true, bool isClosed = false)
 			=> Add(new Windows.UI.Xaml.Media.BezierSegment { Point1 = point1, Point2 = point2, Point3 = point3 });
-
-		public StreamGeometryContext QuadraticBezierTo(Point point1, Point point2, bool isStroked = true, bool isSmoothJoin = false)
-			=> Add(new Windows.UI.Xaml.Media.QuadraticBezierSegment { Point1 = point1, Point2 = point2 });
 
 		public StreamGeometryContext ArcTo(Point point, Size size, double rotationAngle, bool isLargeArc, Windows.UI.Xaml.Media.SweepDirection sweepDirection, bool isStroked = true, bool isSmoothJoin = false)
 			=> Add(new Windows.UI.Xaml.Media.ArcSegment { Point = point, Size = size, RotationAngle = rotationAngle, IsLargeArc = isLargeArc, SweepDirection = sweepDirection });

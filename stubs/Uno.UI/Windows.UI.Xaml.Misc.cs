@@ -106,38 +106,6 @@ namespace Windows.UI.Xaml
 	{
 	}
 
-	/// <summary>A periodic timer whose ticks run on the UI thread.</summary>
-	public partial class DispatcherTimer
-	{
-		private global::System.Threading.Timer _timer;
-
-		public TimeSpan Interval { get; set; }
-
-		public bool IsEnabled => _timer != null;
-
-		public event EventHandler<object> Tick;
-
-		public void Start()
-		{
-			Stop();
-			var period = Interval <= TimeSpan.Zero ? TimeSpan.FromMilliseconds(1) : Interval;
-			_timer = new global::System.Threading.Timer(_ => Windows.UI.Core.CoreDispatcher.Main.RunAsync(
-				Windows.UI.Core.CoreDispatcherPriority.Normal,
-				() =>
-				{
-					if (_timer != null)
-					{
-						Tick?.Invoke(this, null);
-					}
-				}), null, period, period);
-		}
-
-		public void Stop()
-		{
-			_timer?.Dispose();
-			_timer = null;
-		}
-	}
 }
 
 namespace Windows.UI.Xaml.Documents
@@ -187,34 +155,6 @@ namespace Windows.UI.Xaml.Documents
 	}
 
 	public sealed partial class Bold : Span { }
-	public sealed partial class Italic : Span { }
-	public sealed partial class Underline : Span { }
-
-	public sealed partial class Hyperlink : Span
-	{
-		public Uri NavigateUri { get; set; }
-		public event Windows.Foundation.TypedEventHandler<Hyperlink, HyperlinkClickEventArgs> Click;
-	}
-
-	public sealed partial class HyperlinkClickEventArgs : RoutedEventArgs { }
-
-	public sealed partial class LineBreak : Inline { }
-
-	public partial class Block : TextElement
-	{
-		public TextAlignment TextAlignment { get; set; }
-		public Thickness Margin { get; set; }
-		public double LineHeight { get; set; }
-	}
-
-	public sealed partial class Paragraph : Block
-	{
-		public InlineCollection Inlines { get; } = new InlineCollection();
-		public double TextIndent { get; set; }
-	}
-
-	public sealed partial class BlockCollection : DependencyObjectCollection<Block> { }
-
 	public sealed partial class TextPointer
 	{
 		public LogicalDirection LogicalDirection { get; set; }
@@ -402,16 +342,6 @@ namespace Windows.UI.Xaml.Automation.Peers
 		public ItemsControlAutomationPeer ItemsControlAutomationPeer { get; }
 	}
 
-	public partial class ButtonBaseAutomationPeer : FrameworkElementAutomationPeer
-	{
-		public ButtonBaseAutomationPeer(Windows.UI.Xaml.Controls.Primitives.ButtonBase owner) : base(owner) { }
-	}
-
-	public partial class ButtonAutomationPeer : ButtonBaseAutomationPeer
-	{
-		public ButtonAutomationPeer(Windows.UI.Xaml.Controls.Button owner) : base(owner) { }
-	}
-
 	public partial class TextBlockAutomationPeer : FrameworkElementAutomationPeer
 	{
 		public TextBlockAutomationPeer(Windows.UI.Xaml.Controls.TextBlock owner) : base(owner) { }
@@ -444,10 +374,6 @@ namespace Windows.UI.Xaml.Automation.Peers
 		public ListViewItemAutomationPeer(Windows.UI.Xaml.Controls.ListViewItem owner) : base(owner) { }
 	}
 
-	public partial class TimePickerAutomationPeer : FrameworkElementAutomationPeer
-	{
-		public TimePickerAutomationPeer(Windows.UI.Xaml.Controls.TimePicker owner) : base(owner) { }
-	}
 }
 
 namespace Windows.UI.Composition

@@ -54,13 +54,6 @@ namespace Windows.UI.Xaml.Shapes
 		public static global::Windows.UI.Xaml.DependencyProperty FillRuleProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("FillRule", typeof(FillRule), typeof(Polygon), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
 		public FillRule FillRule { get => (FillRule)GetValue(FillRuleProperty); set => SetValue(FillRuleProperty, value); }
 	}
-	public partial class Polyline : Shape
-	{
-		public static global::Windows.UI.Xaml.DependencyProperty PointsProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Points", typeof(PointCollection), typeof(Polyline), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public PointCollection Points { get => (PointCollection)GetValue(PointsProperty); set => SetValue(PointsProperty, value); }
-		public static global::Windows.UI.Xaml.DependencyProperty FillRuleProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("FillRule", typeof(FillRule), typeof(Polyline), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
-		public FillRule FillRule { get => (FillRule)GetValue(FillRuleProperty); set => SetValue(FillRuleProperty, value); }
-	}
 	public partial class Line : Shape
 	{
 		public static global::Windows.UI.Xaml.DependencyProperty X1Property { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("X1", typeof(double), typeof(Line), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));

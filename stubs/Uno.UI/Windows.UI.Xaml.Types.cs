@@ -123,19 +123,6 @@ namespace Windows.UI.Xaml
 		Auto = -1,
 	}
 
-	public enum FocusVisualKind
-	{
-		DottedLine = 0,
-		HighVisibility = 1,
-		Reveal = 2,
-	}
-
-	public enum ApplicationRequiresPointerMode
-	{
-		Auto = 0,
-		WhenRequested = 1,
-	}
-
 	public enum GridUnitType
 	{
 		Auto = 0,
@@ -203,12 +190,6 @@ namespace Windows.UI.Xaml
 		public static bool operator !=(CornerRadius a, CornerRadius b) => !a.Equals(b);
 	}
 
-	public static partial class CornerRadiusHelper
-	{
-		public static CornerRadius FromRadii(double topLeft, double topRight, double bottomRight, double bottomLeft) => new CornerRadius(topLeft, topRight, bottomRight, bottomLeft);
-		public static CornerRadius FromUniformRadius(double uniformRadius) => new CornerRadius(uniformRadius);
-	}
-
 	public partial struct GridLength : IEquatable<GridLength>
 	{
 		public GridLength(double pixels) : this(pixels, GridUnitType.Pixel) { }
@@ -253,16 +234,6 @@ namespace Windows.UI.Xaml
 		public override int GetHashCode() => Value.GetHashCode() ^ (int)GridUnitType;
 		public static bool operator ==(GridLength a, GridLength b) => a.Equals(b);
 		public static bool operator !=(GridLength a, GridLength b) => !a.Equals(b);
-	}
-
-	public static partial class GridLengthHelper
-	{
-		public static GridLength Auto => GridLength.Auto;
-		public static GridLength FromPixels(double pixels) => new GridLength(pixels);
-		public static GridLength FromValueAndType(double value, GridUnitType type) => new GridLength(value, type);
-		public static bool GetIsAuto(GridLength target) => target.IsAuto;
-		public static bool GetIsAbsolute(GridLength target) => target.IsAbsolute;
-		public static bool GetIsStar(GridLength target) => target.IsStar;
 	}
 
 	/// <summary>Uno's shortcut to the solid brushes of the named colors.</summary>

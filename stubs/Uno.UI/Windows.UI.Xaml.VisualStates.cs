@@ -202,18 +202,6 @@ namespace Windows.UI.Xaml
 		internal bool IsActive { get; private set; }
 	}
 
-	public partial class StateTrigger : StateTriggerBase
-	{
-		public static DependencyProperty IsActiveProperty { get; } = DependencyProperty.Register(
-			"IsActive", typeof(bool), typeof(StateTrigger), new FrameworkPropertyMetadata(false, (s, e) => ((StateTrigger)s).SetActive((bool)e.NewValue)));
-
-		public new bool IsActive
-		{
-			get => (bool)GetValue(IsActiveProperty);
-			set => SetValue(IsActiveProperty, value);
-		}
-	}
-
 	public partial class AdaptiveTrigger : StateTriggerBase
 	{
 		public static DependencyProperty MinWindowWidthProperty { get; } = DependencyProperty.Register(
@@ -243,17 +231,8 @@ namespace Windows.UI.Xaml
 	{
 	}
 
-	public partial class EventTrigger : TriggerBase
-	{
-		public RoutedEvent RoutedEvent { get; set; }
-		public TriggerActionCollection Actions { get; } = new TriggerActionCollection();
-	}
-
 	public partial class TriggerAction : DependencyObjectBase
 	{
 	}
 
-	public sealed partial class TriggerActionCollection : List<TriggerAction>
-	{
-	}
 }
