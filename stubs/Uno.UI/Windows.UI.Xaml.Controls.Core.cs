@@ -86,6 +86,7 @@ namespace Windows.UI.Xaml.Controls
 			{
 				AddView(root);
 			}
+			OnTemplateApplied();
 			OnApplyTemplate();
 			return true;
 		}
@@ -95,6 +96,9 @@ namespace Windows.UI.Xaml.Controls
 
 		/// <summary>Called before the template's views are built: content held directly gives its place to the template.</summary>
 		private protected virtual void OnTemplateApplying() { }
+
+		/// <summary>Called once the template's views are in place, before OnApplyTemplate.</summary>
+		private protected virtual void OnTemplateApplied() { }
 
 		internal override Type DefaultStyleKeyType => DefaultStyleKey as Type ?? GetType();
 

@@ -538,18 +538,28 @@ namespace Windows.UI.Xaml.Controls
 	{
 		private INotifyCollectionChanged _observedSource;
 
-		public ItemsControl() { }
+		public ItemsControl()
+		{
+			Items = new ItemCollection();
+			Items.CollectionChanged += (s, e) => RealizeItems();
+			ItemContainerGenerator = new ItemContainerGenerator(this);
+		}
 
-		protected ItemsControl(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+		protected ItemsControl(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+		{
+			Items = new ItemCollection();
+			Items.CollectionChanged += (s, e) => RealizeItems();
+			ItemContainerGenerator = new ItemContainerGenerator(this);
+		}
 
 		public static DependencyProperty ItemsSourceProperty { get; } = DependencyProperty.Register(
 			"ItemsSource", typeof(object), typeof(ItemsControl), new FrameworkPropertyMetadata(null, (s, e) => ((ItemsControl)s).OnItemsSourceChangedCore(e)));
 		public static DependencyProperty ItemTemplateProperty { get; } = DependencyProperty.Register(
-			"ItemTemplate", typeof(DataTemplate), typeof(ItemsControl), new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.ValueDoesNotInheritDataContext));
+			"ItemTemplate", typeof(DataTemplate), typeof(ItemsControl), new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.ValueDoesNotInheritDataContext, (s, e) => ((ItemsControl)s).RealizeItems()));
 		public static DependencyProperty ItemTemplateSelectorProperty { get; } = DependencyProperty.Register(
-			"ItemTemplateSelector", typeof(DataTemplateSelector), typeof(ItemsControl), new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.ValueDoesNotInheritDataContext));
+			"ItemTemplateSelector", typeof(DataTemplateSelector), typeof(ItemsControl), new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.ValueDoesNotInheritDataContext, (s, e) => ((ItemsControl)s).RealizeItems()));
 		public static DependencyProperty ItemsPanelProperty { get; } = DependencyProperty.Register(
-			"ItemsPanel", typeof(ItemsPanelTemplate), typeof(ItemsControl), new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.ValueDoesNotInheritDataContext));
+			"ItemsPanel", typeof(ItemsPanelTemplate), typeof(ItemsControl), new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.ValueDoesNotInheritDataContext, (s, e) => ((ItemsControl)s).OnItemsPanelChanged()));
 		public static DependencyProperty ItemContainerStyleProperty { get; } = DependencyProperty.Register(
 			"ItemContainerStyle", typeof(Style), typeof(ItemsControl), new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.ValueDoesNotInheritDataContext));
 		public static DependencyProperty ItemContainerStyleSelectorProperty { get; } = DependencyProperty.Register(
@@ -574,13 +584,121 @@ namespace Windows.UI.Xaml.Controls
 		public GroupStyleSelector GroupStyleSelector { get => (GroupStyleSelector)GetValue(GroupStyleSelectorProperty); set => SetValue(GroupStyleSelectorProperty, value); }
 		public bool IsGrouping => (bool)GetValue(IsGroupingProperty);
 
-		public ItemCollection Items { get; } = new ItemCollection();
+		public ItemCollection Items { get; }
 
 		public IObservableVector<GroupStyle> GroupStyle { get; } = new Uno.UI.ObservableVector<GroupStyle>();
 
-		public ItemContainerGenerator ItemContainerGenerator { get; } = new ItemContainerGenerator();
+		public ItemContainerGenerator ItemContainerGenerator { get; }
 
 		public Panel ItemsPanelRoot { get; internal set; }
+
+		/// <summary>The view the items panel is put in: the template's ItemsPresenter, or the control itself without a template.</summary>
+		private Uno.UI.Controls.BindableView _panelHost;
+
+		private protected override void OnTemplateApplied()
+		{
+			base.OnTemplateApplied();
+			var presenter = TemplateRoot as ItemsPresenter ?? FindPresenter(TemplateRoot as UIElement);
+			PlacePanel(presenter ?? (Uno.UI.Controls.BindableView)this);
+		}
+
+		private protected override void OnNoTemplate()
+		{
+			base.OnNoTemplate();
+			PlacePanel(this);
+		}
+
+		private static ItemsPresenter FindPresenter(UIElement element)
+		{
+			if (element == null)
+			{
+				return null;
+			}
+			foreach (var child in element.ElementChildren)
+			{
+				if (child is ItemsPresenter presenter)
+				{
+					return presenter;
+				}
+				var inner = child is ItemsControl ? null : FindPresenter(child);
+				if (inner != null)
+				{
+					return inner;
+				}
+			}
+			return null;
+		}
+
+		private void OnItemsPanelChanged()
+		{
+			if (_panelHost != null)
+			{
+				PlacePanel(_panelHost);
+			}
+		}
+
+		/// <summary>Builds the items panel (a StackPanel unless ItemsPanel says another) in the host and fills it.</summary>
+		private void PlacePanel(Uno.UI.Controls.BindableView host)
+		{
+			if (ItemsPanelRoot != null && ItemsPanelRoot.Parent == host)
+			{
+				host.RemoveView(ItemsPanelRoot);
+			}
+			_panelHost = host;
+			var panel = ItemsPanel?.LoadContent() as Panel ?? new StackPanel();
+			panel.IsItemsHost = true;
+			ItemsPanelRoot = panel;
+			host.AddView(panel);
+			RealizeItems();
+		}
+
+		/// <summary>Builds a container for each item: the item as Content (and DataContext), the item template as ContentTemplate.</summary>
+		private void RealizeItems()
+		{
+			var panel = ItemsPanelRoot;
+			if (panel == null)
+			{
+				return;
+			}
+			foreach (var old in ItemContainerGenerator.Containers.ToArray())
+			{
+				ClearContainerForItemOverride(old.container, old.item);
+			}
+			panel.Children.Clear();
+			ItemContainerGenerator.Containers.Clear();
+			foreach (var item in Items.ToArray())
+			{
+				var container = IsItemItsOwnContainerOverride(item) ? item as DependencyObject : GetContainerForItemOverride();
+				if (!ReferenceEquals(container, item))
+				{
+					var template = ItemTemplate ?? ItemTemplateSelector?.SelectTemplate(item, container);
+					switch (container)
+					{
+						case ContentControl contentControl:
+							contentControl.DataContext = item;
+							contentControl.ContentTemplate = template;
+							contentControl.Content = item;
+							break;
+						case ContentPresenter contentPresenter:
+							contentPresenter.DataContext = item;
+							contentPresenter.ContentTemplate = template;
+							contentPresenter.Content = item;
+							break;
+					}
+					var style = ItemContainerStyle ?? ItemContainerStyleSelector?.SelectStyle(item, container);
+					if (style != null && container is FrameworkElement element)
+					{
+						element.Style = style;
+					}
+				}
+				PrepareContainerForItemOverride(container, item);
+				ItemContainerGenerator.Containers.Add((container, item));
+				if (container is Android.Views.View view)
+				{
+					panel.Children.Add(view);
+				}
+			}
+		}
 
 		private void OnItemsSourceChangedCore(DependencyPropertyChangedEventArgs e)
 		{
@@ -639,6 +757,32 @@ namespace Windows.UI.Xaml.Controls
 		public static ItemsControl GetItemsOwner(DependencyObject element) => null;
 
 		public static ItemsControl ItemsControlFromItemContainer(DependencyObject container) => null;
+	}
+
+	/// <summary>Maps the items of an items control to the containers built for them.</summary>
+	public partial class ItemContainerGenerator
+	{
+		private readonly ItemsControl _owner;
+
+		internal ItemContainerGenerator(ItemsControl owner) { _owner = owner; }
+
+		internal List<(DependencyObject container, object item)> Containers { get; } = new List<(DependencyObject, object)>();
+
+		public object ItemFromContainer(DependencyObject container)
+		{
+			var index = IndexFromContainer(container);
+			return index >= 0 ? Containers[index].item : DependencyProperty.UnsetValue;
+		}
+
+		public DependencyObject ContainerFromItem(object item)
+		{
+			var index = Containers.FindIndex(c => Equals(c.item, item));
+			return index >= 0 ? Containers[index].container : null;
+		}
+
+		public int IndexFromContainer(DependencyObject container) => Containers.FindIndex(c => ReferenceEquals(c.container, container));
+
+		public DependencyObject ContainerFromIndex(int index) => index >= 0 && index < Containers.Count ? Containers[index].container : null;
 	}
 
 	public partial class StyleSelector
@@ -755,11 +899,19 @@ namespace Windows.UI.Xaml.Controls
 		public ListView() { }
 
 		protected ListView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+		protected override DependencyObject GetContainerForItemOverride() => new ListViewItem();
+
+		protected override bool IsItemItsOwnContainerOverride(object item) => item is ListViewItem;
 	}
 
 	public partial class GridView : ListViewBase
 	{
 		public GridView() { }
+
+		protected override DependencyObject GetContainerForItemOverride() => new GridViewItem();
+
+		protected override bool IsItemItsOwnContainerOverride(object item) => item is GridViewItem;
 	}
 
 	public partial class ListBox : Selector
@@ -770,6 +922,10 @@ namespace Windows.UI.Xaml.Controls
 		public SelectionMode SelectionMode { get => (SelectionMode)GetValue(SelectionModeProperty); set => SetValue(SelectionModeProperty, value); }
 		public bool SingleSelectionFollowsFocus { get => (bool)GetValue(SingleSelectionFollowsFocusProperty); set => SetValue(SingleSelectionFollowsFocusProperty, value); }
 		public IList<object> SelectedItems { get; } = new List<object>();
+
+		protected override DependencyObject GetContainerForItemOverride() => new ListBoxItem();
+
+		protected override bool IsItemItsOwnContainerOverride(object item) => item is ListBoxItem;
 	}
 
 	public partial class ComboBox : Selector
@@ -810,6 +966,10 @@ namespace Windows.UI.Xaml.Controls
 		public event EventHandler<object> DropDownOpened;
 		public event EventHandler<object> DropDownClosed;
 
+		protected override DependencyObject GetContainerForItemOverride() => new ComboBoxItem();
+
+		protected override bool IsItemItsOwnContainerOverride(object item) => item is ComboBoxItem;
+
 		private void OnIsDropDownOpenChanged(bool isOpen)
 		{
 			if (isOpen)
@@ -828,6 +988,10 @@ namespace Windows.UI.Xaml.Controls
 		public static DependencyProperty UseTouchAnimationsForAllNavigationProperty { get; } = DependencyProperty.Register("UseTouchAnimationsForAllNavigation", typeof(bool), typeof(FlipView), new FrameworkPropertyMetadata(true));
 
 		public bool UseTouchAnimationsForAllNavigation { get => (bool)GetValue(UseTouchAnimationsForAllNavigationProperty); set => SetValue(UseTouchAnimationsForAllNavigationProperty, value); }
+
+		protected override DependencyObject GetContainerForItemOverride() => new FlipViewItem();
+
+		protected override bool IsItemItsOwnContainerOverride(object item) => item is FlipViewItem;
 	}
 
 	public partial class Pivot : ItemsControl

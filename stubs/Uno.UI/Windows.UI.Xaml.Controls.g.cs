@@ -552,7 +552,7 @@ namespace Windows.UI.Xaml.Controls
 	}
 	public partial class VirtualizingPanel : Panel
 	{
-		public ItemContainerGenerator ItemContainerGenerator { get; set; } = new ItemContainerGenerator();
+		public ItemContainerGenerator ItemContainerGenerator { get; set; }
 	}
 	public partial class VirtualizingStackPanel : Windows.UI.Xaml.Controls.Primitives.OrientedVirtualizingPanel
 	{
@@ -1355,13 +1355,6 @@ namespace Windows.UI.Xaml.Controls
 	{
 		public ContentDialogResult Result { get; set; }
 		public bool Cancel { get; set; }
-	}
-	public partial class ItemContainerGenerator
-	{
-		public object ItemFromContainer(DependencyObject container) => container is SelectorItem item ? item.Content : null;
-		public DependencyObject ContainerFromItem(object item) => null;
-		public int IndexFromContainer(DependencyObject container) => -1;
-		public DependencyObject ContainerFromIndex(int index) => null;
 	}
 	public partial class SplitViewTemplateSettings : DependencyObjectBase
 	{
