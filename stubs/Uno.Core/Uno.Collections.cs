@@ -78,6 +78,22 @@ namespace Uno.Collections
 
 		public bool Remove(KeyValuePair<TKey, TValue> item) => Lock.Write(d => d.Remove(item));
 
+		/// <summary>
+		/// Removes the key and gives its value; false when the key is missing.
+		/// </summary>
+		public bool TryRemove(TKey key, out TValue value)
+		{
+			using (Lock.CreateWriterScope())
+			{
+				return _inner.Remove(key, out value);
+			}
+		}
+
+		/// <summary>
+		/// A copy of the entries, taken under the lock.
+		/// </summary>
+		public KeyValuePair<TKey, TValue>[] ToArrayLocked() => Lock.Read(d => new List<KeyValuePair<TKey, TValue>>(d).ToArray());
+
 		public bool TryGetValue(TKey key, out TValue value)
 		{
 			using (Lock.CreateReaderScope())

@@ -1,6 +1,7 @@
 // Stand-in for the Uno helper library (Uno.Core): key equality. An entity that is "key equatable"
 // can tell whether another instance stands for the same thing (same key) even when other values
 // differ; KeyEqualityComparer compares by key where the items allow it, by plain equality otherwise.
+using System.Collections;
 using System.Collections.Generic;
 
 namespace Uno.Equality
@@ -30,7 +31,7 @@ namespace Uno.Equality
 	/// <summary>
 	/// Compares objects by key when they are key equatable, by their own equality otherwise.
 	/// </summary>
-	public sealed class KeyEqualityComparer : IEqualityComparer<object>
+	public sealed class KeyEqualityComparer : IEqualityComparer<object>, IEqualityComparer
 	{
 		public static KeyEqualityComparer Default { get; } = new KeyEqualityComparer();
 

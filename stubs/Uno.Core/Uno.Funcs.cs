@@ -38,6 +38,8 @@ namespace Uno
 
 	public static class Funcs
 	{
+		public static Func<TResult> Create<TResult>(Func<TResult> func) => func;
+
 		public static FuncAsync<TResult> CreateAsync<TResult>(FuncAsync<TResult> func) => func;
 
 		/// <summary>

@@ -17,7 +17,6 @@ namespace Uno
 		public static Option<T> Some<T>(T value) => new Option<T>(true, value);
 
 		public static Option<T> None<T>() => Option<T>.None();
-
 		/// <summary>
 		/// True when this option has a value.
 		/// </summary>
@@ -30,6 +29,22 @@ namespace Uno
 
 		public bool MatchNone() => !MatchSome();
 
+		/// <summary>
+		/// Whether this option is Some or None.
+		/// </summary>
+		public OptionType Type => MatchSome() ? OptionType.Some : OptionType.None;
+
+		/// <summary>
+		/// The value, or null when this option is None.
+		/// </summary>
+		public object SomeOrDefault() => MatchSome(out var value) ? value : null;
+
+	}
+
+	public enum OptionType
+	{
+		None,
+		Some,
 	}
 
 	/// <summary>
@@ -64,12 +79,17 @@ namespace Uno
 			return _hasValue;
 		}
 
-		public T SomeOrDefault() => _hasValue ? _value : default(T);
+		public new T SomeOrDefault() => _hasValue ? _value : default(T);
 
 		public T SomeOrDefault(T defaultValue) => _hasValue ? _value : defaultValue;
 
 		public Option<TResult> Map<TResult>(Func<T, TResult> selector)
 			=> _hasValue ? Option.Some(selector(_value)) : Option<TResult>.None();
+
+		/// <summary>
+		/// A value is Some(value), null included.
+		/// </summary>
+		public static implicit operator Option<T>(T value) => new Option<T>(true, value);
 
 		public static explicit operator T(Option<T> option) => option == null ? default(T) : option.SomeOrDefault();
 
@@ -95,5 +115,20 @@ namespace Uno
 		public static bool operator !=(Option<T> left, Option<T> right) => !(left == right);
 
 		public override string ToString() => _hasValue ? $"Some({_value})" : "None";
+	}
+
+	public static class OptionExtensions
+	{
+		/// <summary>
+		/// Some of the value, or None when it is null.
+		/// </summary>
+		public static Option<T> AsOption<T>(this T value) => value == null ? Option<T>.None() : Option.Some(value);
+
+		/// <summary>
+		/// <paramref name="selector"/> of the value, or <paramref name="defaultValue"/> when the
+		/// option is None (or null).
+		/// </summary>
+		public static TResult SelectOrDefault<T, TResult>(this Option<T> option, Func<T, TResult> selector, TResult defaultValue = default(TResult))
+			=> option != null && option.MatchSome(out T value) ? selector(value) : defaultValue;
 	}
 }

@@ -1,8 +1,8 @@
 // Stand-in for the Uno helper library (Uno.Serialization.Json): the JSON writer that the
-// program's generated static serializers call. Write(...) puts raw JSON text (punctuation and
-// numbers in the invariant culture); WriteStringValue puts a quoted, escaped string; OpenObject
-// gives a writer of the properties of one object, which puts the commas between them and the
-// closing brace when disposed.
+// program's generated static serializers call. It is a TextWriter: Write(...) puts raw JSON text
+// (punctuation, and numbers in the invariant culture); WriteStringValue puts a quoted, escaped
+// string; OpenObject gives a writer of the properties of one object, which puts the commas
+// between them and the closing brace when disposed.
 using System;
 using System.Globalization;
 using System.IO;
@@ -11,41 +11,19 @@ using System.Text;
 namespace Uno.Serialization.Json
 {
 	/// <summary>
-	/// A target of JSON text.
+	/// A target of JSON text. It is a TextWriter in the invariant culture whose booleans are
+	/// written the JSON way.
 	/// </summary>
-	public abstract class JsonWriter : IDisposable
+	public abstract class JsonWriter : TextWriter
 	{
-		protected abstract void WriteRaw(char value);
+		protected JsonWriter()
+			: base(CultureInfo.InvariantCulture)
+		{
+		}
 
-		protected abstract void WriteRaw(string value);
+		public override void Write(bool value) => Write(value ? "true" : "false");
 
-		public void Write(char value) => WriteRaw(value);
-
-		public void Write(string value) => WriteRaw(value ?? string.Empty);
-
-		public void Write(bool value) => WriteRaw(value ? "true" : "false");
-
-		public void Write(byte value) => WriteRaw(value.ToString(CultureInfo.InvariantCulture));
-
-		public void Write(short value) => WriteRaw(value.ToString(CultureInfo.InvariantCulture));
-
-		public void Write(ushort value) => WriteRaw(value.ToString(CultureInfo.InvariantCulture));
-
-		public void Write(int value) => WriteRaw(value.ToString(CultureInfo.InvariantCulture));
-
-		public void Write(uint value) => WriteRaw(value.ToString(CultureInfo.InvariantCulture));
-
-		public void Write(long value) => WriteRaw(value.ToString(CultureInfo.InvariantCulture));
-
-		public void Write(ulong value) => WriteRaw(value.ToString(CultureInfo.InvariantCulture));
-
-		public void Write(float value) => WriteRaw(value.ToString("R", CultureInfo.InvariantCulture));
-
-		public void Write(double value) => WriteRaw(value.ToString("R", CultureInfo.InvariantCulture));
-
-		public void Write(decimal value) => WriteRaw(value.ToString(CultureInfo.InvariantCulture));
-
-		public void WriteNullValue() => WriteRaw("null");
+		public void WriteNullValue() => Write("null");
 
 		/// <summary>
 		/// Writes a property name and the ':' after it; the caller writes any ',' before it.
@@ -53,43 +31,37 @@ namespace Uno.Serialization.Json
 		public void WritePropertyName(string name)
 		{
 			WriteQuoted(name);
-			WriteRaw(':');
+			Write(':');
 		}
 
 		internal void WriteQuoted(string value)
 		{
-			WriteRaw('"');
+			Write('"');
 			foreach (var c in value)
 			{
 				switch (c)
 				{
-					case '"': WriteRaw("\\\""); break;
-					case '\\': WriteRaw("\\\\"); break;
-					case '\b': WriteRaw("\\b"); break;
-					case '\f': WriteRaw("\\f"); break;
-					case '\n': WriteRaw("\\n"); break;
-					case '\r': WriteRaw("\\r"); break;
-					case '\t': WriteRaw("\\t"); break;
+					case '"': Write("\\\""); break;
+					case '\\': Write("\\\\"); break;
+					case '\b': Write("\\b"); break;
+					case '\f': Write("\\f"); break;
+					case '\n': Write("\\n"); break;
+					case '\r': Write("\\r"); break;
+					case '\t': Write("\\t"); break;
 					default:
 						if (c < ' ')
 						{
-							WriteRaw("\\u" + ((int)c).ToString("x4", CultureInfo.InvariantCulture));
+							Write("\\u" + ((int)c).ToString("x4", CultureInfo.InvariantCulture));
 						}
 						else
 						{
-							WriteRaw(c);
+							Write(c);
 						}
 						break;
 				}
 			}
-			WriteRaw('"');
+			Write('"');
 		}
-
-		public virtual void Flush()
-		{
-		}
-
-		public virtual void Dispose() => Flush();
 	}
 
 	/// <summary>
@@ -104,9 +76,11 @@ namespace Uno.Serialization.Json
 			_target = target;
 		}
 
-		protected override void WriteRaw(char value) => _target.Append(value);
+		public override Encoding Encoding => Encoding.Unicode;
 
-		protected override void WriteRaw(string value) => _target.Append(value);
+		public override void Write(char value) => _target.Append(value);
+
+		public override void Write(string value) => _target.Append(value);
 	}
 
 	/// <summary>
@@ -116,21 +90,28 @@ namespace Uno.Serialization.Json
 	public sealed class StreamJsonWriter : JsonWriter
 	{
 		private readonly StreamWriter _writer;
-		private readonly bool _canDisposeStream;
 
 		public StreamJsonWriter(Stream stream, bool canDisposeStream)
 		{
 			_writer = new StreamWriter(stream, new UTF8Encoding(false), 1024, leaveOpen: !canDisposeStream);
-			_canDisposeStream = canDisposeStream;
 		}
 
-		protected override void WriteRaw(char value) => _writer.Write(value);
+		public override Encoding Encoding => _writer.Encoding;
 
-		protected override void WriteRaw(string value) => _writer.Write(value);
+		public override void Write(char value) => _writer.Write(value);
+
+		public override void Write(string value) => _writer.Write(value);
 
 		public override void Flush() => _writer.Flush();
 
-		public override void Dispose() => _writer.Dispose();
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				_writer.Dispose();
+			}
+			base.Dispose(disposing);
+		}
 	}
 
 	/// <summary>

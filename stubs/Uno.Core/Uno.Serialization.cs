@@ -39,6 +39,14 @@ namespace Uno.Serialization
 		Stream Serialize<T>(T instance);
 	}
 
+	public static class ObjectSerializerExtensions
+	{
+		/// <summary>
+		/// Writes the value as its static type.
+		/// </summary>
+		public static Stream ToStream<T>(this IObjectSerializer serializer, T value) => serializer.ToStream(value, typeof(T));
+	}
+
 	/// <summary>
 	/// Gives the name under which a property or field is written and read.
 	/// </summary>
