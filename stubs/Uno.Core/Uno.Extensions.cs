@@ -58,6 +58,11 @@ namespace Uno.Extensions
 		public static bool IsNullOrEmpty(this string value) => string.IsNullOrEmpty(value);
 
 		public static bool IsNullOrWhiteSpace(this string value) => string.IsNullOrWhiteSpace(value);
+
+		/// <summary>
+		/// True when the string is neither null nor empty.
+		/// </summary>
+		public static bool HasValue(this string value) => !string.IsNullOrEmpty(value);
 	}
 
 	public static class EnumerableExtensions
@@ -71,6 +76,19 @@ namespace Uno.Extensions
 		/// The items that are not null.
 		/// </summary>
 		public static IEnumerable<T> Trim<T>(this IEnumerable<T> source) where T : class => source.Where(item => item != null);
+
+		/// <summary>
+		/// True when the sequence has no item.
+		/// </summary>
+		public static bool None<T>(this IEnumerable<T> source) => !source.Any();
+
+		/// <summary>
+		/// A sequence of the one item.
+		/// </summary>
+		public static IEnumerable<T> Yield<T>(this T item)
+		{
+			yield return item;
+		}
 
 		public static void ForEach<T>(this IEnumerable<T> source, Action<T> action)
 		{
@@ -167,6 +185,15 @@ namespace Uno.Extensions
 			return Disposable.Create(() => collection.Remove(item));
 		}
 
+		/// <summary>
+		/// Adds the disposable to the composite, so that it is disposed with it, and gives it back.
+		/// </summary>
+		public static T DisposeWith<T>(this T disposable, CompositeDisposable composite) where T : IDisposable
+		{
+			composite.Add(disposable);
+			return disposable;
+		}
+
 		public static void SafeDispose(this IDisposable disposable) => disposable?.Dispose();
 
 		/// <summary>
@@ -224,6 +251,12 @@ namespace Uno.Extensions
 		}
 
 		public static bool SafeEquals(this object left, object right) => Equals(left, right);
+
+		/// <summary>
+		/// The target of the weak reference, or null when it was collected.
+		/// </summary>
+		public static T GetTarget<T>(this WeakReference<T> reference) where T : class
+			=> reference != null && reference.TryGetTarget(out var target) ? target : null;
 
 		public static T SafeValue<T>(this T? value) where T : struct => value.GetValueOrDefault();
 
@@ -430,6 +463,11 @@ namespace Uno.Extensions.Specialized
 	/// </summary>
 	public static class EnumerableExtensions
 	{
+		/// <summary>
+		/// True when the sequence has no item.
+		/// </summary>
+		public static bool None(this System.Collections.IEnumerable source) => !source.GetEnumerator().MoveNext();
+
 		public static object[] ToObjectArray(this System.Collections.IEnumerable source)
 		{
 			var items = new List<object>();
