@@ -39,7 +39,7 @@ namespace Uno.Logging
 	/// <summary>
 	/// The level helpers over ILogger. The Func overloads build the message only when the level is on.
 	/// </summary>
-	public static class LoggerExtensions
+	public static class LogExtensions
 	{
 		public static void Trace(this ILogger log, string message, Exception exception = null) => Write(log, LogLevel.Trace, message, exception);
 
