@@ -8,6 +8,7 @@ using System.Linq;
 using System.Reactive.Disposables;
 using System.Threading;
 using velneNex.Fenmerix.Concurrency;
+using DispatcherLocal = velneNex.Fenmerix.Concurrency.DispatcherLocal;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns;
 using Uno;
@@ -56,6 +57,17 @@ namespace velneNex.Fenmerix.Collections
 			ISchedulersProvider schedulersProvider = null)
 			: this(Version.Zero(), enumerationMode, schedulersProvider)
 		{
+		}
+
+		private ConcurrentObservableCollection(
+			Version initial,
+			ConcurrentObservableCollectionEnumerationMode enumerationMode,
+			ISchedulersProvider schedulersProvider)
+		{
+			_enumerationMode = enumerationMode;
+			_schedulersProvider = schedulersProvider ?? Schedulers.Provider;
+			// Each scheduler context gets its own holder, all starting from the initial version.
+			_versionManager = new TransactionalDispatcherLocal<VersionHolder, Version>(initial, CreateHolder, _schedulersProvider);
 		}
 
 		/// <inheritdoc />

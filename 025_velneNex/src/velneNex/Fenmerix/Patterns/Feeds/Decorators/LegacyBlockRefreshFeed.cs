@@ -1,6 +1,4 @@
-using Fenmerix.Diagnostics.Eventing;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
-using velneNex.Fenmerix.Patterns.Feeds.Diagnostics.Eventing;
 using System;
 using System.Collections.Generic;
 using System.Reactive;
@@ -18,7 +16,6 @@ using Uno.Threading;
 using Fenmerix.Patterns.Laziness;
 using System.Diagnostics.Contracts;
 using Fenmerix.Feeds;
-using Fenmerix.Feeds.Decorators;
 using velneNex.Fenmerix.Patterns.Feeds.Diagnostics;
 
 namespace velneNex.Fenmerix.Patterns.Feeds.Decorators
