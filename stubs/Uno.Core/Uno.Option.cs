@@ -131,4 +131,42 @@ namespace Uno
 		public static TResult SelectOrDefault<T, TResult>(this Option<T> option, Func<T, TResult> selector, TResult defaultValue = default(TResult))
 			=> option != null && option.MatchSome(out T value) ? selector(value) : defaultValue;
 	}
+
+	/// <summary>
+	/// Compares options: two Nones are equal, two Somes are equal when their values are equal by
+	/// the given comparer (the default one when null).
+	/// </summary>
+	public sealed class OptionEqualityComparer<T> : IEqualityComparer<Option<T>>
+	{
+		private readonly IEqualityComparer<T> _valueComparer;
+
+		public OptionEqualityComparer(IEqualityComparer<T> valueComparer = null)
+		{
+			_valueComparer = valueComparer ?? EqualityComparer<T>.Default;
+		}
+
+		public bool Equals(Option<T> left, Option<T> right)
+		{
+			if (left is null || right is null)
+			{
+				return left is null && right is null;
+			}
+			var leftIsSome = left.MatchSome(out T leftValue);
+			var rightIsSome = right.MatchSome(out T rightValue);
+			if (leftIsSome != rightIsSome)
+			{
+				return false;
+			}
+			return !leftIsSome || _valueComparer.Equals(leftValue, rightValue);
+		}
+
+		public int GetHashCode(Option<T> option)
+		{
+			if (option is null || !option.MatchSome(out T value))
+			{
+				return 0;
+			}
+			return value == null ? 1 : _valueComparer.GetHashCode(value);
+		}
+	}
 }
