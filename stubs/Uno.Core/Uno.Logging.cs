@@ -12,21 +12,18 @@ namespace Uno.Extensions
 	/// </summary>
 	public static class LogExtensionPoint
 	{
-		private static readonly Lazy<ILoggerFactory> _defaultFactory = new Lazy<ILoggerFactory>(
+		/// <summary>
+		/// The factory of the loggers: information and above, one console line each.
+		/// </summary>
+		private static readonly Lazy<ILoggerFactory> _factory = new Lazy<ILoggerFactory>(
 			() => LoggerFactory.Create(builder => builder
 				.SetMinimumLevel(LogLevel.Information)
 				.AddSimpleConsole(options => options.SingleLine = true)));
 
-		private static ILoggerFactory _factory;
-
 		/// <summary>
-		/// The factory that creates the loggers; by default one that writes to the console.
+		/// The factory that creates the loggers of Log().
 		/// </summary>
-		public static ILoggerFactory AmbientLoggerFactory
-		{
-			get => _factory ?? _defaultFactory.Value;
-			set => _factory = value;
-		}
+		public static ILoggerFactory AmbientLoggerFactory => _factory.Value;
 
 		public static ILogger Log(this Type forType) => AmbientLoggerFactory.CreateLogger(forType?.FullName ?? "Uno");
 
