@@ -1,7 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using Uno;
-using Uno.Diagnostics;
 using Uno.Extensions;
 using Uno.Threading;
 using System.Threading;

@@ -5,7 +5,6 @@ using Uno.Extensions;
 using Uno.Logging;
 
 #if __WASM__
-using Uno.Diagnostics.WebAssembly;
 #elif __IOS__ || NETSTANDARD1_3 || NETSTANDARD2_0 || __ANDROID__
 using System.Diagnostics;
 #endif

@@ -7,7 +7,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using velneNex.Fenmerix.Patterns.Feeds.States;
 using Uno;
-using Uno.Diagnostics.Eventing;
 using Uno.Extensions.Specialized;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;

@@ -12,7 +12,6 @@ using DispatcherLocal = velneNex.Fenmerix.Concurrency.DispatcherLocal;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns;
 using Uno;
-using Uno.Diagnostics.Eventing;
 using Uno.Disposables;
 using Uno.Extensions;
 using Uno.Extensions.Specialized;

@@ -28,5 +28,14 @@ namespace velneNex.Fenmerix.Collections
 		/// The collection can be enumerated no matter the dispatcher's availability.
 		/// </summary>
 		Allowed = AllowedOnBackground | AllowedOnDispatcher,
+		/// <summary>
+		/// The collection is used as a plain collection: it can be enumerated from anywhere.
+		/// </summary>
+		Collection = Allowed,
+		/// <summary>
+		/// The reads of the collection are followed (through CollectionRead), e.g. to load the next
+		/// page when the end of the items is read.
+		/// </summary>
+		NotifyRead = 1 << 1,
 	}
 }

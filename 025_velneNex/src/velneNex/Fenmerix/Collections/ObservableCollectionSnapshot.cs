@@ -6,7 +6,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using JetBrains.Annotations;
 using velneNex.Fenmerix.Concurrency;
-using Uno.Core.Equality;
 using Uno.Extensions;
 
 namespace velneNex.Fenmerix.Collections

@@ -6,7 +6,6 @@ namespace velneNex.Fenmerix.Extensions
 	using System.Net.Http;
 	using System.Reactive;
 	using System.Reactive.Linq;
-	using Uno.Diagnostics.Eventing;
 	using velneNex.Fenmerix.Patterns.Feeds;
 	using velneNex.Fenmerix.Patterns.Feeds.Diagnostics;
 	using System.Diagnostics.CodeAnalysis;

@@ -6,7 +6,6 @@ using velneNex.Fenmerix.Patterns.Feeds.Building;
 using velneNex.Fenmerix.Patterns.Feeds.Sources;
 using Fenmerix.Feeds;
 using Uno;
-using Uno.Diagnostics;
 using Uno.Equality;
 using Uno.Extensions;
 

@@ -13,6 +13,7 @@ using Com.Google.Android.Libraries.Mediaframework.Layeredvideo;
 using Com.Google.Android.Libraries.Mediaframework.Players;
 using Java.Lang;
 using Uno.Extensions;
+using Fenmerix.Media.MediaPlayer;
 using static Android.Content.Res.Resources;
 
 namespace velneNex.Fenmerix.Components.Media

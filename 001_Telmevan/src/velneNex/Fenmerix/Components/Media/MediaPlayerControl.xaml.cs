@@ -14,6 +14,7 @@ using Windows.UI.Xaml.Data;
 using Uno.Extensions;
 using Uno.Logging;
 using velneNex.Fenmerix.Components.Media;
+using Fenmerix.Media.MediaPlayer;
 using Uno.UI.Lottie;
 
 namespace velneNex.Fenmerix.Components.Media

@@ -40,7 +40,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 		Feed<FeedCollection<T>> ICollectionFeed<T>.Source => Source;
 
 		public string Name { get; }
-		public CollectionFeed(string name, Feed<FeedCollection<T>> implementation, string filename, int lineNumber)
+		public CollectionFeed(string name, Feed<FeedCollection<T>> implementation, string fileName, int lineNumber)
 		{
 			Name = name;
 			_source = implementation;

@@ -11,7 +11,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using Microsoft.Extensions.Logging;
 using Uno;
-using Uno.Collections.Immutable;
 using Uno.Extensions;
 using Uno.Logging;
 using Fenmerix.Patterns.Laziness;

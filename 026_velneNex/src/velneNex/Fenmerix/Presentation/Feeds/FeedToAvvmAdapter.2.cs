@@ -21,7 +21,6 @@ using Uno.Extensions;
 using Uno.Logging;
 using System.Reactive.Disposables;
 using Uno;
-using Uno.Diagnostics.Eventing;
 using Uno.Collections;
 
 namespace velneNex.Fenmerix.Presentation.Feeds

@@ -41,7 +41,7 @@ namespace velneNex.Fenmerix.Web.Cache
 			}
 			else
 			{
-				_cache = new HashedIsoStoreCache(isolatedStorage, _cleanupScheduler, scavengingEnabled, oldStorages: oldStorages);
+				_cache = new HashedIsoStoreCache(isolatedStorage, _cleanupScheduler, scavengingEnabled, previousIsoStorages: oldStorages);
 			}
 		}
 

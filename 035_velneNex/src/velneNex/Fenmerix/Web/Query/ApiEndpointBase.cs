@@ -106,7 +106,7 @@ namespace velneNex.Fenmerix.Web.Query
 				// still runs ConfigFeedOverride with the subclass override.
 				ConfigFeed = _feedStore.Attach(
 					() => ConfigFeedOverride(_originalConfigFeed).BlockRefresh(fileName, lineNumber),
-					tag: $"{nameof(ApiEndpointBase)}.{nameof(ConfigFeed)}",
+					name: $"{nameof(ApiEndpointBase)}.{nameof(ConfigFeed)}",
 					fileName: fileName, lineNumber: lineNumber);
 			}
 		}
@@ -327,13 +327,13 @@ namespace velneNex.Fenmerix.Web.Query
 					{
 						// Debug.WriteLine calls are compiled only into DEBUG builds, so these
 						// traces are absent from release output.
-						Debug.WriteLine($"Creating Intent from '{name}' configuration, ApiEndpointId: '{that.ApiEndpointId}'");
+						Debug.WriteLine($"Creating Intent from '{name}' configuration, ApiEndpointId: '{((IFeedStore)that).Id}'");
 
 						var intent = builder
 									.Invoke(new IntentBuilder<TParam, TResult>(that, name))
 									.Build(FeedMetadata.Capture(fileName, lineNumber, nameof(GetIntent)));
 
-						Debug.WriteLine($"Creating Intent from '{name}' complete, Configuration: '{intent.TokenId}'");
+						Debug.WriteLine($"Creating Intent from '{name}' complete, Configuration: '{((global::Fenmerix.Feeds.Diagnostics.IFeedDiagnostics)intent).Id}'");
 
 						return intent;
 					},

@@ -12,7 +12,6 @@ using System.Diagnostics.CodeAnalysis;
 
 using System.Reactive.Concurrency;
 using Microsoft.Practices.ServiceLocation;
-using Uno.Diagnostics;
 
 namespace velneNex.Fenmerix.Web.Query
 {

@@ -22,7 +22,7 @@ using velneNex.Fenmerix.Web.Query.Cache;
 
 namespace velneNex.Fenmerix.Web.Query
 {
-	public class QueryExecution : IQuery
+	public class QueryExecution : IQuery, IServiceLocatorProvider
 	{
 		/// <summary>
 		/// Provider of the Trace related to QueryExecution.

@@ -3,8 +3,6 @@ using Uno;
 
 namespace velneNex.Fenmerix.Web.Query
 {
-	public delegate IQuery CustomQueryExecutionFactoryDelegate(IQueryBuilder q, Func<IQueryBuilder, IQuery> previous);
-
 	/// <summary>
 	/// Provides a set of static helper methods for the Fenmerix.Query library.
 	/// </summary>

@@ -13,5 +13,15 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Building
 		Intent,
 		OpenedIntent,
 		State,
+
+		/// <summary>
+		/// Same as <see cref="Feed"/>: a plain feed.
+		/// </summary>
+		Default = Feed,
+
+		/// <summary>
+		/// Same as <see cref="CollectionFeed"/>.
+		/// </summary>
+		Collection = CollectionFeed,
 	}
 }

@@ -7,7 +7,6 @@ using Fenmerix.Feeds;
 using Uno;
 
 #if UNO_IS_WEAK_LINK_FOR_UNO_CORE
-using Uno.ClassLifecycle;
 #endif
 
 namespace velneNex.Fenmerix.Patterns.Feeds.Building

@@ -44,13 +44,13 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Building
 
         public int LineNumber { get; }
 
-        public LazyFeedProperty(string name, FeedKind kind, Factory factory, string filename, int lineNumber)
+        public LazyFeedProperty(string name, FeedKind kind, Factory factory, string fileName, int lineNumber)
             : base()
         {
             _factory = factory;
             Kind = kind;
             Name = name;
-            FileName = filename;
+            FileName = fileName;
             LineNumber = lineNumber;
         }
 

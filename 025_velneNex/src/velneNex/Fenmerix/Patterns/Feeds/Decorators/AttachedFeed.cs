@@ -9,8 +9,6 @@ using System.Reactive.Subjects;
 using System.Threading.Tasks;
 using Windows.Foundation.Diagnostics;
 using Uno;
-using Uno.Contracts;
-using Uno.Diagnostics.Eventing;
 using Uno.Disposables;
 using Uno.Extensions;
 using Uno.Threading;

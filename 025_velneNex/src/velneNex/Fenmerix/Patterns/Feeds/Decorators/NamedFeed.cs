@@ -6,8 +6,6 @@ using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using Windows.Foundation.Diagnostics;
 using Uno;
-using Uno.Contracts;
-using Uno.Diagnostics.Eventing;
 using Uno.Disposables;
 using Uno.Extensions;
 using Uno.Threading;

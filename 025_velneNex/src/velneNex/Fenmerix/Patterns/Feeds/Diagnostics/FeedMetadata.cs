@@ -1,7 +1,6 @@
 using System.Linq;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
 using System.Runtime.CompilerServices;
-using Uno.Diagnostics.Eventing.Reporters;
 using System.ComponentModel;
 using System.Reactive.Concurrency;
 

@@ -10,7 +10,6 @@ using System.Collections.Generic;
 using System.Reactive.Concurrency;
 using System.Reactive.Linq;
 using Uno;
-using Uno.Diagnostics.Eventing;
 using Uno.Equality;
 
 namespace velneNex.Fenmerix.Patterns.Feeds.Equality

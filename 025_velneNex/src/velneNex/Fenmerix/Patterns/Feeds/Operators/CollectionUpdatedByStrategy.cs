@@ -19,7 +19,6 @@ using System.Reactive.Subjects;
 using System.Reactive.Disposables;
 using System.Reactive.Concurrency;
 using System.Reactive.Linq;
-using Uno.Diagnostics;
 using velneNex.Fenmerix.Patterns.Feeds.Operators;
 using Uno;
 using Uno.Equality;

@@ -57,6 +57,11 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Operators
 	{
 		IFeedNotification OriginalNotification { get; }
 
+		/// <summary>
+		/// Whether this run was started by a refresh rather than by new source data.
+		/// </summary>
+		bool IsRefresh { get; }
+
 		IScheduler Scheduler { get; }
 
 		IObservable<IFeedNotification> GetAndObserveNotifications();
@@ -65,12 +70,17 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Operators
 
 		void UpdateProgress(FeedProgress progress);
 
-		void ReportError(Exception error, bool keepData, FeedProgress progress = null);
+		/// <summary>
+		/// Reports an error; unless told otherwise the data reported before is kept beside it.
+		/// </summary>
+		void ReportError(Exception error, bool keepData = true, FeedProgress progress = null);
 	}
 
 	public interface IFeedAsyncOperationContext<TSource, TResult> : IFeedAsyncOperationContext<TResult>, IFeedAsyncOperation<TSource, TResult>
 	{
 		new IFeedNotification<TSource> OriginalNotification { get; }
+
+		new bool IsRefresh { get; }
 	}
 
 	/// <summary>

@@ -256,8 +256,8 @@ namespace velneNex.Fenmerix.Web.Query.Building
 							strategy,
 							new InputsEqualityComparer(ParametersComparer),
 							null,
-							feedOptions: AsyncOperatorFeedOptions.None,
-							file: meta.FileName,line: meta.LineNumber)));
+							options: AsyncOperatorFeedOptions.None,
+							fileName: meta.FileName,lineNumber: meta.LineNumber)));
 
 			// Mutators are applied last, on the finished feed, so they see the paginated
 			// collection rather than individual pages.

@@ -66,7 +66,7 @@ namespace velneNex.Fenmerix.Web.Query.Collections
 			return _manualTrigger
 				.Merge(trigger)
 				.ObserveOn(_scheduler)
-				.SkipWhileSelectMany(_ => SubscribeToNextPage().FirstAsync(), startSelect: false)
+				.SkipWhileSelectMany(_ => SubscribeToNextPage().FirstAsync(), includePending: false)
 				.TakeWhile(pageCount => pageCount != 0)
 				.Retry(TimeSpan.FromSeconds(1), _scheduler)
 				.Subscribe(

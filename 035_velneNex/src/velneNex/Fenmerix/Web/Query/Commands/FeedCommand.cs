@@ -433,7 +433,7 @@ namespace velneNex.Fenmerix.Web.Query.Commands
 					var translatedResponse = await interpreter.Interpret<TResult>(
 						ct,
 						responseToInterpret,
-						(ct2, response) => DefaultParsingInterpreter.Instance.Interpret<TResult>(ct2, response));
+						(ct2, response) => DefaultParsingInterpreter.Instance.Interpret<TResult>(ct2, response, null));
 					// An error reported here does not stop the result below from also being
 					// reported.
 					if (translatedResponse.Exception != null)
@@ -600,7 +600,7 @@ namespace velneNex.Fenmerix.Web.Query.Commands
 				return _cacheServiceImplementation.GetStream(key);
 			}
 
-			IAsyncValue<Unit> ICacheService.AddStreamAsync(string key, Stream stream, TimeSpan timeToLive, params CacheMetadata[] metadata)
+			IAsyncValue<Unit> ICacheService.AddStreamAsync(string key, Stream stream, TimeSpan timeToLive, CacheMetadata[] metadata)
 			{
 				LastStoreStreamKey = key;
 				return _cacheServiceImplementation.AddStreamAsync(key, stream, timeToLive, metadata);

@@ -7,7 +7,6 @@ using velneNex.Fenmerix.Patterns.Feeds.Mutators;
 using System.Collections.Immutable;
 using Uno.Extensions;
 using Uno.Threading;
-using Uno.Threading.Tasks;
 using System;
 using System.Linq;
 using System.Reactive;

@@ -8,10 +8,8 @@ using System.Collections;
 using System.Collections.Generic;
 using Uno;
 using Uno.Collections;
-using Uno.Diagnostics.Eventing;
 using Fenmerix.Patterns.Laziness;
 using SystemCollectionsImmutable = System.Collections.Immutable;
-using Uno.Core.Equality;
 
 namespace velneNex.Fenmerix.Patterns.Feeds.Collections.Facades.Differential
 {
