@@ -14,7 +14,6 @@ namespace velneNex.Fenmerix.Presentation.ActiveCommands
 	using velneNex.Fenmerix.Concurrency;
 	using velneNex.Fenmerix.Extensions;
 	using velneNex.Fenmerix.Observables;
-	using velneNex.Fenmerix.Reactive;
 
 	/// <summary>
 	/// A command whose can-execute state combines the group state, the repeat permission and the

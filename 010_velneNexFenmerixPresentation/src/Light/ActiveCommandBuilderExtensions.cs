@@ -7,11 +7,9 @@ namespace velneNex.Fenmerix.Presentation.Light
 	using Uno;
 	using Uno.Extensions;
 	using Uno.Logging;
-	using velneNex.Fenmerix.Presentation.Progress;
 	using Uno.Threading;
 	using Uno.Threading.Messaging;
 	using velneNex.Fenmerix.Presentation.ActiveCommands;
-	using velneNex.Fenmerix.Reactive;
 	using System.Reactive.Disposables;
     using System.Reactive.Threading.Tasks;
     using System.Reactive.Linq;

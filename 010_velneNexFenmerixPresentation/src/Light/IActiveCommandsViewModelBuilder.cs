@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using velneNex.Fenmerix.Binding;
-using velneNex.Fenmerix.Binding.Directives;
 using Uno;
 
 namespace velneNex.Fenmerix.Presentation.Light

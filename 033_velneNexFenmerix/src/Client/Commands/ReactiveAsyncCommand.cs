@@ -10,7 +10,6 @@ using System.Reactive.PlatformServices;
 using Uno.Extensions;
 using Uno.Logging;
 using Uno.Threading;
-using velneNex.Fenmerix.Reactive;
 using velneNex.Fenmerix.Events;
 using System.Linq;
 using velneNex.Fenmerix.Concurrency;

@@ -5,7 +5,6 @@ using System.Reactive.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Microsoft.Extensions.Logging;
-using velneNex.Fenmerix.Reactive;
 using Windows.UI.Xaml;
 using Uno;
 using TimeSpan = System.TimeSpan;

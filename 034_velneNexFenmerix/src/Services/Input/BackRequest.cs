@@ -2,7 +2,6 @@ using System;
 using System.Reactive.Subjects;
 using System.Runtime.CompilerServices;
 using System.Threading;
-using velneNex.Fenmerix.Utils;
 
 namespace velneNex.Fenmerix.Services.Input
 {

@@ -6,7 +6,6 @@ using Windows.UI.Core;
 using velneNex.Fenmerix.Services.Input;
 using Windows.UI.Xaml;
 using Uno.UI.ViewManagement;
-using Fenmerix.Extensions;
 
 namespace velneNex.Fenmerix.Services.Input
 {

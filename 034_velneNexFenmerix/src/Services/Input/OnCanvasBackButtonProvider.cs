@@ -9,9 +9,7 @@ using Uno.Foundation.Extensibility;
 using Uno.Logging;
 using Uno.Extensions;
 using Windows.UI.Core;
-using velneNex.Fenmerix.Extensions.Linq;
 using velneNex.Fenmerix.Services.Input;
-using velneNex.Fenmerix.Services.Locator;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Input;
 

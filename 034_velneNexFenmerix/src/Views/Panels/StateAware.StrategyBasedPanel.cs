@@ -1,7 +1,6 @@
 using velneNex.Fenmerix.Concurrency;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Presentation.PageState;
-using velneNex.Fenmerix.Presentation.PageState.Abstract;
 using velneNex.Fenmerix.Views.Extensions;
 using velneNex.Fenmerix.Views.Panels.Strategies;
 using System;

@@ -10,6 +10,7 @@ using Windows.UI.Xaml.Data;
 using velneNex.Fenmerix.Presentation.Messaging.Show;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Controls.Primitives;
+using ToggleButton = Windows.UI.Xaml.Controls.Primitives.ToggleButton;
 
 namespace velneNex.Fenmerix.Views.Messaging.Show
 {
