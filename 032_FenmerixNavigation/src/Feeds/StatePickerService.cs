@@ -47,15 +47,15 @@ namespace Fenmerix.Navigation.Feeds
 
 			public override IScheduler Scheduler => ((IState)_originalState).Scheduler;
 
-			protected override Feed<T> CreateGetFeed(string name)
+			protected internal override Feed<T> CreateGetFeed(string name)
 				=> _originalState.Get;
 
-			protected override Task<Option<T>> GetValue(CancellationToken ct)
+			protected internal override Task<Option<T>> GetValue(CancellationToken ct)
 				=> _originalState.GetValue(ct);
 
 			protected override IEqualityComparer<T> Comparer => _originalState.Comparer;
 
-			protected override async Task<Func<Option<T>>> Update<TParam>(CancellationToken ct, IFeedNotification notification, TParam param, FuncAsync<Option<T>, TParam, Option<T>> updateSelector)
+			protected internal override async Task<Func<Option<T>>> Update<TParam>(CancellationToken ct, IFeedNotification notification, TParam param, FuncAsync<Option<T>, TParam, Option<T>> updateSelector)
 			{
 				using (await _lock.LockAsync(ct))
 				{
@@ -85,7 +85,7 @@ namespace Fenmerix.Navigation.Feeds
 			/// <summary>
 			/// Same flow as the async overload, for a synchronous selector.
 			/// </summary>
-			protected override async Task<Func<Option<T>>> Update<TParam>(CancellationToken ct, IFeedNotification notification, TParam param, Func<Option<T>, TParam, Option<T>> updateSelector)
+			protected internal override async Task<Func<Option<T>>> Update<TParam>(CancellationToken ct, IFeedNotification notification, TParam param, Func<Option<T>, TParam, Option<T>> updateSelector)
 			{
 				using (await _lock.LockAsync(ct))
 				{

@@ -45,7 +45,7 @@ namespace Fenmerix.Navigation.Presentation
 		}
 
 		#region (Override implementations
-		async Task<Option<TValue>> IPickerService.Pick<TValue>(CancellationToken ct, Func<CancellationToken, TValue, Task> selectionAction, Func<CancellationToken, Task> cancellationAction, params KeyValuePair<string, object>[] firstNavigationParameters)
+		async Task<Option<TValue>> IPickerService.Pick<TValue>(CancellationToken ct, Func<CancellationToken, TValue, Task> selectionAction, Func<CancellationToken, Task> cancellationAction, KeyValuePair<string, object>[] firstNavigationParameters)
 		{
 			if (!_registrations.TryGetValue(typeof(TValue), out Registration registration))
 			{

@@ -1,7 +1,6 @@
 using System;
 using System.Threading;
 using System.Threading.Tasks;
-using velneNex.Fenmerix.Exceptions;
 
 namespace Fenmerix.Navigation.Presentation
 {

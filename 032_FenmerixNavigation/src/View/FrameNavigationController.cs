@@ -22,6 +22,7 @@ using Windows.UI.Xaml.Navigation;
 using Uno.Extensions;
 using Uno.Logging;
 using IScheduler = System.Reactive.Concurrency.IScheduler;
+using IViewModelFactory = Fenmerix.Navigation.Presentation.IViewModelFactory;
 
 namespace Fenmerix.Navigation.View
 {

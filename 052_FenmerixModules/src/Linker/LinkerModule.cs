@@ -10,9 +10,8 @@ using System.Reactive.Disposables;
 using velneNex.Fenmerix.Patterns.IoC;
 using velneNex.Fenmerix.Concurrency;
 using velneNex.Fenmerix.Services.Diagnostics;
-using Uno.SmartTypeConverter;
-using Uno.Serialization.Json.Converters;
 using Fenmerix.Modules.Base;
+using Container = velneNex.Fenmerix.Patterns.IoC.Container;
 
 namespace Fenmerix.Modules.Linker
 {
@@ -40,16 +39,16 @@ namespace Fenmerix.Modules.Linker
             ThreadPoolScheduler.Instance.ToString();
 
             new CurrentPlatformEnlightenmentProvider()
-                .GetService<IScheduler>();
+                .GetService<IScheduler>(Array.Empty<object>());
 
             EnlightenmentProvider.EnsureLoaded();
             TaskPoolScheduler.Default.ToString();
             // The observable is never subscribed, so nothing is produced or scheduled.
-            Observable.Range(1, 10, Schedulers.Default);
+            Observable.Range(1, 10, velneNex.Fenmerix.Concurrency.Schedulers.Default);
 
             // Both constructor overloads are referenced so each survives linking.
-            new ScheduledItem<TimeSpan>(null, null, null, TimeSpan.Zero);
-            new ScheduledItem<TimeSpan>(null, null, null, TimeSpan.Zero, null);
+            new ScheduledItem<TimeSpan, object>(null, null, null, TimeSpan.Zero);
+            new ScheduledItem<TimeSpan, object>(null, null, null, TimeSpan.Zero, null);
 
             new Int32Converter();
             new DoubleConverter();

@@ -24,6 +24,7 @@ using Android.Graphics;
 using Android.Views;
 using Uno.Extensions;
 using Window = Windows.UI.Xaml.Window;
+using IViewModelFactory = Fenmerix.Navigation.Presentation.IViewModelFactory;
 
 namespace Fenmerix.Modules.Application
 {

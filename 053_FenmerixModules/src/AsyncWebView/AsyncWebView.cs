@@ -9,7 +9,7 @@ namespace Fenmerix.Modules.AsyncWebView
 		{
 			// Both providers are lambdas, so the container is resolved on each call rather than
 			// once at startup.
-			Web.WebView.AsyncWebView.IsNetworkAvailableSourceProvider = () => container.Resolve<Environment.Network.INetworkService>().GetAndObserveIsNetworkAvailable();
+			Web.WebView.AsyncWebView.IsNetworkAvailableSourceProvider = () => container.Resolve<global::Fenmerix.Environment.Network.INetworkService>().GetAndObserveIsNetworkAvailable();
 			Web.WebView.AsyncWebView.EmbeddedBrowserService = () => container.Resolve<Web.Browser.IEmbeddedBrowserService>();
 		}
 	}

@@ -16,11 +16,11 @@ namespace Fenmerix.Modules.ViewState
 		{
 			// Activity sources are lambdas so the tracker is resolved lazily, when the service
 			// subscribes.
-			container.Register<Environment.ApplicationViewState.IApplicationViewStateService>(c =>
+			container.Register<global::Fenmerix.Environment.ApplicationViewState.IApplicationViewStateService>(c =>
 				RegisterViewStates(
-					new Environment.ApplicationViewState.ApplicationViewStateService(
-						() => c.Resolve<Environment.ActivityTracker.IActivityTracker>().GetAndObserveCurrentActivity(),
-						() => c.Resolve<Environment.ActivityTracker.IActivityTracker>().ObservePause(),
+					new global::Fenmerix.Environment.ApplicationViewState.ApplicationViewStateService(
+						() => c.Resolve<global::Fenmerix.Environment.ActivityTracker.IActivityTracker>().GetAndObserveCurrentActivity(),
+						() => c.Resolve<global::Fenmerix.Environment.ActivityTracker.IActivityTracker>().ObservePause(),
 						c.ResolveNamed<System.Reactive.Concurrency.IScheduler>("DispatcherHigh")
 						)));
 		}
@@ -29,7 +29,7 @@ namespace Fenmerix.Modules.ViewState
 		/// Default has no constraint. Medium reuses both thresholds, so a width of exactly 610 or
 		/// 1024 meets two states' bounds; which wins depends on the service's inclusivity rules.
 		/// </summary>
-		public static Environment.ApplicationViewState.IApplicationViewStateService RegisterViewStates(Environment.ApplicationViewState.IApplicationViewStateService service)
+		public static global::Fenmerix.Environment.ApplicationViewState.IApplicationViewStateService RegisterViewStates(global::Fenmerix.Environment.ApplicationViewState.IApplicationViewStateService service)
 		{
 			return service
 				.RegisterViewState(ViewStates.Default, builder => { })

@@ -34,7 +34,7 @@ namespace Fenmerix.Navigation.Presentation.Multi
 		/// </summary>
 		IObservable<INavigationController> GetAndObserveActiveController();
 
-		IObservable<(Type activeControllerViewModel, INavigationController controller)> GetAndObserveActiveControllerAndViewModel();
+		IObservable<(Type viewModel, INavigationController controller)> GetAndObserveActiveControllerAndViewModel();
 
 		/// <summary>
 		/// Emits whether the tab for TViewModel is active, starting with its current state.

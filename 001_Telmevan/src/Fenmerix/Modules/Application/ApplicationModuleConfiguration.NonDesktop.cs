@@ -442,8 +442,8 @@ namespace Fenmerix.Modules.Application
 			// the same controller, which is resolved again on each call.
 			container.Register<IPickerService>(c => new InPlacePickerService(
 				navigationController: c.Resolve<IMultiNavigationController>(),
-				createPickerAsync: (ct, navigationRequest) => c.Resolve<IMultiNavigationController>().ShowModalAsync(ct, NavigationModule.Registrations, navigationRequest),
-				closeAsync: (ct, _) => c.Resolve<IMultiNavigationController>().CloseModal(ct)
+				displayAction: (ct, navigationRequest) => c.Resolve<IMultiNavigationController>().ShowModalAsync(ct, NavigationModule.Registrations, navigationRequest),
+				restoreAction: (ct, _) => c.Resolve<IMultiNavigationController>().CloseModal(ct)
 			));
 
 			PickerModuleConfiguration.RegisterPickers(container);

@@ -4,7 +4,7 @@ using Windows.UI.Xaml.Navigation;
 
 namespace velneNex.Fenmerix.Extensions
 {
-	public static class ViewPresenterExtensions
+	public static partial class ViewPresenterExtensions
 	{
 		/// <summary>
 		/// Sets the transition on the same presenter and returns it, so calls can be chained.
