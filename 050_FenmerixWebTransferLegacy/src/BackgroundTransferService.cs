@@ -285,7 +285,7 @@ namespace Fenmerix.Web.Transfer.Legacy
 			cursor.MoveToFirst();
 
 			var transferItems = new List<IBackgroundTransferItemInternal>();
-			var items = await _dataPersister.Load(ct);
+			var items = (await _dataPersister.Load(ct)).Value;
 			// Ids are matched without regard to case, and ToDictionary throws if two persisted
 			// records share an id under that comparison.
 			var persistedStorage = items.Safe().ToDictionary(k => k.Id, k => k, StringComparer.OrdinalIgnoreCase);
