@@ -1,5 +1,6 @@
 using System;
 using System.Reactive.Concurrency;
+using System.Collections.Immutable;
 using System.Reactive.Disposables;
 using Uno;
 using Uno.Collections;
@@ -7,7 +8,6 @@ using velneNex.Fenmerix.Diagnostics.Eventing;
 using Uno.Logging;
 using Uno.Threading;
 using Uno.Extensions;
-using LogExtensions = Uno.Extensions.LogExtensions;
 using velneNex.Fenmerix.Extensions;
 
 namespace velneNex.Fenmerix.Concurrency
@@ -66,7 +66,7 @@ namespace velneNex.Fenmerix.Concurrency
 			// The update returns the queue as it was before the add; only the caller that turned
 			// an empty queue into a non-empty one schedules the Runner, so one drain is pending
 			// per batch.
-			if (Uno.Transactional.Update(ref _queue, a, (q, a2) => Tuple.Create(q.Add(a2), q)).Data.Length == 0)
+			if (Uno.Transactional.Update(ref _queue, a, (q, a2) => Tuple.Create(q.Add(a2), q)).Data.Count == 0)
 			{
 				_target.Schedule(Runner);
 			}
@@ -122,6 +122,9 @@ namespace velneNex.Fenmerix.Concurrency
 		{
 			return ScheduleCore(state, dueTime, action.AsCoreScheduledAction());
 		}
+
+		public IDisposable Schedule<TState>(TState state, DateTimeOffset dueTime, Func<IScheduler, TState, IDisposable> action)
+			=> ScheduleCore(state, dueTime, action.AsCoreScheduledAction());
 
 		public IScheduler Inner { get { return _target; } }
 	}

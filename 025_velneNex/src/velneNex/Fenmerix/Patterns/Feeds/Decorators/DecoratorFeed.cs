@@ -1,4 +1,3 @@
-using Fenmerix.Diagnostics.Eventing;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
 using System;
 using System.Collections.Generic;
@@ -17,7 +16,6 @@ using Uno.Threading;
 using Fenmerix.Patterns.Laziness;
 using System.Diagnostics.Contracts;
 using Fenmerix.Feeds;
-using Fenmerix.Feeds.Decorators;
 
 namespace velneNex.Fenmerix.Patterns.Feeds.Decorators
 {

@@ -1,4 +1,3 @@
-using Fenmerix.Diagnostics.Eventing;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
 using System.Reactive;
 using System.Reactive.Concurrency;
@@ -15,7 +14,6 @@ using Uno.Threading;
 using Fenmerix.Patterns.Laziness;
 using System.Diagnostics.Contracts;
 using Fenmerix.Feeds;
-using Fenmerix.Feeds.Decorators;
 
 namespace velneNex.Fenmerix.Patterns.Feeds.Decorators
 {
