@@ -9,7 +9,6 @@ using System.Collections.Immutable;
 using System.Reactive;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
-using Fenmerix.Persistence;
 
 namespace Fenmerix.Web.Transfer
 {

@@ -1,6 +1,5 @@
 namespace Fenmerix.Web.Transfer
 {
-	using Fenmerix.Reactive;
 	using System;
 	using System.Collections.Immutable;
 	using System.Threading;

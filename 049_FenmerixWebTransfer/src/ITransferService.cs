@@ -4,7 +4,6 @@ namespace Fenmerix.Web.Transfer
 	using System.Collections.Immutable;
 	using System.Threading;
 	using System.Threading.Tasks;
-	using Fenmerix.Reactive;
 
 	/// <summary>
 	/// Entry point for queuing transfers. TryEnqueue returns null instead of throwing when no

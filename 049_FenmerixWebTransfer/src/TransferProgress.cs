@@ -238,6 +238,13 @@ namespace Fenmerix.Web.Transfer
 		}
 
 		/// <summary>
+		/// Create a TransferProgress for a completed download of which only the bytes downloaded
+		/// may be known (-1 when they are not either).
+		/// </summary>
+		public static TransferProgress CreateCompleted(long downloaded)
+			=> CreateCompleted(-1, null, downloaded);
+
+		/// <summary>
 		/// Create a TransferProgress for a cancelled transfer.
 		/// </summary>
 		/// <returns>The TransferProgress to be used when a transfer is cancelled.</returns>

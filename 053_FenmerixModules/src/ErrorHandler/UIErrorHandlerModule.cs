@@ -15,7 +15,7 @@ namespace Fenmerix.Modules.ErrorHandler
 	{
 		public static void Initialize(Container container)
 		{
-			Application.Current.UnhandledException += (s, e) =>
+			Windows.UI.Xaml.Application.Current.UnhandledException += (s, e) =>
 			{
 				// The handler is resolved on every error, so a later registration takes effect;
 				// the exception is marked handled whether a handler exists or not.

@@ -28,7 +28,7 @@ namespace Fenmerix.Modules.PageState
 			s.Init<PageState>(() => container.Resolve<IStateService<PageState>>().ObserveState(), container.ResolveNamed<IScheduler>("DispatcherNormal"), null);
 			// The resource is stored under the "pageState" key, so XAML bindings find it by that
 			// name.
-			Application.Current.Resources["pageState"] = s;
+			Windows.UI.Xaml.Application.Current.Resources["pageState"] = s;
 
 			RegisterResources(container);
 		}

@@ -33,14 +33,14 @@ namespace Fenmerix.Modules.Resources
 				return resourceService;
 			});
 
-			RegisterResourcesCore(container, Application.Current.Resources);
+			RegisterResourcesCore(container, Windows.UI.Xaml.Application.Current.Resources);
 			// Resources are registered before the helper receives the service, and the
 			// EnumToString converter resolves it lazily on each lookup.
 			ResourceHelper.ResourcesService = container.Resolve<IResourcesService>();
 
 			var registry = new ResourceRegistry();
 			// Lookups read the live application dictionary, so keys added later are still found.
-			registry.RegisteLookup(key => Application.Current.Resources.UnoGetValueOrDefault(key));
+			registry.RegisteLookup(key => Windows.UI.Xaml.Application.Current.Resources.UnoGetValueOrDefault(key));
 			ResourceHelper.Registry = registry;
 			container.Register<IReflectionExtensions>(c => new DefaultReflectionExtensions());
 		}
@@ -50,7 +50,7 @@ namespace Fenmerix.Modules.Resources
 			resources.Add("EnumToString", new FromEnumToStringConverter(key => container.Resolve<IResourcesService>().Get(key)));
 			// App-specific resources are added before the computed keys; Add throws if a hook has
 			// already added one of the same keys.
-			RegisterResources?.Invoke(container, Application.Current.Resources);
+			RegisterResources?.Invoke(container, Windows.UI.Xaml.Application.Current.Resources);
 
 			var screenSize = Window.Current.Bounds;
 			var statusBarHeight = Windows.UI.ViewManagement.StatusBar.GetForCurrentView().OccludedRect.Height;

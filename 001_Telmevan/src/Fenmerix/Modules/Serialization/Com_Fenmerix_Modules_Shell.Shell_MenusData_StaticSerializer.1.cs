@@ -3,10 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Runtime.CompilerServices;
-using Uno.Core.Comparison;
 using Uno.Extensions;
 using Uno.Serialization.Json;
-using Uno.Serialization.Json.Infra;
 using Telmevan.Corporate.Client;
 namespace Fenmerix.Modules.Serialization
 {

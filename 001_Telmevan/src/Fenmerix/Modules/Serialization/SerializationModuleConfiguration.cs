@@ -7,7 +7,6 @@ using Uno.Extensions;
 using Uno.Foundation.Extensibility;
 using Uno.Serialization;
 using Uno.Serialization.Json;
-using Uno.Serialization.Stubs;
 
 namespace Fenmerix.Modules.Serialization
 {

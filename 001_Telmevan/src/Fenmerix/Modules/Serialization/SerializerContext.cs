@@ -8,13 +8,10 @@ using Uno;
 using Uno.Extensions;
 using Uno.Foundation.Interop;
 using Uno.Serialization;
-using Uno.Serialization.Internal;
 using Uno.Serialization.Json;
-using Uno.Serialization.Runtime;
 using Telmevan.Corporate;
 using Telmevan.Corporate.Business;
 using Telmevan.Corporate.Client;
-using Telmevan.Corporate.Server;
 
 #pragma warning disable IDE1006 // Naming Styles
 #pragma warning disable IDE0079 // Remove unnecessary suppression

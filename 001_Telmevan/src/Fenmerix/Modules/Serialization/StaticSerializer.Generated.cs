@@ -1,6 +1,5 @@
 using System;
 using Uno.Serialization.Json;
-using Fenmerix.Foundation.Collections.Generic;
 using System.Globalization;
 using System.CodeDom.Compiler;
 namespace Fenmerix.Modules.Serialization

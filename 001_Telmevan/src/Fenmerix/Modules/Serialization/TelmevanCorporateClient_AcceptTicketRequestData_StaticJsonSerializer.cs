@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Numerics;
 using Uno.Extensions;
 using Uno.Serialization.Json;
-using Uno.UserRuntime;
 using Windows.Foundation;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Media.Imaging;

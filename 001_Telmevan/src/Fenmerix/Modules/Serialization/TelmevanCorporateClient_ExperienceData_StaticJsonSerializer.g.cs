@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.CodeDom.Compiler;
 using Uno.Serialization.Json;
 using Uno.Extensions;
-using Uno.Extensions.Serialization;
 
 namespace Fenmerix.Modules.Serialization
 {

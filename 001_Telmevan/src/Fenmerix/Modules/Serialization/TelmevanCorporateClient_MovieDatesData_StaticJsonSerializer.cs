@@ -6,7 +6,6 @@ using System.CodeDom.Compiler;
 using Uno.Extensions;
 using Uno.Serialization;
 using Uno.Serialization.Json;
-using Uno.Converters;
 
 namespace Fenmerix.Modules.Serialization
 {

@@ -9,7 +9,6 @@ using Uno.Extensions;
 using Uno.Foundation.Interop;
 using Uno.Serialization;
 using Uno.Serialization.Json;
-using Uno.Mvvm.Converters;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Controls.Primitives;

@@ -5,7 +5,6 @@ namespace Fenmerix.Modules.Serialization
     using System.Runtime.CompilerServices;
     using Windows.Foundation;
     using Windows.Foundation.Collections;
-    using Fenmerix.Modules.View;
     using Fenmerix.Modules;
     using Uno.Serialization;
     using Uno.Serialization.Json;

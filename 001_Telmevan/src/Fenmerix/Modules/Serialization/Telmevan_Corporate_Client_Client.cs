@@ -12,7 +12,6 @@ using Uno.Extensions;
 using Fenmerix.Modules.Serialization;
 using Uno.Serialization.Json;
 using Fenmerix.Feeds;
-using Fenmerix.Feeds.Utils;
 using Microsoft.Extensions.Logging;
 using System.Net.Http;
 
