@@ -1,0 +1,99 @@
+using System;
+using System.Collections.Generic;
+using System.Reactive.Concurrency;
+using System.Reactive.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using Fenmerix.Modules.Core;
+using Fenmerix.Modules.ErrorHandler;
+using velneNex.Fenmerix.Patterns.IoC;
+using velneNex.Fenmerix.Patterns.Persistence;
+using Xunit;
+
+namespace Telmevan.Corporate.Tests
+{
+	public class ModulesNavigationTests
+	{
+		[Fact]
+		public void Core_phase_runs_its_modules_around_the_core_registrations()
+		{
+			var container = new Container();
+			IScheduler backgroundSeenByLateModule = null;
+
+			CoreModule.Before = new (string, Action<Container>)[] { ("ErrorHandlerModule", ErrorHandlerModule.Initialize) };
+			CoreModule.After = new (string, Action<Container>)[] { ("Late", c => backgroundSeenByLateModule = c.ResolveNamed<IScheduler>("GenericBackgroundProcessing")) };
+			try
+			{
+				CoreModule.Initialize(container);
+			}
+			finally
+			{
+				CoreModule.Before = null;
+				CoreModule.After = null;
+			}
+
+			Assert.NotNull(backgroundSeenByLateModule);
+			Assert.Same(backgroundSeenByLateModule, container.ResolveNamed<IScheduler>("ApplicationInitialization"));
+			Assert.NotNull(container.Resolve<Action<Exception>>());
+		}
+
+		[Fact]
+		public void A_registration_is_created_once_and_a_later_one_replaces_it()
+		{
+			var container = new Container();
+			var created = 0;
+			container.Register<IComparer<int>>(c => { created++; return Comparer<int>.Default; });
+
+			Assert.Same(container.Resolve<IComparer<int>>(), container.GetInstance<IComparer<int>>());
+			Assert.Equal(1, created);
+
+			var replacement = Comparer<int>.Create((a, b) => b.CompareTo(a));
+			container.Register<IComparer<int>>(c => replacement);
+
+			Assert.Same(replacement, container.Resolve<IComparer<int>>());
+			Assert.Null(container.Resolve<IComparer<string>>());
+		}
+
+		[Fact]
+		public async Task Migration_moves_the_old_value_to_the_new_store_and_cleans_the_old_one()
+		{
+			var oldStore = new MemoryDataPersister<string>();
+			var newStore = new MemoryDataPersister<int>();
+			await oldStore.Update(CancellationToken.None, context => context.Commit("42"));
+
+			var migrated = new SimpleMigrationDataPersister<string, int>(
+				() => oldStore,
+				() => newStore,
+				int.Parse,
+				context => context.Commit(context.GetReadValueOrDefault() + " migrated"));
+
+			Assert.Equal(42, (await migrated.Load(CancellationToken.None)).Value);
+			Assert.Equal(42, (await newStore.Load(CancellationToken.None)).Value);
+			Assert.Equal("42 migrated", (await oldStore.Load(CancellationToken.None)).Value);
+
+			// Once the new store holds a value, the old one is no longer read.
+			await oldStore.Update(CancellationToken.None, context => context.Commit("7"));
+			Assert.Equal(42, (await migrated.Load(CancellationToken.None)).Value);
+		}
+
+		[Fact]
+		public async Task Observable_persister_gives_the_stored_value_then_each_change()
+		{
+			var store = new MemoryDataPersister<int>();
+			await store.Update(CancellationToken.None, context => context.Commit(1));
+			var persister = store.ToObservablePersister(Scheduler.Immediate);
+
+			var seen = new List<int>();
+			using (persister.GetAndObserve().Subscribe(result => seen.Add(result.Value)))
+			{
+				var unchanged = await persister.Update(CancellationToken.None, context => context.Commit(1));
+				var changed = await persister.Update(CancellationToken.None, context => context.Commit(context.GetReadValueOrDefault() + 1));
+
+				Assert.False(unchanged.IsUpdated);
+				Assert.True(changed.IsUpdated);
+			}
+
+			Assert.Equal(new[] { 1, 2 }, seen);
+		}
+	}
+}
