@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using Android.Content;
 using Microsoft.Extensions.Logging;
 using Uno;
+using Uno.Extensions;
 using Uno.Logging;
 
 namespace Fenmerix.Location.MapService
