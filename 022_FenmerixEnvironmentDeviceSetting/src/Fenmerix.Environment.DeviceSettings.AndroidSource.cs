@@ -30,7 +30,7 @@ public class DeviceSettingsService : IDeviceSettingsService
         try
         {
             // Open the settings of the app that is currently running
-            Intent intent = new();
+            Android.Content.Intent intent = new();
             intent.SetAction("android.settings.APPLICATION_DETAILS_SETTINGS");
 #pragma warning disable CA1416 // 'Android.Net.Uri.FromParts(string, string, string)' is unsupported on: 'ios', 'maccatalyst', 'tvos'
             // The "package" scheme with this app's package name makes the details page show this
@@ -46,7 +46,7 @@ public class DeviceSettingsService : IDeviceSettingsService
         catch (ActivityNotFoundException)
         {
             // Open information about all applications in general
-            Intent intent = new("android.settings.MANAGE_APPLICATIONS_SETTINGS");
+            Android.Content.Intent intent = new("android.settings.MANAGE_APPLICATIONS_SETTINGS");
             // The default category lets the system resolve this as an implicit intent; if no
             // activity matches, the exception propagates to the caller.
             intent.AddCategory("android.intent.category.DEFAULT");

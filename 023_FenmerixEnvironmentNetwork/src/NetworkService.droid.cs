@@ -97,7 +97,7 @@ namespace Fenmerix.Environment.Network
 				_onNetworkStatusChanged = onNetworkStatusChanged;
 			}
 
-			public override void OnReceive(Context context, Intent intent)
+			public override void OnReceive(Context context, Android.Content.Intent intent)
 			{
 				// A receiver can get other intents, so anything but a connectivity change is
 				// ignored.

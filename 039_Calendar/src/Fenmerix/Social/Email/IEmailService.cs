@@ -1,0 +1,9 @@
+namespace Fenmerix.Social.Email
+{
+	/// <summary>
+	/// Writes e-mails through the mail application of the device.
+	/// </summary>
+	public interface IEmailService
+	{
+	}
+}
