@@ -37,6 +37,18 @@ namespace Fenmerix.Notifications.Toast
 		}
 
 		/// <summary>
+		/// This library brings no XAML of its own, so it has no default style and no resource
+		/// dictionary to register.
+		/// </summary>
+		public static void RegisterDefaultStyles()
+		{
+		}
+
+		public static void RegisterResourceDictionariesBySource()
+		{
+		}
+
+		/// <summary>
 		/// Gets the resource with the given name.
 		/// </summary>
 		/// <param name="name">The name of the resource.</param>

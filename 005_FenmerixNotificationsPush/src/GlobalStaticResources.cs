@@ -26,6 +26,18 @@ namespace Fenmerix.Notifications.Push
 			AddResolver(global::Uno.UI.Toolkit.GlobalStaticResources.FindResource);
 		}
 
+		/// <summary>
+		/// This library brings no XAML of its own, so it has no default style and no resource
+		/// dictionary to register.
+		/// </summary>
+		public static void RegisterDefaultStyles()
+		{
+		}
+
+		public static void RegisterResourceDictionariesBySource()
+		{
+		}
+
 		public static object FindResource(string name)
 		{
 			// Providers are asked in registration order, so a name defined in both libraries

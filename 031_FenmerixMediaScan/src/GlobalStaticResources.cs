@@ -30,6 +30,18 @@ namespace Fenmerix.Media.Scan
         }
 
         /// <summary>
+        /// This library brings no XAML of its own, so it has no default style and no resource
+        /// dictionary to register.
+        /// </summary>
+        public static void RegisterDefaultStyles()
+        {
+        }
+
+        public static void RegisterResourceDictionariesBySource()
+        {
+        }
+
+        /// <summary>
         /// Resolvers are tried in the order added; the first non-null result wins, and null means
         /// no resolver found the name.
         /// </summary>
