@@ -32,7 +32,7 @@ namespace Fenmerix.Social.Review
 		public async Task TrackApplicationLaunched(CancellationToken ct)
 		{
 			// The level check keeps the message from being built when debug logging is off.
-			if (this.Log().IsEnabled(Microsoft.Extensions.Logging.LogLevel.Debug))
+			if (this.Log().IsEnabled(global::Microsoft.Extensions.Logging.LogLevel.Debug))
 			{
 				this.Log().Debug("Tracking the application launch.");
 			}
@@ -50,7 +50,7 @@ namespace Fenmerix.Social.Review
 				}
 			});
 
-			if (this.Log().IsEnabled(Microsoft.Extensions.Logging.LogLevel.Information))
+			if (this.Log().IsEnabled(global::Microsoft.Extensions.Logging.LogLevel.Information))
 			{
 				this.Log().Info("The application was launched.");
 			}
