@@ -41,7 +41,7 @@ namespace Fenmerix.Media.Scan
         /// <param name="view">The view from which the lifecycle must be observed.</param>    
         /// <returns>An observable sequence representing the state of the activity.</returns>    
         public static IObservable<ActivityStateChanged> ObserveActivityLifeCycle(
-            this View view)
+            this Android.Views.View view)
         {
             // Warning: We assume that 'Context' doesn't change during the lifetime of the view    
             //          this might not be true.    
