@@ -27,8 +27,13 @@ namespace Android.App
 		private Result _resultCode = Result.Canceled;
 		private Intent _resultData;
 
-		public Activity() { }
-		protected Activity(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+		private static long s_instanceCount;
+
+		public Activity() { System.Threading.Interlocked.Increment(ref s_instanceCount); }
+		protected Activity(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { System.Threading.Interlocked.Increment(ref s_instanceCount); }
+
+		// The number of activities made in this process.
+		public static long InstanceCount => System.Threading.Interlocked.Read(ref s_instanceCount);
 
 		public virtual Android.Content.Intent Intent { get; set; }
 
@@ -111,6 +116,18 @@ namespace Android.App
 		public virtual void FinishAffinity() => Finish();
 
 		public virtual void OnBackPressed() => Finish();
+
+		// The app's task goes behind the others: its top activity is paused and stopped, as when
+		// the user leaves the app.
+		public bool MoveTaskToBack(bool nonRoot)
+		{
+			if (IsResumed)
+			{
+				PerformPause();
+				PerformStop();
+			}
+			return true;
+		}
 
 		public virtual void RequestPermissions(string[] permissions, int requestCode)
 		{

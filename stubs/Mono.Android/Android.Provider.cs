@@ -91,6 +91,7 @@ namespace Android
 	{
 		public sealed partial class Permission : Java.Lang.Object
 		{
+			public const string AccessBackgroundLocation = "android.permission.ACCESS_BACKGROUND_LOCATION";
 			public const string AccessCoarseLocation = "android.permission.ACCESS_COARSE_LOCATION";
 			public const string AccessFineLocation = "android.permission.ACCESS_FINE_LOCATION";
 			public const string AccessNetworkState = "android.permission.ACCESS_NETWORK_STATE";

@@ -13,7 +13,6 @@ namespace Android.Runtime
 	public struct JValue
 	{
 		private readonly long _value;
-		private readonly object _reference;
 
 		public JValue(bool value) : this() { _value = value ? 1 : 0; }
 		public JValue(sbyte value) : this() { _value = value; }

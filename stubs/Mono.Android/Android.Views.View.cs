@@ -143,6 +143,9 @@ namespace Android.Views
 
 		public virtual void SetBackgroundColor(Android.Graphics.Color color) => Background = new Android.Graphics.Drawables.ColorDrawable(color);
 
+		// The app's drawable resources are not on this machine: the view keeps no background.
+		public virtual void SetBackgroundResource(int resid) => Background = null;
+
 		public void SetMinimumWidth(int minWidth) => MinimumWidth = minWidth;
 
 		public void SetMinimumHeight(int minHeight) => MinimumHeight = minHeight;

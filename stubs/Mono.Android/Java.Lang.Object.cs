@@ -149,6 +149,9 @@ namespace Java.Lang
 
 		public IntPtr Handle { get; protected set; }
 
+		// A plain object that carries a handle without becoming its peer.
+		internal static Object Carrying(IntPtr handle) => new Object { Handle = handle };
+
 		// The Java class and the .NET type at which a binding's calls turn from virtual to
 		// non-virtual. No VM: the class is IntPtr.Zero.
 		protected virtual IntPtr ThresholdClass => IntPtr.Zero;

@@ -35,6 +35,11 @@ namespace Java.Lang
 
 		public void PrintStackTrace() => Console.Error.WriteLine(ToString());
 
+		// Bindings hand an exception to Java as an object: the peer found for its handle, or a plain
+		// object that carries the same handle.
+		public static explicit operator Object(Throwable value)
+			=> value == null ? null : (JniPeers.Find(value.Handle) as Object) ?? Object.Carrying(value.Handle);
+
 		public void Dispose()
 		{
 			Dispose(true);

@@ -291,7 +291,7 @@ namespace Android.Gms.Location
 		public const int PriorityLowPower = 104;
 		public const int PriorityNoPower = 105;
 
-		private LocationRequest() { }
+		public LocationRequest() { }
 
 		public static LocationRequest Create() => new LocationRequest();
 

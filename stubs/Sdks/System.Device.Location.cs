@@ -115,6 +115,24 @@ namespace System.Device.Location
 
 		public override int GetHashCode() => Latitude.GetHashCode() ^ Longitude.GetHashCode();
 
+		// An Android location as a coordinate: what it has of altitude, accuracy, speed and bearing
+		// comes along, the rest is unknown.
+		public static explicit operator GeoCoordinate(global::Android.Locations.Location location)
+		{
+			if (location == null)
+			{
+				return null;
+			}
+			return new GeoCoordinate(
+				location.Latitude,
+				location.Longitude,
+				location.HasAltitude ? location.Altitude : double.NaN,
+				location.HasAccuracy ? location.Accuracy : double.NaN,
+				location.HasVerticalAccuracy ? location.VerticalAccuracyMeters : double.NaN,
+				location.HasSpeed ? location.Speed : double.NaN,
+				location.HasBearing ? location.Bearing : double.NaN);
+		}
+
 		public static bool operator ==(GeoCoordinate left, GeoCoordinate right) => ReferenceEquals(left, null) ? ReferenceEquals(right, null) : left.Equals(right);
 
 		public static bool operator !=(GeoCoordinate left, GeoCoordinate right) => !(left == right);
