@@ -13,7 +13,8 @@ using Com.Google.Android.Libraries.Mediaframework.Layeredvideo;
 using Com.Google.Android.Libraries.Mediaframework.Players;
 using Java.Lang;
 using Uno.Extensions;
-using Fenmerix.Media.MediaPlayer;
+using MediaElementState = Fenmerix.Media.MediaPlayer.MediaElementState;
+using VideoType = Fenmerix.Media.MediaPlayer.VideoType;
 using static Android.Content.Res.Resources;
 
 namespace velneNex.Fenmerix.Components.Media

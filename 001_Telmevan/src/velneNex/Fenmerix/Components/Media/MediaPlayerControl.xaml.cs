@@ -14,7 +14,8 @@ using Windows.UI.Xaml.Data;
 using Uno.Extensions;
 using Uno.Logging;
 using velneNex.Fenmerix.Components.Media;
-using Fenmerix.Media.MediaPlayer;
+using MediaElementState = Fenmerix.Media.MediaPlayer.MediaElementState;
+using VideoType = Fenmerix.Media.MediaPlayer.VideoType;
 using Uno.UI.Lottie;
 
 namespace velneNex.Fenmerix.Components.Media

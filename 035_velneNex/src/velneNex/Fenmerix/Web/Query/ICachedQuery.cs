@@ -3,7 +3,6 @@ using System.Reactive.Concurrency;
 using System.Reactive.Linq;
 using velneNex.Fenmerix.Patterns;
 using Uno;
-using Uno.Immutables;
 
 namespace velneNex.Fenmerix.Web.Query
 {

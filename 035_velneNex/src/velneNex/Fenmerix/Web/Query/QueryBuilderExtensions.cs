@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Uno.Arts.DSL;
 using Uno.Extensions;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns;
 using System.Reactive.Linq;
-using Uno.AsyncValue;
 using Uno;
 using Uno.Serialization;
 using System.Reactive.Disposables;

@@ -8,9 +8,7 @@ using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Web.Cache;
 using velneNex.Fenmerix.Web.Query.Cache;
 using Uno;
-using Uno.AsyncValue;
 using Uno.Collections;
-using Uno.Reactive;
 using Uno.Serialization;
 
 namespace velneNex.Fenmerix.Web.Query

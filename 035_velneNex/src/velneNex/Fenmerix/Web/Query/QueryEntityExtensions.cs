@@ -1,7 +1,5 @@
 using System;
 using Uno;
-using Uno.AsyncValue;
-using Uno.Reactive;
 
 namespace velneNex.Fenmerix.Web.Query
 {
