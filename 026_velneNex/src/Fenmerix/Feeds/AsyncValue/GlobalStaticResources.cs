@@ -54,6 +54,20 @@ namespace Fenmerix.Feeds.AsyncValue
             }
         }
 
+        /// <summary>
+        /// This library declares no default style of its own.
+        /// </summary>
+        public static void RegisterDefaultStyles()
+        {
+        }
+
+        /// <summary>
+        /// This library has no resource dictionary of its own to register.
+        /// </summary>
+        public static void RegisterResourceDictionariesBySource()
+        {
+        }
+
         private static List<Func<string, object>> _resolvers;
 
         /// <summary>
