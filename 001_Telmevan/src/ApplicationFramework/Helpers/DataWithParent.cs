@@ -34,5 +34,13 @@ namespace ApplicationFramework.Helpers
         public int GetKeyHashCode() => (Data as IKeyEquatable)?.GetKeyHashCode() ??
             (Data as IKeyEquatable<T>)?.GetKeyHashCode() ??
             Data?.GetHashCode() ?? 0;
+
+        /// <summary>
+        /// Compares the data the same way GetKeyHashCode hashes it: by key when the data has one,
+        /// else by equality.
+        /// </summary>
+        public bool KeyEquals(DataWithParent<T> other) => (Data as IKeyEquatable)?.KeyEquals(other == null ? default : other.Data) ??
+            (Data as IKeyEquatable<T>)?.KeyEquals(other == null ? default : other.Data) ??
+            Equals(Data, other == null ? default : other.Data);
     }
 }

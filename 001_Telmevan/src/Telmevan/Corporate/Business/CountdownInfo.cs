@@ -1,5 +1,4 @@
 using System;
-using velneNex.Telmevan.Fenmerix.Client;
 using velneNex.Fenmerix.Binding;
 using Uno;
 

@@ -1,5 +1,4 @@
 using Telmevan.Corporate.Client;
-using Telmevan.Corporate.Client.Extensions;
 using System;
 using System.Collections.Generic;
 using System.Collections.Immutable;
@@ -45,7 +44,7 @@ namespace Telmevan.Corporate.Business
 				menusData => new MenusList(menusData)
 			);
 
-		public Feed<(string SessionId, int LocationId), ImmutableList<ConcessionCategory>> ConcessionCategories => 
+		public Feed<(string menuCode, int menuID), ImmutableList<ConcessionCategory>> ConcessionCategories => 
 			_connectEndpoint()
 			.ConcessionCategories
 			.With(_authenticationService().ApplicationRequest)
@@ -57,7 +56,7 @@ namespace Telmevan.Corporate.Business
 				.ToImmutableList()
 			);
 
-		public Feed<(int MenuID, string MenuItemID, string ItemCategory), CategoryItems> CategoryItems => 
+		public Feed<(int locationId, string catCode, string menuCode), CategoryItems> CategoryItems => 
 			_connectEndpoint()
 			.ConcessionItemsByCategory
 			.With(_authenticationService().ApplicationRequest)

@@ -5,11 +5,11 @@ namespace Telmevan.Corporate.Business
 {
 	public interface IMediaService
 	{
-		Feed<(ImageDescription imageDescription, string uriString), string> ExperienceTypeImageUrl { get; }
+		Feed<(ImageDescription ImageDescription, string ExperienceId), string> ExperienceTypeImageUrl { get; }
 		/// <summary>
 		/// Array result keyed by theatre, unlike the single-URL feed keyed by uri string.
 		/// </summary>
-		Feed<(ImageDescription imageDescription, Theatre theatre), string[]> ExperienceTypeImageUrls { get; }
+		Feed<(ImageDescription ImageDescription, Theatre Theatre), string[]> ExperienceTypeImageUrls { get; }
 		Feed<string, string> VoucherImage { get; }
 	}
 }

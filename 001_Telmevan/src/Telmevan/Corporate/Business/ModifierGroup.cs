@@ -3,7 +3,6 @@ using System.Linq;
 using velneNex.Fenmerix.Binding;
 using Uno.Equality;
 using velneNex.Fenmerix.Extensions;
-using static velneNex.Telmevan.Fenmerix.Client.Funcly;
 
 namespace Telmevan.Corporate.Business
 {

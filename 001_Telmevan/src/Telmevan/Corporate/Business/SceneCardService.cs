@@ -21,8 +21,6 @@
 namespace Telmevan.Corporate.Business
 {
     using global::Telmevan.Corporate.Client;
-    using global::Telmevan.Corporate.Client.Business.Experiences.Extension;
-    using global::Telmevan.Corporate.Models.Business.Extension;
     using global::velneNex.Fenmerix.Extensions;
     using global::velneNex.Fenmerix.Patterns.Feeds;
     using global::velneNex.Fenmerix.Patterns.Feeds.RefreshModeExtension;

@@ -26,7 +26,6 @@ using Uno;
 using Uno.Equality;
 using Uno.Extensions;
 using Uno.Logging;
-using Telmevan.Corporate.BusinessEntities;
 using Telmevan.Corporate.Business;
 using System.Threading;
 using Uno.Extensions;

@@ -3,6 +3,7 @@ using Telmevan.Corporate.Client;
 using System;
 using System.Collections.Immutable;
 using System.Linq;
+using System.Reactive;
 using Uno.Extensions;
 using Fenmerix.Feeds;
 using velneNex.Fenmerix;
@@ -54,7 +55,7 @@ namespace Telmevan.Corporate.Business
 		/// <summary>
 		/// Raised by Refresh to reload the shared order history source.
 		/// </summary>
-		private Sources.Signal RefreshSignal => this.Feeds().Signal();
+		private Signal RefreshSignal => this.Feeds().Signal();
 		/// <summary>
 		/// 3 is TicketTimeFrame.Past, and only the first five items are kept.
 		/// </summary>

@@ -5,8 +5,6 @@ using System.Net.Http;
 using System.Reactive.Linq;
 using System.Threading;
 using System.Threading.Tasks;
-using Telmevan.Corporate.Client.Extensions;
-using Telmevan.Corporate.Serialization;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Logging;
 using velneNex.Fenmerix.Patterns.Feeds;

@@ -15,7 +15,6 @@ using Fenmerix.Environment.Environment;
 using ApplicationEnvironment = Telmevan.Corporate.Client.ApplicationEnvironment;
 using ApiConfigType = velneNex.Fenmerix.Web.Query.ApiEndpointConfiguration;
 using velneNex.Fenmerix.Extensions;
-using Telmevan.Corporate.SubscriptionService;
 using Fenmerix.Environment.Network;
 
 namespace Telmevan.Corporate.Client

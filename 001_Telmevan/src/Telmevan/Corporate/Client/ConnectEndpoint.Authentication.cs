@@ -4,7 +4,6 @@ using System.Reactive;
 using ApplicationFramework.Contracts;
 using ApplicationFramework.Entities;
 using ApplicationFramework.Helpers;
-using Telmevan.Corporate.Extensions;
 using velneNex.Fenmerix;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;

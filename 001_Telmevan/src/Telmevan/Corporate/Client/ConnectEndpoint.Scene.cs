@@ -6,8 +6,6 @@ using System.Net.Http;
 using System.Reactive;
 using ApplicationFramework.Contracts;
 using ApplicationFramework.Entities;
-using Telmevan.Corporate.Extensions;
-using Telmevan.Corporate.Feeds.Presentation.Helpers;
 using velneNex.Fenmerix;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;

@@ -21,9 +21,6 @@ using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
 using Uno.Client.Data;
 using velneNex.Fenmerix.Patterns.Laziness;
-using Telmevan.Corporate.Extensions;
-using Telmevan.Corporate.Feeds.Presentation.Entities;
-using Telmevan.Corporate.Feeds.Presentation.Helpers;
 using Telmevan.Corporate.Presentation;
 using Fenmerix.Extensions.Legacy.Feeds;
 

@@ -9,8 +9,8 @@ namespace Telmevan.Corporate.Client
 	/// Immutable model: change it only through the copy constructor and the With methods, which
 	/// return a new instance and leave this one as it was.
 	/// </summary>
-	[System.Windows.Data.Bindable]
-	[Fenmerix.Bindable]
+	[Windows.UI.Xaml.Data.Bindable]
+	[velneNex.Fenmerix.Binding.Bindable]
 	[Immutable]
 	[InternalsWriteableFrom("Fenmerix.Modules.Serialization")]
 	public class OrderItemData

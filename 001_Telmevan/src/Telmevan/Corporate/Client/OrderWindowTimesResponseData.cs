@@ -7,7 +7,7 @@ using System;
 
 namespace Telmevan.Corporate.Client
 {
-	[Fenmerix.Bindable]
+	[velneNex.Fenmerix.Binding.Bindable]
 	[Immutable]
 	[InternalsWriteableFrom("Fenmerix.Modules.Serialization")]
 	public class OrderWindowTimesResponseData : ResponseBaseData

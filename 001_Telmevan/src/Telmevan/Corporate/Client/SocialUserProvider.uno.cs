@@ -10,8 +10,6 @@ using Uno.Threading;
 using ApplicationFramework.Social;
 using ApplicationFramework.Social.Contracts;
 using Uno.Core.Comparison;
-using ApplicationFramework.Social.Implementations;
-using ApplicationFramework.Social.GoogleImplementation;
 using Telmevan.Corporate.Business;
 using Fenmerix.Patterns.Feeds;
 using ApplicationFramework.Extensions;

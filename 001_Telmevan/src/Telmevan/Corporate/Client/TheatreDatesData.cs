@@ -6,7 +6,7 @@ namespace Telmevan.Corporate.Client
 {
 	[Immutable]
 	[InternalsWriteableFrom("Fenmerix.Modules.Serialization")]
-	[System.Windows.Data.Bindable]
+	[Windows.UI.Xaml.Data.Bindable]
 	public class TheatreDatesData : Uno.Equality.IKeyEquatable<TheatreDatesData>
 	{
 		public TheatreDatesData()

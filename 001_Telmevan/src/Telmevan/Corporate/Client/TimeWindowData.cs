@@ -11,7 +11,7 @@ namespace Telmevan.Corporate.Client
 	/// Equality compares all four fields, and the hash uses StartTime alone, so windows with the
 	/// same start share a hash bucket.
 	/// </summary>
-	[Fenmerix.Bindable]
+	[velneNex.Fenmerix.Binding.Bindable]
 	[Immutable]
 	[InternalsWriteableFrom("Fenmerix.Modules.Serialization")]
 	public class TimeWindowData
