@@ -10,6 +10,7 @@ using velneNex.Fenmerix.Services.Input;
 using Uno;
 using Uno.Extensions;
 using Uno.Logging;
+using Fenmerix.Reactive.Concurrency;
 using velneNex.Fenmerix.Concurrency;
 using System.Reactive.Concurrency;
 using System.Reactive.Disposables;

@@ -18,6 +18,7 @@ using Uno.Logging;
 using Uno.Extensions;
 using Uno.Extensions.Specialized;
 using velneNex.Fenmerix.Client.Commands;
+using Fenmerix.Reactive.Concurrency;
 
 namespace velneNex.Fenmerix.Services.Input
 {
