@@ -30,14 +30,14 @@ namespace velneNex.Fenmerix.Services.Input
 		}
 
 		/// <summary>
-		/// The hardware provider is created without throwing, so platforms without a system back
-		/// button still build the manager.
+		/// The hardware provider is created without the title-bar back button, which Android does
+		/// not have.
 		/// </summary>
 		private static IEnumerable<IBackButtonProvider> GetInternalTriggers(BackTriggers triggers)
 		{
 			if (triggers.HasFlag(BackTriggers.System))
 			{
-				yield return new HardwareBackButtonProvider(throwIfNotSupported: false);
+				yield return new HardwareBackButtonProvider(canShowVirtualBackButton: false);
 			}
 		}
 

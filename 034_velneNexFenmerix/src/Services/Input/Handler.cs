@@ -3,6 +3,7 @@ using System.Reactive.Linq;
 using System.Threading.Tasks;
 using Uno;
 using Uno.Logging;
+using Uno.Extensions;
 
 namespace velneNex.Fenmerix.Services.Input
 {

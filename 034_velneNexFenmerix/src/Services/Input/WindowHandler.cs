@@ -54,7 +54,7 @@ namespace velneNex.Fenmerix.Services.Input
 				_handlers.Add(handler);
 				// The list is sorted by priority, so a sorted snapshot decides which handler gets
 				// first pick.
-				_handlers.Sort(Comparison.FuncComparer<Handler>.Create(h => h.Priority));
+				_handlers.Sort(Uno.Comparison.FuncComparer<Handler>.Create(h => h.Priority));
 				handlers = _handlers.ToArray();
 			}
 
