@@ -1,4 +1,5 @@
 using Android.Content;
+using Fenmerix.Environment.ActivityTracker;
 using velneNex.Fenmerix.Patterns.IoC;
 using Fenmerix.Modules.Base;
 
@@ -6,7 +7,7 @@ namespace Fenmerix.Modules.UnoModule
 {
 	/// <summary>
 	/// Registers the Android application and its context, which the platform services are built
-	/// with.
+	/// with, and the tracker of its activities.
 	/// </summary>
 	[Module(Phase = ModulePhase.Core, Position = ModulePhasePosition.Before)]
 	public static class UnoModule
@@ -15,6 +16,10 @@ namespace Fenmerix.Modules.UnoModule
 		{
 			container.Register<Android.App.Application>(c => (Android.App.Application)Android.App.Application.Context);
 			container.Register<Context>(c => Android.App.Application.Context);
+			container.Register<IActivityTracker>(c => new ActivityTracker(c.Resolve<Android.App.Application>()));
+
+			// Created now, at the launch, so that it sees the activity that resumes next.
+			container.Resolve<IActivityTracker>();
 		}
 	}
 }
