@@ -11,7 +11,6 @@ namespace Fenmerix.Modules.Activities
 	using velneNex.Fenmerix.Views.Activities.Layouting;
 	using velneNex.Fenmerix.Views.Activities.ViewPooling;
 
-	using velneNex.Fenmerix.Activities.Extensions;
 	using velneNex.Fenmerix.Activities.ViewActivities;
 
 	using Uno.Serialization;

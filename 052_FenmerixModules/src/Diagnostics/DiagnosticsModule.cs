@@ -6,7 +6,6 @@ using velneNex.Fenmerix.Patterns.IoC;
 using velneNex.Fenmerix.Presentation.Activities.ViewActivities;
 using velneNex.Fenmerix.Presentation.Light;
 using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
-using velneNex.Fenmerix.Client.Commands.Extensions;
 using velneNex.Fenmerix.Client.Commands;
 
 using System.Diagnostics;

@@ -41,7 +41,7 @@ namespace Fenmerix.Modules.ExtendedSplashScreen
 				var androidView = new AndroidView(activity);
 				androidView.SetBackgroundResource(resourceId);
 
-				var view = new Canvas
+				var view = new Windows.UI.Xaml.Controls.Canvas
 				{
 					// Making Canvas' background Transparent
 					Background = SolidColorBrushHelper.Transparent

@@ -12,7 +12,6 @@ using Windows.UI.Xaml.Controls;
 using velneNex.Fenmerix.Services.Input;
 using System.Reactive.Concurrency;
 using System.Reactive.Linq;
-using velneNex.Fenmerix.Environment;
 using Uno.Extensions;
 using Uno.Logging;
 using Fenmerix.Modules.Application;

@@ -2,6 +2,7 @@ using Android.Content;
 using velneNex.Fenmerix.Patterns.IoC;
 using Fenmerix.Modules.Base;
 using Fenmerix.Modules.Core;
+using StethoLibrary = Com.Facebook.Stetho;
 
 namespace Fenmerix.Modules.Stetho
 {
