@@ -49,7 +49,7 @@ namespace Uno.UI
 	/// The activity base of Uno programs: the current activity, and its Android callbacks as
 	/// events (each raised when Android calls the callback).
 	/// </summary>
-	public partial class BaseActivity : Android.App.Activity, DependencyObject, IDependencyObjectStoreProvider
+	public partial class BaseActivity : AndroidX.AppCompat.App.AppCompatActivity, DependencyObject, IDependencyObjectStoreProvider
 	{
 		private DependencyObjectStore _store;
 
@@ -749,6 +749,18 @@ namespace Uno.UI
 		public bool ResolveResourceStatic(object key, out object value, object context)
 			=> ResourceResolver.ResolveResourceStatic(key, out value, context as Uno.UI.Xaml.XamlParseContext);
 
+		/// <summary>Finds the resource and gives it as T (default when it is missing or of another type).</summary>
+		public bool ResolveResourceStatic<T>(object key, out T value, Uno.UI.Xaml.XamlParseContext context)
+		{
+			if (ResourceResolver.ResolveResourceStatic(key, out var found, context) && found is T typed)
+			{
+				value = typed;
+				return true;
+			}
+			value = default;
+			return false;
+		}
+
 		public object ResolveResourceStatic(object key, Type type, Uno.UI.Xaml.XamlParseContext context)
 			=> ResourceResolver.ResolveResourceStatic(key, type, context);
 
@@ -844,6 +856,10 @@ namespace Uno.UI.Helpers.Xaml
 				Uno.UI.ResourceResolver.ResolveResourceStatic(key, out var value, context) ? value : fallbackValue));
 
 		public static Setter GetPropertySetterWithResourceValue(DependencyProperty dependencyProperty, object key, Uno.UI.Xaml.XamlParseContext context)
+			=> GetPropertySetterWithResourceValue(dependencyProperty, key, context, null);
+
+		/// <summary>The form of another generator version, which passes the style's owner (unused) instead of a fallback value.</summary>
+		public static Setter GetPropertySetterWithResourceValue(DependencyProperty dependencyProperty, object key, Uno.UI.Xaml.XamlParseContext context, object __owner_, bool ownerForm = true)
 			=> GetPropertySetterWithResourceValue(dependencyProperty, key, context, null);
 	}
 

@@ -13,7 +13,7 @@ using Windows.UI.Xaml.Data;
 
 namespace Uno.UI.Controls
 {
-	public partial class BindableView : Android.Views.ViewGroup, DependencyObject, IDependencyObjectStoreProvider, Uno.UI.DataBinding.IWeakReferenceProvider
+	public partial class BindableView : Android.Views.ViewGroup, DependencyObject, IDependencyObjectStoreProvider, Uno.UI.DataBinding.IWeakReferenceProvider, IDataContextProvider
 	{
 		private DependencyObjectStore _store;
 		private Uno.UI.DataBinding.ManagedWeakReference _selfWeakReference;
@@ -78,33 +78,16 @@ namespace Uno.UI.Controls
 			}
 		}
 
-		public override void AddView(Android.Views.View child, int index)
+		public override void OnViewAdded(Android.Views.View child)
 		{
-			base.AddView(child, index);
+			base.OnViewAdded(child);
 			OnChildViewAdded(child);
 		}
 
-		public override void RemoveView(Android.Views.View view)
+		public override void OnViewRemoved(Android.Views.View child)
 		{
-			base.RemoveView(view);
-			OnChildViewRemoved(view);
-		}
-
-		public override void RemoveViewAt(int index)
-		{
-			var view = GetChildAt(index);
-			base.RemoveViewAt(index);
-			OnChildViewRemoved(view);
-		}
-
-		public override void RemoveAllViews()
-		{
-			var views = ChildViews.ToArray();
-			base.RemoveAllViews();
-			foreach (var view in views)
-			{
-				OnChildViewRemoved(view);
-			}
+			base.OnViewRemoved(child);
+			OnChildViewRemoved(child);
 		}
 
 		private protected virtual void OnChildViewAdded(Android.Views.View child)
@@ -127,6 +110,19 @@ namespace Uno.UI.Controls
 
 namespace Windows.UI.Xaml
 {
+	/// <summary>Uno: an object that has a DataContext (views that are not elements can have one too).</summary>
+	public partial interface IDataContextProvider
+	{
+		object DataContext { get; set; }
+	}
+
+	/// <summary>Uno: what framework elements (and the native views that act as ones) have in common.</summary>
+	public partial interface IFrameworkElement : DependencyObject, IDataContextProvider
+	{
+		string Name { get; set; }
+		Visibility Visibility { get; set; }
+	}
+
 	public delegate void RoutedEventHandler(object sender, RoutedEventArgs e);
 
 	public delegate void SizeChangedEventHandler(object sender, SizeChangedEventArgs e);
@@ -319,7 +315,7 @@ namespace Windows.UI.Xaml
 		internal IEnumerable<UIElement> ElementChildren => ChildViews.OfType<UIElement>();
 	}
 
-	public partial class FrameworkElement : UIElement
+	public partial class FrameworkElement : UIElement, IFrameworkElement
 	{
 		private ResourceDictionary _resources;
 		private bool _defaultStyleApplied;
@@ -416,13 +412,16 @@ namespace Windows.UI.Xaml
 				return;
 			}
 			_defaultStyleApplied = true;
-			Style.GetDefaultStyleForType(GetType())?.ApplyTo(this, DependencyPropertyValuePrecedences.DefaultStyle);
+			Style.GetDefaultStyleForType(DefaultStyleKeyType)?.ApplyTo(this, DependencyPropertyValuePrecedences.DefaultStyle);
 			if (_appliedStyle == null && _appliedImplicitStyle == null)
 			{
 				_appliedImplicitStyle = FindImplicitStyle();
 				_appliedImplicitStyle?.ApplyTo(this, DependencyPropertyValuePrecedences.ImplicitStyle);
 			}
 		}
+
+		/// <summary>The type whose default style the element takes.</summary>
+		internal virtual Type DefaultStyleKeyType => GetType();
 
 		private Style FindImplicitStyle()
 		{
