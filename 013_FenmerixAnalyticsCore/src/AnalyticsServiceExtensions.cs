@@ -7,7 +7,7 @@ namespace Fenmerix.Analytics.Core
 {
 	public static class AnalyticsServiceExtensions
 	{
-		public static IAnalyticsEntry LogNavigation(this IAnalyticsService analytics, string pageName, string userId)
+		public static IAnalyticsEntry LogNavigation(this IAnalyticsService analytics, string pageName, string userId = null)
 		{
 			return new AnalyticsEntry2(analytics, "Navigation")
 				.Param("EventName", pageName)
@@ -17,7 +17,7 @@ namespace Fenmerix.Analytics.Core
 		/// <summary>
 		/// The entry is only built here; nothing reaches the backend until Send is called.
 		/// </summary>
-		public static IAnalyticsEntry LogEvent(this IAnalyticsService analytics, string eventName, string category, string action, string userId, int intValue)
+		public static IAnalyticsEntry LogEvent(this IAnalyticsService analytics, string eventName, string category = null, string action = null, string userId = null, int intValue = 0)
 		{
 			return new AnalyticsEntry2(analytics, "Event")
 				.Param("EventName", eventName)
