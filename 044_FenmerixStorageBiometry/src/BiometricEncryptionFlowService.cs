@@ -3,7 +3,6 @@ using System.Reactive;
 using System.Reactive.Concurrency;
 using System.Reactive.Linq;
 using Uno.Extensions;
-using Uno.Extensions.Reactive;
 using Uno.Logging;
 using Uno.Serialization;
 
