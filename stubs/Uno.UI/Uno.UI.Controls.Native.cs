@@ -58,8 +58,8 @@ namespace Uno.UI.Controls
 		public int ItemTemplateId { get; set; }
 		public ICommand ItemClickCommand { get; set; }
 		public ICommand ItemLongClickCommand { get; set; }
-		public Android.Views.View Header { get; set; }
-		public Android.Views.View Footer { get; set; }
+		public object Header { get; set; }
+		public object Footer { get; set; }
 		public object HeaderDataContext { get; set; }
 		public object FooterDataContext { get; set; }
 		public bool IsResetScrollOnItemsSourceChanged { get; set; } = true;
@@ -394,5 +394,16 @@ namespace Uno.UI.Controls.Legacy
 		protected HorizontalListView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
 		public Windows.UI.Xaml.Thickness Padding { get; set; }
+	}
+}
+
+namespace Windows.UI.Xaml.Controls
+{
+	/// <summary>Uno's native list on Android (a RecyclerView) that a ListViewBase shows its items in.</summary>
+	public partial class NativeListViewBase : AndroidX.RecyclerView.Widget.RecyclerView
+	{
+		public NativeListViewBase() : this(Uno.UI.ContextHelper.Current) { }
+
+		public NativeListViewBase(Android.Content.Context context) : base(context) { }
 	}
 }
