@@ -1,7 +1,9 @@
 // Stand-in for Universal Image Loader for Android (Com.Nostra13.Universalimageloader): the loader
 // singleton, its configuration and the memory and disk caches it is configured with. Images are
-// not fetched or decoded here; Uno's image sources load through the Uno.UI stand-in.
+// neither fetched nor decoded here: a loaded image is a blank placeholder of the size asked for.
 using System;
+using System.Threading;
+using System.Threading.Tasks;
 using Android.Content;
 
 namespace Com.Nostra13.Universalimageloader.Cache.Memory
@@ -127,5 +129,21 @@ namespace Com.Nostra13.Universalimageloader.Core
 		}
 
 		public void Destroy() => Configuration = null;
+
+		// The loader that Uno's image sources call: a blank bitmap of the target size (one pixel
+		// when no size is asked for).
+		public Task<global::Android.Graphics.Bitmap> LoadImageAsync(CancellationToken ct, string uri, global::Android.Widget.ImageView imageView, System.Drawing.Size targetSize)
+		{
+			if (Configuration == null)
+			{
+				throw new global::Java.Lang.IllegalStateException("ImageLoader must be init with configuration before using");
+			}
+			ct.ThrowIfCancellationRequested();
+			var bitmap = global::Android.Graphics.Bitmap.CreateBitmap(
+				Math.Max(1, targetSize.Width),
+				Math.Max(1, targetSize.Height),
+				global::Android.Graphics.Bitmap.Config.Argb8888);
+			return Task.FromResult(bitmap);
+		}
 	}
 }
