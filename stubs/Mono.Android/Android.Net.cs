@@ -6,7 +6,7 @@ using Android.Runtime;
 
 namespace Android.Net
 {
-	public partial class Uri : Java.Lang.Object
+	public partial class Uri : Java.Lang.Object, Android.OS.IParcelable
 	{
 		private readonly string _text;
 
