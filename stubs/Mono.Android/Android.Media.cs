@@ -118,14 +118,6 @@ namespace Android.Text.Method
 	}
 }
 
-namespace Android.Webkit
-{
-	public partial interface IValueCallback : IJavaObject
-	{
-		void OnReceiveValue(Java.Lang.Object value);
-	}
-}
-
 namespace Java.Net
 {
 	public partial class UnknownHostException : Java.IO.IOException
