@@ -1,6 +1,7 @@
-// Stand-in for the Android runtime for .NET: Android.Database. A cursor here is a snapshot of
-// rows; the content observers registered on it hear about changes of the content it was read
-// from (the device's download table).
+// Stand-in for the Android runtime for .NET: Android.Database and the content resolver. A cursor
+// here is a snapshot of rows; the content observers registered on it hear about changes of the
+// content it was read from (the device's download table), which is also what the content
+// resolver answers for.
 using System;
 using System.Collections.Generic;
 using Android.Runtime;

@@ -1,6 +1,8 @@
 // Stand-in for the Android runtime for .NET: the window of an activity or dialog, the window
-// manager and the display of the stand-in device, input events, menus, action modes, surfaces.
-// Nothing is drawn: a window keeps its content view and its attributes.
+// manager and the display of the stand-in device, input events, menus, action modes, surfaces,
+// the soft keyboard's input method manager (there is no on-screen keyboard), interpolators, and
+// the Bluetooth, app widget and input manager namespaces the code imports. Nothing is drawn: a
+// window keeps its content view and its attributes.
 using System;
 using System.Collections.Generic;
 using Android.Content;

@@ -1,5 +1,6 @@
 // Stand-in for the Google IMA SDK (Com.Google.Ads.Interactivemedia.V3.Api): the settings type that
-// the media player binding passes on. No ad is ever requested.
+// the media player binding passes on (no ad is ever requested), and the namespaces of the media
+// framework binding that generated code imports.
 using System;
 using Android.Runtime;
 
