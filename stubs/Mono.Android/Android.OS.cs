@@ -35,7 +35,24 @@ namespace Android.OS
 
 		public void Clear() => _values.Clear();
 
-		public Java.Lang.Object Get(string key) => _values.TryGetValue(key, out var v) ? v as Java.Lang.Object : null;
+		public Java.Lang.Object Get(string key)
+		{
+			if (!_values.TryGetValue(key, out var v))
+			{
+				return null;
+			}
+			switch (v)
+			{
+				case Java.Lang.Object o: return o;
+				case string s: return s;
+				case int i: return i;
+				case long l: return l;
+				case bool b: return b;
+				case double d: return d;
+				case float f: return f;
+				default: return null;
+			}
+		}
 
 		public void PutString(string key, string value) => _values[key] = value;
 		public void PutInt(string key, int value) => _values[key] = value;
