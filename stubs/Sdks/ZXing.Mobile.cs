@@ -1,5 +1,3 @@
-// PENDING: this file compiles once stubs/Stubs.csproj references ZXing.Net 0.16.11 (the package the
-// program already references); then rename it to ZXing.Mobile.cs. Until then it is not compiled.
 // Stand-in for ZXing.Net.Mobile on Android (ZXing.Mobile): the barcode writer that renders to an
 // Android bitmap, on top of ZXing.Net's encoder, and the camera scanner view. The stand-in device
 // has no camera: a scanner view starts and stops, and never sees a barcode.
