@@ -37,7 +37,7 @@ using Com.Adobe.Mobile;
 
 namespace Telmevan.Corporate
 {
-    public sealed partial class App : Application
+    public sealed partial class App : Windows.UI.Xaml.Application
     {
         /// <summary>
         /// This stays None until the first suspend records a preference.
