@@ -552,7 +552,6 @@ namespace Com.Google.Android.Libraries.Mediaframework.Exoplayerextensions
         static IntPtr id_onCryptoError_Landroid_media_MediaCodec_CryptoException_;
         static Delegate cb_onCryptoError_Landroid_media_MediaCodec_CryptoException_;
         static IntPtr id_onCues_Ljava_util_List_;
-        static Delegate cb_onCues_Ljava_util_List_;
         static IntPtr id_onDecoderInitializationError_Lcom_google_android_exoplayer_MediaCodecTrackRenderer_DecoderInitializationException_;
         static Delegate cb_onDecoderInitializationError_Lcom_google_android_exoplayer_MediaCodecTrackRenderer_DecoderInitializationException_;
         static IntPtr id_onDecoderInitialized_Ljava_lang_String_JJ;
