@@ -4,6 +4,7 @@ using System.Collections.Immutable;
 using System.Reactive;
 using System.Reactive.Concurrency;
 using System.Reactive.Disposables;
+using Uno.Extensions;
 using System.Threading;
 using velneNex.Fenmerix.Disposables;
 

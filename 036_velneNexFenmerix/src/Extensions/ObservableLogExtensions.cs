@@ -7,6 +7,7 @@ using Uno.Logging;
 #if __WASM__
 #elif __IOS__ || NETSTANDARD1_3 || NETSTANDARD2_0 || __ANDROID__
 using System.Diagnostics;
+using Uno.Diagnostics.WebAssembly;
 #endif
 
 namespace velneNex.Fenmerix.Extensions

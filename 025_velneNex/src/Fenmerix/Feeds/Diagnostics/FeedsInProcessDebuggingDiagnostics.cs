@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Reactive.Concurrency;
 using System.Reactive.Disposables;
+using Uno.Extensions;
 using System.Threading;
 using System.Threading.Tasks;
 using velneNex.Fenmerix.Patterns.Feeds.States;
@@ -10,6 +11,7 @@ using Uno;
 using Uno.Extensions.Specialized;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
+using Uno.Diagnostics.Eventing;
 
 namespace Fenmerix.Feeds.Diagnostics
 {

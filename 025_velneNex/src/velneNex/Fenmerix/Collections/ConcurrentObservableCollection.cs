@@ -17,6 +17,7 @@ using Uno.Extensions;
 using Uno.Extensions.Specialized;
 
 using static velneNex.Fenmerix.Collections.ConcurrentObservableCollectionEnumerationMode;
+using Uno.Diagnostics.Eventing;
 
 namespace velneNex.Fenmerix.Collections
 {

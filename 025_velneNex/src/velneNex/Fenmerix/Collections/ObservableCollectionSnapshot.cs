@@ -7,6 +7,7 @@ using System.Runtime.CompilerServices;
 using JetBrains.Annotations;
 using velneNex.Fenmerix.Concurrency;
 using Uno.Extensions;
+using Uno.Core.Equality;
 
 namespace velneNex.Fenmerix.Collections
 {

@@ -9,6 +9,7 @@ namespace velneNex.Fenmerix.Extensions
 	using velneNex.Fenmerix.Patterns.Feeds;
 	using velneNex.Fenmerix.Patterns.Feeds.Diagnostics;
 	using System.Diagnostics.CodeAnalysis;
+	using Uno.Diagnostics.Eventing;
 	using global::System.Reactive.Concurrency;
 	using global::System.Reactive.Subjects;
 	public static class FeedExtensions_Select_10

@@ -1,11 +1,11 @@
 using System;
 using System.Threading;
-using velneNex.Fenmerix.Diagnostics.Eventing;
 using Uno.Extensions;
 using Uno.Logging;
 using Windows.UI.Core;
 using System.Runtime.CompilerServices;
 using Android.OS;
+using Uno.Diagnostics.Eventing;
 
 namespace System.Reactive.Concurrency
 {

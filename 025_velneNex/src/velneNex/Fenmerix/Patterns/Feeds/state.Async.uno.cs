@@ -28,6 +28,7 @@ using velneNex.Fenmerix.Patterns.Feeds.States;
 using velneNex.Fenmerix.Patterns.Feeds.Diagnostics;
 using Fenmerix.Feeds;
 using Fenmerix.Feeds.Diagnostics;
+using Uno.Collections.Immutable;
 
 namespace velneNex.Fenmerix.Patterns.Feeds
 {

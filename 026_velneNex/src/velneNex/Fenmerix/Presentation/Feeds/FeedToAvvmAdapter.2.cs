@@ -22,6 +22,7 @@ using Uno.Logging;
 using System.Reactive.Disposables;
 using Uno;
 using Uno.Collections;
+using Uno.Diagnostics.Eventing;
 
 namespace velneNex.Fenmerix.Presentation.Feeds
 {

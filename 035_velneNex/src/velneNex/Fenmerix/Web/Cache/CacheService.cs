@@ -11,6 +11,7 @@ using System.Threading.Tasks;
 using JetBrains.Annotations;
 using velneNex.Fenmerix.Services.Contract.Persistence;
 using Uno;
+using Uno.Extensions;
 
 namespace velneNex.Fenmerix.Web.Cache
 {

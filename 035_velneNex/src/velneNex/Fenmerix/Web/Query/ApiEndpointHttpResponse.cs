@@ -15,6 +15,9 @@ using Uno.Core;
 using Uno.Serialization;
 using velneNex.Fenmerix.Web.Query.Cache;
 using System.Diagnostics.CodeAnalysis;
+using Uno.Arts.DSL;
+using Uno.AsyncValue;
+using Uno.Reactive;
 
 namespace velneNex.Fenmerix.Web.Query
 {

@@ -3,6 +3,7 @@ using System.Reactive.Concurrency;
 using System.Reactive.Linq;
 using velneNex.Fenmerix.Patterns;
 using Uno;
+using Uno.Immutables;
 
 namespace velneNex.Fenmerix.Web.Query
 {

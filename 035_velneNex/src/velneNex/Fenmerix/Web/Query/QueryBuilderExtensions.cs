@@ -8,6 +8,8 @@ using System.Reactive.Linq;
 using Uno;
 using Uno.Serialization;
 using System.Reactive.Disposables;
+using Uno.Arts.DSL;
+using Uno.AsyncValue;
 
 namespace velneNex.Fenmerix.Web.Query
 {

@@ -10,6 +10,8 @@ using velneNex.Fenmerix.Web.Query.Cache;
 using Uno;
 using Uno.Collections;
 using Uno.Serialization;
+using Uno.AsyncValue;
+using Uno.Reactive;
 
 namespace velneNex.Fenmerix.Web.Query
 {

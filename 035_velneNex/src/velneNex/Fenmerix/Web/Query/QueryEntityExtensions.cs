@@ -1,5 +1,7 @@
 using System;
 using Uno;
+using Uno.AsyncValue;
+using Uno.Reactive;
 
 namespace velneNex.Fenmerix.Web.Query
 {

@@ -5,6 +5,7 @@ using velneNex.Fenmerix.Patterns.Feeds.Decorators;
 using velneNex.Fenmerix.Patterns.Feeds.Tuples;
 using Fenmerix.Feeds;
 using Uno;
+using Uno.ClassLifecycle;
 
 #if UNO_IS_WEAK_LINK_FOR_UNO_CORE
 #endif

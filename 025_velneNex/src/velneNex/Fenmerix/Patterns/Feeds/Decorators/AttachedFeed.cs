@@ -16,6 +16,8 @@ using Fenmerix.Patterns.Laziness;
 using System.Diagnostics.Contracts;
 using TaskEx = System.Threading.Tasks.Task;
 using Uno.Logging;
+using Uno.Contracts;
+using Uno.Diagnostics.Eventing;
 
 namespace velneNex.Fenmerix.Patterns.Feeds.Decorators
 {

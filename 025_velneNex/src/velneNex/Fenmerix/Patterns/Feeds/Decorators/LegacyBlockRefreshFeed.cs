@@ -15,6 +15,8 @@ using Fenmerix.Patterns.Laziness;
 using System.Diagnostics.Contracts;
 using Fenmerix.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Diagnostics;
+using Uno.Contracts;
+using Uno.Diagnostics.Eventing;
 
 namespace velneNex.Fenmerix.Patterns.Feeds.Decorators
 {

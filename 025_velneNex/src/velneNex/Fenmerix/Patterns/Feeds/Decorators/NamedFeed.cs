@@ -12,6 +12,8 @@ using Uno.Threading;
 using Fenmerix.Patterns.Laziness;
 using System.Diagnostics.Contracts;
 using Fenmerix.Feeds;
+using Uno.Contracts;
+using Uno.Diagnostics.Eventing;
 
 namespace velneNex.Fenmerix.Patterns.Feeds.Decorators
 {

@@ -3,6 +3,7 @@ using velneNex.Fenmerix.Patterns.Feeds.Building;
 using System.Runtime.CompilerServices;
 using System.ComponentModel;
 using System.Reactive.Concurrency;
+using Uno.Diagnostics.Eventing.Reporters;
 
 namespace velneNex.Fenmerix.Patterns.Feeds.Diagnostics
 {

@@ -11,6 +11,7 @@ using System.Reactive.Concurrency;
 using System.Reactive.Linq;
 using Uno;
 using Uno.Equality;
+using Uno.Diagnostics.Eventing;
 
 namespace velneNex.Fenmerix.Patterns.Feeds.Equality
 {

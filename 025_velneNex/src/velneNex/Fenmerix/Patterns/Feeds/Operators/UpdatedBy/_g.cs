@@ -17,6 +17,7 @@ using Uno.Collections;
 using Fenmerix.Patterns.Laziness;
 using velneNex.Fenmerix.Patterns.Feeds.Equality;
 using velneNex.Fenmerix.Patterns.Feeds.Extensions;
+using Uno.Threading.Tasks;
 
 namespace velneNex.Fenmerix.Patterns.Feeds.Operators.UpdatedBy
 {

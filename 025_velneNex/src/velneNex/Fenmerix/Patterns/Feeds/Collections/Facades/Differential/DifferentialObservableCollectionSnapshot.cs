@@ -10,6 +10,8 @@ using Uno;
 using Uno.Collections;
 using Fenmerix.Patterns.Laziness;
 using SystemCollectionsImmutable = System.Collections.Immutable;
+using Uno.Diagnostics.Eventing;
+using Uno.Core.Equality;
 
 namespace velneNex.Fenmerix.Patterns.Feeds.Collections.Facades.Differential
 {
