@@ -17,6 +17,7 @@ using Uno;
 using Uno.UI;
 using Uno.UI.Controls;
 using Windows.UI.Xaml.Media;
+using Window = Windows.UI.Xaml.Window;
 
 namespace velneNex.Fenmerix.Views.Extensions
 {
