@@ -17,7 +17,6 @@ using Java.Lang;
 using velneNex.Fenmerix;
 using velneNex.Fenmerix.Observables;
 using velneNex.Fenmerix.Patterns.Persistence;
-using velneNex.Fenmerix.Services.Operations;
 using AndroidEnvironment = Android.OS.Environment;
 using JavaFile = Java.IO.File;
 using JavaNet = Java.Net;
@@ -27,7 +26,6 @@ using static System.StringComparer;
 using System.IO;
 using System.Runtime.CompilerServices;
 using Uno.Logging;
-using velneNex.Fenmerix.Services.Adapters;
 using velneNex.Fenmerix.Extensions;
 using System.Linq.Expressions;
 using System.Text;
@@ -285,7 +283,7 @@ namespace Fenmerix.Web.Transfer.Legacy
 			cursor.MoveToFirst();
 
 			var transferItems = new List<IBackgroundTransferItemInternal>();
-			var items = await _dataPersister.Load(ct);
+			var items = (await _dataPersister.Load(ct)).Value;
 			// Ids are matched without regard to case, and ToDictionary throws if two persisted
 			// records share an id under that comparison.
 			var persistedStorage = items.Safe().ToDictionary(k => k.Id, k => k, StringComparer.OrdinalIgnoreCase);

@@ -75,6 +75,7 @@ namespace Windows.UI.Xaml.Controls
 				OnNoTemplate();
 				return false;
 			}
+			OnTemplateApplying();
 			var root = template.LoadContent();
 			if (root is FrameworkElement element)
 			{
@@ -85,12 +86,21 @@ namespace Windows.UI.Xaml.Controls
 			{
 				AddView(root);
 			}
+			OnTemplateApplied();
 			OnApplyTemplate();
 			return true;
 		}
 
 		/// <summary>Called when the control has no template: content controls then show their content directly.</summary>
 		private protected virtual void OnNoTemplate() { }
+
+		/// <summary>Called before the template's views are built: content held directly gives its place to the template.</summary>
+		private protected virtual void OnTemplateApplying() { }
+
+		/// <summary>Called once the template's views are in place, before OnApplyTemplate.</summary>
+		private protected virtual void OnTemplateApplied() { }
+
+		internal override Type DefaultStyleKeyType => DefaultStyleKey as Type ?? GetType();
 
 		private protected override void ApplyTemplateCore() => ApplyTemplate();
 
@@ -245,6 +255,15 @@ namespace Windows.UI.Xaml.Controls
 		private bool IsDirectContentHost() => Template == null && (TemplateRoot == null);
 
 		private protected override void OnNoTemplate() => ShowDirectContent();
+
+		private protected override void OnTemplateApplying()
+		{
+			if (_directContent != null)
+			{
+				RemoveView(_directContent);
+				_directContent = null;
+			}
+		}
 
 		private void ShowDirectContent()
 		{

@@ -21,7 +21,6 @@ using ApplicationFramework.Social.Services;
 using Telmevan.Corporate.Business;
 using Telmevan.Corporate.Client;
 using Telmevan.Corporate.Client.Contracts;
-using Telmevan.Corporate.Models.V1.Application.Models;
 using Telmevan.Corporate.Presentation;
 using Com.Nostra13.Universalimageloader.Cache.Disc;
 using Com.Nostra13.Universalimageloader.Cache.Disc.Impl;
@@ -41,7 +40,6 @@ using Fenmerix.Environment.DeviceSettings;
 using Fenmerix.Environment.Environment;
 using Fenmerix.Environment.Network;
 using Fenmerix.Environment.Permissions;
-using Fenmerix.Extensions.Legacy;
 using Fenmerix.Location.Core;
 using Fenmerix.Location.LocationService;
 using Fenmerix.Media.Scan;
@@ -88,11 +86,9 @@ using velneNex.Fenmerix.Patterns.IoC;
 using velneNex.Fenmerix.Patterns.Persistence;
 using velneNex.Fenmerix.Services.Contract.Settings;
 using velneNex.Fenmerix.Services.Settings;
-using velneNex.Fenmerix.View;
 using velneNex.Fenmerix.Views;
 using velneNex.Fenmerix.Web.Query;
 using Fenmerix.Web.Query.Interpreters;
-using FenmerixApp.Modules.View.Picker;
 using Fenmerix.Social.Calendar;
 using Fenmerix.Social.Review;
 using Fenmerix.Social.Share;
@@ -442,8 +438,8 @@ namespace Fenmerix.Modules.Application
 			// the same controller, which is resolved again on each call.
 			container.Register<IPickerService>(c => new InPlacePickerService(
 				navigationController: c.Resolve<IMultiNavigationController>(),
-				createPickerAsync: (ct, navigationRequest) => c.Resolve<IMultiNavigationController>().ShowModalAsync(ct, NavigationModule.Registrations, navigationRequest),
-				closeAsync: (ct, _) => c.Resolve<IMultiNavigationController>().CloseModal(ct)
+				displayAction: (ct, navigationRequest) => c.Resolve<IMultiNavigationController>().ShowModalAsync(ct, NavigationModule.Registrations, navigationRequest),
+				restoreAction: (ct, _) => c.Resolve<IMultiNavigationController>().CloseModal(ct)
 			));
 
 			PickerModuleConfiguration.RegisterPickers(container);
