@@ -8,6 +8,7 @@ namespace velneNex.Fenmerix.Presentation.ActiveCommands
 	using System.Reactive.Linq;
 	using System.Reactive.Subjects;
 	using System.Reactive.Threading.Tasks;
+	using Microsoft.Extensions.Logging;
 	using Uno;
 	using Uno.Extensions;
 	using Uno.Logging;

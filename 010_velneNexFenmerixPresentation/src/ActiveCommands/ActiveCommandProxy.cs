@@ -56,9 +56,8 @@ namespace velneNex.Fenmerix.Presentation.ActiveCommands
 			_commandParameterSubject = new Subject<object>();
 
 			_canExecuteChanged = new SingleSchedulerEventManager<EventHandler, EventArgs>(this, h => h.Invoke, dispatcherScheduler);
-			// Strong handlers, unlike CanExecuteChanged, so property-change subscribers stay
-			// attached.
-			_propertyChanged = new SingleSchedulerEventManager<PropertyChangedEventHandler, PropertyChangedEventArgs>(this, h => h.Invoke, dispatcherScheduler, isWeak: false);
+			// Both managers that raise on the dispatcher hold their handlers strongly.
+			_propertyChanged = new SingleSchedulerEventManager<PropertyChangedEventHandler, PropertyChangedEventArgs>(this, h => h.Invoke, dispatcherScheduler);
 
 			ConnectCanExecute(intialCommandParameter);
 

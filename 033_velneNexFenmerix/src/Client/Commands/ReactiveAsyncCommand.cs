@@ -91,12 +91,13 @@ namespace velneNex.Fenmerix.Client.Commands
 
 			_scheduler = executionScheduler.Validation().NotNull(nameof(executionScheduler));
 			// Weak subscriptions for CanExecuteChanged so bound controls do not keep the command
-			// alive; PropertyChanged handlers are held strongly.
+			// alive; PropertyChanged handlers are held strongly. The managers that raise on the
+			// dispatcher hold both strongly.
 			_canExecuteChangedHandler = CommandProvider2.DisableEventThreadCapture
-				? (IEventManager<EventHandler, EventArgs>)new SingleSchedulerEventManager<EventHandler, EventArgs>(this, h => h.Invoke, dispatcherScheduler, weak: true)
+				? (IEventManager<EventHandler, EventArgs>)new SingleSchedulerEventManager<EventHandler, EventArgs>(this, h => h.Invoke, dispatcherScheduler)
 				: new EventManager<EventHandler, EventArgs>(this, h => h.Invoke, weak: true);
 			_propertyChangedHandler = CommandProvider2.DisableEventThreadCapture
-				? (IEventManager<PropertyChangedEventHandler, PropertyChangedEventArgs>)new SingleSchedulerEventManager<PropertyChangedEventHandler, PropertyChangedEventArgs>(this, h => h.Invoke, dispatcherScheduler, weak: false)
+				? (IEventManager<PropertyChangedEventHandler, PropertyChangedEventArgs>)new SingleSchedulerEventManager<PropertyChangedEventHandler, PropertyChangedEventArgs>(this, h => h.Invoke, dispatcherScheduler)
 				: new EventManager<PropertyChangedEventHandler, PropertyChangedEventArgs>(this, h => h.Invoke, weak: false);
 
 			// Any dependency change re-raises CanExecuteChanged, because CanExecute also requires

@@ -1,6 +1,7 @@
 using System;
 using System.Reactive.Subjects;
 using Uno.Extensions;
+using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 
 namespace velneNex.Fenmerix.Presentation.Light
 {
