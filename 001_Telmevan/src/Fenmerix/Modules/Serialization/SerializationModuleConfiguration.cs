@@ -7,6 +7,7 @@ using Uno.Extensions;
 using Uno.Foundation.Extensibility;
 using Uno.Serialization;
 using Uno.Serialization.Json;
+using Uno.Serialization.Stubs;
 
 namespace Fenmerix.Modules.Serialization
 {
