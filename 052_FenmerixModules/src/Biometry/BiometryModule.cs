@@ -19,8 +19,8 @@ namespace Fenmerix.Modules.Biometry
 			// Casts the application context to a FragmentActivity; resolution throws if the
 			// context is not one.
 			container.Register<IFingerprintService>(c => new FingerprintService(
-				((FragmentActivity)Application.Context),
-				Application.Context.ApplicationContext,
+				((FragmentActivity)Android.App.Application.Context),
+				Android.App.Application.Context.ApplicationContext,
 				c.Resolve<IApplicationStateService>().Activated,
 				c.ResolveNamed<System.Reactive.Concurrency.IScheduler>("DispatcherNormal"),
 				c.ResolveNamed<System.Reactive.Concurrency.IScheduler>("GenericBackgroundProcessing"),
@@ -38,8 +38,8 @@ namespace Fenmerix.Modules.Biometry
 			// The delegates are read when the flow service asks for them, so hosts may set the two
 			// properties after this registration runs.
 			container.Register<IBiometricEncryptionFlowService>(c => new BiometricEncryptionFlowService(
-				c.Resolve<IFingerprintService>(),
-				c.ResolveNamed<System.Reactive.Concurrency.IScheduler>("DispatcherNormal"),
+				() => c.Resolve<Uno.Serialization.IObjectSerializer>(),
+				() => c.Resolve<IFingerprintService>(),
 				() => GetBiometricEncryptionEventsDelegate(c),
 				() => GetBiometricEncryptionPersistenceDelegate(c)));
 		}

@@ -3,7 +3,6 @@ using System;
 using System.Reactive.Linq;
 using System.Reactive.Concurrency;
 using velneNex.Fenmerix.Patterns.IoC;
-using Fenmerix.View.Converters;
 using velneNex.Fenmerix.Presentation;
 using Microsoft.Extensions.Logging;
 using velneNex.Fenmerix.Extensions;

@@ -17,7 +17,6 @@ using Uno.Logging;
 using R = Fenmerix.Modules.Base.ModuleAttribute;
 using Application = Windows.UI.Xaml.Application;
 using Fenmerix.Modules.Base;
-using Fenmerix.View.Converters;
 using Windows.Graphics.Display;
 using Com.Nostra13.Universalimageloader.Core;
 using Android.App;
