@@ -359,7 +359,7 @@ namespace Fenmerix.Modules.ViewModel
 					new Func<IMessageDialogBuilder<MessageDialogResult>, IMessageDialogBuilder<MessageDialogResult>>(mb => mb
 						.Title(title)
 						.Content(body)),
-					MessageDialogResult.Ok);
+					MessageDialogResult.OK);
 		}
 
 		public delegate Task ErrorDisplayDelegate(CancellationToken ct, IServiceLocator serviceLocator, Exception exception, FuncAsync<string, string> resourceProvider, string title, string body);
