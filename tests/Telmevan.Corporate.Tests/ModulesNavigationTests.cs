@@ -6,6 +6,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Fenmerix.Modules.Core;
 using Fenmerix.Modules.ErrorHandler;
+using Fenmerix.View.MessageDialog;
 using velneNex.Fenmerix.Patterns.IoC;
 using velneNex.Fenmerix.Patterns.Persistence;
 using Xunit;
@@ -94,6 +95,28 @@ namespace Telmevan.Corporate.Tests
 			}
 
 			Assert.Equal(new[] { 1, 2 }, seen);
+		}
+
+		[Fact]
+		public async Task A_message_its_caller_cancels_gives_the_default_command()
+		{
+			var askedResources = new List<string>();
+			var service = new MessageDialogService(() => Scheduler.Immediate, key => { askedResources.Add(key); return key; });
+
+			using (var cancellation = new CancellationTokenSource())
+			{
+				var shown = service.ShowMessage(
+					cancellation.Token,
+					mb => mb.TitleResource("Settings_LogoutConfirmation_Title").CancelCommand().AcceptCommand("Settings_LogoutConfirmation_Accept"),
+					MessageDialogResult.OK);
+
+				Assert.False(shown.IsCompleted);
+				cancellation.Cancel();
+
+				Assert.Equal(MessageDialogResult.OK, await shown);
+			}
+
+			Assert.Equal(new[] { "Settings_LogoutConfirmation_Title", "MessageDialog_Cancel_Label", "Settings_LogoutConfirmation_Accept" }, askedResources);
 		}
 	}
 }
