@@ -1,4 +1,5 @@
 using AndroidX.Biometric;
+using Fenmerix.Environment.Hardware;
 
 namespace Fenmerix.Storage.Biometry;
 

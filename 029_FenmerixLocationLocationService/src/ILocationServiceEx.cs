@@ -1,8 +1,9 @@
 using System;
 using System.Threading;
 using System.Threading.Tasks;
+using Fenmerix.Location.Core;
 
-namespace Fenmerix.Location.Core
+namespace Fenmerix.Location.LocationService
 {
 	/// <summary>
 	/// Follows the position of the device and the state of its location service.
