@@ -140,6 +140,8 @@ namespace Fenmerix.Environment.ApplicationViewState
 			_viewStatesChanged.OnNext();
 		}
 
+		public IObservable<IViewState> ObserveCurrentViewState() => _currentViewState;
+
 		public void Dispose()
 		{
 			Dispose(disposing: true);

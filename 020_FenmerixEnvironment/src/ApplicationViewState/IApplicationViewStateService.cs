@@ -8,5 +8,10 @@ namespace Fenmerix.Environment.ApplicationViewState
 		/// The name labels the state; the builder adds its conditions.
 		/// </summary>
 		void RegisterState(string name, Action<IViewStateBuilder> builder);
+
+		/// <summary>
+		/// The state chosen for the current screen size, then each state chosen after it.
+		/// </summary>
+		IObservable<IViewState> ObserveCurrentViewState();
 	}
 }
