@@ -18,7 +18,7 @@ namespace Fenmerix.View.Legacy.Controls
     /// <summary>
     /// A query for a search component.
     /// </summary>
-    internal sealed class SearchQuery<TOwner, TResult> : ISearchQuery<TResult>
+    internal sealed class SearchQuery<TOwner, TResult> : ISearchQuery<TResult>, IDisposable
     {
         private readonly SearchQueryBuilder<TOwner, TResult> _builder;
         private readonly IDisposable _subscription;

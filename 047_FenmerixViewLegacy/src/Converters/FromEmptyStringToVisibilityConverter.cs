@@ -12,7 +12,7 @@ namespace Fenmerix.View.Legacy.Converters
 
 		public FromEmptyStringToVisibilityConverter()
 		{
-			Mode = FromEmptyStringToVisibilityConverterMode.EmptyMeansCollapsed;
+			Mode = FromEmptyStringToVisibilityConverterMode.Collapsed;
 		}
 		#endregion
 		#region Properties
@@ -33,7 +33,7 @@ namespace Fenmerix.View.Legacy.Converters
 					$"This converter does not use any parameters. You should remove \"{parameter}\" passed as parameter.");
 			}
 
-			var emptyMeansVisible = Mode == FromEmptyStringToVisibilityConverterMode.EmptyMeansVisible;
+			var emptyMeansVisible = Mode == FromEmptyStringToVisibilityConverterMode.Visible;
 
 			var str = value as string;
 			// Null is allowed and counts as empty; any non-string value throws.

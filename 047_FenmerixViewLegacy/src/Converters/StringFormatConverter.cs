@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using Uno;
 using Uno.Extensions;
+using Uno.Logging;
 using Windows.UI.Xaml.Data;
 
 namespace Fenmerix.View.Legacy.Converters

@@ -1,0 +1,8 @@
+namespace Fenmerix.View.Converters
+{
+	public enum CasingType
+	{
+		Upper,
+		Lower,
+	}
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Collections.Generic;
+
+namespace Fenmerix.View.Converters
+{
+	/// <summary>
+	/// With a PartitionStrategy, gives what the strategy computes. Otherwise gives the
+	/// InRangeValue of the first partition that holds the value, in list order, and DefaultValue
+	/// when none does.
+	/// </summary>
+	public class PartitionConverter : ConverterBase
+	{
+		public IPartitionStrategy PartitionStrategy { get; set; }
+
+		public List<Partition> Partitions { get; set; } = new List<Partition>();
+
+		public object DefaultValue { get; set; }
+
+		protected override object Convert(object value, Type targetType, object parameter)
+		{
+			if (PartitionStrategy != null)
+			{
+				return PartitionStrategy.GetValue(value);
+			}
+
+			foreach (var partition in Partitions)
+			{
+				if (partition.Contains(value))
+				{
+					return partition.InRangeValue;
+				}
+			}
+
+			return DefaultValue;
+		}
+	}
+}
