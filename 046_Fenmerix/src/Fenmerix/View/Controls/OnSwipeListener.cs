@@ -6,6 +6,8 @@ using System;
 
 namespace Fenmerix.View.Controls
 {
+	using View = Android.Views.View;
+
 		public class OnSwipeListener : Java.Lang.Object, View.IOnTouchListener
 		{
 			private View _attachedView;
