@@ -488,14 +488,14 @@ namespace Fenmerix.View
 			{
 				global::Windows.UI.Xaml.Style returnValue = default(global::Windows.UI.Xaml.Style);
 				returnValue = new global::Windows.UI.Xaml.Style(typeof(global::Fenmerix.View.Controls.ImageSlideshow));
-				returnValue.Setters.Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.Control.TemplateProperty, new global::Windows.UI.Xaml.SetterValueProviderHandler(() => new global::Windows.UI.Xaml.Controls.ControlTemplate(() => new global::Fenmerix.View.__Resources._ImageSlideshow_b638473003356f6365305c015cdd53b2_ImageSlideshowRDSC1().Build()))));
+				returnValue.Setters.Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.Control.TemplateProperty, new global::Windows.UI.Xaml.SetterValueProviderHandler(() => new global::Windows.UI.Xaml.Controls.ControlTemplate(() => new global::Fenmerix.View.__Resources._ImageSlideshow_0c0f4d70d194c874218684d56ea36939_ImageSlideshowRDSC1().Build()))));
 				return returnValue;
 			}
 			private object Get_2_3()
 			{
 				global::Windows.UI.Xaml.Style returnValue = default(global::Windows.UI.Xaml.Style);
 				returnValue = new global::Windows.UI.Xaml.Style(typeof(global::Fenmerix.View.Controls.ImageSlideshow));
-				returnValue.Setters.Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.Control.TemplateProperty, new global::Windows.UI.Xaml.SetterValueProviderHandler(() => new global::Windows.UI.Xaml.Controls.ControlTemplate(() => new global::Fenmerix.View.__Resources._ImageSlideshow_b638473003356f6365305c015cdd53b2_ImageSlideshowRDSC2().Build()))));
+				returnValue.Setters.Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.Control.TemplateProperty, new global::Windows.UI.Xaml.SetterValueProviderHandler(() => new global::Windows.UI.Xaml.Controls.ControlTemplate(() => new global::Fenmerix.View.__Resources._ImageSlideshow_0c0f4d70d194c874218684d56ea36939_ImageSlideshowRDSC2().Build()))));
 				return returnValue;
 			}
 			private object Get_2_4()
