@@ -1,7 +1,6 @@
 using System.Reactive;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
-using Fenmerix.Reactive.UI.ViewExtensions;
 using Fenmerix;
 using Uno.UI;
 using Windows.UI.Xaml;
@@ -15,11 +14,6 @@ namespace Fenmerix.Diagnostics.UWP.__Resources
 {
 using global::Fenmerix.Diagnostics;
 using global::Fenmerix.Diagnostics.UWP;
-using global::Fenmerix.Diagnostics.UWP.Converters;
-using global::Fenmerix.XamlApplyExtensions.Attributes;
-using global::Fenmerix.Reactive.UI.ViewExtensions;
-using global::Fenmerix.Reactive.UI.ViewExtensions.Behaviors;
-using global::Fenmerix.Reactive.UI.ViewExtensions.Converters;
 
 	/// <summary>
 	/// Builds the visual tree of the performance counters panel: a Grid holding one StackPanel with
@@ -38,7 +32,7 @@ using global::Fenmerix.Reactive.UI.ViewExtensions.Converters;
 			// within this tree and not against names elsewhere in the window.
 			NameScope nameScope = new NameScope();
 			Android.Views.View _rootView;
-			global::Windows.UI.Xaml.Controls.Grid _rootView_0001 = _rootView = 			new global::Windows.UI.Xaml.Controls.Grid()
+			global::Windows.UI.Xaml.Controls.Grid _rootView_0001; _rootView = _rootView_0001 = 			new global::Windows.UI.Xaml.Controls.Grid()
 			{
 				Name = "RootGrid"
 			} 
