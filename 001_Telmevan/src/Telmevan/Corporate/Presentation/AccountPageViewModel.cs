@@ -8,7 +8,6 @@ using Telmevan.Corporate.Client;
 using velneNex.Fenmerix;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
-using velneNex.Fenmerix.Presentation.HeroNavigation;
 using velneNex.Fenmerix.Presentation.Light;
 using velneNex.Fenmerix.Presentation.Light.Extensions;
 using Fenmerix.Environment.ApplicationLauncher;
@@ -16,9 +15,6 @@ using Fenmerix.Modules.Navigation;
 using Fenmerix.Navigation.Presentation.Multi;
 using velneNex.Fenmerix.Patterns.Feeds.Sources;
 using FenmerixApp.Modules;
-using FenmerixApp.Modules.Views;
-using Fenmerix.Presentation.Multi;
-using Telmevan.Corporate.Presentation.Constant;
 using ApplicationFramework.Contracts;
 using ApplicationFramework.Entities;
 
@@ -89,6 +85,7 @@ namespace Telmevan.Corporate.Presentation
             _configurationService = () => this.ServiceLocator.GetInstance<IConfigurationService>();
             _applicationLauncherService = () => this.ServiceLocator.GetInstance<IApplicationLauncherService>();
             _languageProvder = () => this.ServiceLocator.GetInstance<ILanguageProvider>();
+            Initialize();
         }
 
         #region Feeds

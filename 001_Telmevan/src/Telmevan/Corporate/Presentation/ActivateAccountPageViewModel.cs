@@ -1,13 +1,5 @@
 using Microsoft.Extensions.Logging;
 using velneNex.Fenmerix.Extensions;
-using velneNex.Fenmerix.Extensions.Reactive;
-using velneNex.Fenmerix.Extensions.Reactive.Disposables;
-using velneNex.Fenmerix.Navigation.Presentation;
-using velneNex.Fenmerix.Navigation.Presentation.Multi;
-using velneNex.Fenmerix.Patterns.AsyncNotifier;
-using velneNex.Fenmerix.Patterns.AsyncNotifier.Building;
-using velneNex.Fenmerix.Patterns.AsyncValue;
-using velneNex.Fenmerix.Patterns.AsyncValue.Building;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
 using velneNex.Fenmerix.Presentation;
@@ -16,9 +8,6 @@ using System;
 using System.Reactive;
 using Uno;
 using Uno.UI;
-using velneNex.Fenmerix.Extensions.Collections;
-using velneNex.Fenmerix.Validation;
-using velneNex.Fenmerix.Patterns.Feeds.Compatibility;
 
 namespace Telmevan.Corporate.Presentation
 {
@@ -43,6 +32,7 @@ namespace Telmevan.Corporate.Presentation
 				.Attach(ShowLoginPage)
 			   )
 			);
+			Initialize();
 		}
 
 		/// <summary>

@@ -9,7 +9,6 @@ using Uno;
 using Uno.Extensions;
 using Fenmerix.Feeds;
 using static Fenmerix.Modules.ViewModel.ViewModelBaseExtensions;
-using  Fenmerix.Presentation.Legacy.Views;
 #if !WINDOWS_UWP
 using  Fenmerix.Web.Browser;
 #endif

@@ -1,5 +1,4 @@
 using Telmevan.Corporate.Business;
-using Telmevan.Corporate.Model;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Presentation.Light;
 using System;

@@ -6,7 +6,6 @@ using System.Reactive;
 using Uno;
 using velneNex.Fenmerix;
 using velneNex.Fenmerix.Extensions;
-using velneNex.Fenmerix.Feeds.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
 using Fenmerix.Feeds;
 using Fenmerix.Environment.Environment;

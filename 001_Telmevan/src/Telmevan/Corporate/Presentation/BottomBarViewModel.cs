@@ -5,7 +5,6 @@ using Fenmerix.Navigation.Presentation.Multi;
 using velneNex.Fenmerix.Presentation.Light;
 
 using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
-using velneNex.Fenmerix.Feeds;
 
 namespace Telmevan.Corporate.Presentation
 {

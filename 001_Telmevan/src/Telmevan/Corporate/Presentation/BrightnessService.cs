@@ -2,7 +2,6 @@ using System;
 using System.Reactive.Concurrency;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
-using Telmevan.Corporate.Services.Display;
 using velneNex.Fenmerix.Concurrency;
 using velneNex.Fenmerix.Observables;
 

@@ -5,12 +5,10 @@ using System.Threading;
 using Telmevan.Corporate.Business;
 using velneNex.Fenmerix.Presentation.Light;
 using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
-using velneNex.Fenmerix.Presentation.Light.Extensions.ActiveCommands;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Logging;
-using Fenmerix.Patterns.ActiveCommands;
 using System.Reactive;
 using Fenmerix.Navigation.Presentation;
 using Fenmerix.Navigation.Presentation.Multi;
@@ -19,7 +17,6 @@ using Uno.Logging;
 using Telmevan.Corporate.Client;
 using Fenmerix.View.MessageDialog;
 using Uno.Equality;
-using Telmevan.Corporate.Domain;
 
 namespace Telmevan.Corporate.Presentation
 {

@@ -17,20 +17,14 @@ using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using Fenmerix.Navigation.Presentation.Multi;
 using Uno.Extensions;
 using Uno.Equality;
-using Fenmerix.Presentation.Feeds.Collections;
 using Uno.Logging;
 using velneNex.Fenmerix.Presentation.Extensions;
 using System.Reactive.Disposables;
-using velneNex.Fenmerix.Client.Requests;
-using velneNex.Fenmerix.Client.Requests.Services;
 using Fenmerix.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds;
 using System.Collections.Immutable;
 using System.Reactive.Concurrency;
-using velneNex.Fenmerix.Client.Requests.Definitions;
 using Uno.Threading;
-using Fenmerix.Navigation.Client;
-using Fenmerix.Feeds.Shared;
 using Windows.UI.Xaml;
 
 namespace Telmevan.Corporate.Presentation

@@ -1,6 +1,5 @@
 using Telmevan.Corporate.Business;
 using velneNex.Fenmerix.Presentation.Light;
-using velneNex.Fenmerix.Presentation.Light.Extensions.Commands;
 using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using velneNex.Fenmerix.Patterns.Feeds;
 using System;

@@ -10,7 +10,6 @@ using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Presentation.Light;
 using FenmerixApp.Modules;
-using velneNex.Fenmerix.Session;
 using System.Reactive.Linq;
 using Telmevan.Corporate.Business;
 using Telmevan.Corporate.Client;

@@ -5,14 +5,12 @@ using System.Reactive;
 using System.Reactive.Subjects;
 using System.Threading.Tasks;
 using Telmevan.Corporate.Business;
-using Telmevan.Corporate.Presentation.Common;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
 using velneNex.Fenmerix.Presentation.Light;
 using Fenmerix.Feeds;
 using Fenmerix.Navigation.Presentation;
-using Fenmerix.Presentation.Core;
 using Fenmerix.View.MessageDialog;
 using Unit = System.Reactive.Unit;
 

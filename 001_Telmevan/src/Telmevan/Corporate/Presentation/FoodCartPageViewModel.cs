@@ -4,7 +4,6 @@ using System.Reactive;
 using System.Reactive.Linq;
 using System.Device.Location;
 using System.Reactive.Concurrency;
-using velneNex.Fenmerix.Extensions.Legacy.Presentation.UWP;
 using velneNex.Fenmerix.Patterns;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
@@ -12,10 +11,8 @@ using velneNex.Fenmerix.Presentation.Light;
 using Fenmerix.Feeds;
 using Fenmerix.Navigation.Presentation.Multi;
 using Fenmerix.View.MessageDialog;
-using velneNex.Fenmerix.Presentation.Light.Commands;
 using Fenmerix.Environment.DeviceSettings;
 using Fenmerix.Location.LocationService;
-using Telmevan.Corporate.Messages;
 
 namespace Telmevan.Corporate.Presentation
 {

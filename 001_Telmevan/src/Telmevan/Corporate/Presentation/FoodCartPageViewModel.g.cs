@@ -1,10 +1,8 @@
 #pragma warning disable CS0105
-using velneNex.Fenmerix.ActiveCommands;
 using velneNex.Fenmerix.Concurrency;
 using velneNex.Fenmerix.Patterns;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
-using velneNex.Fenmerix.Patterns.Feeds.Generic;
 using velneNex.Fenmerix.Presentation;
 using velneNex.Fenmerix.Presentation.Light;
 using System;
@@ -14,7 +12,6 @@ using System.Reactive.Linq;
 using System.Threading;
 using Uno.Extensions;
 using Uno.Logging;
-using FenmerixApp.Modules.ViewModel;
 
 namespace Telmevan.Corporate.Presentation
 {

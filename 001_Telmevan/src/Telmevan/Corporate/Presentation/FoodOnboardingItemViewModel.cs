@@ -1,18 +1,11 @@
 using Windows.Media.Protection.PlayReady;
 using Telmevan.Corporate.Business;
-using Fenmerix.Extensions.Legacy;
-using Fenmerix.Extensions.Legacy.Asynchronous.Dispatching;
 using Uno.Collections;
 using Microsoft.Practices.ServiceLocation;
 using velneNex.Fenmerix.Binding;
-using velneNex.Fenmerix.Data;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Presentation.Light;
 using Fenmerix.Navigation.Presentation.Multi;
-using Fenmerix.Navigation.Presentation.UWP;
-using Fenmerix.Patterns.Navigation.Presentation.Multi;
-using Fenmerix.Patterns.Navigation.Presentation.Multi.Requests;
-using Fenmerix.Patterns.Notifications.Presentation;
 
 
 namespace Telmevan.Corporate.Presentation

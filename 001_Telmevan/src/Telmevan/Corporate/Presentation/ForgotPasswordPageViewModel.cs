@@ -11,10 +11,8 @@ using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
 using velneNex.Fenmerix.Presentation.Light;
 using velneNex.Fenmerix.Presentation.Light.Extensions;
-using velneNex.Fenmerix.Presentation.Light.Extensions.ActiveCommands;
 using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using Fenmerix.View.MessageDialog;
-using velneNex.Fenmerix.Presentation.Light.ViewModels;
 using Fenmerix.Feeds;
 using Uno.UI;
 

@@ -66,6 +66,7 @@ namespace Telmevan.Corporate.Presentation
 			// lookups, so these two services are fetched on every call.
 			_authenticationService = () => ServiceLocator.GetInstance<IAuthenticationService>();
 			_userSettingsService = () => ServiceLocator.GetInstance<IUserSettingsService>();
+			Initialize();
 		}
 
 		private async Task OnLoaded(CancellationToken ct, bool isFirstLoad)

@@ -32,12 +32,12 @@ namespace Telmevan.Corporate.Presentation
 		[Inject]
 		private Func<IMultiNavigationController> _navigationController;
 
-		private State<string> PhoneNumber { get; } = FeedsOf<MFAPhoneInputPageViewModel>.State<string>(that => that.FeedStore.State<string>());
+		private State<string> PhoneNumber { get; } = GetState(that => _feeds.State<string>());
 
 		/// <summary>
 		/// True for null, blank or invalid input, so an empty field is flagged as invalid too.
 		/// </summary>
-		private Feed<bool> IsInvalidPhoneNumber { get; } = FeedsOf<MFAPhoneInputPageViewModel>.Feed(that => that.PhoneNumber.Get
+		private Feed<bool> IsInvalidPhoneNumber { get; } = GetFeed(that => that.PhoneNumber.Get
 			.Select(phoneNumber => phoneNumber.IsNullOrWhiteSpace() || !InputValidationHelper.IsValidPhone(phoneNumber?.Trim()))
 		);
 
@@ -45,7 +45,7 @@ namespace Telmevan.Corporate.Presentation
 		/// Capture skips null and empty values, so the command gets the most recent non-empty
 		/// number typed.
 		/// </summary>
-		private Intent<System.Reactive.Unit> Next { get; } = FeedsOf<MFAPhoneInputPageViewModel>.Intent(that => that.FeedStore.IntentFromAsync<string>(async (ct, phoneNumber) =>
+		private Intent<System.Reactive.Unit> Next { get; } = GetIntent(that => _feeds.IntentFromAsync<string>(async (ct, phoneNumber) =>
 			{
 				// The validity check is repeated here because the command can fire with any
 				// captured value; only a non-blank number that passes IsValidPhone after trimming

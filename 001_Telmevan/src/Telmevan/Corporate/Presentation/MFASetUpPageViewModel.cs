@@ -12,8 +12,6 @@ using Fenmerix.Feeds.Building;
 using Fenmerix.Navigation.Presentation;
 using Fenmerix.Navigation.Presentation.Multi;
 using Fenmerix.View.MessageDialog;
-using FenmerixApp.Presentation;
-using FenmerixApp.Presentation.Converters;
 
 namespace Telmevan.Corporate.Presentation
 {

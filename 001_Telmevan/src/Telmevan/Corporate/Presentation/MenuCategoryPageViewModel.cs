@@ -10,7 +10,6 @@ using velneNex.Fenmerix.Collections;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Presentation.Light;
 using velneNex.Fenmerix.Extensions;
-using velneNex.Fenmerix.Navigation.Presentation.Multi;
 using Fenmerix.Feeds;
 using Fenmerix.Navigation.Presentation;
 using Fenmerix.Navigation.Presentation.Multi;
@@ -22,8 +21,6 @@ using static velneNex.Fenmerix.Presentation.Light.ServicesViewModelBuilderExtens
 using Fenmerix.Modules.Navigation;
 using System.Reactive;
 using System;
-using Fenmerix.Patterns.Feeds.Building;
-using Fenmerix.Feeds.Building.Framework;
 using Uno;
 
 
@@ -83,6 +80,7 @@ namespace Telmevan.Corporate.Presentation
             _foodService = () => ServiceLocator.GetInstance<IFoodService>();
             _foodOrderService = () => ServiceLocator.GetInstance<IFoodOrderService>();
             _authenticationService = () => ServiceLocator.GetInstance<IAuthenticationService>();
+            Initialize();
         }
 
         private Feed<bool> IsAuthenticated { get; } = GetFeed(that => that._authenticationService().IsAuthenticated);

@@ -16,7 +16,6 @@ using Fenmerix.Modules.Navigation;
 using Fenmerix.Navigation.Presentation.Multi;
 using Fenmerix.Navigation.Presentation;
 using Fenmerix.Feeds;
-using Fenmerix.Patterns.Feeds;
 using Uno;
 
 namespace Telmevan.Corporate.Presentation
@@ -85,6 +84,7 @@ namespace Telmevan.Corporate.Presentation
             )
             .Loaded(OnLoaded)
             );
+            Initialize();
         }
 
         private async Task OnLoaded(CancellationToken ct, bool isFirstLoad)

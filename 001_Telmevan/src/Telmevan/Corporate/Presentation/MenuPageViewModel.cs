@@ -12,12 +12,10 @@ using velneNex.Fenmerix.Presentation;
 using velneNex.Fenmerix.Presentation.Feeds;
 using velneNex.Fenmerix.Presentation.Light;
 using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
-using velneNex.Fenmerix.Presentation.Light.Extensions.ActiveCommands;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Sources;
 using System.Threading.Tasks;
 using Telmevan.Corporate.Business;
-using velneNex.Fenmerix.Business;
 using velneNex.Fenmerix.Concurrency;
 using Schedulers = velneNex.Fenmerix.Concurrency.Schedulers;
 using Fenmerix.Feeds;
@@ -30,8 +28,6 @@ using System.Collections.Immutable;
 using System.Reactive;
 using ApplicationFramework;
 using ApplicationFramework.Extensions;
-using ApplicationFramework.Presentation;
-using Telmevan.Corporate.Business.Extensions;
 using Fenmerix.Analytics;
 
 namespace Telmevan.Corporate.Presentation

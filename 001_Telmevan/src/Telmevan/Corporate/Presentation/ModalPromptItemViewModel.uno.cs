@@ -1,18 +1,12 @@
 using System;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
-using velneNex.Fenmerix.Analytics;
 using velneNex.Fenmerix.Presentation.Light;
 using velneNex.Fenmerix.Presentation;
 using velneNex.Fenmerix.Binding;
 using velneNex.Fenmerix;
-using velneNex.Fenmerix.Presentation.Light.Batch;
 using System.Reactive.Linq;
 using velneNex.Fenmerix.Patterns;
-using velneNex.Fenmerix.Navigation;
-using velneNex.Fenmerix.AsyncValue;
-using velneNex.Fenmerix.AsyncValue.Light;
-using velneNex.Fenmerix.Dialog;
 using Uno;
 
 namespace Telmevan.Corporate.Presentation

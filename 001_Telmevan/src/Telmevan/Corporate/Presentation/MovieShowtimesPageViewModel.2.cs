@@ -2,7 +2,6 @@ using ApplicationFramework.Contracts;
 using ApplicationFramework.Entities;
 using ApplicationFramework.Extensions;
 using Telmevan.Corporate.Business;
-using Telmevan.Corporate.Business.Entities;
 using velneNex.Fenmerix.Concurrency;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;

@@ -1,12 +1,9 @@
 using Telmevan.Corporate.Business;
-using Telmevan.Corporate.Presentation.Models;
-using Telmevan.Corporate.Presentation.Strings;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
 using velneNex.Fenmerix.Presentation.Light;
-using velneNex.Fenmerix.ViewExtensions;
 using System;
 using System.Collections.Immutable;
 using System.ComponentModel;
@@ -22,7 +19,6 @@ using velneNex.Fenmerix.Patterns.Feeds.Sources;
 using Uno.Logging;
 using velneNex.Fenmerix;
 using velneNex.Fenmerix.Concurrency;
-using velneNex.Fenmerix.Navigation;
 using Uno.Equality;
 using Fenmerix.Feeds;
 

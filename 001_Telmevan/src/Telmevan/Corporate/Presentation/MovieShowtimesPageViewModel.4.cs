@@ -18,8 +18,6 @@ using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
 using velneNex.Fenmerix.Patterns.Feeds.Sources;
 using velneNex.Fenmerix.Presentation.Light;
-using velneNex.Fenmerix.Presentation.Light.Commands;
-using velneNex.Fenmerix.Presentation.Light.RendererInterface;
 using Uno.Extensions;
 using Fenmerix.Feeds;
 using Fenmerix.Feeds.Building;

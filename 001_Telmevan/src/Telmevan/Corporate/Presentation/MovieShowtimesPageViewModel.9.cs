@@ -1,7 +1,6 @@
 using Telmevan.Corporate.Business;
 using velneNex.Fenmerix.Concurrency;
 using velneNex.Fenmerix.Extensions;
-using velneNex.Fenmerix.Navigation;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
 using velneNex.Fenmerix.Presentation.Light;
@@ -15,7 +14,6 @@ using System.Threading;
 using Fenmerix.Feeds;
 using Fenmerix.Navigation.Presentation;
 using Fenmerix.Patterns;
-using Fenmerix.Services;
 using static Fenmerix.Modules.Navigation.NavigationModule;
 
 namespace Telmevan.Corporate.Presentation

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using Telmevan.Corporate.Business;
 
-using velneNex.Fenmerix.Patterns.Laziness;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
 using System.Reactive.Linq;

@@ -8,7 +8,6 @@ using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
 using Telmevan.Corporate.Business;
-using Telmevan.Corporate.Helpers.Extensions;
 using Uno;
 using Fenmerix.Navigation.Presentation;
 using Fenmerix.Navigation.Presentation.Multi;
@@ -29,9 +28,6 @@ using Fenmerix.Feeds;
 using Fenmerix.Feeds.Building;
 using Uno.Equality;
 using velneNex.Fenmerix.Concurrency;
-using velneNex.Fenmerix.Presentation.Light.Extensions.Feeds;
-using velneNex.Fenmerix.Presentation.Light.Extensions.ActiveCommands;
-using velneNex.Fenmerix.Presentation.Light.Extensions.ActiveCommands.Envelope;
 
 namespace Telmevan.Corporate.Presentation
 {

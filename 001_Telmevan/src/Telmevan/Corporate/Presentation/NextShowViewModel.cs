@@ -4,8 +4,6 @@ using System.Reactive.Concurrency;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using Telmevan.Corporate.Business;
-using Telmevan.Corporate.Business.ShowSections;
-using Telmevan.Corporate.Presentation.ShowSections.Collections;
 using velneNex.Fenmerix.Concurrency;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;

@@ -1,7 +1,6 @@
 using System;
 using System.Reactive;
 using Telmevan.Corporate.Business;
-using Google.Apis.Util;
 using velneNex.Fenmerix.Binding;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;

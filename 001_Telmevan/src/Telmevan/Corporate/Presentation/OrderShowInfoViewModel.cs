@@ -6,14 +6,10 @@ using System.Reactive.Linq;
 using Telmevan.Corporate.Business;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Presentation.Light;
-using velneNex.Fenmerix.Presentation.Light.Modules.ActiveCommands.UWPCompat;
-using velneNex.Fenmerix.Presentation.Light.Modules.Services;
-using velneNex.Fenmerix.View.MessageDialog.Extensions;
 using Uno;
 using Uno.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
-using velneNex.Fenmerix.Patterns.Feeds.Core;
 using Fenmerix.Feeds;
 using Fenmerix.Modules.Navigation;
 using Fenmerix.Navigation.Presentation;
@@ -58,6 +54,7 @@ namespace Telmevan.Corporate.Presentation
 						.Attach(ShowTicketInfoPage)
 				)
 			);
+			Initialize();
 		}
 
 		public ViewModelBase Parent { get; }

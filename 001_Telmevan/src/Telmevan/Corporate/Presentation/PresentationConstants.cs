@@ -7,10 +7,6 @@ using velneNex.Fenmerix;
 using velneNex.Fenmerix.Binding;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Presentation.Light;
-using Telmevan.Corporate.Services;
-using Telmevan.Corporate.Services.Location;
-using Telmevan.Corporate.Services.Query;
-using Telmevan.Corporate.Services.Reviews;
 using Uno.Extensions;
 
 namespace Telmevan.Corporate.Presentation

@@ -14,7 +14,6 @@ using System.Reactive.Disposables;
 using Microsoft.Extensions.Logging;
 using Uno.Logging;
 using Uno.Equality;
-using Fenmerix.Presentation.Factories.Generated;
 using Fenmerix.Navigation.Presentation.Multi;
 using System.Reactive.Threading.Tasks;
 using System.Threading;
@@ -26,14 +25,10 @@ using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using velneNex.Fenmerix;
 using Fenmerix.Environment;
 using Fenmerix.Feeds.Presentation;
-using Fenmerix.Feeds.Presentation.Factories;
-using Fenmerix.Services;
 using Fenmerix.Reactive;
-using Fenmerix.Serialization;
 using Fenmerix.View;
 using Uno.Extensions;
 using velneNex.Fenmerix.Presentation.Light.Extensions;
-using velneNex.Fenmerix.Presentation.Light.Shell;
 namespace Telmevan.Corporate.Presentation
 {
 	[GeneratedFeeds]

@@ -1,4 +1,3 @@
-using velneNex.Fenmerix.Collections.Services.Extensions;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Presentation.Light;

@@ -7,7 +7,6 @@ using System.Threading.Tasks;
 using Fenmerix.Navigation.Presentation.Multi;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Presentation.Light;
-using velneNex.Fenmerix.Reactive;
 using Uno;
 using Fenmerix.Feeds;
 

@@ -6,7 +6,6 @@ using CommonServiceLocator;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Presentation.Light;
 using Fenmerix.Navigation.Presentation;
-using velneNex.Fenmerix.Presentation.Light.Util.Async;
 using System.Threading;
 using Fenmerix.Navigation.Presentation.Multi;
 using System.Reactive.Linq;

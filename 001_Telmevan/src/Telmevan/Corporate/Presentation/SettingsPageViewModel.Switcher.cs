@@ -15,7 +15,6 @@ using Fenmerix.Feeds;
 using Fenmerix.Location.LocationService;
 using Fenmerix.Navigation.Presentation.Multi;
 using Fenmerix.View.MessageDialog;
-using FenmerixApp.Modules.Feeds;
 using Uno.Equality;
 using Uno.IoC;
 using Uno.Presentation;

@@ -19,7 +19,6 @@ using Fenmerix.Modules.Navigation;
 using Fenmerix.Navigation.Presentation.Multi;
 using Fenmerix.Storage.Biometry;
 using Fenmerix.View.MessageDialog;
-using FenmerixApp.Modules.Feeds;
 using Uno.ActiveCommands;
 using Uno.Presentation;
 using Uno.UI;

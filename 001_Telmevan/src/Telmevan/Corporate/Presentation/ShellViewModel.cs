@@ -8,8 +8,6 @@ using Fenmerix.Feeds;
 using Fenmerix.Feeds.Building;
 using Fenmerix.Feeds.Presentation;
 using Telmevan.Corporate.Business;
-using Telmevan.Corporate.Services.Facilities;
-using Telmevan.Corporate.Services.Payment;
 using velneNex.Fenmerix;
 using velneNex.Fenmerix.Presentation.Light;
 using Uno;
@@ -25,7 +23,6 @@ using velneNex.Fenmerix.Patterns.Feeds.Building;
 using Fenmerix.Patterns.Laziness;
 using System.ComponentModel;
 using System.ComponentModel.Design;
-using velneNex.Fenmerix.Patterns.CommandProducers;
 
 namespace Telmevan.Corporate.Presentation
 {

@@ -8,27 +8,22 @@ using System.Threading.Tasks;
 using velneNex.Fenmerix.Presentation.Light;
 using Telmevan.Corporate.Business;
 using Telmevan.Corporate.Client;
-using Telmevan.Corporate.Presentation.Properties;
 using Uno;
 using velneNex.Fenmerix;
 using velneNex.Fenmerix.Concurrency;
-using velneNex.Fenmerix.Data;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
-using velneNex.Fenmerix.Patterns.Reactive;
 using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using Fenmerix.Analytics.Core;
 using Fenmerix.Feeds;
 using Fenmerix.Navigation.Presentation.Multi;
 using Fenmerix.Web.Browser;
-using Telmevan.Corporate.Business.Extensions;
 using Fenmerix.Navigation.Presentation;
 using static Fenmerix.Feeds.CommonFeeds;
 using static Fenmerix.Navigation.Presentation.CommonIntents;
 using Fenmerix.Modules;
 using Fenmerix.Modules.Navigation;
 using ApplicationFramework.Extensions;
-using Telmevan.Corporate.Client.Managers;
 
 namespace Telmevan.Corporate.Presentation
 {
@@ -141,6 +136,7 @@ namespace Telmevan.Corporate.Presentation
 			_navigationController = () => ServiceLocator.GetInstance<IMultiNavigationController>();
 
 			_ticketsService = () => ServiceLocator.GetInstance<ITicketService>();
+			Initialize();
 		}
 
 		public IObservable<Showtime> ObserveSelectedShowtime()

@@ -8,7 +8,6 @@ using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Presentation.Light;
 using Fenmerix.Feeds;
 using Fenmerix.Navigation.Presentation.Multi;
-using Fenmerix.Persistence;
 using Uno;
 
 namespace Telmevan.Corporate.Presentation

@@ -5,16 +5,12 @@ namespace Telmevan.Corporate.Presentation
     using System.Runtime.CompilerServices;
     using Telmevan.Corporate.Business;
     using velneNex.Fenmerix.Presentation.Light;
-    using velneNex.Fenmerix.Presentation.Light.Extensions.Commands;
     using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
-    using velneNex.Fenmerix.Presentation.Light.MessageDialogs;
     using velneNex.Fenmerix.Services;
-    using velneNex.Fenmerix.Services.Navigation;
     using velneNex.Fenmerix.Web;
     using Uno.Equality;
     using Uno.Serialization;
     using velneNex.Fenmerix.Extensions;
-    using velneNex.Fenmerix.Presentation.Light.Extensions.Commands.Multiple;
     using Uno.Collections;
     using Uno.Events;
     using Uno.UI;

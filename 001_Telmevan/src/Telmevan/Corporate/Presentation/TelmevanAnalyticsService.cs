@@ -17,7 +17,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using Fenmerix.Navigation.Presentation;
 using velneNex.Fenmerix.Extensions;
-using velneNex.Fenmerix.Presentation.Light.Util;
 using Fenmerix.Navigation.Presentation.Multi;
 using System.Linq;
 using velneNex.Fenmerix.Logging;

@@ -9,7 +9,6 @@
 	using Windows.UI.Xaml.Data;
 	using Windows.UI.Xaml.Media;
 	using velneNex.Fenmerix.Presentation.Light;
-	using velneNex.Fenmerix.Presentation.Light.Extensions.Reactive;
 	using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using velneNex.Fenmerix.Patterns.Feeds;
 

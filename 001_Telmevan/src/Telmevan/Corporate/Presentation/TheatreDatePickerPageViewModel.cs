@@ -11,7 +11,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using Fenmerix.Feeds;
 using Fenmerix.Navigation.Presentation.Multi;
-using Fenmerix.Presentation.Services;
 using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using Uno;
 using velneNex.Fenmerix.Extensions;

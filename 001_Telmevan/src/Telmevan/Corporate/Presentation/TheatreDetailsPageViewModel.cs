@@ -11,14 +11,8 @@ using Uno.Extensions;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Presentation.Light;
-using velneNex.Fenmerix.Presentation.Light.Navigation;
-using Telmevan.Corporate.Presentation.Menu;
-using Telmevan.Corporate.Presentation.Extensions;
 using velneNex.Fenmerix.Presentation.Feeds;
-using velneNex.Fenmerix.Presentation.Views.MessageDialog;
-using Telmevan.Corporate.Navigation;
 using Telmevan.Corporate.Presentation.Cinemas;
-using velneNex.Fenmerix.Presentation.Views.ActiveCommands;
 using Uno.Collections;
 
 namespace Telmevan.Corporate.Presentation

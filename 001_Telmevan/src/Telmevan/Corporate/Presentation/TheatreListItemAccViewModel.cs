@@ -8,7 +8,6 @@ using System.Threading;
 using Fenmerix.Feeds.Building;
 using Fenmerix.Navigation.Presentation;
 using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
-using Fenmerix.Presentation.Light.Services;
 using velneNex.Fenmerix.Binding;
 using velneNex.Fenmerix.Concurrency;
 using velneNex.Fenmerix.Extensions;

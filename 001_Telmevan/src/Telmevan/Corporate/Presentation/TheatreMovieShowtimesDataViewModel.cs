@@ -9,14 +9,11 @@ using Telmevan.Corporate.Business;
 using Fenmerix.Navigation.Presentation.Multi;
 using Fenmerix.View.MessageDialog;
 using Fenmerix.Feeds;
-using Fenmerix.Feeds.Custom;
 using Fenmerix.Modules.Navigation;
 using Fenmerix.Navigation.Presentation;
 using velneNex.Fenmerix.Components.Media.Presentation;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
-using Fenmerix.Presentation.Extensions.ActiveCommands;
-using Fenmerix.Presentation.Extensions.Feeds;
 using velneNex.Fenmerix.Presentation.Light;
 using Uno.Equality;
 

@@ -28,6 +28,7 @@ namespace Telmevan.Corporate.Presentation
           .Attach(CloseOnboarding))
         .Loaded(OnLoaded)
       );
+      Initialize();
     }
 
     /// <summary>

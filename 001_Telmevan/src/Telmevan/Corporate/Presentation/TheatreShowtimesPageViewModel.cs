@@ -9,9 +9,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using ApplicationFramework.Contracts;
 using ApplicationFramework.Extensions;
-using Butter.Exceptions;
 using Telmevan.Corporate.Business;
-using Telmevan.Corporate.Patterns;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Presentation.Light;
@@ -107,6 +105,7 @@ namespace Telmevan.Corporate.Presentation
             _movieService = () => ServiceLocator.GetInstance<IMovieService>();
             _authenticationService = () => ServiceLocator.GetInstance<IAuthenticationService>();
             _languageProvider = () => ServiceLocator.GetInstance<ILanguageProvider>();
+            Initialize();
         }
 
         private IActiveCommandsViewModelBuilder CreateCommands(IActiveCommandsViewModelBuilder acb)

@@ -6,10 +6,8 @@ using System.Reactive.Threading.Tasks;
 using System.Threading;
 using System.Threading.Tasks;
 using Telmevan.Corporate.Business;
-using Telmevan.Corporate.Extensions;
 using velneNex.Fenmerix.Binding;
 using velneNex.Fenmerix.Extensions;
-using velneNex.Fenmerix.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Sources;
 using velneNex.Fenmerix.Presentation.Light;
@@ -48,6 +46,7 @@ namespace Telmevan.Corporate.Presentation
                 )
                 .Loaded(OnLoaded)
             );
+            Initialize();
         }
 
         public ViewModelBase Parent { get; }

@@ -93,6 +93,7 @@ namespace Telmevan.Corporate.Presentation
             _navigationController = () => ServiceLocator.GetInstance<IMultiNavigationController>();
             _connectEndpoint = () => ServiceLocator.GetInstance<IConnectEndpoint>();
             _userSettingsService = () => ServiceLocator.GetInstance<IUserSettingsService>();
+            Initialize();
         }
 
         public UserAgreementPageViewModel(Intent<LoginData> intent, bool isFirstLaunch = false) : this(isFirstLaunch)

@@ -3,11 +3,7 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using velneNex.Fenmerix.Presentation.Light;
-using velneNex.Fenmerix.Extensions.Reactive;
-using velneNex.Fenmerix.Patterns.AsyncValue;
 using velneNex.Fenmerix.Extensions;
-using velneNex.Fenmerix.Extensions.Collections;
-using velneNex.Fenmerix.Validation;
 
 namespace Telmevan.Corporate.Presentation
 {

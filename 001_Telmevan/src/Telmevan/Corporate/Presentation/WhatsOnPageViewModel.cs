@@ -13,7 +13,6 @@ using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Sources;
-using velneNex.Fenmerix.Presentation.Capability;
 using velneNex.Fenmerix.Presentation.Light.Extensions;
 using velneNex.Fenmerix.Concurrency;
 using Fenmerix.Feeds;
@@ -21,7 +20,6 @@ using Uno.Logging;
 using Fenmerix.Navigation.Presentation;
 using Fenmerix.Modules.Navigation;
 using Fenmerix.Modules.Views;
-using Fenmerix.Query;
 using Fenmerix.Environment.Network;
 using Uno.UI;
 

@@ -1,0 +1,66 @@
+using System;
+using System.Reactive.Concurrency;
+using System.Threading;
+using velneNex.Fenmerix.Patterns.Feeds;
+using velneNex.Fenmerix.Patterns.Feeds.Building;
+
+namespace Telmevan.Corporate.Presentation
+{
+	/// <summary>
+	/// The feed store of FoodPageViewModel: it owns the lazy feeds declared as properties, so each one is
+	/// built for this instance the first time it is used, and disposes them with the view model.
+	/// </summary>
+	partial class FoodPageViewModel : IFeedStore
+	{
+		private readonly long __feedStoreId = global::Fenmerix.Feeds.Building.FeedStoreId.Next();
+		private IScheduler __feedStoreScheduler;
+		private int __lifecycleIsInitialized;
+		private int __lifecycleIsDisposed;
+
+		long IFeedStore.Id => __feedStoreId;
+
+		IScheduler IFeedStore.Scheduler => __feedStoreScheduler;
+
+		/// <summary>
+		/// Gives each feed its owner, once; a later call does nothing.
+		/// </summary>
+		private void Initialize(IScheduler scheduler = null)
+		{
+			if (Interlocked.Exchange(ref __lifecycleIsInitialized, 1) == 0)
+			{
+				__feedStoreScheduler = scheduler ?? global::velneNex.Fenmerix.Concurrency.Schedulers.Default;
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<FoodPageViewModel>)(object)ShowSearch).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<FoodPageViewModel>)(object)IsTheaterPickerExpanded).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<FoodPageViewModel>)(object)DisplayDimmingBackground).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<FoodPageViewModel>)(object)SelectedTheatre).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<FoodPageViewModel>)(object)TheatreList).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<FoodPageViewModel>)(object)SelectedTheatreMenus).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<FoodPageViewModel>)(object)TrackFoodSelectedTheatreDropdown).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<FoodPageViewModel>)(object)UserProfile).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<FoodPageViewModel>)(object)IsAuthenticated).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<FoodPageViewModel>)(object)ShowAccount).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<FoodPageViewModel>)(object)ShouldDisplayNetworkDisabledPopup).SetOwner(this);
+			}
+		}
+
+		public override void Dispose(bool isDisposing)
+		{
+			base.Dispose(isDisposing);
+
+			if (Interlocked.Exchange(ref __lifecycleIsDisposed, 1) == 0)
+			{
+				(ShowSearch as IDisposable)?.Dispose();
+				(IsTheaterPickerExpanded as IDisposable)?.Dispose();
+				(DisplayDimmingBackground as IDisposable)?.Dispose();
+				(SelectedTheatre as IDisposable)?.Dispose();
+				(TheatreList as IDisposable)?.Dispose();
+				(SelectedTheatreMenus as IDisposable)?.Dispose();
+				(TrackFoodSelectedTheatreDropdown as IDisposable)?.Dispose();
+				(UserProfile as IDisposable)?.Dispose();
+				(IsAuthenticated as IDisposable)?.Dispose();
+				(ShowAccount as IDisposable)?.Dispose();
+				(ShouldDisplayNetworkDisabledPopup as IDisposable)?.Dispose();
+			}
+		}
+	}
+}

@@ -1,0 +1,64 @@
+using System;
+using System.Reactive.Concurrency;
+using System.Threading;
+using velneNex.Fenmerix.Patterns.Feeds;
+using velneNex.Fenmerix.Patterns.Feeds.Building;
+
+namespace Telmevan.Corporate.Presentation
+{
+	/// <summary>
+	/// The feed store of LoginPageViewModel: it owns the lazy feeds declared as properties, so each one is
+	/// built for this instance the first time it is used, and disposes them with the view model.
+	/// </summary>
+	partial class LoginPageViewModel : IFeedStore
+	{
+		private readonly long __feedStoreId = global::Fenmerix.Feeds.Building.FeedStoreId.Next();
+		private IScheduler __feedStoreScheduler;
+		private int __lifecycleIsInitialized;
+		private int __lifecycleIsDisposed;
+
+		long IFeedStore.Id => __feedStoreId;
+
+		IScheduler IFeedStore.Scheduler => __feedStoreScheduler;
+
+		/// <summary>
+		/// Gives each feed its owner, once; a later call does nothing.
+		/// </summary>
+		private void Initialize(IScheduler scheduler = null)
+		{
+			if (Interlocked.Exchange(ref __lifecycleIsInitialized, 1) == 0)
+			{
+				__feedStoreScheduler = scheduler ?? global::velneNex.Fenmerix.Concurrency.Schedulers.Default;
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<LoginPageViewModel>)(object)Skip).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<LoginPageViewModel>)(object)SetResultAndClosePageIfNeeded).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<LoginPageViewModel>)(object)ShowCreateAccount).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<LoginPageViewModel>)(object)ShowForgotPassword).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<LoginPageViewModel>)(object)LoginWithConnect).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<LoginPageViewModel>)(object)LoginWithGoogle).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<LoginPageViewModel>)(object)Email).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<LoginPageViewModel>)(object)Password).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<LoginPageViewModel>)(object)ShowPassword).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<LoginPageViewModel>)(object)HidePassword).SetOwner(this);
+			}
+		}
+
+		public override void Dispose(bool isDisposing)
+		{
+			base.Dispose(isDisposing);
+
+			if (Interlocked.Exchange(ref __lifecycleIsDisposed, 1) == 0)
+			{
+				(Skip as IDisposable)?.Dispose();
+				(SetResultAndClosePageIfNeeded as IDisposable)?.Dispose();
+				(ShowCreateAccount as IDisposable)?.Dispose();
+				(ShowForgotPassword as IDisposable)?.Dispose();
+				(LoginWithConnect as IDisposable)?.Dispose();
+				(LoginWithGoogle as IDisposable)?.Dispose();
+				(Email as IDisposable)?.Dispose();
+				(Password as IDisposable)?.Dispose();
+				(ShowPassword as IDisposable)?.Dispose();
+				(HidePassword as IDisposable)?.Dispose();
+			}
+		}
+	}
+}

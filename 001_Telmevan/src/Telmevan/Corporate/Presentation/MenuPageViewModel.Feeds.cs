@@ -1,0 +1,87 @@
+using System;
+using System.Reactive.Concurrency;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using velneNex.Fenmerix.Patterns.Feeds;
+using velneNex.Fenmerix.Patterns.Feeds.Building;
+
+namespace Telmevan.Corporate.Presentation
+{
+	/// <summary>
+	/// The feed store of MenuPageViewModel: it owns the lazy feeds declared as properties, so each one is
+	/// built for this instance the first time it is used, and disposes them with the view model.
+	/// </summary>
+	partial class MenuPageViewModel : IFeedStore
+	{
+		private static Feeds<MenuPageViewModel> _feeds;
+
+		private readonly long __feedStoreId = global::Fenmerix.Feeds.Building.FeedStoreId.Next();
+		private IScheduler __feedStoreScheduler;
+		private int __lifecycleIsInitialized;
+		private int __lifecycleIsDisposed;
+
+		long IFeedStore.Id => __feedStoreId;
+
+		IScheduler IFeedStore.Scheduler => __feedStoreScheduler;
+
+		[return: LazyFeed]
+		private static Feed<T> GetFeed<T>(LazyFeedProperty<MenuPageViewModel, Feed<T>>.Factory factory, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = -1)
+			=> _feeds.GetFeed(factory, name, filePath, lineNumber);
+
+		[return: LazyFeed]
+		private static Feed<TIn, TOut> GetFeed<TIn, TOut>(LazyFeedProperty<MenuPageViewModel, Feed<TIn, TOut>>.Factory factory, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = -1)
+			=> _feeds.GetFeed(factory, name, filePath, lineNumber);
+
+		[return: LazyFeed]
+		private static Intent<TResult> GetIntent<TResult>(LazyFeedProperty<MenuPageViewModel, Intent<TResult>>.Factory factory, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = -1)
+			=> _feeds.GetIntent(factory, name, filePath, lineNumber);
+
+		[return: LazyFeed]
+		private static Intent<TParam, TResult> GetIntent<TParam, TResult>(LazyFeedProperty<MenuPageViewModel, Intent<TParam, TResult>>.Factory factory, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = -1)
+			=> _feeds.GetIntent(factory, name, filePath, lineNumber);
+
+		/// <summary>
+		/// Gives each feed its owner, once; a later call does nothing.
+		/// </summary>
+		private void Initialize(IScheduler scheduler = null)
+		{
+			if (Interlocked.Exchange(ref __lifecycleIsInitialized, 1) == 0)
+			{
+				__feedStoreScheduler = scheduler ?? global::velneNex.Fenmerix.Concurrency.Schedulers.Default;
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<MenuPageViewModel>)(object)IsAuthenticated).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<MenuPageViewModel>)(object)OrderShowInfo).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<MenuPageViewModel>)(object)NextVIPShow).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<MenuPageViewModel>)(object)CartQuantity).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<MenuPageViewModel>)(object)MenuCategories).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<MenuPageViewModel>)(object)Save).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<MenuPageViewModel>)(object)ShowMenuCategoryDetails).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<MenuPageViewModel>)(object)RecentOrders).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<MenuPageViewModel>)(object)ShowRecentOrder).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<MenuPageViewModel>)(object)ShowFoodCart).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<MenuPageViewModel>)(object)Close).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<MenuPageViewModel>)(object)ShowDirections).SetOwner(this);
+			}
+		}
+
+		public override void Dispose(bool isDisposing)
+		{
+			base.Dispose(isDisposing);
+
+			if (Interlocked.Exchange(ref __lifecycleIsDisposed, 1) == 0)
+			{
+				(IsAuthenticated as IDisposable)?.Dispose();
+				(OrderShowInfo as IDisposable)?.Dispose();
+				(NextVIPShow as IDisposable)?.Dispose();
+				(CartQuantity as IDisposable)?.Dispose();
+				(MenuCategories as IDisposable)?.Dispose();
+				(Save as IDisposable)?.Dispose();
+				(ShowMenuCategoryDetails as IDisposable)?.Dispose();
+				(RecentOrders as IDisposable)?.Dispose();
+				(ShowRecentOrder as IDisposable)?.Dispose();
+				(ShowFoodCart as IDisposable)?.Dispose();
+				(Close as IDisposable)?.Dispose();
+				(ShowDirections as IDisposable)?.Dispose();
+			}
+		}
+	}
+}

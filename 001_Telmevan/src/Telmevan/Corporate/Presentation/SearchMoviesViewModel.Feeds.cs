@@ -1,0 +1,58 @@
+using System;
+using System.Reactive.Concurrency;
+using System.Threading;
+using velneNex.Fenmerix.Patterns.Feeds;
+using velneNex.Fenmerix.Patterns.Feeds.Building;
+
+namespace Telmevan.Corporate.Presentation
+{
+	/// <summary>
+	/// The feed store of SearchMoviesViewModel: it owns the lazy feeds declared as properties, so each one is
+	/// built for this instance the first time it is used, and disposes them with the view model.
+	/// </summary>
+	partial class SearchMoviesViewModel : IFeedStore
+	{
+		private readonly long __feedStoreId = global::Fenmerix.Feeds.Building.FeedStoreId.Next();
+		private IScheduler __feedStoreScheduler;
+		private int __lifecycleIsInitialized;
+		private int __lifecycleIsDisposed;
+
+		long IFeedStore.Id => __feedStoreId;
+
+		IScheduler IFeedStore.Scheduler => __feedStoreScheduler;
+
+		/// <summary>
+		/// Gives each feed its owner, once; a later call does nothing.
+		/// </summary>
+		private void Initialize(IScheduler scheduler = null)
+		{
+			if (Interlocked.Exchange(ref __lifecycleIsInitialized, 1) == 0)
+			{
+				__feedStoreScheduler = scheduler ?? global::velneNex.Fenmerix.Concurrency.Schedulers.Default;
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<SearchMoviesViewModel>)(object)SearchText).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<SearchMoviesViewModel>)(object)SearchResults).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<SearchMoviesViewModel>)(object)TrackMovieSearch).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<SearchMoviesViewModel>)(object)RequestParameters).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<SearchMoviesViewModel>)(object)ShowMovieShowtimes).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<SearchMoviesViewModel>)(object)BuyTickets).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<SearchMoviesViewModel>)(object)ShowTrailer).SetOwner(this);
+			}
+		}
+
+		public override void Dispose(bool isDisposing)
+		{
+			base.Dispose(isDisposing);
+
+			if (Interlocked.Exchange(ref __lifecycleIsDisposed, 1) == 0)
+			{
+				(SearchText as IDisposable)?.Dispose();
+				(SearchResults as IDisposable)?.Dispose();
+				(TrackMovieSearch as IDisposable)?.Dispose();
+				(RequestParameters as IDisposable)?.Dispose();
+				(ShowMovieShowtimes as IDisposable)?.Dispose();
+				(BuyTickets as IDisposable)?.Dispose();
+				(ShowTrailer as IDisposable)?.Dispose();
+			}
+		}
+	}
+}
