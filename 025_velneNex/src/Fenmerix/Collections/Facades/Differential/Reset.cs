@@ -22,7 +22,7 @@ namespace Fenmerix.Collections.Facades.Differential
 
 		public int Count { get { return _items.Count; } }
 
-		public object ElementAt(int index) { return _items.ElementAt(index); }
+		public object ElementAt(int index) { return _items[index]; }
 
 		public int IndexOf(object value, int startingAt, IEqualityComparer comparer)
 		{

@@ -76,7 +76,7 @@ namespace velneNex.Fenmerix.Web.Cache
 					// A holder is dropped once its timestamp plus the TTL is earlier than the
 					// scavenging scheduler's current UTC time. With a 60 s TTL, a holder stamped
 					// at 10:00:00 goes at the first scavenge after 10:01:00.
-					_referenceHolder.Remove(r => r.WeakReferenceTimeStamp + _timeToLive < _scavengingScheduler.Now.UtcDateTime);
+					_referenceHolder.RemoveAll(r => r.WeakReferenceTimeStamp + _timeToLive < _scavengingScheduler.Now.UtcDateTime);
 				}
 			}
 			catch (Exception ex)

@@ -128,7 +128,7 @@ namespace velneNex.Fenmerix.Web.Query.Commands
 				UpdateProgress(progress, false);
 
 				var allProgress =
-					this
+					((Page)this)
 						.Flatten(c => c.Next)
 						.Aggregate(null as FeedProgress, (p, c) => p + c.Progress);
 
@@ -145,7 +145,7 @@ namespace velneNex.Fenmerix.Web.Query.Commands
 			public override void ReportProgressChanged()
 			{
 				var allProgress =
-					this
+					((Page)this)
 						.Flatten(c => c.Next)
 						.Aggregate(null as FeedProgress, (p, c) => p + c.Progress);
 
