@@ -1,7 +1,6 @@
 using System.Reactive.Concurrency;
 using System.Threading;
 using System.Threading.Tasks;
-using Fenmerix.Media.Extensions;
 using Microsoft.Extensions.Logging;
 using ZXing;
 using ZXing.Common;

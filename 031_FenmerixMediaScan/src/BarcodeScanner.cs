@@ -11,8 +11,6 @@ using Uno.UI.Common;
 using Windows.UI.Core;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
-using Fenmerix.Media.Extensions;
-using Fenmerix.Media.Scan.Extensions;
 using Uno.Threading;
 using Microsoft.Extensions.Logging;
 using Fenmerix.Reactive.Extensions;
