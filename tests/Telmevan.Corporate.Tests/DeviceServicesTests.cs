@@ -10,6 +10,7 @@ using Android.Content;
 using Android.Content.PM;
 using AndroidX.Fragment.App;
 using Fenmerix.Analytics.Core;
+using Fenmerix.Environment.ApplicationLauncher;
 using Fenmerix.Environment.Brightness;
 using Fenmerix.Environment.Permissions;
 using Fenmerix.Location.MapService;
@@ -84,6 +85,20 @@ namespace Telmevan.Corporate.Tests
 		}
 
 		[Fact]
+		public async Task A_trailer_opens_in_the_YouTube_application_or_else_in_the_browser()
+		{
+			var activity = new RecordingActivity { MissingApplicationScheme = "vnd.youtube" };
+			var service = new ApplicationLauncherService(async ct => activity);
+
+			await service.Launch(service.GetYouTubeLaunchOptionFromUrl("https://www.youtube.com/watch?v=dQw4w9WgXcQ&t=42"), CancellationToken.None);
+
+			Assert.Equal(
+				new[] { "vnd.youtube:dQw4w9WgXcQ", "https://www.youtube.com/watch?v=dQw4w9WgXcQ&t=42" },
+				activity.Tried.Select(intent => intent.Data.ToString()));
+			Assert.Equal("https://www.youtube.com/watch?v=dQw4w9WgXcQ&t=42", Assert.Single(activity.Started).Data.ToString());
+		}
+
+		[Fact]
 		public void Screen_brightness_is_raised_on_the_current_window_and_handed_back()
 		{
 			var activity = new RecordingActivity();
@@ -125,7 +140,23 @@ namespace Telmevan.Corporate.Tests
 		{
 			public List<Intent> Started { get; } = new List<Intent>();
 
-			public override void StartActivity(Intent intent, Android.OS.Bundle options) => Started.Add(intent);
+			public List<Intent> Tried { get; } = new List<Intent>();
+
+			/// <summary>
+			/// Addresses of this scheme have no application to open them on this device.
+			/// </summary>
+			public string MissingApplicationScheme { get; set; }
+
+			public override void StartActivity(Intent intent, Android.OS.Bundle options)
+			{
+				Tried.Add(intent);
+				if (MissingApplicationScheme != null && intent.Data?.ToString().StartsWith(MissingApplicationScheme + ":") == true)
+				{
+					throw new ActivityNotFoundException();
+				}
+
+				Started.Add(intent);
+			}
 		}
 
 		private class RecordingAnalyticsService : IAnalyticsService
