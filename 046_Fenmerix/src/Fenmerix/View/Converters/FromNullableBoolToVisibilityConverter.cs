@@ -15,7 +15,9 @@ namespace Fenmerix.View.Converters
 		{
 			var visibleIfTrue = VisibilityIfTrue == VisibilityIfTrue.Visible;
 
-			return value is bool b && b == visibleIfTrue ? Visibility.Visible : Visibility.Collapsed;
+			var isTrue = value is bool b && b;
+
+			return isTrue == visibleIfTrue ? Visibility.Visible : Visibility.Collapsed;
 		}
 
 		protected override object ConvertBack(object value, Type targetType, object parameter)

@@ -1,0 +1,88 @@
+using System;
+using System.Collections.Generic;
+using Fenmerix.View.Converters;
+using Fenmerix.View.Legacy.Converters;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Data;
+using Xunit;
+
+namespace Telmevan.Corporate.Tests
+{
+	public class ViewsControlsTests
+	{
+		private static object Convert(IValueConverter converter, object value)
+			=> converter.Convert(value, typeof(object), null, null);
+
+		[Fact]
+		public void A_nullable_bool_set_to_collapse_on_true_shows_the_element_for_false_and_null()
+		{
+			// "TrueToCollapsed" of the program's converter resources.
+			var converter = new FromNullableBoolToVisibilityConverter { VisibilityIfTrue = VisibilityIfTrue.Collapsed };
+
+			Assert.Equal(Visibility.Collapsed, Convert(converter, true));
+			Assert.Equal(Visibility.Visible, Convert(converter, false));
+			Assert.Equal(Visibility.Visible, Convert(converter, null));
+		}
+
+		[Fact]
+		public void A_partition_converter_gives_the_value_of_the_interval_holding_the_number_or_its_default()
+		{
+			// "SingularToCollapsed" of the program's converter resources.
+			var converter = new PartitionConverter
+			{
+				DefaultValue = "Collapsed",
+				Partitions = new List<Partition>
+				{
+					new IntervalPartition { InRangeValue = "Visible", LowerBound = 1, LowerBoundMode = BoundMode.Inclusive },
+				},
+			};
+
+			Assert.Equal("Collapsed", Convert(converter, 0));
+			Assert.Equal("Visible", Convert(converter, 1));
+			Assert.Equal("Visible", Convert(converter, 4));
+		}
+
+		[Fact]
+		public void An_enum_value_is_shown_with_the_resource_named_after_its_type_and_value()
+		{
+			var asked = new List<string>();
+			var converter = new FromEnumToStringConverter(key => { asked.Add(key); return "text of " + key; });
+
+			Assert.Equal("text of DayOfWeek_Monday", Convert(converter, DayOfWeek.Monday));
+			Assert.Null(Convert(converter, null));
+			Assert.Equal(new[] { "DayOfWeek_Monday" }, asked);
+		}
+
+		[Fact]
+		public void The_distance_of_a_theatre_is_written_in_whole_miles_then_lower_cased()
+		{
+			// The Android "DistanceToUpperString" of the program's resources: the distance in metres
+			// through the short distance formatter in miles, then lower-cased.
+			var formatter = new PrettyDistanceFormatter { DistanceUnitFormat = DistanceUnitFormat.Long, ForceKmOrMiles = true };
+			var converter = new MultiConverter
+			{
+				Converters = new List<IValueConverter>
+				{
+					new FromDistanceToPrettyStringConverter { DistanceUnit = DistanceUnit.Miles, Formatter = formatter },
+					new FromStringToCasedStringConverter { CasingType = CasingType.Lower },
+				},
+			};
+
+			Assert.Equal("3 miles", Convert(converter, 3 * 1609.344));
+			Assert.Equal("0 miles", Convert(converter, 20d));
+		}
+
+		[Fact]
+		public void An_empty_or_blank_string_gives_the_visibility_of_the_mode()
+		{
+			// "EmptyStringToVisible" and "EmptyStringToCollapsed" of the program's resources.
+			var toVisible = new FromEmptyStringToVisibilityConverter { Mode = FromEmptyStringToVisibilityConverterMode.Visible };
+			var toCollapsed = new FromEmptyStringToVisibilityConverter { Mode = FromEmptyStringToVisibilityConverterMode.Collapsed };
+
+			Assert.Equal(Visibility.Visible, Convert(toVisible, "  "));
+			Assert.Equal(Visibility.Collapsed, Convert(toVisible, "Scene+"));
+			Assert.Equal(Visibility.Collapsed, Convert(toCollapsed, null));
+			Assert.Throws<ArgumentException>(() => Convert(toCollapsed, 12));
+		}
+	}
+}
