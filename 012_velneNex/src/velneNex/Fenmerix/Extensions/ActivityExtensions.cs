@@ -3,7 +3,6 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Fenmerix.Activities.Layouting;
-using velneNex.Fenmerix.Presentation.Patterns;
 using Uno.Collections;
 
 namespace velneNex.Fenmerix.Extensions

@@ -2,10 +2,7 @@ using System;
 using System.Linq;
 using velneNex.Fenmerix;
 using velneNex.Fenmerix.Patterns;
-using velneNex.Fenmerix.Patterns.Legacy.Views;
-using velneNex.Fenmerix.Patterns.Views;
 using velneNex.Fenmerix.Presentation;
-using velneNex.Fenmerix.Presentation.Controls;
 using System.Reactive.Linq;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml;
@@ -15,7 +12,6 @@ using Fenmerix.Activities.Layouting;
 using Fenmerix.Activities;
 using velneNex.Fenmerix.Presentation.Light;
 using velneNex.Fenmerix.Concurrency;
-using velneNex.Fenmerix.Presentation.Patterns;
 
 namespace velneNex.Fenmerix.Extensions
 {

@@ -16,7 +16,7 @@ namespace velneNex.Fenmerix.Extensions
 			=> activity.GetAndObserveView()
 				.SelectManyDisposePrevious(
 					v => v == null
-						? Observable.Return(LayoutedState.Unset, Scheduler.Immediate)
+						? Observable.Return(LayoutedState.None, Scheduler.Immediate)
 						: v.GetAndObserveState()
 				);
 

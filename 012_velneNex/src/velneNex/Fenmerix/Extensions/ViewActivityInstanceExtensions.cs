@@ -5,8 +5,6 @@ using System.Reactive.Concurrency;
 using System.Reactive.Linq;
 using System.Reactive.Threading.Tasks;
 using Fenmerix.Activities.Layouting;
-using velneNex.Fenmerix.Presentation.Patterns.Legacy.Views;
-using velneNex.Fenmerix.Presentation.Patterns.Views;
 using velneNex.Fenmerix.Presentation.Activities;
 
 namespace velneNex.Fenmerix.Extensions
@@ -19,7 +17,7 @@ namespace velneNex.Fenmerix.Extensions
 		/// </summary>
 		public static IObservable<LayoutedState> GetAndObserveViewState(this global::Fenmerix.Activities.IActivity activity)
 			=> activity.GetAndObserveView().SelectManyDisposePrevious(view => view == null
-				? Observable.Return(LayoutedState.Undetermined, Scheduler.Immediate)
+				? Observable.Return(LayoutedState.None, Scheduler.Immediate)
 				: view.GetAndObserveState());
 
 		public static IObservable<bool> GetAndObserveIsVisible(this global::Fenmerix.Activities.IActivity activity)

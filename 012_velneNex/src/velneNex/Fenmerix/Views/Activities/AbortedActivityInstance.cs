@@ -4,17 +4,10 @@ using velneNex.Fenmerix.Presentation.Activities.ViewActivities;
 using velneNex.Fenmerix.Views.Services.ViewPresenters;
 using Uno.Disposables;
 using Uno.Extensions;
-using velneNex.Fenmerix.Reactive;
-using velneNex.Fenmerix.Views.Renderers;
-using velneNex.Fenmerix.Views.Services.ViewFactory;
-using velneNex.Fenmerix.Views.ViewService;
 using System.Threading;
-using velneNex.Fenmerix.Presentation.Activities.Groups;
 using Uno.Services;
 using System.Reactive.Linq;
 using Microsoft.Extensions.Logging;
-using velneNex.Fenmerix.Presentation.Layouting;
-using velneNex.Fenmerix.Presentation.Layouting.Navigation;
 using velneNex.Fenmerix.Activities;
 using velneNex.Fenmerix.Concurrency;
 

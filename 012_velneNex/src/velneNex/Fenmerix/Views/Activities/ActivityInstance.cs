@@ -33,8 +33,6 @@ using Uno.Extensions;
 using Uno.Logging;
 using Uno.Threading;
 using Microsoft.Extensions.Logging;
-using Uno.System.Threading.Tasks;
-using velneNex.Fenmerix.Presentation.Services.Navigation;
 using MallocViewActivities = velneNex.Fenmerix.Presentation.Activities.ViewActivities;
 using PresentationActivities = velneNex.Fenmerix.Presentation.Activities;
 using FenmerixViewActivities = velneNex.Fenmerix.Activities.ViewActivities;
@@ -284,8 +282,8 @@ namespace velneNex.Fenmerix.Views.Activities
 			{
 				return
 					_instanceLaunchParameters.SequenceEqual(parameters, _parametersComparer)
-						? ViewActivityStartingResult.AlreadyStarted
-						: ViewActivityStartingResult.AlreadyStartedWithDifferentParameters;
+						? ViewActivityStartingResult.AlreadyRunningWithSameParameters
+						: ViewActivityStartingResult.AlreadyRunningWithDifferentParameters;
 			}
 
 			using(await _instanceGate.LockAsync(ct))
@@ -294,8 +292,8 @@ namespace velneNex.Fenmerix.Views.Activities
 				{
 					return
 						_instanceLaunchParameters.SequenceEqual(parameters, _parametersComparer)
-							? ViewActivityStartingResult.AlreadyStarted
-							: ViewActivityStartingResult.AlreadyStartedWithDifferentParameters;
+							? ViewActivityStartingResult.AlreadyRunningWithSameParameters
+							: ViewActivityStartingResult.AlreadyRunningWithDifferentParameters;
 				}
 
 				try
@@ -330,7 +328,7 @@ namespace velneNex.Fenmerix.Views.Activities
 				return
 					_instance == null
 						? ViewActivityStartingResult.Aborted
-						: ViewActivityStartingResult.Raised;
+						: ViewActivityStartingResult.Started;
 			}
 		}
 

@@ -232,7 +232,7 @@ namespace velneNex.Fenmerix.Views.Activities
 							activeInstance.ViewId.LastRequestedTime = _backgroundScheduler.Now;
 
 							// If the activity is NOT multiplicable, then we should request to stop all other instances.
-							if (infos.Activity.Multiplicity == MultiplicityMode.None)
+							if (infos.Activity.Multiplicity == ActivityMultiplicity.Single)
 							{
 								// Adds every instance of this activity, live or finished; the
 								// active one is removed again just below.
@@ -373,7 +373,7 @@ namespace velneNex.Fenmerix.Views.Activities
 
 				// Guard against implementation issue: a custom group can return a result with Invalid
 				// even if the request concerns a new instance.
-				if (result.Validity == InstanceValidity.Valid || startResult == ViewActivityStartingResult.Succeeded)
+				if (result.Validity == InstanceValidity.Valid || startResult == ViewActivityStartingResult.Started)
 				{
 					// Check that the group didn't report our OWN new instance as invalid ... this should not happen
 					if (result.Validity != InstanceValidity.Valid)

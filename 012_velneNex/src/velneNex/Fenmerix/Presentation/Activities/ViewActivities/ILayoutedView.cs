@@ -12,6 +12,8 @@ namespace velneNex.Fenmerix.Presentation.Activities.ViewActivities
 
 		LayoutingInfos LayoutingInfos { get; }
 
+		Android.Views.View Content { get; }
+
 		IObservable<LayoutedState> GetAndObserveState();
 	}
 }

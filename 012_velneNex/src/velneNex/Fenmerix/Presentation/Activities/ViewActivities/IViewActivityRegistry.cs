@@ -17,5 +17,10 @@ namespace velneNex.Fenmerix.Presentation.Activities.ViewActivities
 		/// The first registered activity that matches, or null.
 		/// </summary>
 		ViewActivityInfos FindActivity(Func<ViewActivityInfos, bool> predicate);
+
+		/// <summary>
+		/// The activity declared as the home of the application; throws when there is none.
+		/// </summary>
+		ViewActivityInfos GetHomeActivity();
 	}
 }

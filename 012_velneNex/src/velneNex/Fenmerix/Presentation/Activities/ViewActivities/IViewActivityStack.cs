@@ -8,6 +8,11 @@ namespace velneNex.Fenmerix.Presentation.Activities.ViewActivities
 	/// </summary>
 	public interface IViewActivityStack
 	{
+		/// <summary>
+		/// The window the Stack, Actives and Visibles are of.
+		/// </summary>
+		int? DefaultWindow { get; }
+
 		IEnumerable<IViewActivityInstance> Stack { get; }
 
 		IEnumerable<IViewActivityInstance> Actives { get; }

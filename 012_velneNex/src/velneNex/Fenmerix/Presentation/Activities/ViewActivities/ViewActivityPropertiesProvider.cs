@@ -16,7 +16,6 @@ using velneNex.Fenmerix.Presentation.Light;
 using Windows.UI.Core;
 using Uno;
 using Uno.Extensions;
-using velneNex.Fenmerix.Presentation.Events;
 using Uno.Collections;
 using Uno.Logging;
 
@@ -134,6 +133,19 @@ namespace velneNex.Fenmerix.Presentation.Activities.ViewActivities
 		private readonly ActionAsync<Exception, string> _onError;
 		private readonly IScheduler _scheduler;
 		private readonly ViewModelBase _viewModel;
+
+		/// <summary>
+		/// The commands are created on demand and kept by name, ignoring case; an error of a
+		/// command goes to <paramref name="onError"/> with the name of its activity.
+		/// </summary>
+		public ViewActivityPropertiesProvider(IViewActivitiesController controller, ViewModelBase viewModel, ActionAsync<Exception, string> onError, IScheduler scheduler)
+		{
+			_controller = controller;
+			_viewModel = viewModel;
+			_onError = onError;
+			_scheduler = scheduler;
+			_commands = new SynchronizedDictionary<string, ViewActivityCommand>(StringComparer.OrdinalIgnoreCase);
+		}
 
 		public bool TryGetValue(IDynamicProperties dynamicProperties, string propertyName, out object value)
 		{

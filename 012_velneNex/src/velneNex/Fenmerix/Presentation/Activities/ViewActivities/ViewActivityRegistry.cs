@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using velneNex.Fenmerix.Extensions;
 
 namespace velneNex.Fenmerix.Presentation.Activities.ViewActivities
 {
@@ -41,6 +42,10 @@ namespace velneNex.Fenmerix.Presentation.Activities.ViewActivities
 
 			return activity;
 		}
+
+		public ViewActivityInfos GetHomeActivity()
+			=> FindActivity(infos => infos.Activity.IsHome())
+			?? throw new InvalidOperationException("No activity is declared as the home activity.");
 
 		public ViewActivityInfos FindActivity(Func<ViewActivityInfos, bool> predicate)
 		{

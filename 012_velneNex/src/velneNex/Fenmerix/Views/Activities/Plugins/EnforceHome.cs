@@ -5,7 +5,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using velneNex.Fenmerix.Activities.ViewActivities;
 using velneNex.Fenmerix.Presentation.Activities.ViewActivities;
-using velneNex.Fenmerix.Reactive;
 using Uno.Extensions;
 using velneNex.Fenmerix.Extensions;   
 

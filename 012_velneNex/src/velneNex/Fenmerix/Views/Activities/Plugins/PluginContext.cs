@@ -2,7 +2,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using velneNex.Fenmerix.Presentation.Activities.ViewActivities;
 using Uno;
-using velneNex.Fenmerix.Reactive;
 
 namespace velneNex.Fenmerix.Views.Activities.Plugins
 {

@@ -9,7 +9,6 @@ using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Observables;
 using velneNex.Fenmerix.Patterns.Persistence;
 using velneNex.Fenmerix.Presentation.Activities.ViewActivities;
-using velneNex.Fenmerix.Startup;
 using velneNex.Fenmerix.Views.Activities.Layouting;
 using Uno;
 using Uno.Extensions;

@@ -6,6 +6,7 @@ using System.Reactive.Concurrency;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
+using System.Collections.Immutable;
 using System.Threading;
 using System.Runtime.CompilerServices;
 using Android.Views;

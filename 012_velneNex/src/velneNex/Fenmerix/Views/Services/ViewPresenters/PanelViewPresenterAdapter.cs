@@ -11,7 +11,6 @@ using Windows.UI.Core;
 using System.Reactive.Linq;
 using System.Diagnostics;
 using Windows.UI.Xaml.Controls;
-using velneNex.Fenmerix.Partials.ViewPartials.Panels;
 using velneNex.Fenmerix.Diagnostics.Eventing;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Views.Extensions;

@@ -3,8 +3,6 @@ using Windows.Foundation.Metadata;
 using Windows.UI.Core;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Media.Animation;
-using velneNex.Fenmerix.Layouts;
-using velneNex.Fenmerix.Patterns.DependencyInjection;
 
 namespace velneNex.Fenmerix.Views.Services.ViewPresenters
 {
