@@ -1,4 +1,3 @@
-using System.ComponentModel;
 using Windows.UI.Xaml.Data;
 
 using Fenmerix.Navigation.Presentation.Multi;

@@ -13,6 +13,7 @@ using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Sources;
+using velneNex.Fenmerix.Presentation.Light;
 using velneNex.Fenmerix.Presentation.Light.Extensions;
 using velneNex.Fenmerix.Concurrency;
 using Fenmerix.Feeds;
