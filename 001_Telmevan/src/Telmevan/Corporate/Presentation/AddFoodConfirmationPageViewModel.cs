@@ -111,13 +111,13 @@ namespace Telmevan.Corporate.Presentation
 		private static Feed<T> GetFeed<T>(
 			LazyFeedProperty<AddFoodConfirmationPageViewModel, Feed<T>>.Factory factory,
 			[CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = -1)
-			=> new LazyFeed<AddFoodConfirmationPageViewModel, T>(new LazyFeedProperty<AddFoodConfirmationPageViewModel, Feed<T>>(name, FeedKind.Standard, factory, filePath, lineNumber));
+			=> new LazyFeed<AddFoodConfirmationPageViewModel, T>(new LazyFeedProperty<AddFoodConfirmationPageViewModel, Feed<T>>(name, FeedKind.Feed, factory, filePath, lineNumber));
 
 		[return: LazyFeed]
 		private static Feed<TIn, TOut> GetFeed<TIn, TOut>(
 			LazyFeedProperty<AddFoodConfirmationPageViewModel, Feed<TIn, TOut>>.Factory factory,
 			[CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = -1)
-			=> new LazyFeed<AddFoodConfirmationPageViewModel, TIn, TOut>(new LazyFeedProperty<AddFoodConfirmationPageViewModel, Feed<TIn, TOut>>(name, FeedKind.Parametrized, factory, filePath, lineNumber));
+			=> new LazyFeed<AddFoodConfirmationPageViewModel, TIn, TOut>(new LazyFeedProperty<AddFoodConfirmationPageViewModel, Feed<TIn, TOut>>(name, FeedKind.OpenedFeed, factory, filePath, lineNumber));
 
 		[return: LazyFeed]
 		private static CollectionFeed<T> GetCollectionFeed<T>(
@@ -131,7 +131,7 @@ namespace Telmevan.Corporate.Presentation
 			LazyFeedProperty<AddFoodConfirmationPageViewModel, CollectionFeed<TIn, TOutItem>>.Factory factory,
 			[CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = -1)
 			where TOutItem : class, global::Uno.Equality.IKeyEquatable<TOutItem>
-			=> new LazyCollectionFeed<AddFoodConfirmationPageViewModel, TIn, TOutItem>(new LazyFeedProperty<AddFoodConfirmationPageViewModel, CollectionFeed<TIn, TOutItem>>(name, FeedKind.ParametrizedCollection, factory, filePath, lineNumber));
+			=> new LazyCollectionFeed<AddFoodConfirmationPageViewModel, TIn, TOutItem>(new LazyFeedProperty<AddFoodConfirmationPageViewModel, CollectionFeed<TIn, TOutItem>>(name, FeedKind.OpenedCollectionFeed, factory, filePath, lineNumber));
 
 		[return: LazyFeed]
 		private static Intent<TResult> GetIntent<TResult>(
@@ -143,7 +143,7 @@ namespace Telmevan.Corporate.Presentation
 		private static Intent<TParam, TResult> GetIntent<TParam, TResult>(
 			LazyFeedProperty<AddFoodConfirmationPageViewModel, Intent<TParam, TResult>>.Factory factory,
 			[CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = -1)
-			=> new LazyIntent<AddFoodConfirmationPageViewModel, TParam, TResult>(new LazyFeedProperty<AddFoodConfirmationPageViewModel, Intent<TParam, TResult>>(name, FeedKind.ParametrizedIntent, factory, filePath, lineNumber));
+			=> new LazyIntent<AddFoodConfirmationPageViewModel, TParam, TResult>(new LazyFeedProperty<AddFoodConfirmationPageViewModel, Intent<TParam, TResult>>(name, FeedKind.OpenedIntent, factory, filePath, lineNumber));
 
 		[return: LazyFeed]
 		private static State<T> GetState<T>(

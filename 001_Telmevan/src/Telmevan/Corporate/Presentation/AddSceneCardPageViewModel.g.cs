@@ -246,7 +246,7 @@ namespace Telmevan.Corporate.Presentation
 				[return: LazyFeed]
 				private static velneNex.Fenmerix.Patterns.Feeds.Feed<T> GetFeed<T>(velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<AddSceneCardPageViewModel, velneNex.Fenmerix.Patterns.Feeds.Feed<T>>.Factory factory, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = -1)
 				{
-					return new velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed<AddSceneCardPageViewModel, T>(new velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<AddSceneCardPageViewModel, velneNex.Fenmerix.Patterns.Feeds.Feed<T>>(name, velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.PublicFeed, factory, filePath, lineNumber));
+					return new velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed<AddSceneCardPageViewModel, T>(new velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<AddSceneCardPageViewModel, velneNex.Fenmerix.Patterns.Feeds.Feed<T>>(name, velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.Feed, factory, filePath, lineNumber));
 				}
 				
 		/// <summary>
@@ -262,7 +262,7 @@ namespace Telmevan.Corporate.Presentation
 				[return: LazyFeed]
 				private static velneNex.Fenmerix.Patterns.Feeds.Feed<TIn, TOut> GetFeed<TIn, TOut>(velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<AddSceneCardPageViewModel, velneNex.Fenmerix.Patterns.Feeds.Feed<TIn, TOut>>.Factory factory, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = -1)
 				{
-					return new velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed<AddSceneCardPageViewModel, TIn, TOut>(new velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<AddSceneCardPageViewModel, velneNex.Fenmerix.Patterns.Feeds.Feed<TIn, TOut>>(name, velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.BinaryFeed, factory, filePath, lineNumber));
+					return new velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed<AddSceneCardPageViewModel, TIn, TOut>(new velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<AddSceneCardPageViewModel, velneNex.Fenmerix.Patterns.Feeds.Feed<TIn, TOut>>(name, velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.OpenedFeed, factory, filePath, lineNumber));
 				}
 				/// <summary>
 				/// A convenient eased to create a lazy feed property used in the GetCollectionFeed method.
@@ -277,7 +277,7 @@ namespace Telmevan.Corporate.Presentation
 				private static velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<T> GetCollectionFeed<T>(velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<AddSceneCardPageViewModel, velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<T>>.Factory factory, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = -1)
 					where T : class, IKeyEquatable<T>
 				{
-					return new velneNex.Fenmerix.Patterns.Feeds.Building.LazyCollectionFeed<AddSceneCardPageViewModel, T>(new velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<AddSceneCardPageViewModel, velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<T>>(name, velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.CollectionPublicFeed, factory, filePath, lineNumber));
+					return new velneNex.Fenmerix.Patterns.Feeds.Building.LazyCollectionFeed<AddSceneCardPageViewModel, T>(new velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<AddSceneCardPageViewModel, velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<T>>(name, velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.CollectionFeed, factory, filePath, lineNumber));
 				}
 
 				/// <summary>
@@ -294,7 +294,7 @@ namespace Telmevan.Corporate.Presentation
 				private static velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<TIn, TOutItem> GetCollectionFeed<TIn, TOutItem>(velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<AddSceneCardPageViewModel, velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<TIn, TOutItem>>.Factory factory, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = -1)
 					where TOutItem : class, IKeyEquatable<TOutItem>
 				{
-					return new velneNex.Fenmerix.Patterns.Feeds.Building.LazyCollectionFeed<AddSceneCardPageViewModel, TIn, TOutItem>(new velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<AddSceneCardPageViewModel, velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<TIn, TOutItem>>(name, velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.BinaryCollectionFeed, factory, filePath, lineNumber));
+					return new velneNex.Fenmerix.Patterns.Feeds.Building.LazyCollectionFeed<AddSceneCardPageViewModel, TIn, TOutItem>(new velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<AddSceneCardPageViewModel, velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<TIn, TOutItem>>(name, velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.OpenedCollectionFeed, factory, filePath, lineNumber));
 				}
 
 				/// <summary>
@@ -324,7 +324,7 @@ namespace Telmevan.Corporate.Presentation
 				[return: LazyFeed]
 				private static velneNex.Fenmerix.Patterns.Feeds.Intent<TParam, TResult> GetIntent<TParam, TResult>(velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<AddSceneCardPageViewModel, velneNex.Fenmerix.Patterns.Feeds.Intent<TParam, TResult>>.Factory factory, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = -1)
 				{
-					return new velneNex.Fenmerix.Patterns.Feeds.Building.LazyIntent<AddSceneCardPageViewModel, TParam, TResult>(new velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<AddSceneCardPageViewModel, velneNex.Fenmerix.Patterns.Feeds.Intent<TParam, TResult>>(name, velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.BinaryIntent, factory, filePath, lineNumber));
+					return new velneNex.Fenmerix.Patterns.Feeds.Building.LazyIntent<AddSceneCardPageViewModel, TParam, TResult>(new velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<AddSceneCardPageViewModel, velneNex.Fenmerix.Patterns.Feeds.Intent<TParam, TResult>>(name, velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.OpenedIntent, factory, filePath, lineNumber));
 				}
 
 				/// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using velneNex.Fenmerix.Extensions;
+using Uno.Extensions;
 using Fenmerix.Navigation.Presentation;
 
 namespace Telmevan.Corporate.Presentation
@@ -38,8 +39,8 @@ namespace Telmevan.Corporate.Presentation
         public static TelmevanAnalyticsEntry GetAnalyticFromIntent(string intentName, string viewModelName)
         {
             return _intentEntryDictionnaries
-                .FenmerixGetValueOrDefault(viewModelName)
-                ?.FenmerixGetValueOrDefault(intentName);
+                .UnoGetValueOrDefault(viewModelName)
+                ?.UnoGetValueOrDefault(intentName);
         }
 
         /// <summary>
@@ -87,7 +88,7 @@ namespace Telmevan.Corporate.Presentation
         /// </summary>
         public static TelmevanAnalyticsEntry GetAnalyticFromNavigationNotification(NavigationNotification navigationNotification)
         {
-            return _pageViewEntries.FenmerixGetValueOrDefault(navigationNotification.History.LastOrDefault()?.TargetViewModel);
+            return _pageViewEntries.UnoGetValueOrDefault(navigationNotification.History.LastOrDefault()?.TargetViewModel);
         }
 
         /// <summary>
@@ -98,7 +99,7 @@ namespace Telmevan.Corporate.Presentation
         {
             if (vmType == null)
                 return null;
-            return  _pageViewEntries.FenmerixGetValueOrDefault(vmType);
+            return  _pageViewEntries.UnoGetValueOrDefault(vmType);
         }
 
         #region AnalyticEntryCreators

@@ -192,7 +192,7 @@ namespace Telmevan.Corporate.Presentation
 		private IObservable<bool> GetAndObserveIsInvalidFirstName()
 		{
 			// A failure in the source feed is logged and does not reach the form.
-			return FirstName.Get.ToObservable(ex => Log().ErrorIfEnabled(() => $"An error occurred while observing notifications for FirstName.Get feed"))
+			return FirstName.Get.ToObservable(errorHandler: ex => Log().ErrorIfEnabled(() => $"An error occurred while observing notifications for FirstName.Get feed"))
 					.Select(firstName => firstName.IsNullOrWhiteSpace() || !InputValidationHelper.IsValidName(firstName?.Trim()))
 					.Skip(1)
 					.StartWith(false);
@@ -200,7 +200,7 @@ namespace Telmevan.Corporate.Presentation
 
 		private IObservable<bool> GetAndObserveIsInvalidLastName()
 		{
-			return LastName.Get.ToObservable(ex => Log().ErrorIfEnabled(() => $"An error occurred while observing notifications for LastName.Get feed"))
+			return LastName.Get.ToObservable(errorHandler: ex => Log().ErrorIfEnabled(() => $"An error occurred while observing notifications for LastName.Get feed"))
 					.Select(lastName => lastName.IsNullOrWhiteSpace() || !InputValidationHelper.IsValidName(lastName?.Trim()))
 					.Skip(1)
 					.StartWith(false);
@@ -208,7 +208,7 @@ namespace Telmevan.Corporate.Presentation
 
 		private IObservable<bool> GetAndObserveIsInvalidEmail()
 		{
-			return Email.Get.ToObservable(ex => Log().ErrorIfEnabled(() => $"An error occurred while observing notifications for Email.Get feed"))
+			return Email.Get.ToObservable(errorHandler: ex => Log().ErrorIfEnabled(() => $"An error occurred while observing notifications for Email.Get feed"))
 				.Select(email => email.IsNullOrWhiteSpace() || !InputValidationHelper.IsValidEmail(email?.Trim()))
 				.Skip(1)
 				.StartWith(false);
@@ -216,7 +216,7 @@ namespace Telmevan.Corporate.Presentation
 
 		private IObservable<bool> GetAndObserveIsInvalidPassword()
 		{
-			return Password.Get.ToObservable(ex => Log().ErrorIfEnabled(() => $"An error occurred while observing notifications for Password.Get feed"))
+			return Password.Get.ToObservable(errorHandler: ex => Log().ErrorIfEnabled(() => $"An error occurred while observing notifications for Password.Get feed"))
 					.Select(password => password.IsNullOrWhiteSpace() || !InputValidationHelper.IsValidPassword(password?.Trim(), out var message))
 					.Skip(1)
 					.StartWith(false);
@@ -224,7 +224,7 @@ namespace Telmevan.Corporate.Presentation
 
 		private IObservable<bool> GetAndObserveIsInvalidConfirmPassword()
 		{
-			return ConfirmPassword.Get.ToObservable(ex => Log().ErrorIfEnabled(() => $"An error occurred while observing notifications for ConfirmPassword.Get feed"))
+			return ConfirmPassword.Get.ToObservable(errorHandler: ex => Log().ErrorIfEnabled(() => $"An error occurred while observing notifications for ConfirmPassword.Get feed"))
 					.Select(confirmPassword => confirmPassword.IsNullOrWhiteSpace() || !InputValidationHelper.IsValidPassword(confirmPassword?.Trim(), out var message))
 					.Skip(1)
 					.StartWith(false);

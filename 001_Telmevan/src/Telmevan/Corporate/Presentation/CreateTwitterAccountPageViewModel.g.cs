@@ -251,7 +251,7 @@ namespace Telmevan.Corporate.Presentation
 				(
 					new	global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty	<global::Telmevan.Corporate.Presentation.CreateTwitterAccountPageViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Feed	<TIn, TOut>>
 					(
-						name, global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.FeedWithParameter, factory, filePath, lineNumber
+						name, global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.OpenedFeed, factory, filePath, lineNumber
 					)
 				)
 		;
@@ -273,7 +273,7 @@ namespace Telmevan.Corporate.Presentation
 				(
 					new	global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty	<global::Telmevan.Corporate.Presentation.CreateTwitterAccountPageViewModel, global::velneNex.Fenmerix.Patterns.Feeds.CollectionFeed	<TIn, TOutItem>>
 					(
-						name, global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.CollectionFeedWithParameter, factory, filePath, lineNumber
+						name, global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.OpenedCollectionFeed, factory, filePath, lineNumber
 					)
 				)
 		;
@@ -293,7 +293,7 @@ namespace Telmevan.Corporate.Presentation
 				(
 					new	global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty	<global::Telmevan.Corporate.Presentation.CreateTwitterAccountPageViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Intent	<TParam, TResult>>
 					(
-						name, global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.IntentWithParameter, factory, filePath, lineNumber
+						name, global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.OpenedIntent, factory, filePath, lineNumber
 					)
 				)
 		;

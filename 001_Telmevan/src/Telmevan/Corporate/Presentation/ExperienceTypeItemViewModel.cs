@@ -322,7 +322,7 @@ namespace Telmevan.Corporate.Presentation
 					name: name,
 					kind: global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.Feed,
 					factory: factory,
-					filePath: filePath,
+					fileName: filePath,
 					lineNumber: lineNumber
 				)
 			);
@@ -341,9 +341,9 @@ namespace Telmevan.Corporate.Presentation
 			return new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed<ExperienceTypeItemViewModel, TIn, TOut>(
 				new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<ExperienceTypeItemViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Feed<TIn, TOut>>(
 					name: name,
-					kind: global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.FeedWithInput,
+					kind: global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.OpenedFeed,
 					factory: factory,
-					filePath: filePath,
+					fileName: filePath,
 					lineNumber: lineNumber
 				)
 			);
@@ -366,7 +366,7 @@ namespace Telmevan.Corporate.Presentation
 					name: name,
 					kind: global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.CollectionFeed,
 					factory: factory,
-					filePath: filePath,
+					fileName: filePath,
 					lineNumber: lineNumber
 				)
 			);
@@ -383,9 +383,9 @@ namespace Telmevan.Corporate.Presentation
 			return new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyCollectionFeed<ExperienceTypeItemViewModel, TIn, TOutItem>(
 				new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<ExperienceTypeItemViewModel, global::velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<TIn, TOutItem>>(
 					name: name,
-					kind: global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.CollectionFeedWithInput,
+					kind: global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.OpenedCollectionFeed,
 					factory: factory,
-					filePath: filePath,
+					fileName: filePath,
 					lineNumber: lineNumber
 				)
 			);
@@ -406,7 +406,7 @@ namespace Telmevan.Corporate.Presentation
 					name: name,
 					kind: global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.Intent,
 					factory: factory,
-					filePath: filePath,
+					fileName: filePath,
 					lineNumber: lineNumber
 				)
 			);
@@ -422,9 +422,9 @@ namespace Telmevan.Corporate.Presentation
 			return new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyIntent<ExperienceTypeItemViewModel, TParam, TResult>(
 				new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<ExperienceTypeItemViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Intent<TParam, TResult>>(
 					name: name,
-					kind: global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.IntentWithInput,
+					kind: global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.OpenedIntent,
 					factory: factory,
-					filePath: filePath,
+					fileName: filePath,
 					lineNumber: lineNumber
 				)
 			);
@@ -446,7 +446,7 @@ namespace Telmevan.Corporate.Presentation
 					name: name,
 					kind: global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.State,
 					factory: factory,
-					filePath: filePath,
+					fileName: filePath,
 					lineNumber: lineNumber
 				)
 			);

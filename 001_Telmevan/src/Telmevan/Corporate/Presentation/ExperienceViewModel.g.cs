@@ -181,7 +181,7 @@ namespace Telmevan.Corporate.Presentation
         {
             return new velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed<global::Telmevan.Corporate.Presentation.ExperienceViewModel, TIn, TOut>(
                 new velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.ExperienceViewModel, velneNex.Fenmerix.Patterns.Feeds.Feed<TIn, TOut>>(
-                    name, velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.FeedProjection, factory, filePath, lineNumber));
+                    name, velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.OpenedFeed, factory, filePath, lineNumber));
         }
 
         [return: global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed]
@@ -207,7 +207,7 @@ namespace Telmevan.Corporate.Presentation
         {
             return new velneNex.Fenmerix.Patterns.Feeds.Building.LazyCollectionFeed<global::Telmevan.Corporate.Presentation.ExperienceViewModel, TIn, TOutItem>(
                 new velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.ExperienceViewModel, velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<TIn, TOutItem>>(
-                    name, velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.CollectionFeedProjection, factory, filePath, lineNumber));
+                    name, velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.OpenedCollectionFeed, factory, filePath, lineNumber));
         }
 
         [return: global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed]
@@ -231,7 +231,7 @@ namespace Telmevan.Corporate.Presentation
         {
             return new velneNex.Fenmerix.Patterns.Feeds.Building.LazyIntent<global::Telmevan.Corporate.Presentation.ExperienceViewModel, TParam, TResult>(
                 new velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.ExperienceViewModel, velneNex.Fenmerix.Patterns.Feeds.Intent<TParam, TResult>>(
-                    name, velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.IntentWithParameter, factory, filePath, lineNumber));
+                    name, velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.OpenedIntent, factory, filePath, lineNumber));
         }
 
         [return: global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed]

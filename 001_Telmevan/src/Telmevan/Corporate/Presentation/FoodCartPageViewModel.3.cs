@@ -420,7 +420,7 @@ namespace Telmevan.Corporate.Presentation
 			[System.Runtime.CompilerServices.CallerLineNumber] int lineNumber = -1)
 		{
 			return new LazyFeed<FoodCartPageViewModel, TIn, TOut>(
-				new LazyFeedProperty<FoodCartPageViewModel, Feed<TIn, TOut>>(name, FeedKind.FeedWithArgument, factory, filePath, lineNumber));
+				new LazyFeedProperty<FoodCartPageViewModel, Feed<TIn, TOut>>(name, FeedKind.OpenedFeed, factory, filePath, lineNumber));
 		}
 
 		/// <summary>
@@ -450,7 +450,7 @@ namespace Telmevan.Corporate.Presentation
 			where TOutItem : class, Uno.Equality.IKeyEquatable<TOutItem>
 		{
 			return new LazyCollectionFeed<FoodCartPageViewModel, TIn, TOutItem>(
-				new LazyFeedProperty<FoodCartPageViewModel, CollectionFeed<TIn, TOutItem>>(name, FeedKind.CollectionFeedWithArgument, factory, filePath, lineNumber));
+				new LazyFeedProperty<FoodCartPageViewModel, CollectionFeed<TIn, TOutItem>>(name, FeedKind.OpenedCollectionFeed, factory, filePath, lineNumber));
 		}
 
 		#endregion
@@ -482,7 +482,7 @@ namespace Telmevan.Corporate.Presentation
 			[System.Runtime.CompilerServices.CallerLineNumber] int lineNumber = -1)
 		{
 			return new LazyIntent<FoodCartPageViewModel, TParam, TResult>(
-				new LazyFeedProperty<FoodCartPageViewModel, Intent<TParam, TResult>>(name, FeedKind.IntentWithArgument, factory, filePath, lineNumber));
+				new LazyFeedProperty<FoodCartPageViewModel, Intent<TParam, TResult>>(name, FeedKind.OpenedIntent, factory, filePath, lineNumber));
 		}
 
 		#endregion

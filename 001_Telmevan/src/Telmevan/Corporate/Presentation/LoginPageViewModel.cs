@@ -124,7 +124,7 @@ namespace Telmevan.Corporate.Presentation
 			// updating.
 			return Email
 				.Get
-				.ToObservable(velneNex.Fenmerix.Patterns.Feeds.FeedExtensions.FeedToObservableOptions.FaultTolerant, onException: ex => this.Log().ErrorIfEnabled(() => "An error occurred while observing notifications for Email.Get feed"))
+				.ToObservable(errorHandler: ex => this.Log().ErrorIfEnabled(() => "An error occurred while observing notifications for Email.Get feed"))
 				.Select(email => email.IsNullOrWhiteSpace() || InputValidationHelper.IsValidEmail(email?.Trim()))
 				.Negate()
 				.StartWith(false);

@@ -72,25 +72,25 @@ namespace Telmevan.Corporate.Presentation
 
 		[return: LazyFeed]
 		private static Feed<TIn, TOut> GetFeed<TIn, TOut>(LazyFeedProperty<MovieDetailsPageViewModel, Feed<TIn, TOut>>.Factory factory, [CallerMemberName] string name = default, [CallerFilePath] string filePath = default, [CallerLineNumber] int lineNumber = -1)
-			=> new LazyFeed<MovieDetailsPageViewModel, TIn, TOut>(new LazyFeedProperty<MovieDetailsPageViewModel, Feed<TIn, TOut>>(name, FeedKind.Transformation, factory, filePath, lineNumber));
+			=> new LazyFeed<MovieDetailsPageViewModel, TIn, TOut>(new LazyFeedProperty<MovieDetailsPageViewModel, Feed<TIn, TOut>>(name, FeedKind.OpenedFeed, factory, filePath, lineNumber));
 
 		[return: LazyFeed]
 		private static CollectionFeed<T> GetCollectionFeed<T>(LazyFeedProperty<MovieDetailsPageViewModel, CollectionFeed<T>>.Factory factory, [CallerMemberName] string name = default, [CallerFilePath] string filePath = default, [CallerLineNumber] int lineNumber = -1)
 			where T : class, Uno.Equality.IKeyEquatable<T>
-			=> new LazyCollectionFeed<MovieDetailsPageViewModel, T>(new LazyFeedProperty<MovieDetailsPageViewModel, CollectionFeed<T>>(name, FeedKind.Flattenable, factory, filePath, lineNumber));
+			=> new LazyCollectionFeed<MovieDetailsPageViewModel, T>(new LazyFeedProperty<MovieDetailsPageViewModel, CollectionFeed<T>>(name, FeedKind.CollectionFeed, factory, filePath, lineNumber));
 
 		[return: LazyFeed]
 		private static CollectionFeed<TIn, TOutItem> GetCollectionFeed<TIn, TOutItem>(LazyFeedProperty<MovieDetailsPageViewModel, CollectionFeed<TIn, TOutItem>>.Factory factory, [CallerMemberName] string name = default, [CallerFilePath] string filePath = default, [CallerLineNumber] int lineNumber = -1)
 			where TOutItem : class, Uno.Equality.IKeyEquatable<TOutItem>
-			=> new LazyCollectionFeed<MovieDetailsPageViewModel, TIn, TOutItem>(new LazyFeedProperty<MovieDetailsPageViewModel, CollectionFeed<TIn, TOutItem>>(name, FeedKind.FlattenableTransformation, factory, filePath, lineNumber));
+			=> new LazyCollectionFeed<MovieDetailsPageViewModel, TIn, TOutItem>(new LazyFeedProperty<MovieDetailsPageViewModel, CollectionFeed<TIn, TOutItem>>(name, FeedKind.OpenedCollectionFeed, factory, filePath, lineNumber));
 
 		[return: LazyFeed]
 		private static Intent<TResult> GetIntent<TResult>(LazyFeedProperty<MovieDetailsPageViewModel, Intent<TResult>>.Factory factory, [CallerMemberName] string name = default, [CallerFilePath] string filePath = default, [CallerLineNumber] int lineNumber = -1)
-			=> new LazyIntent<MovieDetailsPageViewModel, TResult>(new LazyFeedProperty<MovieDetailsPageViewModel, Intent<TResult>>(name, FeedKind.ActionOrFunc, factory, filePath, lineNumber));
+			=> new LazyIntent<MovieDetailsPageViewModel, TResult>(new LazyFeedProperty<MovieDetailsPageViewModel, Intent<TResult>>(name, FeedKind.Intent, factory, filePath, lineNumber));
 
 		[return: LazyFeed]
 		private static Intent<TParam, TResult> GetIntent<TParam, TResult>(LazyFeedProperty<MovieDetailsPageViewModel, Intent<TParam, TResult>>.Factory factory, [CallerMemberName] string name = default, [CallerFilePath] string filePath = default, [CallerLineNumber] int lineNumber = -1)
-			=> new LazyIntent<MovieDetailsPageViewModel, TParam, TResult>(new LazyFeedProperty<MovieDetailsPageViewModel, Intent<TParam, TResult>>(name, FeedKind.ActionOrFunctionWithParameter, factory, filePath, lineNumber));
+			=> new LazyIntent<MovieDetailsPageViewModel, TParam, TResult>(new LazyFeedProperty<MovieDetailsPageViewModel, Intent<TParam, TResult>>(name, FeedKind.OpenedIntent, factory, filePath, lineNumber));
 
 		[return: LazyFeed]
 		private static State<T> GetState<T>(LazyFeedProperty<MovieDetailsPageViewModel, State<T>>.Factory factory, [CallerMemberName] string name = default, [CallerFilePath] string filePath = default, [CallerLineNumber] int lineNumber = -1)

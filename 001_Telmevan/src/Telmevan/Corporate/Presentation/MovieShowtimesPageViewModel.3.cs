@@ -160,12 +160,12 @@ namespace Telmevan.Corporate.Presentation
 		/// </summary>
 		[return: LazyFeed]
 		private static Feed<T> GetFeed<T>(LazyFeedProperty<MovieShowtimesPageViewModel, Feed<T>>.Factory factory, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = -1)
-			=> new LazyFeed<MovieShowtimesPageViewModel, T>(new LazyFeedProperty<MovieShowtimesPageViewModel, Feed<T>>(name, FeedKind.Value, factory, filePath, lineNumber));
+			=> new LazyFeed<MovieShowtimesPageViewModel, T>(new LazyFeedProperty<MovieShowtimesPageViewModel, Feed<T>>(name, FeedKind.Feed, factory, filePath, lineNumber));
 
 
 		[return: LazyFeed]
 		private static Feed<TIn, TOut> GetFeed<TIn, TOut>(LazyFeedProperty<MovieShowtimesPageViewModel, Feed<TIn, TOut>>.Factory factory, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = -1)
-			=> new LazyFeed<MovieShowtimesPageViewModel, TIn, TOut>(new LazyFeedProperty<MovieShowtimesPageViewModel, Feed<TIn, TOut>>(name, FeedKind.Keyed, factory, filePath, lineNumber));
+			=> new LazyFeed<MovieShowtimesPageViewModel, TIn, TOut>(new LazyFeedProperty<MovieShowtimesPageViewModel, Feed<TIn, TOut>>(name, FeedKind.OpenedFeed, factory, filePath, lineNumber));
 
 
 		/// <summary>
@@ -175,23 +175,23 @@ namespace Telmevan.Corporate.Presentation
 		[return: LazyFeed]
 		private static CollectionFeed<T> GetCollectionFeed<T>(LazyFeedProperty<MovieShowtimesPageViewModel, CollectionFeed<T>>.Factory factory, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = -1)
 			where T : class, IKeyEquatable<T>
-			=> new LazyCollectionFeed<MovieShowtimesPageViewModel, T>(new LazyFeedProperty<MovieShowtimesPageViewModel, CollectionFeed<T>>(name, FeedKind.CollectionValue, factory, filePath, lineNumber));
+			=> new LazyCollectionFeed<MovieShowtimesPageViewModel, T>(new LazyFeedProperty<MovieShowtimesPageViewModel, CollectionFeed<T>>(name, FeedKind.CollectionFeed, factory, filePath, lineNumber));
 
 
 		[return: LazyFeed]
 		private static CollectionFeed<TIn, TOutItem> GetCollectionFeed<TIn, TOutItem>(LazyFeedProperty<MovieShowtimesPageViewModel, CollectionFeed<TIn, TOutItem>>.Factory factory, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = -1)
 			where TOutItem : class, IKeyEquatable<TOutItem>
-			=> new LazyCollectionFeed<MovieShowtimesPageViewModel, TIn, TOutItem>(new LazyFeedProperty<MovieShowtimesPageViewModel, CollectionFeed<TIn, TOutItem>>(name, FeedKind.CollectionKeyed, factory, filePath, lineNumber));
+			=> new LazyCollectionFeed<MovieShowtimesPageViewModel, TIn, TOutItem>(new LazyFeedProperty<MovieShowtimesPageViewModel, CollectionFeed<TIn, TOutItem>>(name, FeedKind.OpenedCollectionFeed, factory, filePath, lineNumber));
 
 
 		[return: LazyFeed]
 		private static Intent<TResult> GetIntent<TResult>(LazyFeedProperty<MovieShowtimesPageViewModel, Intent<TResult>>.Factory factory, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = -1)
-			=> new LazyIntent<MovieShowtimesPageViewModel, TResult>(new LazyFeedProperty<MovieShowtimesPageViewModel, Intent<TResult>>(name, FeedKind.PureIntent, factory, filePath, lineNumber));
+			=> new LazyIntent<MovieShowtimesPageViewModel, TResult>(new LazyFeedProperty<MovieShowtimesPageViewModel, Intent<TResult>>(name, FeedKind.Intent, factory, filePath, lineNumber));
 
 
 		[return: LazyFeed]
 		private static Intent<TParam, TResult> GetIntent<TParam, TResult>(LazyFeedProperty<MovieShowtimesPageViewModel, Intent<TParam, TResult>>.Factory factory, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = -1)
-			=> new LazyIntent<MovieShowtimesPageViewModel, TParam, TResult>(new LazyFeedProperty<MovieShowtimesPageViewModel, Intent<TParam, TResult>>(name, FeedKind.KeyedIntent, factory, filePath, lineNumber));
+			=> new LazyIntent<MovieShowtimesPageViewModel, TParam, TResult>(new LazyFeedProperty<MovieShowtimesPageViewModel, Intent<TParam, TResult>>(name, FeedKind.OpenedIntent, factory, filePath, lineNumber));
 
 
 		[return: LazyFeed]

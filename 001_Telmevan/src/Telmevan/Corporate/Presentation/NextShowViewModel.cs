@@ -68,7 +68,7 @@ namespace Telmevan.Corporate.Presentation
 		[return: LazyFeed]
 		private static Feed<TIn, TOut> GetFeed<TIn, TOut>(LazyFeedProperty<NextShowViewModel, Feed<TIn, TOut>>.Factory factory, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = -1)
 		{
-			return new LazyFeed<NextShowViewModel, TIn, TOut>(new LazyFeedProperty<NextShowViewModel, Feed<TIn, TOut>>(name, FeedKind.ParameterizedFeed, factory, filePath, lineNumber));
+			return new LazyFeed<NextShowViewModel, TIn, TOut>(new LazyFeedProperty<NextShowViewModel, Feed<TIn, TOut>>(name, FeedKind.OpenedFeed, factory, filePath, lineNumber));
 		}
 
 		[return: LazyFeed]
@@ -80,7 +80,7 @@ namespace Telmevan.Corporate.Presentation
 		[return: LazyFeed]
 		private static CollectionFeed<TIn, TOutItem> GetCollectionFeed<TIn, TOutItem>(LazyFeedProperty<NextShowViewModel, CollectionFeed<TIn, TOutItem>>.Factory factory, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = -1) where TOutItem : class, IKeyEquatable<TOutItem>
 		{
-			return new LazyCollectionFeed<NextShowViewModel, TIn, TOutItem>(new LazyFeedProperty<NextShowViewModel, CollectionFeed<TIn, TOutItem>>(name, FeedKind.ParameterizedCollectionFeed, factory, filePath, lineNumber));
+			return new LazyCollectionFeed<NextShowViewModel, TIn, TOutItem>(new LazyFeedProperty<NextShowViewModel, CollectionFeed<TIn, TOutItem>>(name, FeedKind.OpenedCollectionFeed, factory, filePath, lineNumber));
 		}
 
 		[return: LazyFeed]
@@ -92,7 +92,7 @@ namespace Telmevan.Corporate.Presentation
 		[return: LazyFeed]
 		private static Intent<TParam, TResult> GetIntent<TParam, TResult>(LazyFeedProperty<NextShowViewModel, Intent<TParam, TResult>>.Factory factory, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = -1)
 		{
-			return new LazyIntent<NextShowViewModel, TParam, TResult>(new LazyFeedProperty<NextShowViewModel, Intent<TParam, TResult>>(name, FeedKind.ParameterizedIntent, factory, filePath, lineNumber));
+			return new LazyIntent<NextShowViewModel, TParam, TResult>(new LazyFeedProperty<NextShowViewModel, Intent<TParam, TResult>>(name, FeedKind.OpenedIntent, factory, filePath, lineNumber));
 		}
 
 		[return: LazyFeed]

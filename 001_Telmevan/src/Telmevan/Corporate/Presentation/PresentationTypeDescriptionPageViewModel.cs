@@ -50,7 +50,7 @@ namespace Telmevan.Corporate.Presentation
 
 		[return: LazyFeed]
 		private static Feed<TIn, TOut> GetFeed<TIn, TOut>(LazyFeedProperty<PresentationTypeDescriptionPageViewModel, Feed<TIn, TOut>>.Factory factory, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = -1)
-			=> new LazyFeed<PresentationTypeDescriptionPageViewModel, TIn, TOut>(new LazyFeedProperty<PresentationTypeDescriptionPageViewModel, Feed<TIn, TOut>>(name, FeedKind.ParameterizedFeed, factory, filePath, lineNumber));
+			=> new LazyFeed<PresentationTypeDescriptionPageViewModel, TIn, TOut>(new LazyFeedProperty<PresentationTypeDescriptionPageViewModel, Feed<TIn, TOut>>(name, FeedKind.OpenedFeed, factory, filePath, lineNumber));
 
 		[return: LazyFeed]
 		private static CollectionFeed<T> GetCollectionFeed<T>(LazyFeedProperty<PresentationTypeDescriptionPageViewModel, CollectionFeed<T>>.Factory factory, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = -1) where T : class, IKeyEquatable<T>
@@ -58,7 +58,7 @@ namespace Telmevan.Corporate.Presentation
 
 		[return: LazyFeed]
 		private static CollectionFeed<TIn, TOutItem> GetCollectionFeed<TIn, TOutItem>(LazyFeedProperty<PresentationTypeDescriptionPageViewModel, CollectionFeed<TIn, TOutItem>>.Factory factory, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = -1) where TOutItem : class, IKeyEquatable<TOutItem>
-			=> new LazyCollectionFeed<PresentationTypeDescriptionPageViewModel, TIn, TOutItem>(new LazyFeedProperty<PresentationTypeDescriptionPageViewModel, CollectionFeed<TIn, TOutItem>>(name, FeedKind.ParameterizedCollectionFeed, factory, filePath, lineNumber));
+			=> new LazyCollectionFeed<PresentationTypeDescriptionPageViewModel, TIn, TOutItem>(new LazyFeedProperty<PresentationTypeDescriptionPageViewModel, CollectionFeed<TIn, TOutItem>>(name, FeedKind.OpenedCollectionFeed, factory, filePath, lineNumber));
 
 		[return: LazyFeed]
 		private static Intent<TResult> GetIntent<TResult>(LazyFeedProperty<PresentationTypeDescriptionPageViewModel, Intent<TResult>>.Factory factory, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = -1)
@@ -66,7 +66,7 @@ namespace Telmevan.Corporate.Presentation
 
 		[return: LazyFeed]
 		private static Intent<TParam, TResult> GetIntent<TParam, TResult>(LazyFeedProperty<PresentationTypeDescriptionPageViewModel, Intent<TParam, TResult>>.Factory factory, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = -1)
-			=> new LazyIntent<PresentationTypeDescriptionPageViewModel, TParam, TResult>(new LazyFeedProperty<PresentationTypeDescriptionPageViewModel, Intent<TParam, TResult>>(name, FeedKind.ParameterizedIntent, factory, filePath, lineNumber));
+			=> new LazyIntent<PresentationTypeDescriptionPageViewModel, TParam, TResult>(new LazyFeedProperty<PresentationTypeDescriptionPageViewModel, Intent<TParam, TResult>>(name, FeedKind.OpenedIntent, factory, filePath, lineNumber));
 
 		[return: LazyFeed]
 		private static State<T> GetState<T>(LazyFeedProperty<PresentationTypeDescriptionPageViewModel, State<T>>.Factory factory, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = -1)

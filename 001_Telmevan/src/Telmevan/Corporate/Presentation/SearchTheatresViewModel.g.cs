@@ -283,7 +283,7 @@ namespace Telmevan.Corporate.Presentation
 		[return: global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed]
 		private static velneNex.Fenmerix.Patterns.Feeds.Feed<TIn, TOut> GetFeed<TIn, TOut>(velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<SearchTheatresViewModel, velneNex.Fenmerix.Patterns.Feeds.Feed<TIn, TOut>>.Factory factory, [global::System.Runtime.CompilerServices.CallerMemberName] string name = null, [global::System.Runtime.CompilerServices.CallerFilePath] string filePath = null, [global::System.Runtime.CompilerServices.CallerLineNumber] int lineNumber = -1)
 		{
-			return new velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed<SearchTheatresViewModel, TIn, TOut>(new velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<SearchTheatresViewModel, velneNex.Fenmerix.Patterns.Feeds.Feed<TIn, TOut>>(name, velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.ParametrizedFeed, factory, filePath, lineNumber));
+			return new velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed<SearchTheatresViewModel, TIn, TOut>(new velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<SearchTheatresViewModel, velneNex.Fenmerix.Patterns.Feeds.Feed<TIn, TOut>>(name, velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.OpenedFeed, factory, filePath, lineNumber));
 		}
 
 		[return: global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed]
@@ -297,7 +297,7 @@ namespace Telmevan.Corporate.Presentation
 		private static velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<TIn, TOutItem> GetCollectionFeed<TIn, TOutItem>(velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<SearchTheatresViewModel, velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<TIn, TOutItem>>.Factory factory, [global::System.Runtime.CompilerServices.CallerMemberName] string name = null, [global::System.Runtime.CompilerServices.CallerFilePath] string filePath = null, [global::System.Runtime.CompilerServices.CallerLineNumber] int lineNumber = -1)
 			where TOutItem : class, Uno.Equality.IKeyEquatable<TOutItem>
 		{
-			return new velneNex.Fenmerix.Patterns.Feeds.Building.LazyCollectionFeed<SearchTheatresViewModel, TIn, TOutItem>(new velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<SearchTheatresViewModel, velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<TIn, TOutItem>>(name, velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.ParametrizedCollection, factory, filePath, lineNumber));
+			return new velneNex.Fenmerix.Patterns.Feeds.Building.LazyCollectionFeed<SearchTheatresViewModel, TIn, TOutItem>(new velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<SearchTheatresViewModel, velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<TIn, TOutItem>>(name, velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.OpenedCollectionFeed, factory, filePath, lineNumber));
 		}
 
 		[return: global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed]
@@ -309,7 +309,7 @@ namespace Telmevan.Corporate.Presentation
 		[return: global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed]
 		private static velneNex.Fenmerix.Patterns.Feeds.Intent<TParam, TResult> GetIntent<TParam, TResult>(velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<SearchTheatresViewModel, velneNex.Fenmerix.Patterns.Feeds.Intent<TParam, TResult>>.Factory factory, [global::System.Runtime.CompilerServices.CallerMemberName] string name = null, [global::System.Runtime.CompilerServices.CallerFilePath] string filePath = null, [global::System.Runtime.CompilerServices.CallerLineNumber] int lineNumber = -1)
 		{
-			return new velneNex.Fenmerix.Patterns.Feeds.Building.LazyIntent<SearchTheatresViewModel, TParam, TResult>(new velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<SearchTheatresViewModel, velneNex.Fenmerix.Patterns.Feeds.Intent<TParam, TResult>>(name, velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.ParametrizedIntent, factory, filePath, lineNumber));
+			return new velneNex.Fenmerix.Patterns.Feeds.Building.LazyIntent<SearchTheatresViewModel, TParam, TResult>(new velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<SearchTheatresViewModel, velneNex.Fenmerix.Patterns.Feeds.Intent<TParam, TResult>>(name, velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.OpenedIntent, factory, filePath, lineNumber));
 		}
 
 		[return: global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed]

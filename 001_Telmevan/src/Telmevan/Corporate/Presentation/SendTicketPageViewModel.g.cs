@@ -44,17 +44,17 @@ namespace Telmevan.Corporate.Presentation
 								.CODE_128);
 						
 						return await that._barcodeGeneratorService().GenerateBarcode(ct, l_request);},
-					filePath: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Tickets\\SendTicketPageViewModel.cs",
+					fileName: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Tickets\\SendTicketPageViewModel.cs",
 					lineNumber: 91), "Barcode", filePath: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Tickets\\SendTicketPageViewModel.cs", lineNumber: 91);
 
 		private global::velneNex.Fenmerix.Patterns.Feeds.State<global::System.String> RecipientName { get; } = _feeds.GetState(that => ((IFeedStore)_feeds).State<global::System.String>(null, "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Tickets\\SendTicketPageViewModel.cs", 105), "RecipientName", filePath: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Tickets\\SendTicketPageViewModel.cs", lineNumber: 105);
 
 		private global::velneNex.Fenmerix.Patterns.Feeds.Feed<global::System.String> ExperienceIcon { get; } = _feeds.GetFeed(that => that._mediaService().ExperienceTypeImageUrl
 					.With(global::Telmevan.Corporate.Business.ImageDescription
-								.TheatreExperienceSmallWhiteIcon, filePath: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Tickets\\SendTicketPageViewModel.cs", lineNumber: 109).
-					With(Telmevan.Corporate.Business.BusinessConstants.ShareTicket.VipExperienceId, null, "ExperienceIcon", filePath: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Tickets\\SendTicketPageViewModel.cs", lineNumber: 110), "ExperienceIcon", filePath: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Tickets\\SendTicketPageViewModel.cs", lineNumber: 107);
+								.TheatreExperienceSmallWhiteIcon, fileName: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Tickets\\SendTicketPageViewModel.cs", lineNumber: 109).
+					With(Telmevan.Corporate.Business.BusinessConstants.ShareTicket.VipExperienceId, null, "ExperienceIcon", fileName: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Tickets\\SendTicketPageViewModel.cs", lineNumber: 110), "ExperienceIcon", filePath: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Tickets\\SendTicketPageViewModel.cs", lineNumber: 107);
 
-		private global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::Telmevan.Corporate.Client.SendTicketResponseData> SendTicket { get; } = _feeds.GetIntent(that => that._ticketService().SendTicket.Capture(that.RecipientName.Get, "SendTicket", filePath: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Tickets\\SendTicketPageViewModel.cs", lineNumber: 119).Capture(that.Ticket.BarCode, null, "SendTicket", filePath: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Tickets\\SendTicketPageViewModel.cs", lineNumber: 120).Capture(that.Ticket.TicketId, null, "SendTicket", filePath: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Tickets\\SendTicketPageViewModel.cs", lineNumber: 121), "SendTicket", filePath: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Tickets\\SendTicketPageViewModel.cs", lineNumber: 117);
+		private global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::Telmevan.Corporate.Client.SendTicketResponseData> SendTicket { get; } = _feeds.GetIntent(that => that._ticketService().SendTicket.Capture(that.RecipientName.Get, "SendTicket", fileName: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Tickets\\SendTicketPageViewModel.cs", lineNumber: 119).Capture(that.Ticket.BarCode, null, "SendTicket", fileName: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Tickets\\SendTicketPageViewModel.cs", lineNumber: 120).Capture(that.Ticket.TicketId, null, "SendTicket", fileName: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Tickets\\SendTicketPageViewModel.cs", lineNumber: 121), "SendTicket", filePath: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Tickets\\SendTicketPageViewModel.cs", lineNumber: 117);
 
 		public Telmevan.Corporate.Business.OrderHistory Order
 		{
@@ -69,17 +69,17 @@ namespace Telmevan.Corporate.Presentation
 			get
 			{
 				return this.RecipientName.Get
-					.Select(name => name.Length >= Telmevan.Corporate.Business.BusinessConstants.ShareTicket.MinimalRecipientNameLength, filePath: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Tickets\\SendTicketPageViewModel.cs", lineNumber: 115);
+					.Select(name => name.Length >= Telmevan.Corporate.Business.BusinessConstants.ShareTicket.MinimalRecipientNameLength, fileName: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Tickets\\SendTicketPageViewModel.cs", lineNumber: 115);
 			}
 		}
 
 		private global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::Telmevan.Corporate.Client.SendTicketResponseData, global::System.Reactive.Unit> ShareTicketUrl { get; } = _feeds.GetIntent(that => ((IFeedStore)_feeds).IntentFromAsync<global::Telmevan.Corporate.Client.SendTicketResponseData>(
 					(ct, response) =>
 					{return that._shareService().Share(ct, that._resourcesService().Get("SendTicket_ShareTitle"), that._resourcesService().Get("SendTicket_ShareDescription"), response.RecipientMessage);},
-					filePath: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Tickets\\SendTicketPageViewModel.cs",
+					fileName: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Tickets\\SendTicketPageViewModel.cs",
 					lineNumber: 124), "ShareTicketUrl", filePath: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Tickets\\SendTicketPageViewModel.cs", lineNumber: 123);
 
-		private global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::System.Reactive.Unit> Close { get; } = _feeds.GetIntent(that => ((IFeedStore)_feeds).IntentFromAsync(ct => ((global::Fenmerix.Navigation.Presentation.INavigationController)that._navigationController()).GoBackAsync(ct), filePath: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Tickets\\SendTicketPageViewModel.cs", lineNumber: 134), "Close", filePath: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Tickets\\SendTicketPageViewModel.cs", lineNumber: 134);
+		private global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::System.Reactive.Unit> Close { get; } = _feeds.GetIntent(that => ((IFeedStore)_feeds).IntentFromAsync(ct => ((global::Fenmerix.Navigation.Presentation.INavigationController)that._navigationController()).GoBackAsync(ct), fileName: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Tickets\\SendTicketPageViewModel.cs", lineNumber: 134), "Close", filePath: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Tickets\\SendTicketPageViewModel.cs", lineNumber: 134);
 
 		public SendTicketPageViewModel(
 			global::Telmevan.Corporate.Business.TicketOrder ticketOrder, 
@@ -95,10 +95,10 @@ namespace Telmevan.Corporate.Presentation
 
 					)
 					.Properties(p =>
-						p.Attach(this.RecipientName, filePath: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Tickets\\SendTicketPageViewModel.cs", lineNumber: 59).Attach(this.Barcode).Attach(this.IsSendTicketEnabled).Attach(this.ExperienceIcon)
+						p.Attach(this.RecipientName, fileName: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Tickets\\SendTicketPageViewModel.cs", lineNumber: 59).Attach(this.Barcode).Attach(this.IsSendTicketEnabled).Attach(this.ExperienceIcon)
 					)
 					.ActiveCommands(acs => 
-						acs.Attach(this.Close, filePath: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Tickets\\SendTicketPageViewModel.cs", lineNumber: 65).Attach(this.SendTicket, filePath: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Tickets\\SendTicketPageViewModel.cs", lineNumber: 66)
+						acs.Attach(this.Close, fileName: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Tickets\\SendTicketPageViewModel.cs", lineNumber: 65).Attach(this.SendTicket, fileName: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Tickets\\SendTicketPageViewModel.cs", lineNumber: 66)
 					)
 					.Loaded(this.OnLoaded)
 			);
@@ -117,7 +117,7 @@ namespace Telmevan.Corporate.Presentation
 				return;
 			}
 
-			ShareTicketUrl.Bind((Feed<global::Telmevan.Corporate.Client.SendTicketResponseData>) this.SendTicket, "OnLoaded", filePath: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Tickets\\SendTicketPageViewModel.cs", lineNumber: 84);
+			ShareTicketUrl.Bind((Feed<global::Telmevan.Corporate.Client.SendTicketResponseData>) this.SendTicket, "OnLoaded", fileName: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Tickets\\SendTicketPageViewModel.cs", lineNumber: 84);
 		}
 
 		#region Lazy resources
@@ -133,7 +133,7 @@ namespace Telmevan.Corporate.Presentation
 		private static Feed<TIn, TOut> GetFeed<TIn, TOut>(LazyFeedProperty<global::Telmevan.Corporate.Presentation.SendTicketPageViewModel, Feed<TIn, TOut>>.Factory factory, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = -1)
 		{
 			return new LazyFeed<global::Telmevan.Corporate.Presentation.SendTicketPageViewModel, TIn, TOut>(new LazyFeedProperty<global::Telmevan.Corporate.Presentation.SendTicketPageViewModel, Feed<TIn, TOut>>(
-				name, FeedKind.FeedWithParam, factory, filePath, lineNumber));
+				name, FeedKind.OpenedFeed, factory, filePath, lineNumber));
 		}
 
 		[return: LazyFeed]
@@ -147,7 +147,7 @@ namespace Telmevan.Corporate.Presentation
 		private static CollectionFeed<TIn, TOutItem> GetCollectionFeed<TIn, TOutItem>(LazyFeedProperty<global::Telmevan.Corporate.Presentation.SendTicketPageViewModel, CollectionFeed<TIn, TOutItem>>.Factory factory, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = -1) where TOutItem : class, IKeyEquatable<TOutItem>
 		{
 			return new LazyCollectionFeed<global::Telmevan.Corporate.Presentation.SendTicketPageViewModel, TIn, TOutItem>(new LazyFeedProperty<global::Telmevan.Corporate.Presentation.SendTicketPageViewModel, CollectionFeed<TIn, TOutItem>>(
-				name, FeedKind.CollectionWithParam, factory, filePath, lineNumber));
+				name, FeedKind.OpenedCollectionFeed, factory, filePath, lineNumber));
 		}
 
 		[return: LazyFeed]
@@ -161,7 +161,7 @@ namespace Telmevan.Corporate.Presentation
 		private static Intent<TParam, TResult> GetIntent<TParam, TResult>(LazyFeedProperty<global::Telmevan.Corporate.Presentation.SendTicketPageViewModel, Intent<TParam, TResult>>.Factory factory, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = -1)
 		{
 			return new LazyIntent<global::Telmevan.Corporate.Presentation.SendTicketPageViewModel, TParam, TResult>(new LazyFeedProperty<global::Telmevan.Corporate.Presentation.SendTicketPageViewModel, Intent<TParam, TResult>>(
-				name, FeedKind.IntentWithParam, factory, filePath, lineNumber));
+				name, FeedKind.OpenedIntent, factory, filePath, lineNumber));
 		}
 
 		[return: LazyFeed]

@@ -90,7 +90,7 @@ namespace Telmevan.Corporate.Presentation
             {
                 // Cancels when the user is still signed out or when the caller asked to stop after
                 // sign-in, so execute never runs in either case.
-                if (!await authenticationService.IsAuthenticated.ToObservable(exceptionHandler: ex => ex.Log()).FirstAsync(ct) || abortAfterSignIn)
+                if (!await authenticationService.IsAuthenticated.ToObservable(errorHandler: ex => ex.Log()).FirstAsync(ct) || abortAfterSignIn)
                 {
                     taskCompletionSource.TrySetCanceled();
                     return;

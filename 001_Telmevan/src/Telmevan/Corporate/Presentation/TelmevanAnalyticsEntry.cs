@@ -11,6 +11,7 @@ namespace Telmevan.Corporate.Presentation
     using Uno.Equality;
     using Uno.Serialization;
     using velneNex.Fenmerix.Extensions;
+    using Uno.Extensions;
 
     /// <summary>
     /// Formats an analytics entry as a prefixed label for reporting.

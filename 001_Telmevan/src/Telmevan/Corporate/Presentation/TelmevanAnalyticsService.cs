@@ -21,6 +21,7 @@ using Fenmerix.Navigation.Presentation.Multi;
 using System.Linq;
 using velneNex.Fenmerix.Logging;
 using Uno.Extensions;
+using Uno.Logging;
 using Windows.System.Power;
 
 namespace Telmevan.Corporate.Presentation
@@ -50,12 +51,12 @@ namespace Telmevan.Corporate.Presentation
 
         public TelmevanAnalyticsService(Func<IAnalyticsService> analyticsService, Func<IAppCenterCrashService> crashService, Func<IEnvironmentService> environmentService, Func<IMultiNavigationController> navigationController, Func<IScheduler> backgroundScheduler, Func<Feed<AuthenticationInfo>> authenticationInfoProvider)
         {
-            _environmentService = Validation.NotNull(environmentService, nameof(environmentService));
-            _analyticsService = Validation.NotNull(analyticsService, nameof(analyticsService));
-            _crashService = Validation.NotNull(crashService, nameof(crashService));
-            _navigationController = Validation.NotNull(navigationController, nameof(navigationController));
-            _backgroundScheduler = Validation.NotNull(backgroundScheduler, nameof(backgroundScheduler));
-            _authenticationInfoProvider = Validation.NotNull(authenticationInfoProvider, nameof(authenticationInfoProvider));
+            _environmentService = environmentService.Validation().NotNull(nameof(environmentService));
+            _analyticsService = analyticsService.Validation().NotNull(nameof(analyticsService));
+            _crashService = crashService.Validation().NotNull(nameof(crashService));
+            _navigationController = navigationController.Validation().NotNull(nameof(navigationController));
+            _backgroundScheduler = backgroundScheduler.Validation().NotNull(nameof(backgroundScheduler));
+            _authenticationInfoProvider = authenticationInfoProvider.Validation().NotNull(nameof(authenticationInfoProvider));
 
             // Navigation is observed from construction, so page views before Start are queued
             // rather than lost.
@@ -65,7 +66,7 @@ namespace Telmevan.Corporate.Presentation
         public async Task Start(CancellationToken ct)                                            
         {
             _authenticationInfoProvider()
-                .ToObservable(exceptionHandler: null)
+                .ToObservable(errorHandler: null)
                 .Subscribe(
                     auth =>
                     {
@@ -79,8 +80,8 @@ namespace Telmevan.Corporate.Presentation
                     })
                 .DisposeWith(_subscriptions);
 
-            // Only flushes when _isReady is already true; nothing in this class sets it, so
-            // entries stay queued until it is.
+            // From here on entries are sent; the ones queued before the start are sent first.
+            _isReady = true;
             TryTrackQueuedAnalyticEntries();
 
             // Read after the flush, so entries flushed here carry the previous values of these

@@ -164,7 +164,7 @@ namespace Telmevan.Corporate.Presentation
 		[return: global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed]
 		private static global::velneNex.Fenmerix.Patterns.Feeds.Feed<TIn, TOut> GetFeed<TIn, TOut>(global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<TermsAndPrivacyPageViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Feed<TIn, TOut>>.Factory factory, [global::System.Runtime.CompilerServices.CallerMemberName] string name = default, [global::System.Runtime.CompilerServices.CallerFilePath] string filePath = default, [global::System.Runtime.CompilerServices.CallerLineNumber] int lineNumber = -1)
 		{
-			return new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed<TermsAndPrivacyPageViewModel, TIn, TOut>(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<TermsAndPrivacyPageViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Feed<TIn, TOut>>(name, global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.ParametrizedFeed, factory, filePath, lineNumber));
+			return new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed<TermsAndPrivacyPageViewModel, TIn, TOut>(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<TermsAndPrivacyPageViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Feed<TIn, TOut>>(name, global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.OpenedFeed, factory, filePath, lineNumber));
 		}
 
 		[return: global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed]
@@ -178,7 +178,7 @@ namespace Telmevan.Corporate.Presentation
 		private static global::velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<TIn, TOutItem> GetCollectionFeed<TIn, TOutItem>(global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<TermsAndPrivacyPageViewModel, global::velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<TIn, TOutItem>>.Factory factory, [global::System.Runtime.CompilerServices.CallerMemberName] string name = default, [global::System.Runtime.CompilerServices.CallerFilePath] string filePath = default, [global::System.Runtime.CompilerServices.CallerLineNumber] int lineNumber = -1)
 			where TOutItem : class, global::Uno.Equality.IKeyEquatable<TOutItem>
 		{
-			return new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyCollectionFeed<TermsAndPrivacyPageViewModel, TIn, TOutItem>(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<TermsAndPrivacyPageViewModel, global::velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<TIn, TOutItem>>(name, global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.ParametrizedCollectionFeed, factory, filePath, lineNumber));
+			return new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyCollectionFeed<TermsAndPrivacyPageViewModel, TIn, TOutItem>(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<TermsAndPrivacyPageViewModel, global::velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<TIn, TOutItem>>(name, global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.OpenedCollectionFeed, factory, filePath, lineNumber));
 		}
 
 		[return: global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed]
@@ -190,7 +190,7 @@ namespace Telmevan.Corporate.Presentation
 		[return: global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed]
 		private static global::velneNex.Fenmerix.Patterns.Feeds.Intent<TParam, TResult> GetIntent<TParam, TResult>(global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<TermsAndPrivacyPageViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Intent<TParam, TResult>>.Factory factory, [global::System.Runtime.CompilerServices.CallerMemberName] string name = default, [global::System.Runtime.CompilerServices.CallerFilePath] string filePath = default, [global::System.Runtime.CompilerServices.CallerLineNumber] int lineNumber = -1)
 		{
-			return new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyIntent<TermsAndPrivacyPageViewModel, TParam, TResult>(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<TermsAndPrivacyPageViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Intent<TParam, TResult>>(name, global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.ParametrizedIntent, factory, filePath, lineNumber));
+			return new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyIntent<TermsAndPrivacyPageViewModel, TParam, TResult>(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<TermsAndPrivacyPageViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Intent<TParam, TResult>>(name, global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.OpenedIntent, factory, filePath, lineNumber));
 		}
 
 		[return: global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed]

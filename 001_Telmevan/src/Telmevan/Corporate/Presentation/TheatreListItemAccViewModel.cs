@@ -235,7 +235,7 @@ namespace Telmevan.Corporate.Presentation
 		[return: global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed]
 		private static Feed<TIn, TOut> GetFeed<TIn, TOut>(global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<TheatreListItemAccViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Feed<TIn, TOut>>.Factory factory, [global::System.Runtime.CompilerServices.CallerMemberName] string name = null, [global::System.Runtime.CompilerServices.CallerFilePath] string filePath = null, [global::System.Runtime.CompilerServices.CallerLineNumber] int lineNumber = -1)
 		{
-			return new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed<TheatreListItemAccViewModel, TIn, TOut>(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<TheatreListItemAccViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Feed<TIn, TOut>>(name, global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.FeedMap, factory, filePath, lineNumber));
+			return new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed<TheatreListItemAccViewModel, TIn, TOut>(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<TheatreListItemAccViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Feed<TIn, TOut>>(name, global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.OpenedFeed, factory, filePath, lineNumber));
 		}
 
 		[return: global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed]
@@ -247,7 +247,7 @@ namespace Telmevan.Corporate.Presentation
 		[return: global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed]
 		private static CollectionFeed<TIn, TOutItem> GetCollectionFeed<TIn, TOutItem>(global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<TheatreListItemAccViewModel, global::velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<TIn, TOutItem>>.Factory factory, [global::System.Runtime.CompilerServices.CallerMemberName] string name = null, [global::System.Runtime.CompilerServices.CallerFilePath] string filePath = null, [global::System.Runtime.CompilerServices.CallerLineNumber] int lineNumber = -1) where TOutItem : class, global::Uno.Equality.IKeyEquatable<TOutItem>
 		{
-			return new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyCollectionFeed<TheatreListItemAccViewModel, TIn, TOutItem>(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<TheatreListItemAccViewModel, global::velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<TIn, TOutItem>>(name, global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.CollectionFeedMap, factory, filePath, lineNumber));
+			return new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyCollectionFeed<TheatreListItemAccViewModel, TIn, TOutItem>(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<TheatreListItemAccViewModel, global::velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<TIn, TOutItem>>(name, global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.OpenedCollectionFeed, factory, filePath, lineNumber));
 		}
 
 		[return: global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed]
@@ -259,7 +259,7 @@ namespace Telmevan.Corporate.Presentation
 		[return: global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed]
 		private static Intent<TParam, TResult> GetIntent<TParam, TResult>(global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<TheatreListItemAccViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Intent<TParam, TResult>>.Factory factory, [global::System.Runtime.CompilerServices.CallerMemberName] string name = null, [global::System.Runtime.CompilerServices.CallerFilePath] string filePath = null, [global::System.Runtime.CompilerServices.CallerLineNumber] int lineNumber = -1)
 		{
-			return new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyIntent<TheatreListItemAccViewModel, TParam, TResult>(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<TheatreListItemAccViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Intent<TParam, TResult>>(name, global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.IntentMap, factory, filePath, lineNumber));
+			return new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyIntent<TheatreListItemAccViewModel, TParam, TResult>(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<TheatreListItemAccViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Intent<TParam, TResult>>(name, global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.OpenedIntent, factory, filePath, lineNumber));
 		}
 
 		[return: global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed]

@@ -144,13 +144,13 @@ namespace Telmevan.Corporate.Presentation
 			}
 		;
 			
-		private global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::System.Reactive.Unit> ShowSearch { get; } = _feeds.GetIntent(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.TheatreListViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::System.Reactive.Unit>>.Factory(that => _feeds.IntentFromAsync(async ct => await that._navigationController().ShowModalAsync<global::Telmevan.Corporate.Presentation.SearchPageViewModel>(ct, global::Fenmerix.Modules.Navigation.NavigationModule.Registrations, () => new SearchPageViewModel(sections => sections.First(section => section is SearchTheatresViewModel)), displaySearch: false), filePath: @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", lineNumber: 75)), name: "ShowSearch", filePath: @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", lineNumber: 74);
+		private global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::System.Reactive.Unit> ShowSearch { get; } = _feeds.GetIntent(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.TheatreListViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::System.Reactive.Unit>>.Factory(that => _feeds.IntentFromAsync(async ct => await that._navigationController().ShowModalAsync<global::Telmevan.Corporate.Presentation.SearchPageViewModel>(ct, global::Fenmerix.Modules.Navigation.NavigationModule.Registrations, () => new SearchPageViewModel(sections => sections.First(section => section is SearchTheatresViewModel)), displaySearch: false), fileName: @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", lineNumber: 75)), name: "ShowSearch", filePath: @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", lineNumber: 74);
 			
 		public global::velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<global::Telmevan.Corporate.Presentation.TheatreItemViewModel> Theatres { get; } = _feeds.GetCollectionFeed(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.TheatreListViewModel, global::velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<global::Telmevan.Corporate.Presentation.TheatreItemViewModel>>.Factory(that => that._theatreService().AllAndFavouriteTheatres.Select(theatres => theatres.Select(theatre => new TheatreItemViewModel(that, theatre)), "Theatres", @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", 83).ToCollectionFeed("Theatres", @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", 85)), name: "Theatres", filePath: @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", lineNumber: 80);
 			
-		private global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::Telmevan.Corporate.Presentation.TheatreItemViewModel, global::System.Reactive.Unit> ShowTheatreMessages { get; } = _feeds.GetIntent(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.TheatreListViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::Telmevan.Corporate.Presentation.TheatreItemViewModel, global::System.Reactive.Unit>>.Factory(that => _feeds.IntentFromAsync<TheatreItemViewModel>(async (ct, theatreItem) => await that._navigationController().NavigateToAsync(ct, () => new TheatreAlertsPageViewModel(that.Theatres.GetItem(theatreItem, @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", 91).Select(item => item.Theatre, "ShowTheatreMessages", @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", 91))), filePath: @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", lineNumber: 88)), name: "ShowTheatreMessages", filePath: @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", lineNumber: 88);
+		private global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::Telmevan.Corporate.Presentation.TheatreItemViewModel, global::System.Reactive.Unit> ShowTheatreMessages { get; } = _feeds.GetIntent(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.TheatreListViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::Telmevan.Corporate.Presentation.TheatreItemViewModel, global::System.Reactive.Unit>>.Factory(that => _feeds.IntentFromAsync<TheatreItemViewModel>(async (ct, theatreItem) => await that._navigationController().NavigateToAsync(ct, () => new TheatreAlertsPageViewModel(that.Theatres.GetItem(theatreItem, @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", 91).Select(item => item.Theatre, "ShowTheatreMessages", @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", 91))), fileName: @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", lineNumber: 88)), name: "ShowTheatreMessages", filePath: @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", lineNumber: 88);
 			
-		private global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::Telmevan.Corporate.Presentation.TheatreItemViewModel, global::System.Reactive.Unit> ShowShowtimes { get; } = _feeds.GetIntent(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.TheatreListViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::Telmevan.Corporate.Presentation.TheatreItemViewModel, global::System.Reactive.Unit>>.Factory(that => _feeds.IntentFromAsync<TheatreItemViewModel>(async (ct, theatreItem) => await that._navigationController().NavigateToAsync(ct, () => new TheatreShowtimesPageViewModel(that.Theatres.GetItem(theatreItem, @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", 98).Select(item => item.Theatre, "ShowShowtimes", @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", 98))), filePath: @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", lineNumber: 95)), name: "ShowShowtimes", filePath: @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", lineNumber: 95);
+		private global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::Telmevan.Corporate.Presentation.TheatreItemViewModel, global::System.Reactive.Unit> ShowShowtimes { get; } = _feeds.GetIntent(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.TheatreListViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::Telmevan.Corporate.Presentation.TheatreItemViewModel, global::System.Reactive.Unit>>.Factory(that => _feeds.IntentFromAsync<TheatreItemViewModel>(async (ct, theatreItem) => await that._navigationController().NavigateToAsync(ct, () => new TheatreShowtimesPageViewModel(that.Theatres.GetItem(theatreItem, @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", 98).Select(item => item.Theatre, "ShowShowtimes", @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", 98))), fileName: @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", lineNumber: 95)), name: "ShowShowtimes", filePath: @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", lineNumber: 95);
 			
 		private global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::Telmevan.Corporate.Business.Theatre, bool> ToggleFavouriteTheatre { get; } = _feeds.GetIntent(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.TheatreListViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::Telmevan.Corporate.Business.Theatre, bool>>.Factory(that => _feeds.IntentFromAsync<global::Telmevan.Corporate.Business.Theatre, bool>(async (ct, theatre) => {
 				that.Analytics().TryTrackAction(AnalyticsKeyValues.Theatre.List.FavouriteTheatreButtonTapped);
@@ -161,11 +161,11 @@ namespace Telmevan.Corporate.Presentation
 					result = await that._theatreService().SetFavourite.Capture(theatre.Id, name: "ToggleFavouriteTheatre", filePath: @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", lineNumber: 113).Capture(!theatre.IsFavourite, name: "ToggleFavouriteTheatre", filePath: @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", lineNumber: 114).Execute(ct, name: "ToggleFavouriteTheatre", filePath: @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", lineNumber: 115);
 				}, shouldValidateInternetConnection: true);
 				return result;
-			}, filePath: @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", lineNumber: 102)), name: "ToggleFavouriteTheatre", filePath: @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", lineNumber: 102);
+			}, fileName: @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", lineNumber: 102)), name: "ToggleFavouriteTheatre", filePath: @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", lineNumber: 102);
 			
 		private global::velneNex.Fenmerix.Patterns.Feeds.Feed<bool> ShouldDisplayNetworkDisabledPopup { get; } = _feeds.GetFeed(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.TheatreListViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Feed<bool>>.Factory(that => _feeds.FromAsync<global::System.Boolean>(ct => that._networkService().IsInternetReachableFeed.Source.Select(boolean => !boolean), initialData: true, filePath: @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", lineNumber: 135)), name: "ShouldDisplayNetworkDisabledPopup", filePath: @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", lineNumber: 134);
 			
-		private global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::System.Reactive.Unit> ShowAllMovies { get; } = _feeds.GetIntent(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.TheatreListViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::System.Reactive.Unit>>.Factory(that => _feeds.IntentFromAsync(async ct => await that._navigationController().SetActiveController<global::Telmevan.Corporate.Presentation.WhatsOnPageViewModel>(ct), filePath: @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", lineNumber: 139)), name: "ShowAllMovies", filePath: @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", lineNumber: 139);
+		private global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::System.Reactive.Unit> ShowAllMovies { get; } = _feeds.GetIntent(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.TheatreListViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::System.Reactive.Unit>>.Factory(that => _feeds.IntentFromAsync(async ct => await that._navigationController().SetActiveController<global::Telmevan.Corporate.Presentation.WhatsOnPageViewModel>(ct), fileName: @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", lineNumber: 139)), name: "ShowAllMovies", filePath: @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", lineNumber: 139);
 			
 		private global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::System.Reactive.Unit> ForceRefreshCommand { get; } = _feeds.GetIntent(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.TheatreListViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::System.Reactive.Unit>>.Factory(that => _feeds.IntentFromAsync(async ct =>
 			{
@@ -174,7 +174,7 @@ namespace Telmevan.Corporate.Presentation
 				var completion = ((global::velneNex.Fenmerix.Patterns.Feeds.Sources.ISignal)that.ForceRefresh).Raise("ForceRefreshCommand", @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", 156).GetAndObserveStatus().Where(s => s.Progress == global::velneNex.Fenmerix.Patterns.Feeds.FeedProgress.Completed).FirstAsync().ToTask(ct);
 				var oneSecondTimeout = Task.Delay(TimeSpan.FromSeconds(3), ct);
 				await Task.WhenAny(completion, oneSecondTimeout);
-			}, filePath: @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", lineNumber: 153)), name: "ForceRefreshCommand", filePath: @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", lineNumber: 153);
+			}, fileName: @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", lineNumber: 153)), name: "ForceRefreshCommand", filePath: @"C:\agent\_work\3\s\Telmevan.Corporate.Shared\Presentation\(Content)\Theatres\TheatreListViewModel.cs", lineNumber: 153);
 
 		public TheatreListViewModel()
 		{
@@ -239,25 +239,25 @@ namespace Telmevan.Corporate.Presentation
 		[return: global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedAttribute]
 		private static global::velneNex.Fenmerix.Patterns.Feeds.Feed<T> GetFeed<T>(global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.TheatreListViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Feed<T>>.Factory factory, [global::System.Runtime.CompilerServices.CallerMemberName] string name = default, [global::System.Runtime.CompilerServices.CallerFilePath] string filePath = default, [global::System.Runtime.CompilerServices.CallerLineNumber] int lineNumber = -1) 
 		{
-			return new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed<global::Telmevan.Corporate.Presentation.TheatreListViewModel, T>(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.TheatreListViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Feed<T>>(name, global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.Synchronous, factory, filePath, lineNumber));
+			return new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed<global::Telmevan.Corporate.Presentation.TheatreListViewModel, T>(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.TheatreListViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Feed<T>>(name, global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.Feed, factory, filePath, lineNumber));
 		}
 		
 		[return: global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedAttribute]
 		private static global::velneNex.Fenmerix.Patterns.Feeds.Feed<TIn, TOut> GetFeed<TIn, TOut>(global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.TheatreListViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Feed<TIn, TOut>>.Factory factory, [global::System.Runtime.CompilerServices.CallerMemberName] string name = default, [global::System.Runtime.CompilerServices.CallerFilePath] string filePath = default, [global::System.Runtime.CompilerServices.CallerLineNumber] int lineNumber = -1) 
 		{
-			return new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed<global::Telmevan.Corporate.Presentation.TheatreListViewModel, TIn, TOut>(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.TheatreListViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Feed<TIn, TOut>>(name, global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.OwningSynchronous, factory, filePath, lineNumber));
+			return new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed<global::Telmevan.Corporate.Presentation.TheatreListViewModel, TIn, TOut>(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.TheatreListViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Feed<TIn, TOut>>(name, global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.OpenedFeed, factory, filePath, lineNumber));
 		}
 		
 		[return: global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedAttribute]
 		private static global::velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<T> GetCollectionFeed<T>(global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.TheatreListViewModel, global::velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<T>>.Factory factory, [global::System.Runtime.CompilerServices.CallerMemberName] string name = default, [global::System.Runtime.CompilerServices.CallerFilePath] string filePath = default, [global::System.Runtime.CompilerServices.CallerLineNumber] int lineNumber = -1) where T : class, global::Uno.Equality.IKeyEquatable<T>
 		{
-			return new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyCollectionFeed<global::Telmevan.Corporate.Presentation.TheatreListViewModel, T>(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.TheatreListViewModel, global::velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<T>>(name, global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.SynchronousCollection, factory, filePath, lineNumber));
+			return new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyCollectionFeed<global::Telmevan.Corporate.Presentation.TheatreListViewModel, T>(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.TheatreListViewModel, global::velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<T>>(name, global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.CollectionFeed, factory, filePath, lineNumber));
 		}
 		
 		[return: global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedAttribute]
 		private static global::velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<TIn, TOutItem> GetCollectionFeed<TIn, TOutItem>(global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.TheatreListViewModel, global::velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<TIn, TOutItem>>.Factory factory, [global::System.Runtime.CompilerServices.CallerMemberName] string name = default, [global::System.Runtime.CompilerServices.CallerFilePath] string filePath = default, [global::System.Runtime.CompilerServices.CallerLineNumber] int lineNumber = -1) where TOutItem : class, global::Uno.Equality.IKeyEquatable<TOutItem>
 		{
-			return new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyCollectionFeed<global::Telmevan.Corporate.Presentation.TheatreListViewModel, TIn, TOutItem>(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.TheatreListViewModel, global::velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<TIn, TOutItem>>(name, global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.OwningSynchronousCollection, factory, filePath, lineNumber));
+			return new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyCollectionFeed<global::Telmevan.Corporate.Presentation.TheatreListViewModel, TIn, TOutItem>(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.TheatreListViewModel, global::velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<TIn, TOutItem>>(name, global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.OpenedCollectionFeed, factory, filePath, lineNumber));
 		}
 		
 		[return: global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedAttribute]
@@ -269,7 +269,7 @@ namespace Telmevan.Corporate.Presentation
 		[return: global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedAttribute]
 		private static global::velneNex.Fenmerix.Patterns.Feeds.Intent<TParam, TResult> GetIntent<TParam, TResult>(global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.TheatreListViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Intent<TParam, TResult>>.Factory factory, [global::System.Runtime.CompilerServices.CallerMemberName] string name = default, [global::System.Runtime.CompilerServices.CallerFilePath] string filePath = default, [global::System.Runtime.CompilerServices.CallerLineNumber] int lineNumber = -1) 
 		{
-			return new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyIntent<global::Telmevan.Corporate.Presentation.TheatreListViewModel, TParam, TResult>(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.TheatreListViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Intent<TParam, TResult>>(name, global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.OwningIntent, factory, filePath, lineNumber));
+			return new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyIntent<global::Telmevan.Corporate.Presentation.TheatreListViewModel, TParam, TResult>(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.TheatreListViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Intent<TParam, TResult>>(name, global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.OpenedIntent, factory, filePath, lineNumber));
 		}
 		
 		[return: global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedAttribute]
@@ -301,7 +301,7 @@ this.FeedFromAsync<bool, global::System.Reactive.Unit>(async (ct, isFirstLoad) =
 {
 	await OnLoaded(ct, isFirstLoad);
 	return global::System.Reactive.Unit.Default;
-}, filePath: @"C:\agent\_work\3\s\Telmevan.Corporate.Android\obj\Release\110\g\FeedsGenerator\Presentation\TheatreListViewModel.g.cs", lineNumber: 230)
+}, fileName: @"C:\agent\_work\3\s\Telmevan.Corporate.Android\obj\Release\110\g\FeedsGenerator\Presentation\TheatreListViewModel.g.cs", lineNumber: 230)
 				);
 			}
 			
@@ -323,7 +323,7 @@ this.IntentFromAsync<bool, global::System.Reactive.Unit>(async (ct, isFirstLoad)
 {
 	await OnLoaded(ct, isFirstLoad);
 	return global::System.Reactive.Unit.Default;
-}, filePath: @"C:\agent\_work\3\s\Telmevan.Corporate.Android\obj\Release\110\g\FeedsGenerator\Presentation\TheatreListViewModel.g.cs", lineNumber: 259)
+}, fileName: @"C:\agent\_work\3\s\Telmevan.Corporate.Android\obj\Release\110\g\FeedsGenerator\Presentation\TheatreListViewModel.g.cs", lineNumber: 259)
 				);
 			}
 			
@@ -353,7 +353,7 @@ this.FeedFromAsync<bool, global::System.Reactive.Unit>(async (ct, favResult) =>
 {
 	await ShowSceneCardLimitExceedMessage(ct, favResult);
 	return global::System.Reactive.Unit.Default;
-}, filePath: @"C:\agent\_work\3\s\Telmevan.Corporate.Android\obj\Release\110\g\FeedsGenerator\Presentation\TheatreListViewModel.g.cs", lineNumber: 288)
+}, fileName: @"C:\agent\_work\3\s\Telmevan.Corporate.Android\obj\Release\110\g\FeedsGenerator\Presentation\TheatreListViewModel.g.cs", lineNumber: 288)
 				);
 			}
 			
@@ -375,7 +375,7 @@ this.IntentFromAsync<bool, global::System.Reactive.Unit>(async (ct, favResult) =
 {
 	await ShowSceneCardLimitExceedMessage(ct, favResult);
 	return global::System.Reactive.Unit.Default;
-}, filePath: @"C:\agent\_work\3\s\Telmevan.Corporate.Android\obj\Release\110\g\FeedsGenerator\Presentation\TheatreListViewModel.g.cs", lineNumber: 317)
+}, fileName: @"C:\agent\_work\3\s\Telmevan.Corporate.Android\obj\Release\110\g\FeedsGenerator\Presentation\TheatreListViewModel.g.cs", lineNumber: 317)
 				);
 			}
 			
@@ -405,7 +405,7 @@ this.FeedFromAsync<global::Uno.Option<global::System.Reactive.Unit>, global::Sys
 {
 	await HandleForceRefreshErrors(ct, value);
 	return global::System.Reactive.Unit.Default;
-}, filePath: @"C:\agent\_work\3\s\Telmevan.Corporate.Android\obj\Release\110\g\FeedsGenerator\Presentation\TheatreListViewModel.g.cs", lineNumber: 346)
+}, fileName: @"C:\agent\_work\3\s\Telmevan.Corporate.Android\obj\Release\110\g\FeedsGenerator\Presentation\TheatreListViewModel.g.cs", lineNumber: 346)
 				);
 			}
 			
@@ -427,7 +427,7 @@ this.IntentFromAsync<global::Uno.Option<global::System.Reactive.Unit>, global::S
 {
 	await HandleForceRefreshErrors(ct, value);
 	return global::System.Reactive.Unit.Default;
-}, filePath: @"C:\agent\_work\3\s\Telmevan.Corporate.Android\obj\Release\110\g\FeedsGenerator\Presentation\TheatreListViewModel.g.cs", lineNumber: 375)
+}, fileName: @"C:\agent\_work\3\s\Telmevan.Corporate.Android\obj\Release\110\g\FeedsGenerator\Presentation\TheatreListViewModel.g.cs", lineNumber: 375)
 				);
 			}
 			

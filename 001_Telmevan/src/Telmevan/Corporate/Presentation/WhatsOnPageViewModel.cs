@@ -61,7 +61,7 @@ namespace Telmevan.Corporate.Presentation
         /// The network notice appears only while this tab is active, so it does not show behind
         /// other tabs.
         /// </summary>
-        private Feed<bool> ShouldDisplayNetworkDisabledPopup { get; } = _feeds.GetFeed(that => Feed.CombineLatest(that._networkService().IsNetworkAccessible, that.IsWhatsOnActive, (networkAccessible, isTabActive) => !networkAccessible && isTabActive));
+        private Feed<bool> ShouldDisplayNetworkDisabledPopup { get; } = _feeds.GetFeed(that => (_feeds.FeedFromObservable(() => that._networkService().GetAndObserveIsNetworkAvailable()), that.IsWhatsOnActive).Combine().Select((networkAccessible, isTabActive) => !networkAccessible && isTabActive));
 
         private Intent<Unit> UpdateSelectedOnSourceChanged { get; } = _feeds.GetIntent(that => _feeds.IntentFromAsync(async ct =>
         {
@@ -79,7 +79,7 @@ namespace Telmevan.Corporate.Presentation
         /// value is filtered out, so choosing them keeps the last real date instead of asking for
         /// films on MinValue.
         /// </summary>
-        private Feed<DateTimeOffset> SelectedDate { get; } = _feeds.GetFeed<DateTimeOffset>(that => that.SelectedNavigationMenuItem.Get.Select(d => d.Date).Where(filter => filter != DateTimeOffset.MinValue));
+        private Feed<DateTimeOffset> SelectedDate { get; } = _feeds.GetFeed<WhatsOnPageViewModel, DateTimeOffset>(that => that.SelectedNavigationMenuItem.Get.Select(d => d.Date).Where(filter => filter != DateTimeOffset.MinValue));
 
         /// <summary>
         /// A selection counts as a date tab exactly when its date is not the MinValue sentinel.
@@ -97,22 +97,22 @@ namespace Telmevan.Corporate.Presentation
         /// empty state is then not reported for lists the user is not looking at.
         /// </summary>
         private Feed<bool> IsMoviesByDateEmpty { get; } = _feeds.GetFeed(that =>
-            (that.IsDate, that.MoviesByDate.Source().SelectWithOptions(o => o.MatchNone())).Combine().Select((isSelected, source) => isSelected && source)
+            (that.IsDate, that.MoviesByDate.Source().SelectWithOptions<bool>(o => o.MatchNone())).Combine().Select((isSelected, source) => isSelected && source)
         );
 
         private Feed<bool> IsComingSoonEmpty { get; } = _feeds.GetFeed(that =>
-            (that.SelectedNavigationMenuItem.Get, that.ComingSoon.Source().SelectWithOptions(o => o.MatchNone())).Combine().Select((selectedItem, source) => selectedItem.Type == WhatsOnSelectionItemType.ComingSoon && source)
+            (that.SelectedNavigationMenuItem.Get, that.ComingSoon.Source().SelectWithOptions<bool>(o => o.MatchNone())).Combine().Select((selectedItem, source) => selectedItem.Type == WhatsOnSelectionItemType.ComingSoon && source)
         );
 
         private Feed<bool> IsEventsEmpty { get; } = _feeds.GetFeed(that =>
-            (that.SelectedNavigationMenuItem.Get, that.Events.Source().SelectWithOptions(o => o.MatchNone())).Combine().Select((selectedItem, source) => selectedItem.Type == WhatsOnSelectionItemType.Events && source)
+            (that.SelectedNavigationMenuItem.Get, that.Events.Source().SelectWithOptions<bool>(o => o.MatchNone())).Combine().Select((selectedItem, source) => selectedItem.Type == WhatsOnSelectionItemType.Events && source)
         );
 
         /// <summary>
         /// Only true values are tracked. Each of the three empty-state feeds is bound to this
         /// intent.
         /// </summary>
-        private Intent<bool, Unit> TrackEmptyState { get; } = _feeds.GetIntent<bool>(that => _feeds.IntentFromAsync<bool>(async (ct, isEmpty) =>
+        private Intent<bool, Unit> TrackEmptyState { get; } = _feeds.GetIntent<WhatsOnPageViewModel, bool, Unit>(that => _feeds.IntentFromAsync<bool>(async (ct, isEmpty) =>
         {
             if (isEmpty)
             {
@@ -120,7 +120,7 @@ namespace Telmevan.Corporate.Presentation
             }
         }));
 
-        private Intent<WhatsOnItemViewModel, Unit> TrackNavigationItemChanged { get; } = _feeds.GetIntent<WhatsOnItemViewModel>(that => _feeds.IntentFromAsync<WhatsOnItemViewModel>(async (ct, selectedItem) =>
+        private Intent<WhatsOnItemViewModel, Unit> TrackNavigationItemChanged { get; } = _feeds.GetIntent<WhatsOnPageViewModel, WhatsOnItemViewModel, Unit>(that => _feeds.IntentFromAsync<WhatsOnItemViewModel>(async (ct, selectedItem) =>
         {
             switch (selectedItem.Type)
             {
@@ -257,7 +257,7 @@ namespace Telmevan.Corporate.Presentation
             TrackEmptyState.Bind(IsEventsEmpty);
             // When the selection becomes None or holds null, the first navigation item is selected
             // again. The user is then never left on an empty selection.
-            UpdateSelectedOnSourceChanged.Bind(SelectedNavigationMenuItem.Get.SelectWithOptions(selectedItem => selectedItem.MatchNone() || selectedItem.SomeOrDefault() == null)
+            UpdateSelectedOnSourceChanged.Bind(SelectedNavigationMenuItem.Get.SelectWithOptions<bool>(selectedItem => selectedItem.MatchNone() || selectedItem.SomeOrDefault() == null)
                 .Where(isEmpty => isEmpty)
                 .AsSignal()
             );
