@@ -17,6 +17,8 @@ using velneNex.Fenmerix.Patterns.Feeds.Sources;
 using FenmerixApp.Modules;
 using ApplicationFramework.Contracts;
 using ApplicationFramework.Entities;
+using Fenmerix.Navigation.Presentation;
+using Uno.Extensions;
 
 namespace Telmevan.Corporate.Presentation
 {

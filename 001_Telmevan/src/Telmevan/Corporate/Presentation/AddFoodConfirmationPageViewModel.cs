@@ -18,6 +18,7 @@ namespace Telmevan.Corporate.Presentation
 	using Microsoft.Extensions.Logging;
 
 	using Fenmerix.Feeds;
+	using velneNex.Fenmerix.Presentation.Light;
 
     /// <summary>
     /// View model for the food-added confirmation page. Once loaded, it pops the page underneath,

@@ -12,6 +12,7 @@ using velneNex.Fenmerix.Patterns.Feeds;
 using Windows.Globalization.NumberFormatting;
 using Fenmerix.Navigation;
 using Fenmerix.Navigation.Presentation.Multi;
+using Uno.Extensions;
 
 namespace Telmevan.Corporate.Presentation
 {

@@ -10,11 +10,11 @@ using velneNex.Fenmerix.Patterns.Feeds;
 using Fenmerix.Feeds;
 using Fenmerix.Environment.Environment;
 using Fenmerix.Navigation.Presentation.Multi;
-using StateExtensions = Fenmerix.Feeds.Extensions.StateExtensions;
 using velneNex.Fenmerix.Presentation.Light;
 using System.Collections.Immutable;
 using Telmevan.Corporate.Business;
 using Telmevan.Corporate.Client;
+using Uno.Extensions;
 
 namespace Telmevan.Corporate.Presentation
 {

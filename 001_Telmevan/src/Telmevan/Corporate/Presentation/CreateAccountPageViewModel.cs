@@ -17,6 +17,7 @@ using Uno.Logging;
 using Telmevan.Corporate.Client;
 using Fenmerix.View.MessageDialog;
 using Uno.Equality;
+using Uno.Extensions;
 
 namespace Telmevan.Corporate.Presentation
 {
@@ -50,7 +51,7 @@ namespace Telmevan.Corporate.Presentation
 					.Attach(IsPasswordsMismatch)
 				)
 				.ActiveCommands(ab => ab
-					.Attach(ShowUserAgreementForConnect, error: ShowSignUpErrorMessage)
+					.Attach(ShowUserAgreementForConnect, onError: ShowSignUpErrorMessage)
 					.Attach(ShowUserAgreementForGoogle, error: ShowSignUpErrorMessage)
 					.Attach(Close)
 					.Attach(ShowPasswordInfo)
@@ -192,7 +193,7 @@ namespace Telmevan.Corporate.Presentation
 		private IObservable<bool> GetAndObserveIsInvalidFirstName()
 		{
 			// A failure in the source feed is logged and does not reach the form.
-			return FirstName.Get.ToObservable(errorHandler: ex => Log().ErrorIfEnabled(() => $"An error occurred while observing notifications for FirstName.Get feed"))
+			return FirstName.Get.ToObservable(errorHandler: ex => this.Log().ErrorIfEnabled(() => $"An error occurred while observing notifications for FirstName.Get feed"))
 					.Select(firstName => firstName.IsNullOrWhiteSpace() || !InputValidationHelper.IsValidName(firstName?.Trim()))
 					.Skip(1)
 					.StartWith(false);
@@ -200,7 +201,7 @@ namespace Telmevan.Corporate.Presentation
 
 		private IObservable<bool> GetAndObserveIsInvalidLastName()
 		{
-			return LastName.Get.ToObservable(errorHandler: ex => Log().ErrorIfEnabled(() => $"An error occurred while observing notifications for LastName.Get feed"))
+			return LastName.Get.ToObservable(errorHandler: ex => this.Log().ErrorIfEnabled(() => $"An error occurred while observing notifications for LastName.Get feed"))
 					.Select(lastName => lastName.IsNullOrWhiteSpace() || !InputValidationHelper.IsValidName(lastName?.Trim()))
 					.Skip(1)
 					.StartWith(false);
@@ -208,7 +209,7 @@ namespace Telmevan.Corporate.Presentation
 
 		private IObservable<bool> GetAndObserveIsInvalidEmail()
 		{
-			return Email.Get.ToObservable(errorHandler: ex => Log().ErrorIfEnabled(() => $"An error occurred while observing notifications for Email.Get feed"))
+			return Email.Get.ToObservable(errorHandler: ex => this.Log().ErrorIfEnabled(() => $"An error occurred while observing notifications for Email.Get feed"))
 				.Select(email => email.IsNullOrWhiteSpace() || !InputValidationHelper.IsValidEmail(email?.Trim()))
 				.Skip(1)
 				.StartWith(false);
@@ -216,7 +217,7 @@ namespace Telmevan.Corporate.Presentation
 
 		private IObservable<bool> GetAndObserveIsInvalidPassword()
 		{
-			return Password.Get.ToObservable(errorHandler: ex => Log().ErrorIfEnabled(() => $"An error occurred while observing notifications for Password.Get feed"))
+			return Password.Get.ToObservable(errorHandler: ex => this.Log().ErrorIfEnabled(() => $"An error occurred while observing notifications for Password.Get feed"))
 					.Select(password => password.IsNullOrWhiteSpace() || !InputValidationHelper.IsValidPassword(password?.Trim(), out var message))
 					.Skip(1)
 					.StartWith(false);
@@ -224,7 +225,7 @@ namespace Telmevan.Corporate.Presentation
 
 		private IObservable<bool> GetAndObserveIsInvalidConfirmPassword()
 		{
-			return ConfirmPassword.Get.ToObservable(errorHandler: ex => Log().ErrorIfEnabled(() => $"An error occurred while observing notifications for ConfirmPassword.Get feed"))
+			return ConfirmPassword.Get.ToObservable(errorHandler: ex => this.Log().ErrorIfEnabled(() => $"An error occurred while observing notifications for ConfirmPassword.Get feed"))
 					.Select(confirmPassword => confirmPassword.IsNullOrWhiteSpace() || !InputValidationHelper.IsValidPassword(confirmPassword?.Trim(), out var message))
 					.Skip(1)
 					.StartWith(false);

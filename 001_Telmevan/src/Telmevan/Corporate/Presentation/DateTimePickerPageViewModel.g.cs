@@ -1,3 +1,4 @@
+using velneNex.Fenmerix.Presentation.Light;
 namespace Telmevan.Corporate.Presentation
 {
 	[global::Fenmerix.Feeds.GeneratedFeedsAttribute]

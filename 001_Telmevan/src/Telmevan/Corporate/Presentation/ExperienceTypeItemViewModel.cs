@@ -18,6 +18,7 @@ using Uno.Logging;
 using Fenmerix.Modules.Navigation;
 using Fenmerix.Navigation.Presentation;
 using Fenmerix.Navigation.Presentation.Multi;
+using Uno.Extensions;
 
 namespace Telmevan.Corporate.Presentation
 {

@@ -12,6 +12,7 @@ using velneNex.Fenmerix.Presentation.Light;
 using Fenmerix.Feeds;
 using Fenmerix.Navigation.Presentation;
 using Fenmerix.View.MessageDialog;
+using Uno.Extensions;
 using Unit = System.Reactive.Unit;
 
 namespace Telmevan.Corporate.Presentation
@@ -62,7 +63,7 @@ namespace Telmevan.Corporate.Presentation
 
 		LFP<FoodCartPageViewModel, Feed<OrderShowInfo>> OrderShowInfo
 				= _feeds.GetFeed(that => that._foodOrderService().CurrentOrderShowInfo
-						.SelectWithOptions(orderShowInfo => orderShowInfo.SomeOrDefault(null)));
+						.SelectWithOptions<OrderShowInfo>(orderShowInfo => orderShowInfo.SomeOrDefault(null)));
 
 		LFP<FoodCartPageViewModel, Feed<Order>> InnerOrder
 				= _feeds.GetFeed(that => that._foodOrderService().Order);

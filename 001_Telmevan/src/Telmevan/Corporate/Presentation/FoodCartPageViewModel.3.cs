@@ -22,9 +22,9 @@ using Fenmerix.Navigation.Presentation;
 using Fenmerix.Navigation.Presentation.Multi;
 using Fenmerix.View.MessageDialog;
 using Uno;
+using Uno.Extensions;
 using static Telmevan.Corporate.Client.ClientConstants;
 using static Telmevan.Corporate.Client.ClientConstants.Purchases;
-using static Telmevan.Corporate.Client.Languages.LocalizedStrings;
 
 namespace Telmevan.Corporate.Presentation
 {

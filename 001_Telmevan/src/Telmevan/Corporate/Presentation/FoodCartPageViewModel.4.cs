@@ -29,6 +29,7 @@ using Fenmerix.Location;
 using Fenmerix.Navigation;
 using Fenmerix.Storage.Biometry;
 using Fenmerix.View.MessageDialog;
+using Fenmerix.Navigation.Presentation;
 
 namespace Telmevan.Corporate.Presentation
 {
@@ -62,7 +63,7 @@ namespace Telmevan.Corporate.Presentation
 			// before tip with a 3.00 tip gives 23.00.
 			TotalAmount = _feeds.GetFeed(that => that.Order.Select(that.GetTotalBeforeTip).Combine(that.TipAmount).Select((totalBeforeTip, tip) => totalBeforeTip + tip));
 			OrderShowInfo = _feeds.GetFeed(that =>
-				that._foodOrderService.Invoke().CurrentOrderShowInfo.SelectWithOptions(orderShowInfo => orderShowInfo.SomeOrDefault()));
+				that._foodOrderService.Invoke().CurrentOrderShowInfo.SelectWithOptions<OrderShowInfo>(orderShowInfo => orderShowInfo.SomeOrDefault()));
 			InnerOrder = _feeds.GetFeed(that => that._foodOrderService.Invoke().Order);
 			// Order emits only for a non-null order that has at least one item while show info is
 			// present. Tip, total and tip updates therefore all wait on both.

@@ -15,6 +15,7 @@ using Fenmerix.Feeds;
 using Fenmerix.Location.Core;
 using Fenmerix.Navigation.Presentation;
 using Uno;
+using Uno.Extensions;
 
 namespace Telmevan.Corporate.Presentation
 {

@@ -10,8 +10,7 @@ using velneNex.Fenmerix.Patterns.Feeds.Building;
 using velneNex.Fenmerix.Presentation.Light;
 using Fenmerix.Feeds;
 using Fenmerix.Navigation.Presentation;
-using static Fenmerix.Feeds.FeedFluentWithCapture;
-using Con = Telmevan.Corporate.Models.Constants.Constants;
+using Uno.Extensions;
 
 namespace Telmevan.Corporate.Presentation
 {

@@ -37,7 +37,7 @@ namespace Telmevan.Corporate.Presentation
 		/// Maps a missing value to null so the banner receives null instead of an option wrapper.
 		/// </summary>
 		private Feed<OrderShowInfo> OrderShowInfo { get; } = GetFeed(that =>
-			that._foodOrderService().CurrentOrderShowInfo.SelectWithOptions(
+			that._foodOrderService().CurrentOrderShowInfo.SelectWithOptions<OrderShowInfo>(
 				orderShowInfo => orderShowInfo.SomeOrDefault() ?? null));
 
 		/// <summary>

@@ -16,6 +16,7 @@ using Fenmerix.Feeds;
 using Fenmerix.Environment.Network;
 using Fenmerix.Navigation.Presentation;
 using Fenmerix.Navigation.Presentation.Multi;
+using Uno.Extensions;
 
 namespace Telmevan.Corporate.Presentation
 {

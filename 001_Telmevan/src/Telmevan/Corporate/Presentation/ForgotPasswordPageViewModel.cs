@@ -15,6 +15,7 @@ using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using Fenmerix.View.MessageDialog;
 using Fenmerix.Feeds;
 using Uno.UI;
+using Uno.Extensions;
 
 
 namespace Telmevan.Corporate.Presentation

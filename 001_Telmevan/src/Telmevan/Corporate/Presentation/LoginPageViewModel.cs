@@ -17,6 +17,8 @@ namespace Telmevan.Corporate.Presentation
 	using Fenmerix.Navigation.Presentation.Multi;
 	using Fenmerix.Modules.Navigation;
 	using Fenmerix.View.MessageDialog;
+	using Uno.Extensions;
+	using Uno.Logging;
 
 	public partial class LoginPageViewModel : ViewModelBase
 	{

@@ -9,6 +9,7 @@ using System.Reactive.Linq;
 using velneNex.Fenmerix.Extensions;
 using Telmevan.Corporate.Business;
 using Uno;
+using Uno.Extensions;
 
 namespace Telmevan.Corporate.Presentation
 {

@@ -13,6 +13,7 @@ using Uno;
 using Fenmerix.Feeds;
 using Fenmerix.Navigation.Presentation.Multi;
 using velneNex.Fenmerix.Presentation.Light;
+using Uno.Extensions;
 
 namespace Telmevan.Corporate.Presentation
 {

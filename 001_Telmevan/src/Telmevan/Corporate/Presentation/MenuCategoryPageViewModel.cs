@@ -14,9 +14,7 @@ using Fenmerix.Feeds;
 using Fenmerix.Navigation.Presentation;
 using Fenmerix.Navigation.Presentation.Multi;
 using static velneNex.Fenmerix.Presentation.Light.ViewModelBuilderExtensions;
-using static velneNex.Fenmerix.Presentation.Light.AVVM.WithAvvmViewModelBuilderExtensions;
 using static velneNex.Fenmerix.Presentation.Light.ActiveCommandsViewModelBuilderExtensions;
-using static velneNex.Fenmerix.Presentation.Light.ChildrenViewModelBuilderExtensions;
 using static velneNex.Fenmerix.Presentation.Light.ServicesViewModelBuilderExtensions;
 using Fenmerix.Modules.Navigation;
 using System.Reactive;
@@ -90,7 +88,7 @@ namespace Telmevan.Corporate.Presentation
         /// view model can receive null.
         /// </summary>
         private Feed<OrderShowInfo> OrderShowInfo { get; } = GetFeed(that => that._foodOrderService().CurrentOrderShowInfo
-            .SelectWithOptions(orderShowInfo => orderShowInfo.SomeOrDefault()));
+            .SelectWithOptions<OrderShowInfo>(orderShowInfo => orderShowInfo.SomeOrDefault()));
 
         /// <summary>
         /// Items are requested by the triple of theatre, menu and category ids, so a change to any

@@ -135,7 +135,7 @@ namespace Telmevan.Corporate.Presentation
         /// </summary>
         Feed<bool> CanAddQuantity { get; } = _feeds.GetFeed(that => (that.ItemDetails, that.OrderItem.Get).Combine().Select((itemDetails, orderItem) => orderItem.Quantity < itemDetails.MaxQuantity));
 
-        Feed<OrderShowInfo> OrderShowInfo { get; } = _feeds.GetFeed(that => that._foodOrderService.Invoke().CurrentOrderShowInfo.SelectWithOptions(orderShowInfo => orderShowInfo.SomeOrDefault(null))); 
+        Feed<OrderShowInfo> OrderShowInfo { get; } = _feeds.GetFeed(that => that._foodOrderService.Invoke().CurrentOrderShowInfo.SelectWithOptions<OrderShowInfo>(orderShowInfo => orderShowInfo.SomeOrDefault(null))); 
 
         /// <summary>
         /// Extras are grouped by parent modifier group, with groups ordered by that id and items by

@@ -20,7 +20,7 @@ using velneNex.Fenmerix.Concurrency;
 using Schedulers = velneNex.Fenmerix.Concurrency.Schedulers;
 using Fenmerix.Feeds;
 using Fenmerix.Modules.Navigation;
-using static Telmevan.Corporate.AnalyticsKeyValues;
+using static Telmevan.Corporate.Presentation.AnalyticsKeyValues;
 using Fenmerix.Navigation.Presentation;
 using Fenmerix.Navigation.Presentation.Multi;
 using Fenmerix.Location.MapService;

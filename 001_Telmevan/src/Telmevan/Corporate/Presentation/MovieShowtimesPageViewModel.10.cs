@@ -20,6 +20,7 @@ using ApplicationFramework.Entities;
 using Fenmerix.View.MessageDialog;
 using static Telmevan.Corporate.Presentation.PresentationConstants;
 using Fenmerix.Modules.Navigation;
+using Uno.Extensions;
 
 namespace Telmevan.Corporate.Presentation
 {

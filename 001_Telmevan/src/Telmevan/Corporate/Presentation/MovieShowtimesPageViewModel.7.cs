@@ -16,7 +16,7 @@ using Fenmerix.Feeds;
 using Fenmerix.Modules.Navigation;
 using Fenmerix.Navigation.Presentation;
 using Fenmerix.Presentation;
-using AnalyticsKeyValues = Telmevan.Corporate.Business.Analytics.AnalyticsKeyValues;
+using AnalyticsKeyValues = Telmevan.Corporate.Presentation.AnalyticsKeyValues;
 
 namespace Telmevan.Corporate.Presentation
 {

@@ -76,7 +76,7 @@ namespace Telmevan.Corporate.Presentation
 					.AvailableVIPMovieShowtimes
 					.With(that.Theatre.Id)
 					.With(DateTimeOffset.Now)
-					.SelectWithOptions(theatreMoviesShowtimes =>
+					.SelectWithOptions<ImmutableList<TheatreMovieShowtimes>>(theatreMoviesShowtimes =>
 						theatreMoviesShowtimes.SomeOrDefault()));
 
 		/// <summary>

@@ -23,7 +23,6 @@ using System.Reactive.Subjects;
 using velneNex.Fenmerix;
 using Fenmerix.Patterns;
 using Fenmerix.Modules.Navigation;
-using ContentPageOptions = Fenmerix.Modules.Navigation.ContentPageOptions;
 using Fenmerix.Navigation.Presentation;
 using Fenmerix.Navigation.Presentation.Multi;
 using velneNex.Fenmerix.Concurrency;
@@ -32,7 +31,6 @@ using Uno.Equality;
 
 namespace Telmevan.Corporate.Presentation
 {
-    using UnoEquals = Uno.Extensions.EqualityExtensions;
     [global::Fenmerix.Feeds.GeneratedFeeds]
     public partial class RecentOrderPageViewModel : ViewModelBase, IFeedStore, IDisposable
     {
@@ -114,7 +112,7 @@ namespace Telmevan.Corporate.Presentation
             .GetFeed((that) =>
                 that._foodOrderService()
                     .CurrentOrderShowInfo
-                    .SelectWithOptions(orderShowInfo => orderShowInfo.SomeOrDefault(null))
+                    .SelectWithOptions<OrderShowInfo>(orderShowInfo => orderShowInfo.SomeOrDefault(null))
             );
         #endregion
         #region ShowFoodCart

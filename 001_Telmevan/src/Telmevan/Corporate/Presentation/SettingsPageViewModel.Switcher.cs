@@ -18,6 +18,7 @@ using Fenmerix.View.MessageDialog;
 using Uno.Equality;
 using Uno.IoC;
 using Uno.Presentation;
+using Uno.Extensions.Specialized;
 
 namespace Telmevan.Corporate.Presentation
 {

@@ -22,6 +22,8 @@ using Fenmerix.View.MessageDialog;
 using Uno.ActiveCommands;
 using Uno.Presentation;
 using Uno.UI;
+using Fenmerix.Navigation.Presentation;
+using velneNex.Fenmerix.Extensions;
 
 namespace Telmevan.Corporate.Presentation
 {

@@ -19,11 +19,10 @@ using Fenmerix.Feeds;
 using Fenmerix.Navigation.Presentation.Multi;
 using Fenmerix.Web.Browser;
 using Fenmerix.Navigation.Presentation;
-using static Fenmerix.Feeds.CommonFeeds;
-using static Fenmerix.Navigation.Presentation.CommonIntents;
 using Fenmerix.Modules;
 using Fenmerix.Modules.Navigation;
 using ApplicationFramework.Extensions;
+using Uno.Extensions;
 
 namespace Telmevan.Corporate.Presentation
 {

@@ -61,7 +61,7 @@ namespace Telmevan.Corporate.Presentation
 				                        .Attach(ShowLoginPage)
 				                        .Attach(ShowCreateAccountPage)
 				                        .Attach(LoginWithGoogle)
-				                        .Attach(ShowUserAgreementForGoogle, onSuccess:null, onFailure: ShowSignUpErrorMessage)
+				                        .Attach(ShowUserAgreementForGoogle, onSuccess:null, onError: ShowSignUpErrorMessage)
 				                )
 				 .Properties(pb => pb
 				                   .Attach(SignState, () => startOnLoginState ? PresentationConstants.SocialLogin.SignInVisualStateName : PresentationConstants.SocialLogin.SignUpVisualStateName)
@@ -135,7 +135,7 @@ namespace Telmevan.Corporate.Presentation
 			// The error text comes from the resource key in Result.ErrorMessage. The partial
 			// session is then logged out, and the caller receives null.
 			await _messageDialogService().ShowMessage(ct, msg =>
-				msg.TitleResource(nameof(Strings.Default_Error_Title))
+				msg.TitleResource("Default_Error_Title")
 					.Content(_resourcesService().Get(loginData.Result.ErrorMessage))
 					.OkCommand());
 			await _authenticationService().Logout.Execute(ct);
@@ -245,7 +245,7 @@ namespace Telmevan.Corporate.Presentation
 		private async Task ShowSignUpErrorMessage(CancellationToken ct, Exception ex)
 		{
 			await _messageDialogService().ShowMessage(ct, mb =>
-				mb.TitleResource(nameof(Strings.SignUp_Error_Title))
+				mb.TitleResource("SignUp_Error_Title")
 					.Content(ex.Message)
 					.OkCommand());
 		}

@@ -14,6 +14,7 @@ using Fenmerix.Navigation.Presentation.Multi;
 using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using Uno;
 using velneNex.Fenmerix.Extensions;
+using Uno.Extensions;
 
 namespace Telmevan.Corporate.Presentation
 {

@@ -12,7 +12,6 @@ using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Presentation.Light;
 using velneNex.Fenmerix.Presentation.Feeds;
-using Telmevan.Corporate.Presentation.Cinemas;
 using Uno.Collections;
 
 namespace Telmevan.Corporate.Presentation

@@ -19,7 +19,6 @@ using Uno.Logging;
 using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using System.Collections.Immutable;
 using Fenmerix.Navigation.Presentation.Multi;
-using Old = FenmerixApp.Modules.Views;
 using Uno.Foundation.Logging;
 
 namespace Telmevan.Corporate.Presentation

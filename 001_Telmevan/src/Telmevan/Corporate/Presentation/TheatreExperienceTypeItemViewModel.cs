@@ -17,6 +17,7 @@ using Fenmerix.Navigation.Presentation;
 using Fenmerix.Navigation.Presentation.Multi;
 using Fenmerix.Web.Browser;
 using Uno;
+using Uno.Extensions;
 using static System.String;
 
 namespace Telmevan.Corporate.Presentation

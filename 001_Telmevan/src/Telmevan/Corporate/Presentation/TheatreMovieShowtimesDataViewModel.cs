@@ -16,6 +16,7 @@ using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Presentation.Light;
 using Uno.Equality;
+using Uno.Extensions;
 
 namespace Telmevan.Corporate.Presentation
 {	

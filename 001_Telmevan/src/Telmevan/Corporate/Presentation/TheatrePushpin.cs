@@ -13,6 +13,7 @@ namespace Telmevan.Corporate.Presentation
     using System.Device.Location;
     using Windows.UI.Xaml.Data;
     using Uno;
+    using Uno.Extensions;
 
     [Bindable]
     public class TheatrePushpin

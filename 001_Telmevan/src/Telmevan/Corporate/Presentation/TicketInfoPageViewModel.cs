@@ -15,6 +15,7 @@ using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Presentation.Feeds;
 using Uno;
 using Fenmerix.View.MessageDialog;
+using Uno.Extensions;
 
 namespace Telmevan.Corporate.Presentation
 {
@@ -173,7 +174,7 @@ namespace Telmevan.Corporate.Presentation
                 selectedMovie.Id,
                 selectedShowtime.Auditorium
             ))
-            .SelectWithOptions(orderShowInfo => orderShowInfo.SomeOrDefault(null)));
+            .SelectWithOptions<OrderShowInfo>(orderShowInfo => orderShowInfo.SomeOrDefault(null)));
 
         private Intent<Unit> Save { get; } = _feeds.GetIntent(that => _feeds.IntentFromAsync(async ct =>
         {

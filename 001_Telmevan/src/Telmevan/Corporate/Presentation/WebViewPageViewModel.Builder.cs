@@ -7,6 +7,7 @@ using velneNex.Fenmerix.Extensions;
 using Uno;
 using Uno.UI;
 using ApplicationFramework.Helpers;
+using Uno.Extensions;
 
 namespace Telmevan.Corporate.Presentation
 {

@@ -4,7 +4,7 @@ using Uno;
 using Uno.Equality;
 using Windows.UI.Xaml.Data;
 
-namespace Telmevan.Corporate.Presentation.Cinemas
+namespace Telmevan.Corporate.Presentation
 {
 	[Bindable]
 	public class TheatreItemViewModel : IKeyEquatable<TheatreItemViewModel>

@@ -4,7 +4,7 @@ using Uno.Equality;
 using Windows.UI.Xaml.Data;
 using velneNex.Fenmerix.Presentation.Light;
 
-namespace Telmevan.Corporate.Presentation.Profile
+namespace Telmevan.Corporate.Presentation
 {
 	[Bindable]
 	public class OrderHistoryDetailViewModel : IKeyEquatable<OrderHistoryDetailViewModel>
