@@ -17,6 +17,8 @@ namespace Telmevan.Corporate.Presentation
 	using Fenmerix.Navigation.Presentation.Multi;
 	using Fenmerix.Modules.Navigation;
 	using Fenmerix.View.MessageDialog;
+	using Uno.Extensions;
+	using Uno.Logging;
 
 	public partial class LoginPageViewModel : ViewModelBase
 	{
@@ -124,7 +126,7 @@ namespace Telmevan.Corporate.Presentation
 			// updating.
 			return Email
 				.Get
-				.ToObservable(velneNex.Fenmerix.Patterns.Feeds.FeedExtensions.FeedToObservableOptions.FaultTolerant, onException: ex => this.Log().ErrorIfEnabled(() => "An error occurred while observing notifications for Email.Get feed"))
+				.ToObservable(errorHandler: ex => this.Log().ErrorIfEnabled(() => "An error occurred while observing notifications for Email.Get feed"))
 				.Select(email => email.IsNullOrWhiteSpace() || InputValidationHelper.IsValidEmail(email?.Trim()))
 				.Negate()
 				.StartWith(false);
