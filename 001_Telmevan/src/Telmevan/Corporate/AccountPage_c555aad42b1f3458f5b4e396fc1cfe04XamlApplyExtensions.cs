@@ -4,7 +4,6 @@ using Microsoft.UI.Xaml.Markup.Reader;
 using global::Fenmerix.Navigation;
 using System.Diagnostics.CodeAnalysis;
 using Telmevan.Corporate.Views;
-using global::FenmerixApp.Modules.Views;
 using global::FenmerixApp.Modules;
 using global::Windows.UI.Xaml.Controls;
 using global::Windows.UI.Xaml.Controls.Primitives;
@@ -23,10 +22,7 @@ using Uno.UI.Xaml;
 using Uno.UI.DataBinding;
 
 using Telmevan.Corporate.Views.Content;
-using Fenmerix.Social.Authentication.Auth;
-using Fenmerix.Social.Authentication.Auth.Messages;
 using Fenmerix.View.Legacy;
-using Fenmerix.Social.Authentication.Auth.Models;
 
 namespace Telmevan.Corporate
 {

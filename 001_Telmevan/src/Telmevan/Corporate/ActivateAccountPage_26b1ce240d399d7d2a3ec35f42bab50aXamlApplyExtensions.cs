@@ -2,13 +2,8 @@ using Microsoft.UI.Xaml.Markup.Reader;
 
 #pragma warning disable CS0105 // using directive seen earlier
 using global::FenmerixApp.Modules;
-using global::FenmerixApp.Modules.Views;
 using global::Fenmerix.Navigation;
-using global::Fenmerix.Social.Authentication.Auth;
-using global::Fenmerix.Social.Authentication.Auth.Enums;
-using global::Fenmerix.Social.Authentication.Auth.Messages;
 using Telmevan.Corporate.Views;
-using global::Fenmerix.Presentation.Helpers;
 using global::Fenmerix.View.Controls;
 using global::Fenmerix.View.Legacy;
 using global::Windows.UI.Xaml;

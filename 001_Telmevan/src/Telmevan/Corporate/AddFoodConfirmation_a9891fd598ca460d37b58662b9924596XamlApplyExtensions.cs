@@ -1,7 +1,6 @@
 using Windows.UI.Xaml.Input;
 using System.Diagnostics.CodeAnalysis;
 
-using Telmevan.Corporate.Views.Home;
 
 namespace Telmevan.Corporate
 {

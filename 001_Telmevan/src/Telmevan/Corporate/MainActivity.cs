@@ -19,7 +19,6 @@ using System;
 using System.Reactive.Concurrency;
 using System.Threading.Tasks;
 using Fenmerix;
-using Fenmerix.Legacy;
 using Fenmerix.Navigation.Presentation.Multi;
 using Uno.UI;
 

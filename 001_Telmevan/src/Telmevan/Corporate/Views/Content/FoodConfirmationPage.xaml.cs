@@ -3,8 +3,6 @@ using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Documents;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Data;
-using Telmevan.Models.Transactions.Core;
-using Fenmerix.Navigation.UWP;
 using Windows.UI.Text;
 
 namespace Telmevan.Corporate.Views.Content

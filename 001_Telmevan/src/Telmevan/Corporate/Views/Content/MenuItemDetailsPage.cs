@@ -12,9 +12,7 @@ namespace Telmevan.Corporate.Views.Content
 	using Fenmerix.View.Converters;
 	using Telmevan.Corporate.Views.Controls;
 	using Fenmerix.View.Controls;
-	using Fenmerix.View.ViewModels;
 	using Telmevan.Corporate.ApplicationFramework.Controls;
-	using Telmevan.Corporate.Views.ViewModels;
 
     public sealed partial class MenuItemDetailsPage : global::Windows.UI.Xaml.Controls.Page
     {

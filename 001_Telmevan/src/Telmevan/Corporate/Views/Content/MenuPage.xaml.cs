@@ -1,15 +1,8 @@
 using Telmevan.Corporate.ApplicationFramework.Controls;
-using Telmevan.Corporate.ApplicationFramework.Structs;
-using Telmevan.Corporate.Constants;
-using Telmevan.Corporate.Meta;
-using Telmevan.Corporate.ViewModels.Content;
 using Telmevan.Corporate.Views.Controls;
-using Telmevan.Corporate.Views.Extensions;
-using Telmevan.Corporate.Views.Utilities;
 using System.Reactive.Linq;
 using Uno.Extensions;
 using Fenmerix.AsyncValue;
-using Fenmerix.Command;
 using Fenmerix.View.Extensions;
 using Windows.ApplicationModel.Resources;
 using Windows.UI.Xaml;

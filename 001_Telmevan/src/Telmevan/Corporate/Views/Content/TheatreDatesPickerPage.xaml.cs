@@ -1,5 +1,3 @@
-using Telmevan.Corporate.ViewModels;
-using Telmevan.Corporate.ViewModels.Content;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
 using Windows.UI;
@@ -8,7 +6,6 @@ using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Navigation;
 using Fenmerix.ViewExtensions;
-using Fenmerix.View.Mvvm;
 
 namespace Telmevan.Corporate.Views.Content
 {

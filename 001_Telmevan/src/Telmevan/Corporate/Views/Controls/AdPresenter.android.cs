@@ -10,7 +10,6 @@ using Android.Runtime;
 using Android.Widget;
 using velneNex.Fenmerix.Extensions;
 using CommonServiceLocator;
-using Telmevan.Corporate.Businesses.Ads;
 
 namespace Telmevan.Corporate.Views.Controls
 {

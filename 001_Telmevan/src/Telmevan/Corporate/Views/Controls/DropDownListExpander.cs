@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
-using Fenmerix.View.Controls.Adapter;
 using Fenmerix.Views.Extensions;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Views.Extensions;

@@ -7,6 +7,8 @@ using Windows.UI.Xaml;
 #elif XAMARIN_ANDROID
 using Android.Views;
 using Uno.UI;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml;
 #endif
 
 namespace Telmevan.Corporate.Views.TemplateSelectors
