@@ -8,7 +8,6 @@ using System.Threading.Tasks;
 using System.Collections.Immutable;
 using System.Reactive.Linq;
 using System.Runtime.CompilerServices;
-using Fenmerix.Logs;
 using Uno.Equality;
 
 namespace ApplicationFramework.Extensions

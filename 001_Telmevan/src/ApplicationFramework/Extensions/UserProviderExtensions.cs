@@ -4,7 +4,6 @@ using ApplicationFramework.Social.Contracts;
 using System.Runtime.CompilerServices;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
-using velneNex.Fenmerix.Patterns.State.Feeds;
 using Uno;
 using Uno.Extensions;
 

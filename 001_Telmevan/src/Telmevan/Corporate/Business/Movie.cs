@@ -6,7 +6,6 @@ using velneNex.Fenmerix.Binding;
 using velneNex.Fenmerix.Extensions;
 using Uno;
 using Uno.Equality;
-using velneNex.Fenmerix.ActiveCommands.Presentation;
 using velneNex.Fenmerix.Concurrency;
 
 namespace Telmevan.Corporate.Business

@@ -1,9 +1,7 @@
 using System.Linq;
-using velneNex.Fenmerix.Foundation;
 using System;
 using velneNex.Fenmerix.Client;
 using velneNex.Fenmerix.Extensions;
-using velneNex.Fenmerix.Reactive;
 using System.Net.Http;
 using System.Reactive.Linq;
 using ApplicationFramework.Contracts;

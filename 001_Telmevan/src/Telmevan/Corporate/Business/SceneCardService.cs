@@ -23,8 +23,6 @@ namespace Telmevan.Corporate.Business
     using global::Telmevan.Corporate.Client;
     using global::velneNex.Fenmerix.Extensions;
     using global::velneNex.Fenmerix.Patterns.Feeds;
-    using global::velneNex.Fenmerix.Patterns.Feeds.RefreshModeExtension;
-    using global::velneNex.Fenmerix.Patterns.Feeds.States.Building.StateStoreExtension;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.Collections.Immutable;

@@ -1,7 +1,6 @@
 using ApplicationFramework.Extensions;
 using velneNex.Fenmerix.Concurrency;
 using velneNex.Fenmerix.Extensions;
-using velneNex.Fenmerix.Mapping;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
 using velneNex.Fenmerix.Patterns.Feeds.Extensions;

@@ -3,8 +3,6 @@ using velneNex.Fenmerix.Binding;
 using Uno.Collections;
 using Uno.Equality;
 using Uno.Extensions;
-using Fenmerix.Patterns.Binding;
-using Fenmerix.Patterns.Exceptions;
 using System;
 using velneNex.Fenmerix.Extensions;
 

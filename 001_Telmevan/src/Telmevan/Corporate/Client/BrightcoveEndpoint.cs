@@ -3,7 +3,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 
 using velneNex.Fenmerix.Web.Query;
-using velneNex.Fenmerix.Web.Serialization.Json;
 using Fenmerix.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds;
 using Uno;

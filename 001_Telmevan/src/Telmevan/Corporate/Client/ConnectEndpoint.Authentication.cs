@@ -12,7 +12,6 @@ using velneNex.Fenmerix.Web.Query;
 using velneNex.Fenmerix.Web.Query.Building;
 using Uno;
 using Uno.Serialization;
-using Fenmerix.Extensions.Legacy.Feeds;
 
 namespace Telmevan.Corporate.Client
 {

@@ -18,7 +18,6 @@ using System.Collections.Immutable;
 using System.Reactive;
 using Telmevan.Corporate.Presentation;
 using velneNex.Fenmerix.Concurrency;
-using Fenmerix.Extensions.Legacy.Feeds;
 
 namespace Telmevan.Corporate.Client
 {

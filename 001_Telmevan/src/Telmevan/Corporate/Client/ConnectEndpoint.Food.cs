@@ -18,7 +18,6 @@ using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
 using Telmevan.Corporate.Presentation;
 using velneNex.Fenmerix.Concurrency;
-using Fenmerix.Extensions.Legacy.Feeds;
 
 namespace Telmevan.Corporate.Client
 {

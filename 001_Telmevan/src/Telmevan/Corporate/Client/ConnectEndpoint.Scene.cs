@@ -19,7 +19,6 @@ using Uno.Client.Data;
 using Uno.Serialization;
 using Telmevan.Corporate.Presentation;
 using velneNex.Fenmerix.Concurrency;
-using Fenmerix.Extensions.Legacy.Feeds;
 
 namespace Telmevan.Corporate.Client
 {

@@ -19,9 +19,7 @@ using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
 using Uno.Client.Data;
-using velneNex.Fenmerix.Patterns.Laziness;
 using Telmevan.Corporate.Presentation;
-using Fenmerix.Extensions.Legacy.Feeds;
 
 namespace Telmevan.Corporate.Client
 {

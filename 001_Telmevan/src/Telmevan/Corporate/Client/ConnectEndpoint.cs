@@ -20,9 +20,7 @@ using Fenmerix.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
 using Uno.Client.Data;
-using velneNex.Fenmerix.Patterns.Laziness;
 using Telmevan.Corporate.Presentation;
-using Fenmerix.Extensions.Legacy.Feeds;
 
 namespace Telmevan.Corporate.Client
 {

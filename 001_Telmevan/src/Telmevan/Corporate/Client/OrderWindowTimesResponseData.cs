@@ -2,7 +2,6 @@ using Telmevan.Corporate;
 using Uno;
 using Uno.Serialization.Json;
 using velneNex.Fenmerix.Extensions;
-using velneNex.Fenmerix.Serialization.Json.Compact;
 using System;
 
 namespace Telmevan.Corporate.Client

@@ -1,7 +1,5 @@
 using velneNex.Fenmerix;
 using velneNex.Fenmerix.Extensions;
-using velneNex.Fenmerix.Query;
-using velneNex.Fenmerix.Serialization.Json.Compact;
 using System;
 using System.Collections.Immutable;
 

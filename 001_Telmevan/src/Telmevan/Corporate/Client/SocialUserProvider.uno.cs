@@ -11,7 +11,6 @@ using ApplicationFramework.Social;
 using ApplicationFramework.Social.Contracts;
 using Uno.Core.Comparison;
 using Telmevan.Corporate.Business;
-using Fenmerix.Patterns.Feeds;
 using ApplicationFramework.Extensions;
 using ApplicationFramework.Authentication;
 using System.Threading;
@@ -19,7 +18,6 @@ using Fenmerix;
 using Fenmerix.Feeds;
 using System.Runtime.CompilerServices;
 using System.Reactive.Concurrency;
-using Fenmerix.Concurrency;
 
 namespace Telmevan.Corporate.Client
 {

@@ -1,6 +1,4 @@
 using velneNex.Fenmerix;
-using velneNex.Fenmerix.Query;
-using velneNex.Fenmerix.Serialization.Json.Compact;
 using System.Collections.Immutable;
 
 namespace Telmevan.Corporate.Client

@@ -2,7 +2,6 @@ using Telmevan.Corporate;
 using Uno;
 using velneNex.Fenmerix.Extensions;
 using System;
-using velneNex.Fenmerix.Serialization.Json.Compact;
 using Uno.Serialization.Json;
 
 namespace Telmevan.Corporate.Client
