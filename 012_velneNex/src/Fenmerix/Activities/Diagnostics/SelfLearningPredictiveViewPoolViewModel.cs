@@ -5,6 +5,7 @@ using System.Runtime.CompilerServices;
 using System.Reactive.Linq;
 using Uno;
 using Windows.UI.Xaml.Media;
+using IViewProvider = velneNex.Fenmerix.Activities.ViewActivities.IViewProvider;
 
 namespace Fenmerix.Activities.Diagnostics
 {

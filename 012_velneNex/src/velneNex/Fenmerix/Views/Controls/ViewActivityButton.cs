@@ -6,7 +6,7 @@ using velneNex.Fenmerix.Presentation.Activities.ViewActivities;
 using Uno.Extensions;
 using Windows.UI.Xaml.Data;
 
-namespace velneNex.Fenmerix.Views.Controls
+namespace Fenmerix.View.Controls
 {
 	/// <summary>
 	/// Visual states switched by IsActivityVisible; templates are expected to define both names in
@@ -14,13 +14,13 @@ namespace velneNex.Fenmerix.Views.Controls
 	/// </summary>
 	[TemplateVisualState(GroupName = "ActivityStates", Name = "Hidden")]
 	[TemplateVisualState(GroupName = "ActivityStates", Name = "Visible")]
-	public class ViewActivityButton : ButtonBase
+	public class ActivityButton : ButtonBase
 	{
-		public ViewActivityButton()
+		public ActivityButton()
 		{
 		}
 
-		public ViewActivityButton(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer)
+		public ActivityButton(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer)
 			: base(javaReference, transfer)
 		{
 		}
@@ -29,7 +29,7 @@ namespace velneNex.Fenmerix.Views.Controls
 		/// Registered under the name IsActivityVisible, so bindings and lookups use that name
 		/// rather than IsVisible.
 		/// </summary>
-		public static readonly DependencyProperty IsVisibleProperty = DependencyProperty.Register(nameof(IsActivityVisible), typeof(bool), typeof(ViewActivityButton), new PropertyMetadata(default(bool), OnIsVisibleChanged));
+		public static readonly DependencyProperty IsVisibleProperty = DependencyProperty.Register(nameof(IsActivityVisible), typeof(bool), typeof(ActivityButton), new PropertyMetadata(default(bool), OnIsVisibleChanged));
 
 		public bool IsActivityVisible
 		{
@@ -41,7 +41,7 @@ namespace velneNex.Fenmerix.Views.Controls
 
 		private static void OnIsVisibleChanged(object d, DependencyPropertyChangedEventArgs args)
 		{
-			var button = d as ViewActivityButton;
+			var button = d as ActivityButton;
 
 			// True maps to the Visible state and false to Hidden, matching the two declared visual
 			// states.
@@ -50,7 +50,7 @@ namespace velneNex.Fenmerix.Views.Controls
 			VisualStateManager.GoToState(button, view, true);
 		}
 
-		public static readonly DependencyProperty ActivityProperty = DependencyProperty.Register(nameof(Activity), typeof(string), typeof(ViewActivityButton), new PropertyMetadata(default(string), OnActivityChanged));
+		public static readonly DependencyProperty ActivityProperty = DependencyProperty.Register(nameof(Activity), typeof(string), typeof(ActivityButton), new PropertyMetadata(default(string), OnActivityChanged));
 
 		public string Activity
 		{
@@ -64,7 +64,7 @@ namespace velneNex.Fenmerix.Views.Controls
 		/// </summary>
 		private static void OnActivityChanged(object d, DependencyPropertyChangedEventArgs args)
 		{
-			var button = d as ViewActivityButton;
+			var button = d as ActivityButton;
 			var id = args.NewValue as string;
 
 			button.SetBinding(
