@@ -56,7 +56,7 @@ namespace velneNex.Fenmerix.Presentation.Activities
 
 			// Must be created before Validate runs, because the gate observable is built from this
 			// combiner.
-			this._restoreGateCombiner = ObservableCombiner<bool>.CreateWithReplay(scheduler, name: ""); // We only re-evaluate conditions if this one combiner yields true
+			this._restoreGateCombiner = ObservableCombiner<bool>.CreateWithReplay(scheduler, debugId: ""); // We only re-evaluate conditions if this one combiner yields true
 
 			var conditionsObservable = Validate(conditionsArray, scheduler);
 
