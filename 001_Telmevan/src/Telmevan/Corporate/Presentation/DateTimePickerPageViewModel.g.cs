@@ -1,12 +1,13 @@
+using velneNex.Fenmerix.Presentation.Light;
 namespace Telmevan.Corporate.Presentation
 {
 	[global::Fenmerix.Feeds.GeneratedFeedsAttribute]
 	public class DateTimePickerPageViewModel : global::velneNex.Fenmerix.Presentation.Light.ViewModelBase, global::velneNex.Fenmerix.Patterns.Feeds.Building.IFeedStore, global::System.IDisposable
 	{
 		private static global::velneNex.Fenmerix.Patterns.Feeds.Feeds<global::Telmevan.Corporate.Presentation.DateTimePickerPageViewModel> _feeds;
-		private global::velneNex.Fenmerix.Patterns.Feeds.State<global::System.DateTimeOffset> SelectedDate { get; } = global::velneNex.Fenmerix.Patterns.Feeds.FeedsExtensions.GetState(_feeds, factory: that => global::velneNex.Fenmerix.Patterns.Feeds.FactoryFeedStoreExtensions.State<global::System.DateTimeOffset>(_feeds, filePath: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Pickers\\DateTimePickerPageViewModel.cs", lineNumber: 50), name: "SelectedDate", filePath: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Pickers\\DateTimePickerPageViewModel.cs", lineNumber: 50);
+		private global::velneNex.Fenmerix.Patterns.Feeds.State<global::System.DateTimeOffset> SelectedDate { get; } = global::velneNex.Fenmerix.Patterns.Feeds.FeedsExtensions.GetState(_feeds, factory: that => global::velneNex.Fenmerix.Patterns.Feeds.FactoryFeedStoreExtensions.State<global::System.DateTimeOffset>(_feeds, fileName: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Pickers\\DateTimePickerPageViewModel.cs", lineNumber: 50), name: "SelectedDate", filePath: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Pickers\\DateTimePickerPageViewModel.cs", lineNumber: 50);
 		private readonly global::velneNex.Fenmerix.Patterns.Feeds.State<global::System.DateTimeOffset> _selectedDate;
-		private global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::System.Reactive.Unit> Close { get; } = global::velneNex.Fenmerix.Patterns.Feeds.FeedsExtensions.GetIntent(_feeds, factory: that => global::velneNex.Fenmerix.Patterns.Feeds.FactoryFeedStoreExtensions.IntentFromAsync(_feeds, filePath: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Pickers\\DateTimePickerPageViewModel.cs", lineNumber: 52, action: ct => that._navigationController().GoBackAsync(ct)), name: "Close", filePath: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Pickers\\DateTimePickerPageViewModel.cs", lineNumber: 52);
+		private global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::System.Reactive.Unit> Close { get; } = global::velneNex.Fenmerix.Patterns.Feeds.FeedsExtensions.GetIntent(_feeds, factory: that => global::velneNex.Fenmerix.Patterns.Feeds.FactoryFeedStoreExtensions.IntentFromAsync(_feeds, fileName: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Pickers\\DateTimePickerPageViewModel.cs", lineNumber: 52, action: ct => that._navigationController().GoBackAsync(ct)), name: "Close", filePath: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Pickers\\DateTimePickerPageViewModel.cs", lineNumber: 52);
 		global::System.Func<global::Fenmerix.Navigation.Presentation.Multi.IMultiNavigationController> _navigationController;
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		private global::velneNex.Fenmerix.Patterns.Feeds.Feed<bool, global::System.Reactive.Unit> __feedStore_BindResult_feed;
@@ -119,7 +120,7 @@ namespace Telmevan.Corporate.Presentation
 				{
 					throw new global::System.InvalidOperationException("You cannot use the method BindResultAsFeed() directly from your application code. You have to declare a feed property that wraps it, for instance: \r\nprivate Feed<bool, global::System.Reactive.Unit> BindResult { get; } = GetFeed(that => that.BindResultAsFeed());");
 				}
-				global::System.Threading.Interlocked.Exchange(ref __feedStore_BindResult_feed, global::velneNex.Fenmerix.Patterns.Feeds.FactoryFeedStoreExtensions.FeedFromAsync<bool, global::System.Reactive.Unit>(this, filePath: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Android\\obj\\Release\\110\\g\\FeedsGenerator\\Presentation\\DateTimePickerPageViewModel.g.cs", lineNumber: 230, action: async (ct, firstload) => { await BindResult(ct, firstload); return global::System.Reactive.Unit.Default; }));
+				global::System.Threading.Interlocked.Exchange(ref __feedStore_BindResult_feed, global::velneNex.Fenmerix.Patterns.Feeds.FactoryFeedStoreExtensions.FeedFromAsync<bool, global::System.Reactive.Unit>(this, fileName: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Android\\obj\\Release\\110\\g\\FeedsGenerator\\Presentation\\DateTimePickerPageViewModel.g.cs", lineNumber: 230, action: async (ct, firstload) => { await BindResult(ct, firstload); return global::System.Reactive.Unit.Default; }));
 			}
 			return __feedStore_BindResult_feed;
 		}
@@ -131,7 +132,7 @@ namespace Telmevan.Corporate.Presentation
 				{
 					throw new global::System.InvalidOperationException("You cannot use the method BindResultAsIntent() directly from your application code. You have to declare an intent property that wraps it, for instance: \r\nprivate Intent<bool, global::System.Reactive.Unit> BindResult { get; } = GetIntent(that => that.BindResultAsIntent());");
 				}
-				global::System.Threading.Interlocked.Exchange(ref __feedStore_BindResult_intent, global::velneNex.Fenmerix.Patterns.Feeds.FactoryFeedStoreExtensions.IntentFromAsync<bool, global::System.Reactive.Unit>(this, filePath: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Android\\obj\\Release\\110\\g\\FeedsGenerator\\Presentation\\DateTimePickerPageViewModel.g.cs", lineNumber: 259, action: async (ct, firstload) => { await BindResult(ct, firstload); return global::System.Reactive.Unit.Default; }));
+				global::System.Threading.Interlocked.Exchange(ref __feedStore_BindResult_intent, global::velneNex.Fenmerix.Patterns.Feeds.FactoryFeedStoreExtensions.IntentFromAsync<bool, global::System.Reactive.Unit>(this, fileName: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Android\\obj\\Release\\110\\g\\FeedsGenerator\\Presentation\\DateTimePickerPageViewModel.g.cs", lineNumber: 259, action: async (ct, firstload) => { await BindResult(ct, firstload); return global::System.Reactive.Unit.Default; }));
 			}
 			return __feedStore_BindResult_intent;
 		}

@@ -18,6 +18,7 @@ using Uno.Logging;
 using Fenmerix.Modules.Navigation;
 using Fenmerix.Navigation.Presentation;
 using Fenmerix.Navigation.Presentation.Multi;
+using Uno.Extensions;
 
 namespace Telmevan.Corporate.Presentation
 {
@@ -322,7 +323,7 @@ namespace Telmevan.Corporate.Presentation
 					name: name,
 					kind: global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.Feed,
 					factory: factory,
-					filePath: filePath,
+					fileName: filePath,
 					lineNumber: lineNumber
 				)
 			);
@@ -341,9 +342,9 @@ namespace Telmevan.Corporate.Presentation
 			return new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed<ExperienceTypeItemViewModel, TIn, TOut>(
 				new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<ExperienceTypeItemViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Feed<TIn, TOut>>(
 					name: name,
-					kind: global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.FeedWithInput,
+					kind: global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.OpenedFeed,
 					factory: factory,
-					filePath: filePath,
+					fileName: filePath,
 					lineNumber: lineNumber
 				)
 			);
@@ -366,7 +367,7 @@ namespace Telmevan.Corporate.Presentation
 					name: name,
 					kind: global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.CollectionFeed,
 					factory: factory,
-					filePath: filePath,
+					fileName: filePath,
 					lineNumber: lineNumber
 				)
 			);
@@ -383,9 +384,9 @@ namespace Telmevan.Corporate.Presentation
 			return new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyCollectionFeed<ExperienceTypeItemViewModel, TIn, TOutItem>(
 				new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<ExperienceTypeItemViewModel, global::velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<TIn, TOutItem>>(
 					name: name,
-					kind: global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.CollectionFeedWithInput,
+					kind: global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.OpenedCollectionFeed,
 					factory: factory,
-					filePath: filePath,
+					fileName: filePath,
 					lineNumber: lineNumber
 				)
 			);
@@ -406,7 +407,7 @@ namespace Telmevan.Corporate.Presentation
 					name: name,
 					kind: global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.Intent,
 					factory: factory,
-					filePath: filePath,
+					fileName: filePath,
 					lineNumber: lineNumber
 				)
 			);
@@ -422,9 +423,9 @@ namespace Telmevan.Corporate.Presentation
 			return new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyIntent<ExperienceTypeItemViewModel, TParam, TResult>(
 				new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<ExperienceTypeItemViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Intent<TParam, TResult>>(
 					name: name,
-					kind: global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.IntentWithInput,
+					kind: global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.OpenedIntent,
 					factory: factory,
-					filePath: filePath,
+					fileName: filePath,
 					lineNumber: lineNumber
 				)
 			);
@@ -446,7 +447,7 @@ namespace Telmevan.Corporate.Presentation
 					name: name,
 					kind: global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.State,
 					factory: factory,
-					filePath: filePath,
+					fileName: filePath,
 					lineNumber: lineNumber
 				)
 			);
