@@ -4,6 +4,8 @@ using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
 using velneNex.Fenmerix.Presentation;
 using velneNex.Fenmerix.Presentation.Light;
+using Fenmerix.Navigation.Presentation;
+using Fenmerix.Navigation.Presentation.Multi;
 using System;
 using System.Reactive;
 using Uno;

@@ -59,7 +59,7 @@ namespace Telmevan.Corporate.Presentation
 				that.SceneCardNumber.Get.Select(value => $"{that.CardNumberPrefix}{value}")
 			)
 			.Capture(that.NameOnCard.Get)
-			.Capture());
+			.Capture(false));
 
 		/// <summary>
 		/// Valid only when both hold: the typed number, without the prefix, has exactly

@@ -189,13 +189,13 @@ namespace Telmevan.Corporate.Presentation
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected virtual void DisposeFeedsOverride()
 		{
-			SceneCardNumber?.Dispose();
+			(SceneCardNumber as IDisposable)?.Dispose();
 
-			NameOnCard?.Dispose();
+			(NameOnCard as IDisposable)?.Dispose();
 
-			AddSceneCard?.Dispose();
+			(AddSceneCard as IDisposable)?.Dispose();
 
-			IsFormValid?.Dispose();
+			(IsFormValid as IDisposable)?.Dispose();
 
 		}
 

@@ -18,7 +18,7 @@ using Uno.Extensions;
 
 namespace Telmevan.Corporate.Presentation
 {
-	[LazyFeeds]
+	[GeneratedFeeds]
 	public partial class AvailableSeatsPageViewModel : ViewModelBase
 	{
 		private static Feeds<AvailableSeatsPageViewModel> _feeds;
@@ -103,7 +103,7 @@ namespace Telmevan.Corporate.Presentation
 				)
 		);
 
-		private Intent<Unit> Close { get; } = _feeds.GetIntent<Unit>(
+		private Intent<Unit> Close { get; } = _feeds.GetIntent(
 			that => _feeds.IntentFromAsync(
 				ct => that._navigationController().CloseModal(ct)
 			)

@@ -52,7 +52,7 @@ namespace Telmevan.Corporate.Presentation
 				)
 				.ActiveCommands(ab => ab
 					.Attach(ShowUserAgreementForConnect, onError: ShowSignUpErrorMessage)
-					.Attach(ShowUserAgreementForGoogle, error: ShowSignUpErrorMessage)
+					.Attach(ShowUserAgreementForGoogle, onError: ShowSignUpErrorMessage)
 					.Attach(Close)
 					.Attach(ShowPasswordInfo)
 				)

@@ -69,7 +69,7 @@ namespace Telmevan.Corporate.Presentation
 				{
 					that.Analytics().TryTrackAction(AnalyticsKeyValues.Account.SceneCard.PullToRefreshTapped);
 
-					var onLoadedTask = that.ForceRefresh.Raise().GetAndObserveStatus().Where(s => s.Progress == FeedProgress.Completed).FirstAsync(ct);
+					var onLoadedTask = ((ISignal)that.ForceRefresh).Raise().GetAndObserveStatus().Where(s => s.Progress == FeedProgress.Completed).FirstAsync(ct);
 					var delay = Task.Delay(TimeSpan.FromSeconds(3), ct);
 					await Task.WhenAny(onLoadedTask, delay);
 				}

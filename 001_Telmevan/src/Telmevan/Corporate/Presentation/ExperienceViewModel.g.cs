@@ -52,9 +52,9 @@ namespace Telmevan.Corporate.Presentation
 
         private global::velneNex.Fenmerix.Patterns.Feeds.Feed<bool> IsNetworkAvailable { get; }
 
-        = _feeds.GetFeed<ExperienceViewModel, bool>(static that => that
+        = _feeds.GetFeed<ExperienceViewModel, bool>(static that => _feeds.FeedFromObservable(() => that
             ._networkService()
-            .HasNetworkConnection
+            .GetAndObserveIsNetworkAvailable())
         );
 
         #endregion
@@ -303,9 +303,9 @@ namespace Telmevan.Corporate.Presentation
         {
             #region isNetworkAvailable
 
-            IsNetworkAvailable = _feeds.GetFeed<ExperienceViewModel, bool>(static that => that
+            IsNetworkAvailable = _feeds.GetFeed<ExperienceViewModel, bool>(static that => _feeds.FeedFromObservable(() => that
                 ._networkService()
-                .HasNetworkConnection
+                .GetAndObserveIsNetworkAvailable())
             );
 
             #endregion

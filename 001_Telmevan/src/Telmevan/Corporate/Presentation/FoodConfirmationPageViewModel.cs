@@ -73,7 +73,7 @@ namespace Telmevan.Corporate.Presentation
 			PreviousOrderShowInfo = previousOrderShowInfo;
 			Build(b => b
 				.Children(cb => cb
-					.Add("OrderShowInfoViewModel", () => new OrderShowInfoBannerViewModel(OrderShowInfo, this, showFoodOptionButton: false))
+					.Add("OrderShowInfoViewModel", () => new OrderShowInfoBannerViewModel(OrderShowInfo, this, canEditShowtime: false))
 				)
 				.Services(sb => sb
 					.Resolve(out _foodOrderService)

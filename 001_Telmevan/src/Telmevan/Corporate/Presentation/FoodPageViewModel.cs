@@ -119,7 +119,7 @@ namespace Telmevan.Corporate.Presentation
 					.Select(theatre => theatre.Id))
 				.Select(that.GetMenuItemViewModel)
 				.Where(menu => menu.Safe().Any())
-				.Select(menus => menus.Concat(_emptyMenuItemViewModel).Take(2).ToArray()));
+				.Select(menus => menus.Append(_emptyMenuItemViewModel).Take(2).ToArray()));
 
 		private IEnumerable<MenuItemViewModel> GetMenuItemViewModel(MenusList menusList)
 		{

@@ -53,7 +53,7 @@ namespace Telmevan.Corporate.Presentation
 				// opens the verification-method page.
 				if (!phoneNumber.IsNullOrWhiteSpace() && InputValidationHelper.IsValidPhone(phoneNumber?.Trim()))
 				{
-					await that._navigationController().NavigateToAsync(ct: ct, initializeViewModel: () => new MFAVerificationMethodPageViewModel(phoneNumber,true));
+					await that._navigationController().NavigateToAsync(ct, () => new MFAVerificationMethodPageViewModel(phoneNumber,true));
 				}
 			})
 			.Capture(that.PhoneNumber.Get.Where(phoneNumber => !phoneNumber.IsNullOrEmpty()))

@@ -59,7 +59,7 @@ namespace Telmevan.Corporate.Presentation
         public string UnmaskedPhoneNumber { get; set; }
         
         //Text messaged
-		private Intent<Unit> SendSMS { get; } = _feeds.GetIntent(that => async ct =>
+		private Intent<Unit> SendSMS { get; } = _feeds.GetIntent(that => _feeds.IntentFromAsync(async ct =>
 		{
 			// On first-time setup no contact number is fetched on load, so the number passed in is
 			// the one the code is sent to.
@@ -83,10 +83,10 @@ namespace Telmevan.Corporate.Presentation
 					that.PhoneNumber,
 					"SMS",
 					that.IsFirstTimeSetup));
-		});
+		}));
 
 		//To automated voice caller
-        private Intent<Unit> SendVoiceCall { get; } = _feeds.GetIntent(that => async ct =>
+        private Intent<Unit> SendVoiceCall { get; } = _feeds.GetIntent(that => _feeds.IntentFromAsync(async ct =>
         {
 	        // Same rule as the text-message path; only the method string "TTS" differs.
 	        if (that.IsFirstTimeSetup)
@@ -105,10 +105,10 @@ namespace Telmevan.Corporate.Presentation
 			        that.PhoneNumber,
 			        "TTS",
 			        that.IsFirstTimeSetup));
-        });
+        }));
 
         //Close
-        private Intent<Unit> Close { get; } = _feeds.GetIntent(that => async ct =>
+        private Intent<Unit> Close { get; } = _feeds.GetIntent(that => _feeds.IntentFromAsync(async ct =>
         {
 	        const MessageDialogResult ExitSetupButton = MessageDialogResult.Tertiary;
 	        
@@ -125,6 +125,6 @@ namespace Telmevan.Corporate.Presentation
 		        await that._authenticationService().Logout.Execute(ct);
 		        await that._navigationController().CloseModal(ct);
 	        }
-        });
+        }));
     }
 }

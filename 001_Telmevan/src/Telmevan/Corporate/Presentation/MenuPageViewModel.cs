@@ -20,7 +20,6 @@ using velneNex.Fenmerix.Concurrency;
 using Schedulers = velneNex.Fenmerix.Concurrency.Schedulers;
 using Fenmerix.Feeds;
 using Fenmerix.Modules.Navigation;
-using static Telmevan.Corporate.Presentation.AnalyticsKeyValues;
 using Fenmerix.Navigation.Presentation;
 using Fenmerix.Navigation.Presentation.Multi;
 using Fenmerix.Location.MapService;
@@ -41,7 +40,7 @@ namespace Telmevan.Corporate.Presentation
 		/// Maps the ShowRecentOrder command to its analytics entry; AttachWithAnalytics looks it up
 		/// by command name, so renaming the property breaks the link.
 		/// </summary>
-		public static readonly Dictionary<string, TelmevanAnalyticsEntry> AnalyticsEntries = new Dictionary<string, TelmevanAnalyticsEntry>() { { nameof(ShowRecentOrder), Food.VIPMenu.RecentOrderTapped } };
+		public static readonly Dictionary<string, TelmevanAnalyticsEntry> AnalyticsEntries = new Dictionary<string, TelmevanAnalyticsEntry>() { { nameof(ShowRecentOrder), AnalyticsKeyValues.Food.VIPMenu.RecentOrderTapped } };
 
 		private Feed<bool> IsAuthenticated { get; } = GetFeed(that => that._authenticationService().IsAuthenticated);
 		/// <summary>
@@ -82,7 +81,7 @@ namespace Telmevan.Corporate.Presentation
 		}).Capture(that.OrderShowInfo).Capture(that.TicketOrderShowInfo.Where(ticketOrderShowInfo => ticketOrderShowInfo != null)));
 		private Intent<ConcessionCategory, Unit> ShowMenuCategoryDetails { get; } = GetIntent(that => that.IntentFromAsync<ConcessionCategory>(async (ct, concessionCategory) =>
 		{
-			that.Analytics().TryTrackAction(Food.MenuItemDetail.VIPMenuCategoryDetail(concessionCategory.Name));
+			that.Analytics().TryTrackAction(AnalyticsKeyValues.Food.MenuItemDetail.VIPMenuCategoryDetail(concessionCategory.Name));
 
 			// Cleared before navigating so the page keeps the state of a later return rather than
 			// a first load.

@@ -8,6 +8,7 @@ namespace Telmevan.Corporate.Presentation
     using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
     using velneNex.Fenmerix.Services;
     using velneNex.Fenmerix.Web;
+    using Uno;
     using Uno.Equality;
     using Uno.Serialization;
     using velneNex.Fenmerix.Extensions;

@@ -23,9 +23,9 @@ namespace Telmevan.Corporate.Presentation
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		private int __feedStoreState;
 		
-		private global::velneNex.Fenmerix.Patterns.Feeds.Feed<global::System.Collections.Immutable.ImmutableList<global::Telmevan.Corporate.Business.Movie>> Movies { get; } = _feeds.GetFeed<global::System.Collections.Immutable.ImmutableList<global::Telmevan.Corporate.Business.Movie>>(that => _feeds.FeedFromValue(that.InnerMovies));
-		private global::velneNex.Fenmerix.Patterns.Feeds.State<global::Telmevan.Corporate.Business.Movie> SelectedMovie { get; } = _feeds.GetState<global::Telmevan.Corporate.Business.Movie>(that => _feeds.State<global::Telmevan.Corporate.Business.Movie>());
-		private global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::System.Reactive.Unit> Close { get; } = _feeds.GetIntent<global::System.Reactive.Unit>(that => _feeds.IntentFromAsync(ct => that._navigationController().GoBackAsync(ct)));
+		private global::velneNex.Fenmerix.Patterns.Feeds.Feed<global::System.Collections.Immutable.ImmutableList<global::Telmevan.Corporate.Business.Movie>> Movies { get; } = _feeds.GetFeed(that => _feeds.FeedFromValue(that.InnerMovies));
+		private global::velneNex.Fenmerix.Patterns.Feeds.State<global::Telmevan.Corporate.Business.Movie> SelectedMovie { get; } = _feeds.GetState(that => _feeds.State<global::Telmevan.Corporate.Business.Movie>());
+		private global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::System.Reactive.Unit> Close { get; } = _feeds.GetIntent(that => _feeds.IntentFromAsync(ct => that._navigationController().GoBackAsync(ct)));
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		private readonly long __feedStoreId = global::Fenmerix.Feeds.Building.FeedStoreId.Next();
 		public MoviePickerPageViewModel(global::velneNex.Fenmerix.Patterns.Feeds.State<global::Telmevan.Corporate.Business.Movie> selectedMovie, global::System.Collections.Immutable.ImmutableList<global::Telmevan.Corporate.Business.Movie> movies)

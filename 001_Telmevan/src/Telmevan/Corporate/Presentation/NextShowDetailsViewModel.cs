@@ -65,7 +65,7 @@ namespace Telmevan.Corporate.Presentation
 					.AttachAvvmWithErrorTracking(NextShowItems,
 					new FeedToAvvmAdapterOptions
 					{
-						OverrideOptions = FeedToAvvmAdapterOverrideOptions.MergeToEmpty
+						OverrideOptions = FeedToAvvmAdapterOverrideOptions.NoneOverridesError
 					})
 					.Attach(IsMenuWithOrderingAvailableVisible)
 					.Attach(MenuWithOrderingAvailable)
@@ -112,7 +112,7 @@ namespace Telmevan.Corporate.Presentation
 			// Only a missing pass library is shown to the user. Any other exception, including
 			// PassAlreadyAddedException, is passed over here without a message.
 			if (exception is PassLibraryNotAvailableException)
-				await this.LogAndDisplayError(ct, exception, "PassLibraryNotAvailable", ignoreSource: true);
+				await this.LogAndDisplayError(ct, exception, "PassLibraryNotAvailable");
 		}
 
 		private async Task OnLoaded(CancellationToken ct, bool isFirstLoad)
@@ -299,15 +299,13 @@ namespace Telmevan.Corporate.Presentation
 			_feeds.IntentFromAsync(ct =>
 				that._navigationController().ShowModalAsync(ct,
 					NavigationModule.Registrations,
-					() => new SocialLoginPageViewModel(),
-					ignoreSource: true)));
+					() => new SocialLoginPageViewModel())));
 
 		private Intent<Unit> ShowCreateAccount { get; } = _feeds.GetIntent(that =>
 			_feeds.IntentFromAsync(ct =>
 				that._navigationController().ShowModalAsync(ct,
 					NavigationModule.Registrations,
-					() => new SocialLoginPageViewModel(false, false, false, null),
-					ignoreSource: true)));
+					() => new SocialLoginPageViewModel(false, false, false, null))));
 
 		private Intent<Unit> ForceRefreshCommand { get; } = _feeds.GetIntent(that =>
 			_feeds.IntentFromAsync(async ct =>
@@ -317,7 +315,7 @@ namespace Telmevan.Corporate.Presentation
 				// Pull to refresh finishes on whichever comes first: every feed reporting
 				// Completed, or a 3 second timeout. A slow refresh therefore stops the indicator
 				// after 3 seconds while the feeds keep loading.
-				var waitForFeeds = that.ForceRefresh.Raise().GetAndObserveStatus()
+				var waitForFeeds = ((ISignal)that.ForceRefresh).Raise().GetAndObserveStatus()
 					.Where(s => s.Progress == FeedProgress.Completed)
 					.FirstAsync(ct);
 

@@ -53,12 +53,11 @@ namespace Telmevan.Corporate.Presentation
 		/// </summary>
 		private Feed<Android.Graphics.Bitmap> Barcode { get; } = _feeds.GetFeed(that => ((IFeedStore)_feeds).FeedFromAsync<VoucherOrder, Android.Graphics.Bitmap>(async (ct, ticketOrder) =>
 		    {
-		        // A fixed 145 by 50 CODE_128 image with no quiet-zone margin. The spelling of the
-		        // heigth argument follows the request's own parameter name.
+		        // A fixed 145 by 50 CODE_128 image with no quiet-zone margin.
 		        var request = new Fenmerix.Media.Scan.BarcodeRequest(that.VoucherOrder.BarCode, 
 		            width: 145,
-		            heigth: 50, 
-		            margins: 0,
+		            height: 50, 
+		            margin: 0,
                     format: ZXing.BarcodeFormat.CODE_128);
 
 		        return await that._barcodeGeneratorService().GenerateBarcode(ct, request);

@@ -74,7 +74,7 @@ namespace Telmevan.Corporate.Presentation
 					.Attach(CartQuantity))
 					
             .ActiveCommands(acb => acb // Intent
-                .Attach(ShowItemDetailPage, allowSimultaneousExecutions: false)
+                .Attach(ShowItemDetailPage)
                 .Attach(ShowFoodCart, allowSimultaneousExecutions: false)
                 ));
 

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Reactive;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Reactive.Linq;
@@ -16,23 +18,27 @@ using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using FenmerixApp.Modules;
 using Uno;
 using Uno.Extensions;
+using Fenmerix.Feeds;
+using Fenmerix.Web.Browser;
 using Uno.Trees;
+using Fenmerix.Navigation.Presentation;
 
 namespace Telmevan.Corporate.Presentation
 {
-	[TrackAnalytics(EventCategories.MyTickets.RecentlyWatched, Entries = new[]
-	{
-		EventActions.ShowAllRecentHistory + AnalyticsKeys.Tapped + ":" + AnalyticsKeyValues.MyTickets.RecentlyWatched.SeeAllHistoryButtonTapped
-	})]
 	[GeneratedFeeds]
 	public partial class RecentlyWatchedViewModel : TabSectionViewModelBase
 	{
+		public static readonly Dictionary<string, TelmevanAnalyticsEntry> AnalyticsEntries = new Dictionary<string, TelmevanAnalyticsEntry>
+		{
+			{ nameof(ShowAllRecentHistory), AnalyticsKeyValues.MyTickets.RecentlyWatched.SeeAllHistoryButtonTapped },
+		};
+
 		protected override string TitleResourceId => "RecentlyWatchedSection_Title";
 
 		#region Services
 		Func<IConfigurationService> _configurationService;
 		Func<ITicketService> _ticketService;
-		Func<Navigation.Presentation.Multi.IMultiNavigationController> _navigationController;
+		Func<Fenmerix.Navigation.Presentation.Multi.IMultiNavigationController> _navigationController;
 		Func<IBrowserService> _browserService;
 		#endregion
 
@@ -73,7 +79,7 @@ namespace Telmevan.Corporate.Presentation
 			   // Raising ForceRefresh reloads the list; the command waits only until the feed
 			   // reports Completed, so the pull-to-refresh indicator clears once the new data is
 			   // in.
-			   var forceRefreshFeedCompleted = that.ForceRefresh.Raise(nameof(ForceRefreshCommand)).GetAndObserveStatus().Where(s => s.Progress == FeedProgress.Completed).FirstAsync().ToTask(ct);
+			   var forceRefreshFeedCompleted = ((ISignal)that.ForceRefresh).Raise(nameof(ForceRefreshCommand)).GetAndObserveStatus().Where(s => s.Progress == FeedProgress.Completed).FirstAsync().ToTask(ct);
 			   // Caps the wait at 3 seconds: if the feed never reaches Completed, the command
 			   // still ends and the spinner stops, while the refresh may keep running.
 			   var delay = Task.Delay(TimeSpan.FromSeconds(3), ct);

@@ -45,7 +45,7 @@ namespace Telmevan.Corporate.Presentation
 				)
 				.ActiveCommands(acb => acb
 					.Attach(ShowMovieShowtimes)
-					.AttachWithAnalytics(ShowTrailer, isVisibleOnFailure: false)
+					.AttachWithAnalytics(ShowTrailer, isErrorHandled: true)
 				)
 				.Loaded(OnLoaded)
 			);
@@ -132,7 +132,7 @@ namespace Telmevan.Corporate.Presentation
 							.ToTask(ct);
 
 						await that._navigationController().ShowModalAsync<VideoPlayerPageViewModel>(ct,
-								registrationDelegate: Fenmerix.Modules.Navigation.NavigationModule.Registrations,
+								registrations: Fenmerix.Modules.Navigation.NavigationModule.Registrations,
 								factory: () => new VideoPlayerPageViewModel(movieMediaSource));
 					}
 					catch (Exception ex)

@@ -82,7 +82,7 @@ namespace Telmevan.Corporate.Presentation
 		/// </summary>
 		private TabSectionViewModelBase[] CreateSearchSections() => new[] { SearchMoviesSection, SearchTheatresSection };
 
-		private TabSectionViewModelBase SearchTheatresSection => CreateItemViewModel<SearchTheatresViewModel>(() => new SearchTheatresViewModel(this));
-		private TabSectionViewModelBase SearchMoviesSection => CreateItemViewModel<SearchMoviesViewModel>(() => new SearchMoviesViewModel(this));
+		private TabSectionViewModelBase SearchTheatresSection => this.CreateItemViewModel<SearchTheatresViewModel>(() => new SearchTheatresViewModel(this));
+		private TabSectionViewModelBase SearchMoviesSection => this.CreateItemViewModel<SearchMoviesViewModel>(() => new SearchMoviesViewModel(this));
 	}
 }

@@ -78,7 +78,7 @@ namespace Telmevan.Corporate.Presentation
 
         private IDynamicProperty<bool> ShouldShowEnvironmentSwitcher
         {
-            get { return GetProperty<bool>(); }
+            get { return this.GetProperty<bool>(); }
         }
 
         private async Task IncrementVersionTapCount(CancellationToken ct)

@@ -13,6 +13,7 @@ using velneNex.Fenmerix;
 using velneNex.Fenmerix.Concurrency;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
+using velneNex.Fenmerix.Patterns.Feeds.Building;
 using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using Fenmerix.Analytics.Core;
 using Fenmerix.Feeds;
@@ -31,16 +32,13 @@ namespace Telmevan.Corporate.Presentation
 	{
 		private static Feeds<ShowtimeItemViewModel> _feeds;
 
-		[LazyFeed]
 		private Feed<bool> IsAuthenticated { get; } = _feeds.GetFeed(
 			(ShowtimeItemViewModel that) => that._authenticationService().IsAuthenticated);
 
-		[LazyFeed]
 		private Feed<SceneMembershipLevel> GetSceneMembershipLevel { get; } = _feeds.GetFeed(
 			(ShowtimeItemViewModel that) => that._sceneCardService().Primary
 			.Select(level => level.MembershipLevel));
 
-		[LazyFeed]
 		private State<bool> IsSelected { get; } = _feeds.GetState(
 			(ShowtimeItemViewModel that) => _feeds.State<bool>());
 
@@ -58,7 +56,6 @@ namespace Telmevan.Corporate.Presentation
 		private Func<ISceneCardService> _sceneCardService;
 		private Func<IBrowserService> _browserService;
 
-		[LazyIntent]
 		private Intent<Unit> ShowBuyTickets { get; } = _feeds.GetIntent(
 			(ShowtimeItemViewModel that) => _feeds.IntentFromAsync(async (ct) =>
 			{
@@ -222,7 +219,7 @@ namespace Telmevan.Corporate.Presentation
 
 			// The view model is built inside the authenticated context so the session connected
 			// for ticketing belongs to the validated user.
-			await RunInAuthenticatedContext(ct, async ct =>
+			await this.RunInAuthenticatedContext(ct, async ct =>
 			{
 				var webViewViewModel = await CreateWebViewPageViewModel(ct, Showtime);
 

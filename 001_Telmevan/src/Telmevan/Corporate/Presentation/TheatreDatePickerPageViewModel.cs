@@ -49,8 +49,8 @@ namespace Telmevan.Corporate.Presentation
         /// </summary>
         public DateTimeOffset[] Dates => _theatreDates.SelectMany(td => td.DateTimes).Distinct().Safe().Select(datetime => datetime).OrderBy(datetime => datetime).ToArray();
 
-        private State<Theatre> PickedTheatre { get; } = GetState(that => State.Factory<Theatre>());
-        private State<DateTimeOffset> PickedDate { get; } = GetState(that => State.Factory<DateTimeOffset>());
+        private State<Theatre> PickedTheatre { get; } = GetState(that => _feeds.State<Theatre>());
+        private State<DateTimeOffset> PickedDate { get; } = GetState(that => _feeds.State<DateTimeOffset>());
 
         /// <summary>
         /// This only navigates back; the selection has already been written through the binding.

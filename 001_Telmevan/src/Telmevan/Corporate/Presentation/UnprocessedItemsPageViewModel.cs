@@ -22,15 +22,14 @@ namespace Telmevan.Corporate.Presentation
         IFeedStore
 #pragma warning restore CS0108 // 'UnprocessedItemsPageViewModel.Dispose()' hides inherited member 'ViewModelBase.Dispose()'. Use the new keyword if hiding was intended.
     {
-        private static FeedsObservable _feeds;
+        private static Feeds<UnprocessedItemsPageViewModel> _feeds;
 
         Func<IMultiNavigationController> _navigationController;
 
         /// <summary>
         /// Starts as true so the screen is visible as soon as the view model is built.
         /// </summary>
-        [LazyFeed] State<bool> IsShowing { get; } = GetState(that => _feeds.StateFromValue(true));
-        [LazyFeed]
+        State<bool> IsShowing { get; } = GetState(that => _feeds.StateFromValue(true));
         Intent<Unit> Close { get; } = GetIntent(that => that.IsShowing.CreateIntent(isShowing =>
         {
             // The delay lets the view react to IsShowing turning false before the modal is
