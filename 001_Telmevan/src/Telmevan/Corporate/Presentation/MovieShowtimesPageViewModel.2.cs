@@ -4,6 +4,8 @@ using ApplicationFramework.Extensions;
 using Telmevan.Corporate.Business;
 using velneNex.Fenmerix.Concurrency;
 using velneNex.Fenmerix.Extensions;
+using velneNex.Fenmerix.Patterns.Feeds.Sources;
+using Uno.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Presentation.Light;
 using System;
@@ -25,27 +27,21 @@ namespace Telmevan.Corporate.Presentation
     {
 		public MovieShowtimesPageViewModel(int movieId, DateTimeOffset? initalDate = null)
 		{
-            this.HasMore = _feeds.GetFeed(this,
-                (that => (that.TheatreListItems, that.FilteredTheatreListItems.Source())
+            this.HasMore = _feeds.GetFeed((that => (that.TheatreListItems, that.FilteredTheatreListItems.Source())
                     .Combine()
                     .Select((all, filtered) => all.Length > filtered.Count)));
 
-            this.TheatreCount = _feeds.GetState(this,
-                (that => _feeds.StateFromValue(PresentationConstants.Movie.MovieTheatreDisplayCount)));
+            this.TheatreCount = _feeds.GetState((that => _feeds.StateFromValue(PresentationConstants.Movie.MovieTheatreDisplayCount)));
 
-            this.IsAuthenticated = _feeds.GetFeed(this,
-                (that => that._authenticationService().IsAuthenticated));
+            this.IsAuthenticated = _feeds.GetFeed((that => that._authenticationService().IsAuthenticated));
 
-            this.SelectedTheatreDate = _feeds.GetState(this,
-                (that => _feeds.StateFromFeed(that.DefaultTheatreDate)));
+            this.SelectedTheatreDate = _feeds.GetState((that => _feeds.StateFromFeed(that.DefaultTheatreDate)));
 
-            this.DefaultTheatreDate = _feeds.GetFeed(this,
-                (that =>
+            this.DefaultTheatreDate = _feeds.GetFeed((that =>
                     _feeds.FeedFromAsync(async ct =>
                         await that.GetDefaultTheatreDate(ct))));
 
-            this.InitiallySelectedTheatreDate = _feeds.GetFeed(this,
-                (that =>
+            this.InitiallySelectedTheatreDate = _feeds.GetFeed((that =>
                 {
                     if (!that.InitialDate.HasValue)
                     {
@@ -67,7 +63,7 @@ namespace Telmevan.Corporate.Presentation
                                         return new TheatreDate(selectedTheatre, date);
                                     }
 
-                                    return new TheatreDate(selectedTheatre);
+                                    return new TheatreDate(selectedTheatre, null);
                                 }));
                     }
 
@@ -78,82 +74,66 @@ namespace Telmevan.Corporate.Presentation
                 }));
 
 
-            this.SelectedDate = _feeds.GetFeed(this,
-                that => that.SelectedTheatreDate.Get
+            this.SelectedDate = _feeds.GetFeed(that => that.SelectedTheatreDate.Get
                     .Select(theatreDate => theatreDate?.Date ?? DateTimeOffset.Now));
 
-            this.NowPlayingSelectedDate = _feeds.GetState(this,
-                that => _feeds.StateFromValue(that.InitialDate ?? DateTimeOffset.Now));
+            this.NowPlayingSelectedDate = _feeds.GetState(that => _feeds.StateFromValue(that.InitialDate ?? DateTimeOffset.Now));
         
-            this.Movie = _feeds.GetFeed(this, that => 
+            this.Movie = _feeds.GetFeed(that => 
                 that._movieService().ById.With(that.MovieId));
 
-            this.ModalPromptModel = _feeds.GetFeed(this,
-                that =>
+            this.ModalPromptModel = _feeds.GetFeed(that =>
                     that.Movie
                         .Select(movie =>
                             new ModalPromptItemViewModel(that, movie)));
 
-            this.TrackMovieShowtimesPage = _feeds.GetIntent(this,
-                (that =>
-                    _feeds.IntentFromAsync(
+            this.TrackMovieShowtimesPage = _feeds.GetIntent((that =>
+                    _feeds.IntentFromAsync<Movie>(
                         async (ct, movie) =>
                         {
                             that.Analytics().TryTrackAction(AnalyticsKeyValues.Movie.MovieDetailsPage(movie.Name));
                         })));
 
-            this.MovieRatingWarning = _feeds.GetFeed(this,
-                that => (that.Movie, that.SelectedTheatre)
+            this.MovieRatingWarning = _feeds.GetFeed(that => (that.Movie, that.SelectedTheatre)
                     .Combine()
                     .Select((movie, theatre) => movie.GetMovieRatingWarningFromTheatre(theatre)));
 
             this.TheatreExperienceIcons = _feeds
-                .GetFeed(this, that => that._mediaService()
+                .GetFeed(that => that._mediaService()
                 .ExperienceTypeImageUrls
                 .With(ImageDescription.TheatreExperienceSmallWhiteIcon)
                 .With(that.SelectedTheatre));
 
-            this.ShowModalPrompt = _feeds.GetIntent(
-                this,
-                that => _feeds.IntentFromAsync(async ct =>
+            this.ShowModalPrompt = _feeds.GetIntent(that => _feeds.IntentFromAsync(async ct =>
                 {
                     that.IsModalPromptOpen.Value.OnNext(true);
 
                     return true;
                 }));
 
-            this.ShowMovieRatingWarning = _feeds.GetIntent(
-                this,
-                (that => _feeds.IntentFromAsync(async ct =>
+            this.ShowMovieRatingWarning = _feeds.GetIntent((that => _feeds.IntentFromAsync(async ct =>
                     {
                         await that._navigationController().ShowModalAsync(ct, NavigationModule.Registrations, () => new MovieRatingWarningPageViewModel(that.Movie, that.SelectedTheatre));
                     })));
 
-            this.ShowTrailer = _feeds.GetIntent(
-                    this,
-                    (that => _feeds.IntentFromAsync(async (ct, movie) =>
+            this.ShowTrailer = _feeds.GetIntent((that => _feeds.IntentFromAsync<Movie>(async (ct, movie) =>
                     {
 #if !__ANDROID__
                         await that._navigationController().NavigateToAsync(ct, new TrailerPageViewModel(movie.TrailerUrl));
 #else
-                        that._appLauncherService().Launch(that._appLauncherService().GetYouTubeLaunchOptionFromUrl(that.Movie.Current.TrailerUrl), ct);
+                        that._appLauncherService().Launch(that._appLauncherService().GetYouTubeLaunchOptionFromUrl(movie.TrailerUrl), ct);
 #endif
                     })
                     .Capture(that.Movie)));
 
-            this.ShowMovieDetails = _feeds.GetIntent(
-                this,
-                (that => _feeds.IntentFromAsync(async ct => await that._navigationController().NavigateToAsync(ct, () => new MovieDetailsPageViewModel(that.Movie, that.SelectedTheatre)))));
+            this.ShowMovieDetails = _feeds.GetIntent((that => _feeds.IntentFromAsync(async ct => await that._navigationController().NavigateToAsync(ct, () => new MovieDetailsPageViewModel(that.Movie, that.SelectedTheatre)))));
 
-            this.ShowTheatreShowtimes = _feeds.GetIntent(
-                this,
-                (that => _feeds.IntentFromAsync(async (ct, theatre) =>
+            this.ShowTheatreShowtimes = _feeds.GetIntent((that => _feeds.IntentFromAsync<Theatre>(async (ct, theatre) =>
                 {
                     await that._navigationController().NavigateToAsync(ct, () => new TheatreShowtimesPageViewModel(that.SelectedTheatre, that.ToggleFavouriteForSelectedTheatre));
                 })));
 
-            this.TheatreListItems = _feeds.GetFeed(this,
-                (that => (that.Movie, that.TheatresDates, that.SelectedDate)
+            this.TheatreListItems = _feeds.GetFeed((that => (that.Movie, that.TheatresDates, that.SelectedDate)
                     .Combine()
                     .Select((movie, theatresDates, selecteddate) =>
                     {
@@ -165,15 +145,11 @@ namespace Telmevan.Corporate.Presentation
                     })
                     .Where(feed => feed != null && feed.Any())));
 
-            this.FilteredTheatreListItems = _feeds.GetCollectionFeed(this,
-                (that => (that.TheatreListItems, that.TheatreCount.Get).Combine().Select((theatreListItems, count) => theatreListItems.Take(count).ToArray()).ToCollectionFeed()));
+            this.FilteredTheatreListItems = _feeds.GetCollectionFeed((that => (that.TheatreListItems, that.TheatreCount.Get).Combine().Select((theatreListItems, count) => theatreListItems.Take(count).ToArray()).ToCollectionFeed()));
 
-            this.VistaEventCode = _feeds.GetFeed(this,
-                (that => that.Movie.Select(movie => movie.VistaEventCode)));
+            this.VistaEventCode = _feeds.GetFeed((that => that.Movie.Select(movie => movie.VistaEventCode)));
 
-            this.PickDate = _feeds.GetIntent(
-                this,
-                (that =>
+            this.PickDate = _feeds.GetIntent((that =>
                 {
                     return _feeds
                         .FromPicker<(ImmutableList<TheatreDates>, bool), TheatreDate>(that.SelectedTheatreDate, that._statePickerService(), "PickDate")
@@ -182,8 +158,7 @@ namespace Telmevan.Corporate.Presentation
                 }));
         
 
-            this.TheatresDatesForSelectedTheatre = _feeds.GetFeed(this,
-                (that =>
+            this.TheatresDatesForSelectedTheatre = _feeds.GetFeed((that =>
                 {
                     if (!that.InitialDate.HasValue)
                     {
@@ -206,8 +181,7 @@ namespace Telmevan.Corporate.Presentation
                             ImmutableList.Create(new TheatreDates(selectedTheatre, dates)));
                 }));
 
-            this.NowPlayingDates = _feeds.GetFeed(this,
-                (that => that._feeds.FeedFromObservable(() =>
+            this.NowPlayingDates = _feeds.GetFeed((that => _feeds.FeedFromObservable(() =>
                 {
                     var localDate = Schedulers.Default.Now.LocalDateTime.Date;
                     return Observable
@@ -216,41 +190,33 @@ namespace Telmevan.Corporate.Presentation
                                 .StartWith(DateHelper.GetFutureDays(7).ToImmutableList());
                 })));
 
-            this.MovieTheatres = _feeds.GetFeed(this,
-                (that => that.TheatreDatesByMovie
+            this.MovieTheatres = _feeds.GetFeed((that => that.TheatreDatesByMovie
                     .Select(theatresDates =>
                         theatresDates.Safe().Select(th => th.Theatre).ToImmutableList())));
 
-            this.TheatreDatesByMovie = _feeds.GetFeed(this,
-                (that => that._theatreService().TheatreDatesByMovie.With(that.MovieId)));
+            this.TheatreDatesByMovie = _feeds.GetFeed((that => that._theatreService().TheatreDatesByMovie.With(that.MovieId)));
 
-            this.TheatresDates = _feeds.GetFeed(this,
-                (that => that.TheatreDatesByMovie
+            this.TheatresDates = _feeds.GetFeed((that => that.TheatreDatesByMovie
                     .Select(theatresDates => theatresDates.Safe().Where(theatreDates => theatreDates.DateTimes.Safe().Any()).ToImmutableList())));
 
-            this.ShowImdbRating = _feeds.GetIntent(
-                this,
-                (that => _feeds.IntentFromAsync(async (ct, movie) =>
+            this.ShowImdbRating = _feeds.GetIntent((that => _feeds.IntentFromAsync<Movie>(async (ct, movie) =>
                     {
                         await that._browserService().NavigateToAsync(ct, new Uri(movie.ImdbUrl), default(DesiredViewSize));
                     })
                     .Capture(that.Movie)));
 
-            this.ShowMetacriticRating = _feeds.GetIntent(
-                this,
-                (that => _feeds.IntentFromAsync(async (ct, movie) =>
+            this.ShowMetacriticRating = _feeds.GetIntent((that => _feeds.IntentFromAsync<Movie>(async (ct, movie) =>
                 {
                     await that._browserService().NavigateToAsync(ct, new Uri(movie.MetacriticUrl), default(DesiredViewSize));
                 })
                     .Capture(that.Movie)));
 
-            this.ForceRefreshCommand = _feeds.GetIntent(this,
-                (that => _feeds.IntentFromAsync(
+            this.ForceRefreshCommand = _feeds.GetIntent((that => _feeds.IntentFromAsync(
                     async ct =>
                     {
                         that.Analytics().TryTrackAction(AnalyticsKeyValues.Movie.PullToRefreshTapped);
 
-                        var feedRefreshCompletion = that.ForceRefresh
+                        var feedRefreshCompletion = ((ISignal)that.ForceRefresh)
                             .Raise()
                             .GetAndObserveStatus()
                             .Where(s => s.Progress == FeedProgress.Completed)
@@ -261,9 +227,7 @@ namespace Telmevan.Corporate.Presentation
                         await Task.WhenAny(feedRefreshCompletion, minimumWaitTask);
                     })));
 
-            this.ShowLoginPage = _feeds.GetIntent(
-                this,
-                (that => _feeds.IntentFromAsync(
+            this.ShowLoginPage = _feeds.GetIntent((that => _feeds.IntentFromAsync(
                     async ct =>
                     {
                         await that._navigationController().ShowModalAsync(ct, NavigationModule.Registrations, () => new SocialLoginPageViewModel(false, false, true, null));
@@ -272,29 +236,17 @@ namespace Telmevan.Corporate.Presentation
                         that.IsModalPromptOpen.Value.OnNext(false);
                     })));
 
-            this.GetDeviceLanguage = _feeds.GetFeed(this,
-                (that => that._feeds.FeedFromValue(that._languageProvider().GetCurrentLanguage(LanguageType.English))));
+            this.GetDeviceLanguage = _feeds.GetFeed((that => _feeds.FeedFromValue(that._languageProvider().GetCurrentLanguage(LanguageType.English))));
 
-            this.ShowSceneWebsite = _feeds.GetIntent(
-                this,
-                (that => _feeds.IntentFromAsync(async ct =>
+            this.ShowSceneWebsite = _feeds.GetIntent((that => _feeds.IntentFromAsync(async ct =>
                 {
-                    var movieByScene = await that._movieService().CompleteListAllMovies
-                        .Where(movie => movie.CanBookOnline)
-                        .GetOrThrowException(ct);
+                    // The loyalty website opens in the device language; every language other than
+                    // French gets the English address.
+                    var url = await that.GetDeviceLanguage.ToTask(ct) == LanguageType.French
+                        ? PresentationConstants.SceneGoldWebsite.French
+                        : PresentationConstants.SceneGoldWebsite.English;
 
-                    // Give priority to common coming soon movies first
-                    var telmevanComingSoonExpectedMovie = movieByScene.Where(movie => CommonMovieProperties.IsTelmevanComingSoon(movie.MovieFormat, movie.VistaEventCode)).FirstOrDefault();
-                    var expectedMovie = telmevanComingSoonExpectedMovie ??
-                        movieByScene.Where(movie => movie.Status == MovieStatus.ComingSoon && movie.Theatres.Any()).FirstOrDefault();
-
-                    if (expectedMovie == null)
-                    {
-                        throw ContentException.NotFound;
-                    }
-
-                    await that._browserService().NavigateToAsync(ct, new Uri($"{URLConstants.Scene.HomepageURL}{(await that.GetDeviceLanguage.GetOrThrowException(ct) == LanguageType.English ? string.Empty : URLConstants.Scene.FrenchUrlSuffix)}"),
-                        DesiredViewSize.FullScreen);
+                    await that._browserService().NavigateToAsync(ct, new Uri(url), DesiredViewSize.FullScreen);
                 })));
 
             this.Ctor(movieId, initalDate);

@@ -27,8 +27,8 @@ namespace Telmevan.Corporate.Presentation
 	[GeneratedFeedsAttribute]
 	public partial class MovieShowtimesPageViewModel: ViewModelBase, IFeedStore, IDisposable
 	{
-		private int MovieId { get; }
-		private DateTimeOffset? InitialDate { get; }
+		private int MovieId { get; set; }
+		private DateTimeOffset? InitialDate { get; set; }
 
 
 		private IDynamicProperty<bool> IsModalPromptOpen => this.GetProperty<bool>();
@@ -54,6 +54,12 @@ namespace Telmevan.Corporate.Presentation
 		private State<TheatreDate> SelectedTheatreDate { get; }
 
 		private Feed<TheatreDate> DefaultTheatreDate { get; }
+
+		/// <summary>
+		/// The theatre and date the page opens on, as InitiallySelectedTheatreDate gives them.
+		/// </summary>
+		private async Task<TheatreDate> GetDefaultTheatreDate(CancellationToken ct)
+			=> await InitiallySelectedTheatreDate.ToTask(ct);
 
 		private Feed<TheatreDate> InitiallySelectedTheatreDate { get; }
 
@@ -291,7 +297,7 @@ namespace Telmevan.Corporate.Presentation
 		long IFeedStore.Id => __feedStoreId;
 		System.Reactive.Concurrency.IScheduler IFeedStore.Scheduler => __feedStoreScheduler;
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		readonly long __feedStoreId;
+		long __feedStoreId;
 		
 		[ConstructorMethod]
 		private void InitializeFeeds(System.Reactive.Concurrency.IScheduler scheduler = null)

@@ -55,7 +55,7 @@ namespace Telmevan.Corporate.Presentation
                     .Attach(MovieRatingWarning)
                     .Attach(TheatresDates)
                     .Attach(TheatresDatesForSelectedTheatre)
-                    .AttachAvvm(FilteredTheatreListItems, new FeedToAvvmAdapterOptions { DisposingOptions = FeedToAvvmAdapterDisposingOptions.DisposeItemsOnRemove })
+                    .AttachAvvm(FilteredTheatreListItems, new FeedToAvvmAdapterOptions { DisposingOptions = FeedToAvvmAdapterDisposingOptions.DisposeRemovedData })
                     .Attach(IsModalPromptOpen, () => false)
                     .Attach(TheatreCount)
                     .Attach(IsAuthenticated)

@@ -10,7 +10,6 @@ using Fenmerix.Feeds.Presentation;
 
 namespace Telmevan.Corporate.Presentation
 {
-	[global::Fenmerix.Feeds.GeneratedFeedsAttribute]
 	partial class MovieShowtimesPageViewModel
 	{
 		/// <summary>
@@ -59,7 +58,7 @@ namespace Telmevan.Corporate.Presentation
 					.Attach(this.MovieRatingWarning)
 					.Attach(this.TheatresDates)
 					.Attach(this.TheatresDatesForSelectedTheatre)
-					.AttachAvvm(this.FilteredTheatreListItems, new FeedToAvvmAdapterOptions { DisposingOptions = FeedToAvvmAdapterDisposingOptions.DisposeItems })
+					.AttachAvvm(this.FilteredTheatreListItems, new FeedToAvvmAdapterOptions { DisposingOptions = FeedToAvvmAdapterDisposingOptions.DisposeDataOnDispose })
 					.Attach(this.IsModalPromptOpen, defaultValue: () => false)
 					.Attach(this.TheatreCount)
 					.Attach(this.IsAuthenticated)
@@ -103,12 +102,6 @@ namespace Telmevan.Corporate.Presentation
 			Initialize(null);
 		}
 
-		private global::System.Func<global::Telmevan.Corporate.Business.IMediaService>? _mediaService;
-		private global::System.Func<global::Telmevan.Corporate.Business.IMovieService>? _movieService;
-		private global::System.Func<global::Telmevan.Corporate.Business.ITheatreService>? _theatreService;
-		private global::System.Func<global::Fenmerix.Navigation.Feeds.IStatePickerService>? _statePickerService;
-		private global::System.Func<global::Telmevan.Corporate.Business.IShowtimeService>? _showtimeService;
-		private global::System.Func<global::Telmevan.Corporate.Business.IAuthenticationService>? _authenticationService;
-		private global::System.Func<global::ApplicationFramework.Contracts.ILanguageProvider>? _languageProvider;
+		// The service fields this constructor assigns are declared in MovieShowtimesPageViewModel.cs.
 	}
 }

@@ -13,7 +13,6 @@ using Uno;
 
 namespace Telmevan.Corporate.Presentation
 {
-	[global::Fenmerix.Feeds.GeneratedFeedsAttribute]
 	public partial class MovieShowtimesPageViewModel : ViewModelBase, IFeedStore, IDisposable
 	{
 		/// <summary>
@@ -24,16 +23,7 @@ namespace Telmevan.Corporate.Presentation
 		{
 		};
 
-		/// <summary>
-		/// Each entry pairs a feed selector with the property name it reports under; nameof keeps
-		/// the name correct when a property is renamed.
-		/// </summary>
-		static Feeds<Telmevan.Corporate.Presentation.MovieShowtimesPageViewModel> _feeds = new Feeds<Telmevan.Corporate.Presentation.MovieShowtimesPageViewModel>()
-		{
-			{ _vm => _vm.Theatres, nameof(Theatres) },
-			{ _vm => _vm.Movies, nameof(Movies) },
-			{ _vm => _vm.Showtimes, nameof(Showtimes) },
-		};
+		static Feeds<Telmevan.Corporate.Presentation.MovieShowtimesPageViewModel> _feeds;
 
 		/// <summary>
 		/// Services are held as factories rather than instances, so each one is only resolved when
