@@ -19,6 +19,7 @@ namespace Telmevan.Corporate.Presentation
 {
 	public partial class FoodCartPageViewModel : ViewModelBase
 	{
+#if false // repeat: these members stand in FoodCartPageViewModel.3.cs (declared) and FoodCartPageViewModel.4.cs (built), which are built
 		private bool _isFirstCall = true;
 
 		LFP<FoodCartPageViewModel, Intent<Unit>> ShowUnprocessedItems
@@ -208,21 +209,66 @@ namespace Telmevan.Corporate.Presentation
 						.Capture(that._foodOrderService().FoodPurchaseUrl)
 						.Capture(that.TipAmount)
 				);
+#endif
 
 		public FoodCartPageViewModel(
 				Theatre theatre,
-				Feed<int> cartQuantity )
+				Feed<int> cartQuantity ) : this()
 		{
 			Theatre = theatre;
 			CartQuantity = cartQuantity;
 			Build(b => b
+				.Children(cb => cb
+					.Add("TimeLeftViewModel", () => new TimeLeftViewModel(theatre))
+					.Add("OrderShowInfoViewModel", () => new OrderShowInfoBannerViewModel(OrderShowInfo, this, false))
+				)
+				.Services(sb => sb
+					.Resolve(out _navigationController)
+					.Resolve(out _foodOrderService)
+					.Resolve(out _messageService)
+					.Resolve(out _sceneCardService)
+					.Resolve(out _authenticationService)
+					.Resolve(out _locationService)
+					.Resolve(out _deviceSettingsService)
+					.Resolve(out _userSettingsService)
+					.Resolve(out _locationPermissionManagerService)
+				)
+				.Properties(pb => pb
+					.Attach("TipMethods", () => _foodOrderService().TipMethods)
+					.Attach(OrderShowInfo)
+					.Attach(IsAuthenticated)
+					.AttachAvvmWithErrorTracking(Order)
+					.Attach(OrderItems)
+					.Attach(CustomTip)
+					.Attach(TipAmount)
+					.Attach(TotalAmount)
+					.Attach(ShouldShowTip, () => false)
+					.Attach(IsCustomTipMethod, () => false)
+					.Attach(SelectedTipMethod)
+					.Attach(UnprocessedItems)
+					.Attach(IsLocationServiceDisabledModalOpen, () => false)
+					.Attach(IsNotThereYetModalOpen, () => false)
+				)
+				.ActiveCommands(acb => acb
+					.Attach(Close)
+					.Attach(UpdateTip)
+					.Attach(ShowMenus)
+					.Attach(ShowItemDetailPage)
+					.Attach(ShowPlaceOrderWebView)
+					.Attach(RemoveItem)
+					.Attach(SendCustomTip)
+					.Attach(CloseLocationModal)
+					.Attach(CloseNotThereYetModal)
+					.Attach(CheckInModal)
+				)
+				.Loaded(OnLoaded)
 			);
 
 			// The service accessors resolve on each call rather than once, and they are assigned
 			// before Initialize so the feeds that use them can reach them.
-			_foodOrderService = () => this.Get<IFoodOrderService>();
-			_foodTimeService = () => this.Get<IFoodTimeService>();
-			_sceneCardService = () => this.Get<ISceneCardService>();
+			_foodOrderService = () => ServiceLocator.GetInstance<IFoodOrderService>();
+			_foodTimeService = () => ServiceLocator.GetInstance<IFoodTimeService>();
+			_sceneCardService = () => ServiceLocator.GetInstance<ISceneCardService>();
 
 			Initialize();
 		}

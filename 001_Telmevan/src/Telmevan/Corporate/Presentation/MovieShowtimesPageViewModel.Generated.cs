@@ -102,6 +102,14 @@ namespace Telmevan.Corporate.Presentation
 			Initialize(null);
 		}
 
-		// The service fields this constructor assigns are declared in MovieShowtimesPageViewModel.cs.
+#if false // repeat: these service fields stand in MovieShowtimesPageViewModel.cs, which is built
+		private global::System.Func<global::Telmevan.Corporate.Business.IMediaService>? _mediaService;
+		private global::System.Func<global::Telmevan.Corporate.Business.IMovieService>? _movieService;
+		private global::System.Func<global::Telmevan.Corporate.Business.ITheatreService>? _theatreService;
+		private global::System.Func<global::Fenmerix.Navigation.Feeds.IStatePickerService>? _statePickerService;
+		private global::System.Func<global::Telmevan.Corporate.Business.IShowtimeService>? _showtimeService;
+		private global::System.Func<global::Telmevan.Corporate.Business.IAuthenticationService>? _authenticationService;
+		private global::System.Func<global::ApplicationFramework.Contracts.ILanguageProvider>? _languageProvider;
+#endif
 	}
 }
