@@ -12,8 +12,6 @@ namespace Telmevan.Corporate
     public partial class BindableMetadataProvider 
     	: Uno.UI.DataBinding.IBindableMetadataProvider
     {
-	    static private System.Collections.Hashtable _bindableTypeCacheByFullName;
-
 	    static TypeBuilderDelegate CreateMemoized(TypeBuilderDelegate builder)
 	    {
 		    Uno.UI.DataBinding.IBindableType builtType = null;

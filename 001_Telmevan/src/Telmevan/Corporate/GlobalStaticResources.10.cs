@@ -78,7 +78,6 @@ namespace Telmevan.Corporate
 			/// </summary>
 			private static ResourceDictionarySingleton__92 _instance;
 			
-			private global::Windows.UI.Xaml.ResourceDictionary _PathControl_dbdb3df4d9ff36297cd4d94183519f95_ResourceDictionary;
 			
 			internal static ResourceDictionarySingleton__92 Instance
 			{

@@ -476,7 +476,6 @@ namespace Telmevan.Corporate
 		internal sealed partial class ResourceDictionarySingleton__30 : global::Uno.UI.IXamlResourceDictionaryProvider
 		{
 			private static global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__30 _instance;
-			private global::Windows.UI.Xaml.ResourceDictionary _Converters_d6ee53bfa8a215eacd40cfbd2739580d_ResourceDictionary;
 			internal static global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__30 Instance
 			{
 				get

@@ -5,10 +5,6 @@ namespace Telmevan.Corporate
 		internal sealed partial class ResourceDictionarySingleton__24 : global::Uno.UI.IXamlResourceDictionaryProvider
 		{
 		
-			internal global::Windows.UI.Xaml.ResourceDictionary CollectionFeedPresenterWithNoNetWork_a99716bca113f50e43362c2a16dd2429_ResourceDictionary
-			{
-				get; 
-			}
 			global::Windows.UI.Xaml.ResourceDictionary global::Uno.UI.IXamlResourceDictionaryProvider.GetResourceDictionary() => CollectionFeedPresenterWithNoNetWork_a99716bca113f50e43362c2a16dd2429_ResourceDictionary;
 		}
 		internal sealed partial class ResourceDictionarySingleton__23 : global::Uno.UI.IXamlResourceDictionaryProvider

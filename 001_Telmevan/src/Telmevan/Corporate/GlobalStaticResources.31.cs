@@ -390,7 +390,6 @@ namespace Telmevan.Corporate
 			{
 				__ParseContext_ = GlobalStaticResources.__ParseContext_;
 			}
-			private global::Windows.UI.Xaml.ResourceDictionary __Application_ee07500fdbcbb624cd25429f0ef2c373_ResourceDictionary;
 
 			internal global::Uno.UI.Xaml.XamlParseContext __ParseContext_ { get; }
 		}

@@ -179,7 +179,6 @@ namespace Telmevan.Corporate
 		internal sealed partial class ResourceDictionarySingleton__121 : Uno.UI.IXamlResourceDictionaryProvider
 		{
 			private static global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__121 _instance;
-			private global::Windows.UI.Xaml.ResourceDictionary _TextBox_b878ea76af3eb490222c1659484eda42_ResourceDictionary;
 			internal static global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__121 Instance
 			{
 				get

@@ -21,7 +21,6 @@ namespace Telmevan.Corporate
 					return _instance;
 				}
 			}
-			private global::Windows.UI.Xaml.ResourceDictionary _TextBlock_ea137354356b64bbb0db6ad09e010f82_ResourceDictionary;
 			internal global::Uno.UI.Xaml.XamlParseContext __ParseContext_{ get; }
 			/// <summary>
 			/// The parse context is copied from GlobalStaticResources at construction, so that
