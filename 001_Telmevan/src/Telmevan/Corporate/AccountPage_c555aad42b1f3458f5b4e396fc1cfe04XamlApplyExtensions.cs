@@ -1,3 +1,4 @@
+using System.Runtime.CompilerServices;
 using Microsoft.UI.Xaml.Markup.Reader;
 
 #pragma warning disable CS0105 // using directive seen earlier
@@ -198,6 +199,15 @@ namespace Telmevan.Corporate
 		public delegate void XamlApplyHandler16(global::Telmevan.Corporate.Views.Controls.AdsBanner instance);
 
 		public static global::Telmevan.Corporate.Views.Controls.AdsBanner AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(this global::Telmevan.Corporate.Views.Controls.AdsBanner instance,  XamlApplyHandler16 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+			public delegate void XamlApplyHandler17(global::Fenmerix.View.Controls.PathControl instance);
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+		public static global::Fenmerix.View.Controls.PathControl AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(
+			this global::Fenmerix.View.Controls.PathControl instance,
+			XamlApplyHandler17 handler)
 		{
 			handler(instance);
 			return instance;

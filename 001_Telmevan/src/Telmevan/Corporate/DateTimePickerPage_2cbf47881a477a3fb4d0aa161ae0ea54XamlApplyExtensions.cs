@@ -1,0 +1,71 @@
+using System.Runtime.CompilerServices;
+
+namespace Telmevan.Corporate
+{
+	static class DateTimePickerPage_2cbf47881a477a3fb4d0aa161ae0ea54XamlApplyExtensions
+	{
+		public delegate void XamlApplyHandler0(global::Windows.UI.Xaml.Controls.TextBlock instance);
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+		public static global::Windows.UI.Xaml.Controls.TextBlock DateTimePickerPage_2cbf47881a477a3fb4d0aa161ae0ea54_XamlApply(
+			this global::Windows.UI.Xaml.Controls.TextBlock instance,
+			XamlApplyHandler0 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		public delegate void XamlApplyHandler1(global::Windows.UI.Xaml.Controls.Grid instance);
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+		public static global::Windows.UI.Xaml.Controls.Grid DateTimePickerPage_2cbf47881a477a3fb4d0aa161ae0ea54_XamlApply(
+			this global::Windows.UI.Xaml.Controls.Grid instance,
+			XamlApplyHandler1 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		public delegate void XamlApplyHandler2(global::Fenmerix.View.Controls.ActiveButton instance);
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+		public static global::Fenmerix.View.Controls.ActiveButton DateTimePickerPage_2cbf47881a477a3fb4d0aa161ae0ea54_XamlApply(
+			this global::Fenmerix.View.Controls.ActiveButton instance,
+			XamlApplyHandler2 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		public delegate void XamlApplyHandler3(global::Windows.UI.Xaml.Controls.RowDefinition instance);
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+		public static global::Windows.UI.Xaml.Controls.RowDefinition DateTimePickerPage_2cbf47881a477a3fb4d0aa161ae0ea54_XamlApply(
+			this global::Windows.UI.Xaml.Controls.RowDefinition instance,
+			XamlApplyHandler3 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		public delegate void XamlApplyHandler4(global::Windows.UI.Xaml.Controls.ColumnDefinition instance);
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+		public static global::Windows.UI.Xaml.Controls.ColumnDefinition DateTimePickerPage_2cbf47881a477a3fb4d0aa161ae0ea54_XamlApply(
+			this global::Windows.UI.Xaml.Controls.ColumnDefinition instance,
+			XamlApplyHandler4 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		public delegate void XamlApplyHandler5(global::Windows.UI.Xaml.Shapes.Rectangle instance);
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+		public static global::Windows.UI.Xaml.Shapes.Rectangle DateTimePickerPage_2cbf47881a477a3fb4d0aa161ae0ea54_XamlApply(
+			this global::Windows.UI.Xaml.Shapes.Rectangle instance,
+			XamlApplyHandler5 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		public delegate void XamlApplyHandler6(global::Windows.UI.Xaml.Controls.ListView instance);
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+		public static global::Windows.UI.Xaml.Controls.ListView DateTimePickerPage_2cbf47881a477a3fb4d0aa161ae0ea54_XamlApply(
+			this global::Windows.UI.Xaml.Controls.ListView instance,
+			XamlApplyHandler6 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+	}
+}
