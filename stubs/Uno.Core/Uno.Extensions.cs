@@ -63,6 +63,25 @@ namespace Uno.Extensions
 		/// True when the string is neither null nor empty.
 		/// </summary>
 		public static bool HasValue(this string value) => !string.IsNullOrEmpty(value);
+
+		/// <summary>
+		/// True when the string holds something other than white space.
+		/// </summary>
+		public static bool HasValueTrimmed(this string value) => !string.IsNullOrWhiteSpace(value);
+
+		public static string CurrentCultureFormat(this string format, params object[] args)
+			=> string.Format(CultureInfo.CurrentCulture, format, args);
+
+		/// <summary>
+		/// The string escaped as a part of a URI (see <see cref="Uri.EscapeDataString(string)"/>).
+		/// </summary>
+		public static string EscapeDataString(this string value) => Uri.EscapeDataString(value);
+
+		/// <summary>
+		/// The value written with the invariant culture.
+		/// </summary>
+		public static string ToStringInvariant<T>(this T value) where T : IFormattable
+			=> value.ToString(null, CultureInfo.InvariantCulture);
 	}
 
 	public static class EnumerableExtensions
@@ -71,6 +90,135 @@ namespace Uno.Extensions
 		/// The sequence, or an empty one when it is null.
 		/// </summary>
 		public static IEnumerable<T> Safe<T>(this IEnumerable<T> source) => source ?? Enumerable.Empty<T>();
+
+		/// <summary>
+		/// The item followed by the sequence (an empty one when it is null).
+		/// </summary>
+		public static IEnumerable<T> PrependEx<T>(this IEnumerable<T> source, T item) => source.Safe().Prepend(item);
+
+		/// <summary>
+		/// The sequence followed by the item.
+		/// </summary>
+		public static IEnumerable<T> Concat<T>(this IEnumerable<T> source, T item) => source.Safe().Append(item);
+
+		/// <summary>
+		/// Adds the item when the collection does not hold it yet; true when it was added.
+		/// </summary>
+		public static bool AddDistinct<T>(this ICollection<T> collection, T item)
+		{
+			if (collection.Contains(item))
+			{
+				return false;
+			}
+			collection.Add(item);
+			return true;
+		}
+
+		/// <summary>
+		/// Replaces each item that matches by <paramref name="item"/>; gives the count replaced.
+		/// </summary>
+		public static int Replace<T>(this IList<T> list, Func<T, bool> predicate, T item)
+		{
+			var count = 0;
+			for (var i = 0; i < list.Count; i++)
+			{
+				if (predicate(list[i]))
+				{
+					list[i] = item;
+					count++;
+				}
+			}
+			return count;
+		}
+
+		/// <summary>
+		/// Makes the list hold the items of <paramref name="source"/>, in their order, with the
+		/// fewest changes: items already there are moved, the others inserted, and those no longer
+		/// in the source removed (and disposed when <paramref name="tryDispose"/>).
+		/// </summary>
+		public static void Update<T>(this IList<T> list, IEnumerable<T> source, bool tryDispose = false)
+		{
+			var items = source.Safe().ToList();
+			var comparer = EqualityComparer<T>.Default;
+			for (var i = 0; i < items.Count; i++)
+			{
+				if (i < list.Count && comparer.Equals(list[i], items[i]))
+				{
+					continue;
+				}
+				var existing = -1;
+				for (var j = i + 1; j < list.Count; j++)
+				{
+					if (comparer.Equals(list[j], items[i]))
+					{
+						existing = j;
+						break;
+					}
+				}
+				if (existing < 0)
+				{
+					list.Insert(i, items[i]);
+				}
+				else if (list is System.Collections.ObjectModel.ObservableCollection<T> observable)
+				{
+					observable.Move(existing, i);
+				}
+				else
+				{
+					var moved = list[existing];
+					list.RemoveAt(existing);
+					list.Insert(i, moved);
+				}
+			}
+			while (list.Count > items.Count)
+			{
+				var removed = list[list.Count - 1];
+				list.RemoveAt(list.Count - 1);
+				if (tryDispose && !items.Contains(removed))
+				{
+					(removed as IDisposable)?.Dispose();
+				}
+			}
+		}
+
+		/// <summary>
+		/// Pairs the items of both sequences by key: each left item with each right item of the same
+		/// key, and each item without a match with the default value of the other side.
+		/// </summary>
+		public static IEnumerable<TResult> FullOuterJoin<TLeft, TRight, TKey, TResult>(
+			this IEnumerable<TLeft> left,
+			IEnumerable<TRight> right,
+			Func<TLeft, TKey> leftKey,
+			Func<TRight, TKey> rightKey,
+			Func<TLeft, TRight, TResult> resultSelector)
+		{
+			var leftItems = left.Safe().ToList();
+			var rightItems = right.Safe().ToList();
+			var rightByKey = rightItems.ToLookup(rightKey);
+			var leftKeys = new HashSet<TKey>(leftItems.Select(leftKey));
+			foreach (var l in leftItems)
+			{
+				var matches = rightByKey[leftKey(l)];
+				if (matches.Any())
+				{
+					foreach (var r in matches)
+					{
+						yield return resultSelector(l, r);
+					}
+				}
+				else
+				{
+					yield return resultSelector(l, default(TRight));
+				}
+			}
+			foreach (var r in rightItems)
+			{
+				if (!leftKeys.Contains(rightKey(r)))
+				{
+					yield return resultSelector(default(TLeft), r);
+				}
+			}
+		}
 
 		/// <summary>
 		/// The items that are not null.
@@ -194,6 +342,15 @@ namespace Uno.Extensions
 			return disposable;
 		}
 
+		/// <summary>
+		/// Puts the disposable in the serial disposable (which disposes the one it held) and gives it back.
+		/// </summary>
+		public static T DisposeWith<T>(this T disposable, SerialDisposable serial) where T : IDisposable
+		{
+			serial.Disposable = disposable;
+			return disposable;
+		}
+
 		public static void SafeDispose(this IDisposable disposable) => disposable?.Dispose();
 
 		/// <summary>
@@ -251,6 +408,17 @@ namespace Uno.Extensions
 		}
 
 		public static bool SafeEquals(this object left, object right) => Equals(left, right);
+
+		/// <summary>
+		/// Runs <paramref name="action"/> on the object when it is a <typeparamref name="T"/>.
+		/// </summary>
+		public static void Maybe<T>(this object instance, Action<T> action) where T : class
+		{
+			if (instance is T value)
+			{
+				action(value);
+			}
+		}
 
 		/// <summary>
 		/// The target of the weak reference, or null when it was collected.
@@ -326,6 +494,22 @@ namespace Uno.Extensions
 
 	public static class TypeExtensions
 	{
+		/// <summary>
+		/// The field of the name declared on the type or on one of its base types.
+		/// </summary>
+		public static FieldInfo GetFlattenedDeclaredField(this Type type, string name)
+		{
+			for (var current = type; current != null; current = current.BaseType)
+			{
+				var field = current.GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+				if (field != null)
+				{
+					return field;
+				}
+			}
+			return null;
+		}
+
 		/// <summary>
 		/// The property of the name declared on the type or on one of its base types or interfaces.
 		/// </summary>
@@ -415,6 +599,33 @@ namespace Uno.Extensions
 			=> source?.Invoke(ct, value) ?? Task.CompletedTask;
 
 		/// <summary>
+		/// Invokes the delegate when it is not null; gives the default value otherwise.
+		/// </summary>
+		public static Task<TResult> SafeInvoke<T, TResult>(this FuncAsync<T, TResult> source, CancellationToken ct, T value)
+			=> source?.Invoke(ct, value) ?? Task.FromResult(default(TResult));
+
+		/// <summary>
+		/// A function that calls the source once, on its first call, and then gives the same task
+		/// (a failed or cancelled call is tried again on the next call).
+		/// </summary>
+		public static FuncAsync<TResult> AsMemoized<TResult>(this FuncAsync<TResult> source)
+		{
+			var gate = new object();
+			Task<TResult> current = null;
+			return ct =>
+			{
+				lock (gate)
+				{
+					if (current == null || current.IsFaulted || current.IsCanceled)
+					{
+						current = source(CancellationToken.None);
+					}
+					return current;
+				}
+			};
+		}
+
+		/// <summary>
 		/// Keeps the invocations of the source from running at the same time: in
 		/// <see cref="InvocationLockingMode.Share"/> mode a caller that comes while an invocation
 		/// runs gets the result of that invocation; otherwise it waits and then invokes the source
@@ -468,6 +679,29 @@ namespace Uno.Extensions.Specialized
 		/// </summary>
 		public static bool None(this System.Collections.IEnumerable source) => !source.GetEnumerator().MoveNext();
 
+		/// <summary>
+		/// The item at the index, or null when the sequence is shorter.
+		/// </summary>
+		public static object ElementAtOrDefault(this System.Collections.IEnumerable source, int index)
+		{
+			if (index < 0)
+			{
+				return null;
+			}
+			if (source is System.Collections.IList list)
+			{
+				return index < list.Count ? list[index] : null;
+			}
+			foreach (var item in source)
+			{
+				if (index-- == 0)
+				{
+					return item;
+				}
+			}
+			return null;
+		}
+
 		public static object[] ToObjectArray(this System.Collections.IEnumerable source)
 		{
 			var items = new List<object>();
@@ -477,5 +711,66 @@ namespace Uno.Extensions.Specialized
 			}
 			return items.ToArray();
 		}
+	}
+}
+
+namespace Uno.Extensions
+{
+	public static class EventHandlerExtensions
+	{
+		/// <summary>
+		/// Raises the event when it has handlers.
+		/// </summary>
+		public static void Raise(this EventHandler handler, object sender, EventArgs args) => handler?.Invoke(sender, args);
+
+		public static void Raise<T>(this EventHandler<T> handler, object sender, T args) => handler?.Invoke(sender, args);
+	}
+
+	public static class StreamExtensions
+	{
+		/// <summary>
+		/// The rest of the stream, read to its end.
+		/// </summary>
+		public static byte[] ReadBytes(this System.IO.Stream stream)
+		{
+			using (var buffer = new System.IO.MemoryStream())
+			{
+				stream.CopyTo(buffer);
+				return buffer.ToArray();
+			}
+		}
+
+		/// <summary>
+		/// The rest of the stream, read to its end.
+		/// </summary>
+		public static async Task<byte[]> ReadBytesAsync(this System.IO.Stream stream, CancellationToken ct = default)
+		{
+			using (var buffer = new System.IO.MemoryStream())
+			{
+				await stream.CopyToAsync(buffer, 81920, ct);
+				return buffer.ToArray();
+			}
+		}
+	}
+}
+
+namespace Uno.Logging
+{
+	public static class ObservableLogExtensions
+	{
+		/// <summary>
+		/// The observable, writing each of its notifications at the Debug level under <paramref name="name"/>.
+		/// </summary>
+		public static IObservable<T> LogDebug<T>(this IObservable<T> source, string name)
+			=> source.LogDebug(Uno.Extensions.LogExtensionPoint.Log(typeof(ObservableLogExtensions)), name);
+
+		/// <summary>
+		/// The observable, writing each of its notifications to <paramref name="log"/> at the Debug level under <paramref name="name"/>.
+		/// </summary>
+		public static IObservable<T> LogDebug<T>(this IObservable<T> source, Microsoft.Extensions.Logging.ILogger log, string name)
+			=> source.Do(
+				value => log.Debug(() => $"{name}: OnNext({value})"),
+				error => log.Debug(() => $"{name}: OnError", error),
+				() => log.Debug(() => $"{name}: OnCompleted"));
 	}
 }

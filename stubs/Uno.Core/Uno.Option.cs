@@ -1,5 +1,6 @@
 // Stand-in for the Uno helper library (Uno.Core): Option and Option<T>, a value that is either
-// Some(value) or None. Options are reference types; callers test them for null as well.
+// Some(value) or None. Options are reference types; callers test them for null as well. An option
+// with a value is a Some<T> (callers cast to it to read Value).
 using System;
 using System.Collections.Generic;
 
@@ -14,7 +15,7 @@ namespace Uno
 		{
 		}
 
-		public static Option<T> Some<T>(T value) => new Option<T>(true, value);
+		public static Option<T> Some<T>(T value) => new Some<T>(value);
 
 		public static Option<T> None<T>() => Option<T>.None();
 		/// <summary>
@@ -50,7 +51,7 @@ namespace Uno
 	/// <summary>
 	/// An optional value of type <typeparamref name="T"/>.
 	/// </summary>
-	public sealed class Option<T> : Option, IEquatable<Option<T>>
+	public class Option<T> : Option, IEquatable<Option<T>>
 	{
 		private static readonly Option<T> _none = new Option<T>(false, default(T));
 
@@ -89,7 +90,7 @@ namespace Uno
 		/// <summary>
 		/// A value is Some(value), null included.
 		/// </summary>
-		public static implicit operator Option<T>(T value) => new Option<T>(true, value);
+		public static implicit operator Option<T>(T value) => new Some<T>(value);
 
 		public static explicit operator T(Option<T> option) => option == null ? default(T) : option.SomeOrDefault();
 
@@ -115,6 +116,22 @@ namespace Uno
 		public static bool operator !=(Option<T> left, Option<T> right) => !(left == right);
 
 		public override string ToString() => _hasValue ? $"Some({_value})" : "None";
+	}
+
+	/// <summary>
+	/// An option that has a value.
+	/// </summary>
+	public sealed class Some<T> : Option<T>
+	{
+		public Some(T value)
+			: base(true, value)
+		{
+			Value = value;
+		}
+
+		public T Value { get; }
+
+		public static implicit operator Some<T>(T value) => new Some<T>(value);
 	}
 
 	public static class OptionExtensions
@@ -168,5 +185,16 @@ namespace Uno
 			}
 			return value == null ? 1 : _valueComparer.GetHashCode(value);
 		}
+	}
+}
+
+namespace Uno.Extensions
+{
+	public static class SomeExtensions
+	{
+		/// <summary>
+		/// Some of the value (null included).
+		/// </summary>
+		public static Option<T> Some<T>(this T value) => Option.Some(value);
 	}
 }
