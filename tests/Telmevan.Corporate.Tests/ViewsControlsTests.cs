@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Fenmerix.View.Controls;
 using Fenmerix.View.Converters;
 using Fenmerix.View.Legacy.Converters;
 using Windows.UI.Xaml;
@@ -83,6 +84,21 @@ namespace Telmevan.Corporate.Tests
 			Assert.Equal(Visibility.Collapsed, Convert(toVisible, "Scene+"));
 			Assert.Equal(Visibility.Collapsed, Convert(toCollapsed, null));
 			Assert.Throws<ArgumentException>(() => Convert(toCollapsed, 12));
+		}
+
+		[Fact]
+		public void A_slideshow_starts_again_from_the_first_image_when_it_gets_new_images()
+		{
+			var slideshow = new ImageSlideshow { ItemsSource = new[] { "a", "b", "c" } };
+			slideshow.SelectedIndex = 2;
+
+			slideshow.ItemsSource = new[] { "d", "e", "f" };
+			Assert.Equal(0, slideshow.SelectedIndex);
+
+			slideshow.ShouldPreserveSelectedIndex = true;
+			slideshow.SelectedIndex = 2;
+			slideshow.ItemsSource = new[] { "g", "h", "i" };
+			Assert.Equal(2, slideshow.SelectedIndex);
 		}
 	}
 }
