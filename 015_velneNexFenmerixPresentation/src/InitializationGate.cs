@@ -95,7 +95,7 @@ namespace velneNex.Fenmerix.Presentation
 			// state rather than being overwritten by it.
 			Status = initialState;
 
-			subscription = ObservableExtensions.Subscribe(source,
+			subscription = System.ObservableExtensions.Subscribe(source,
 				onNext: value => Status = value ? GateStatus.Opened : GateStatus.Closed,
 				onError: err => Status = GateStatus.Destroyed,
 				onCompleted: () => Status = GateStatus.Destroyed);

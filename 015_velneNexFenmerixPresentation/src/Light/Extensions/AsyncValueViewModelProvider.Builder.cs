@@ -34,7 +34,7 @@ namespace velneNex.Fenmerix.Presentation.Light.Extensions
 				InitGates = new List<IInitializationGate>();
 				// Capacity 2 is only a sizing hint. Any number of triggers may be registered.
 				RefreshTriggerFactories = new List<RefreshTriggerRegistration>(2);
-				RefreshCachePolicy = CachePolicy.Default;
+				RefreshCachePolicy = CachePolicy.Inherit;
 				ShowErrorWhenValuePresent = false;
 				GlobalExecutionNotification = true;
 				// Defaults to true. Null is a reachable state that ToSource rejects.

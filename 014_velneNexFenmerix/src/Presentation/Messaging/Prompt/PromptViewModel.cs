@@ -40,10 +40,10 @@ namespace velneNex.Fenmerix.Presentation.Messaging.Prompt
 		/// Value, Error and IsExecuting are dynamic properties so bindings see changes; the plain
 		/// auto-properties above raise no change notification.
 		/// </summary>
-		public IDynamicProperty<string> Value { get { return GetProperty<string>(); } }
-		public IDynamicProperty<string> Error { get { return GetProperty<string>(); } }
+		public IDynamicProperty<string> Value { get { return this.GetProperty<string>(); } }
+		public IDynamicProperty<string> Error { get { return this.GetProperty<string>(); } }
 
-		public IDynamicProperty<bool> IsExecuting { get { return GetProperty<bool>(); } }
+		public IDynamicProperty<bool> IsExecuting { get { return this.GetProperty<bool>(); } }
 
 		/// <summary>
 		/// Replaced by AsyncMessagingService.ShowAsync each time the prompt is shown.

@@ -14,6 +14,6 @@ namespace velneNex.Fenmerix.Presentation.Messaging.Show
 
 		public IMessagingController Controller { get; set; }
 
-		public IDynamicProperty<bool> DontAskAgain { get { return GetProperty<bool>(); } }
+		public IDynamicProperty<bool> DontAskAgain { get { return this.GetProperty<bool>(); } }
 	}
 }

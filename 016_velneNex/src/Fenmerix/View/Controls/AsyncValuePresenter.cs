@@ -277,7 +277,7 @@ namespace Fenmerix.View.Controls
 			DataSourceProperty = DependencyProperty.Register(nameof(DataSource), typeof(object), typeof(AsyncValuePresenter), new PropertyMetadata(default(object), OnDataSourceChanged));
 			LastValueProperty = DependencyProperty.Register(nameof(LastValue), typeof(object), typeof(AsyncValuePresenter), new PropertyMetadata(default(object)));
 			LastErrorProperty = DependencyProperty.Register(nameof(LastError), typeof(object), typeof(AsyncValuePresenter), new PropertyMetadata(default(object)));
-			DataStateProperty = DependencyProperty.Register(nameof(DataState), typeof(AsyncValueDataState), typeof(AsyncValuePresenter), new PropertyMetadata(AsyncValueDataState.NotReady, DataStateChanged));
+			DataStateProperty = DependencyProperty.Register(nameof(DataState), typeof(AsyncValueDataState), typeof(AsyncValuePresenter), new PropertyMetadata(AsyncValueDataState.NotInitialized, DataStateChanged));
 			ShowLoadingOnInitProperty = DependencyProperty.Register(nameof(ShowLoadingOnInit), typeof(bool), typeof(AsyncValuePresenter), new PropertyMetadata(false));
 			UseRefreshingStateProperty = DependencyProperty.Register(nameof(UseRefreshingState), typeof (bool), typeof (AsyncValuePresenter), new PropertyMetadata(false));
 			UseEmptyStateProperty = DependencyProperty.Register(nameof(UseEmptyState), typeof(bool), typeof(AsyncValuePresenter), new PropertyMetadata(true));
@@ -327,7 +327,7 @@ namespace Fenmerix.View.Controls
 				_contextData = null;
 			}
 
-			DataState = AsyncValueDataState.NotReady;
+			DataState = AsyncValueDataState.NotInitialized;
 			CleanupPresenter(_valuePresenter);
 			CleanupPresenter(_errorPresenter);
 			CleanupPresenter(_waitingPresenter);
@@ -520,18 +520,18 @@ namespace Fenmerix.View.Controls
 			if(lastValue != null)
 			{
 				return new AsyncValueState(
-					AsyncValueDataState.Success,
-					new ValueContext(lastValue, CachePolicy.Cache));
+					AsyncValueDataState.ValuePresent,
+					new ValueContext(lastValue, CachePolicy.CacheOnly));
 			}
 
-			return new AsyncValueState(AsyncValueDataState.NotReady, null);
+			return new AsyncValueState(AsyncValueDataState.NotInitialized, null);
 		}
 
 		private void UpdateValueState(AsyncValueState message)
 		{
 			var newValue = message.ValueContext?.Value;
 			var existingValue = LastValue;
-			var cachePolicy = message.ValueContext?.CachePolicy ?? CachePolicy.Cache;
+			var cachePolicy = message.ValueContext?.CachePolicy ?? CachePolicy.CacheOnly;
 
 			var force = false;
 			if (LastValue != newValue)
@@ -628,11 +628,11 @@ namespace Fenmerix.View.Controls
 				{
 					// Do not refresh if not using feeds and the user has cached data or is
 					// getting cached data.
-					if (DataState == AsyncValueDataState.Success || DataState == AsyncValueDataState.Empty)
+					if (DataState == AsyncValueDataState.ValuePresent || DataState == AsyncValueDataState.Empty)
 					{
 						// If we already show cached data and we want cached data, just return
 						// because this should not force a refresh.
-						if (_cachePolicy == CachePolicy.Cache && !force)
+						if (_cachePolicy == CachePolicy.CacheOnly && !force)
 						{
 							_cachePolicy = cachePolicy;
 							return;
@@ -648,7 +648,7 @@ namespace Fenmerix.View.Controls
 				// Preserve the width and height by storing the old size as the MinWidth and MinHeight
 				// for the new templates. We have to switch the value of these properties to
 				// the BaseValue so that the control will not keep the old sizes and can actually grow bigger
-				if (DataState == AsyncValueDataState.Success && state != AsyncValueDataState.Success)
+				if (DataState == AsyncValueDataState.ValuePresent && state != AsyncValueDataState.ValuePresent)
 				{
 					if (PreserveLastValueWidth)
 					{
@@ -681,7 +681,7 @@ namespace Fenmerix.View.Controls
 							}
 						}
 						break;
-					case AsyncValueDataState.Success:
+					case AsyncValueDataState.ValuePresent:
 						ApplyValueTemplate();
 						break;
 					case AsyncValueDataState.Error:
@@ -746,7 +746,7 @@ namespace Fenmerix.View.Controls
 								break;
 							}
 
-						case AsyncValueDataState.Success:
+						case AsyncValueDataState.ValuePresent:
 							{
 								SetVisibility(_valuePresenter, Visibility.Visible);
 								SetVisibility(_refreshingPresenter, Visibility.Collapsed);
