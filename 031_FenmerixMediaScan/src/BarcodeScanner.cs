@@ -13,7 +13,7 @@ using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Uno.Threading;
 using Microsoft.Extensions.Logging;
-using Fenmerix.Reactive.Extensions;
+using System.Reactive.Concurrency;
 using Uno.Logging;
 using Uno.Extensions;
 using ZXing.Mobile;
