@@ -143,7 +143,7 @@ namespace Telmevan.Corporate.Presentation
 					if (that.IsFirstLaunch)
 					{
 						await that._userSettingsService().CompleteLoginOnboarding.Execute(CancellationToken.None);
-						await that._navigationController().SetActiveController<WhatsOnPageViewModel>(CancellationToken.None, keepCurrentAlive: false, keepCurrentInStackIfPossible: true);
+						await that._navigationController().SetActiveController<WhatsOnPageViewModel>(CancellationToken.None, false, true);
 					}
 					else
 					{
@@ -164,7 +164,7 @@ namespace Telmevan.Corporate.Presentation
 					else
 					{
 						await that._userSettingsService().CompleteLoginOnboarding.Execute(CancellationToken.None);
-						closeFunction = ct2 => that._navigationController().SetActiveController<WhatsOnPageViewModel>(ct2, keepCurrentAlive: false, keepCurrentInStackIfPossible: true);
+						closeFunction = ct2 => that._navigationController().SetActiveController<WhatsOnPageViewModel>(ct2, false, true);
 					}
 
 					// With keepAlive set the page stays open after sign-in; onboarding is still

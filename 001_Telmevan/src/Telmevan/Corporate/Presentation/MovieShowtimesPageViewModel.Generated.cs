@@ -59,7 +59,7 @@ namespace Telmevan.Corporate.Presentation
 					.Attach(this.TheatresDates)
 					.Attach(this.TheatresDatesForSelectedTheatre)
 					.AttachAvvm(this.FilteredTheatreListItems, new FeedToAvvmAdapterOptions { DisposingOptions = FeedToAvvmAdapterDisposingOptions.DisposeDataOnDispose })
-					.Attach(this.IsModalPromptOpen, defaultValue: () => false)
+					.Attach(this.IsModalPromptOpen, propertyBuilder: () => false)
 					.Attach(this.TheatreCount)
 					.Attach(this.IsAuthenticated)
 					.Attach(this.HasMore)

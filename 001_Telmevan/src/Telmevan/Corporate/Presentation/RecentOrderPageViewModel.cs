@@ -75,7 +75,7 @@ namespace Telmevan.Corporate.Presentation
 					
             .ActiveCommands(acb => acb // Intent
                 .Attach(ShowItemDetailPage)
-                .Attach(ShowFoodCart, allowSimultaneousExecutions: false)
+                .Attach(ShowFoodCart)
                 ));
 
             Initialize();

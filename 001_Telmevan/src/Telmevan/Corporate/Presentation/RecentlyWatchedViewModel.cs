@@ -147,7 +147,7 @@ namespace Telmevan.Corporate.Presentation
 		{
 			await _navigationController().NavigateToAsync<MovieShowtimesPageViewModel>(
 					  ct: ct,
-					  viewModelFactory: () => new MovieShowtimesPageViewModel((int)recentlyWatchedItemViewModel.OrderHistory.MovieId));
+					  viewModelProvider: () => new MovieShowtimesPageViewModel((int)recentlyWatchedItemViewModel.OrderHistory.MovieId));
 		}
 		async Task Like(CancellationToken ct, RecentlyWatchedItemViewModel recentlyWatchedItemViewModel)
 		{

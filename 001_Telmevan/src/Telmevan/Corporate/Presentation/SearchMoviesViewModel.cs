@@ -65,7 +65,7 @@ namespace Telmevan.Corporate.Presentation
 		}
 
 		private State<string> SearchText { get; }
-			= _feeds.GetState(that => _feeds.StateFromValue<string>());
+			= _feeds.GetState(that => _feeds.StateFromValue<string>(null));
 
 		private CollectionFeed<MovieItemViewModel> SearchResults { get; }
 			= _feeds
@@ -133,7 +133,7 @@ namespace Telmevan.Corporate.Presentation
 
 						await that._navigationController().ShowModalAsync<VideoPlayerPageViewModel>(ct,
 								registrations: Fenmerix.Modules.Navigation.NavigationModule.Registrations,
-								factory: () => new VideoPlayerPageViewModel(movieMediaSource));
+								viewModelProvider: () => new VideoPlayerPageViewModel(movieMediaSource));
 					}
 					catch (Exception ex)
 					{

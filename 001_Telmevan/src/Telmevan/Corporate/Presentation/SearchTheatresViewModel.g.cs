@@ -54,8 +54,8 @@ namespace Telmevan.Corporate.Presentation
 					.AttachAvvmWithErrorTracking(Favourites, null, "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Search\\SearchTheatresViewModel.cs", 57)
 				)
 				.ActiveCommands(acb => acb
-					.Attach(ShowTheatreShowtimes, null, null, "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Search\\SearchTheatresViewModel.cs", 60)
-					.Attach(ShowFavouriteTheatreShowtimes, null, null, "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Search\\SearchTheatresViewModel.cs", 61)
+					.Attach(ShowTheatreShowtimes, fileName: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Search\\SearchTheatresViewModel.cs", lineNumber: 60)
+					.Attach(ShowFavouriteTheatreShowtimes, fileName: "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Search\\SearchTheatresViewModel.cs", lineNumber: 61)
 					.AttachWithAnalytics(PickExperience)
 				)
 				.Loaded(OnLoaded)

@@ -13,6 +13,7 @@ using Fenmerix.Modules.Navigation;
 using velneNex.Fenmerix.Extensions;
 using System.Reactive.Threading.Tasks;
 using Uno;
+using Uno.Extensions;
 using Uno.Threading;
 
 namespace Telmevan.Corporate.Presentation
@@ -70,8 +71,8 @@ namespace Telmevan.Corporate.Presentation
             {
                 // The sign-in view model receives the completion source and is expected to
                 // complete it when the login flow ends.
-                var registerProcess = await multiNavigationController.ShowModalAsync<SocialLoginPageViewModel>(ct, NavigationModule.Registrations, () =>
-                new SocialLoginPageViewModel(openRegisterOnNoUserFound: false, keepLoginPageAlive: keepLoginPageAlive, openRegisterOnSuccess: true, loginCompletedTaskCompletionSource), false);
+                await multiNavigationController.ShowModalAsync<SocialLoginPageViewModel>(ct, NavigationModule.Registrations, () =>
+                new SocialLoginPageViewModel(false, keepLoginPageAlive, true, loginCompletedTaskCompletionSource), false);
 
                 // Execution waits here until the login flow reports completion or ct is cancelled.
                 await loginCompletedTaskCompletionSource.Task;

@@ -181,7 +181,7 @@ namespace Telmevan.Corporate.Presentation
 					// CancellationToken.None means recording onboarding is not cut short if the
 					// intent's token is cancelled.
 					await that._userSettingsService().CompleteLoginOnboarding.Execute(CancellationToken.None);
-					closePage = ct2 => that._navigationController().SetActiveController<WhatsOnPageViewModel>(ct2, clearBackStack: false);
+					closePage = ct2 => that._navigationController().SetActiveController<WhatsOnPageViewModel>(ct2, false);
 				}
 
 				#endregion

@@ -240,7 +240,7 @@ namespace Telmevan.Corporate.Presentation
                         ct2,
                         NavigationModule.Registrations,
                         () => webViewViewModel,
-                        useNavigationStack: false);
+                        false);
                 });
         }
 

@@ -86,7 +86,7 @@ namespace Telmevan.Corporate.Presentation
 						.Select(experienceType => that.CreateItemViewModel(() =>
 							new ExperienceTypeItemViewModel(
 								experienceType: experienceType,
-								experienceDate: experienceTypes.Date,
+								referenceShowtimeDate: experienceTypes.Date,
 								movie: that._movie,
 								theatre: that.Theatre,
 								parent: that.Parent)))
@@ -457,7 +457,7 @@ namespace Telmevan.Corporate.Presentation
 						.Select(experienceType => that.CreateItemViewModel(() =>
 							new ExperienceTypeItemViewModel(
 								experienceType: experienceType,
-								experienceDate: experienceTypes.Date,
+								referenceShowtimeDate: experienceTypes.Date,
 								movie: that._movie,
 								theatre: that.Theatre,
 								parent: that.Parent)))

@@ -56,7 +56,7 @@ namespace Telmevan.Corporate.Presentation
 				{
 					var movieMediaSource = await that._movieService()
 					.TrailerUrlWithAd(that._theatreMovieShowtimes.Movie)
-					.Select(trailerSource => new MediaSource(trailerSource.movieUri, trailerSource.adUri)) // Map MovieUrl to MediaSource
+					.Select(trailerSource => new MediaSource(trailerSource.trailerUrl, trailerSource.customField)) // Map MovieUrl to MediaSource
 					.Where(mediaSource => mediaSource != null && mediaSource.SourceUrl != null)
 					.ToTask(ct);
 

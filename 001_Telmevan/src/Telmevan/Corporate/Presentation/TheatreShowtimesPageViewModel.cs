@@ -12,6 +12,7 @@ using ApplicationFramework.Extensions;
 using Telmevan.Corporate.Business;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
+using velneNex.Fenmerix.Patterns.Feeds.Sources;
 using velneNex.Fenmerix.Presentation.Light;
 using Fenmerix;
 using Fenmerix.Feeds;
@@ -88,7 +89,7 @@ namespace Telmevan.Corporate.Presentation
                     .Resolve(out _languageProvider)
                     .Resolve(out _messageDialogService)
                 )
-                .Properties(bp => bp.Add("IsModalPromptOpen", () => false).Add("Movie", () => (Movie)null).Add("ModalPromptModel", () => (ModalPromptItemViewModel)null))
+                .Properties(bp => bp.Attach("IsModalPromptOpen", () => false).Attach("Movie", () => (Movie)null).Attach("ModalPromptModel", () => (ModalPromptItemViewModel)null))
                 .ActiveCommands(CreateCommands)
                 .Loaded(OnLoaded)
             );
@@ -230,7 +231,7 @@ namespace Telmevan.Corporate.Presentation
         /// which drives MovieShowtimesItems.
         /// </summary>
         private Intent<Unit> PickDate { get; } = GetIntent(that =>
-            that.FromPicker(that.SelectedDate, that._statePickerService(), "PickDate")
+            that.FromPicker<ImmutableList<DateTimeOffset>, DateTimeOffset>(that.SelectedDate, that._statePickerService(), "PickDate")
                 .Capture(that.Dates));
 
         private Intent<bool> ShowTheatreMessages { get; } = GetIntent(that => that.IntentFromAsync<bool>(async ct =>
@@ -266,7 +267,7 @@ namespace Telmevan.Corporate.Presentation
         {
             that.Analytics().TryTrackAction(PullToRefreshTapped);
 
-            var refreshTask = that.ForceRefresh.Raise("ForceRefreshCommand")
+            var refreshTask = ((ISignal)that.ForceRefresh).Raise("ForceRefreshCommand")
                 .GetAndObserveStatus()
                 .Where(s => s.Progress == FeedProgress.Completed)
                 .FirstAsync(ct);
@@ -288,7 +289,7 @@ namespace Telmevan.Corporate.Presentation
             MovieShowtimesItems.Source().TryRegisterRefresh(ForceRefresh);
         }
 
-        private Sources.Signal ForceRefresh => this.Feeds().Signal();
+        private Signal ForceRefresh => this.Feeds().Signal();
 
         private async Task HandleForceRefreshErrors(CancellationToken ct, Option<Unit> value)
         {

@@ -143,11 +143,11 @@ namespace Telmevan.Corporate.Presentation
         }
 
         private Intent<Unit> PickMovie { get; } = _feeds.GetIntent(that => _feeds
-            .FromPicker(that.SelectedMovie, that._statePickerService(), nameof(PickMovie))
+            .FromPicker<ImmutableList<Business.Movie>, Business.Movie>(that.SelectedMovie, that._statePickerService(), nameof(PickMovie))
             .Capture(that.TheatreMovieVipShowtimes.Select(theatreMovieShowtime => theatreMovieShowtime.Movie).ToImmutableList()));
 
         private Intent<Unit> PickShowtime { get; } = _feeds.GetIntent(that => _feeds
-            .FromPicker(that.SelectedShowtime, that._statePickerService(), nameof(PickShowtime))
+            .FromPicker<ImmutableList<Showtime>, Showtime>(that.SelectedShowtime, that._statePickerService(), nameof(PickShowtime))
             .Capture(that.Showtimes.Where(showtimes => showtimes != null && showtimes.Any())));
 
         /// <summary>

@@ -9,6 +9,7 @@ using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Presentation.Light;
 using Fenmerix.Navigation.Presentation;
 using Uno;
+using Uno.Extensions;
 
 namespace Telmevan.Corporate.Presentation
 {
@@ -101,7 +102,7 @@ namespace Telmevan.Corporate.Presentation
 						// leaving on the next show keeps it.
 						if (selectedSection.SomeOrDefault()?.Equals(firstSection) == true)
 						{
-							return Uno.Option.Some(selectedSection);
+							return selectedSection;
 						}
 						else
 						{
@@ -426,14 +427,14 @@ private Intent<bool, global::System.Reactive.Unit> OnLoaded { get; } = GetIntent
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		protected virtual void DisposeFeedsOverride()
 		{
-			ShowSearch?.Dispose();
+			(ShowSearch as IDisposable)?.Dispose();
 			SelectedSection?.Dispose();
-			IsTicketsActive?.Dispose();
-			IsAuthenticated?.Dispose();
-			SetSelectedSection?.Dispose();
-			SetSelectedSectionOnActive?.Dispose();
-			TrackSelectedSection?.Dispose();
-			DisplayDimmingBackground?.Dispose();
+			(IsTicketsActive as IDisposable)?.Dispose();
+			(IsAuthenticated as IDisposable)?.Dispose();
+			(SetSelectedSection as IDisposable)?.Dispose();
+			(SetSelectedSectionOnActive as IDisposable)?.Dispose();
+			(TrackSelectedSection as IDisposable)?.Dispose();
+			(DisplayDimmingBackground as IDisposable)?.Dispose();
 		}
 
 		private void Initialize(global::System.Reactive.Concurrency.IScheduler scheduler = null)

@@ -84,12 +84,12 @@ namespace Telmevan.Corporate.Presentation
         private async Task ShowTicketsDetail(CancellationToken ct, OrderHistory orderHistory)
         {
             await _navigationController().NavigateToAsync(ct, () =>
-                new UpcomingShowTicketsPageViewModel(GetOrderHistory(orderHistory), false));
+                new UpcomingShowTicketsPageViewModel(GetOrderHistory(orderHistory), false, false));
         }
 
         private void RegisterForceRefresh()
         {
-            UpcomingShows.Source().TryRegisterRefresh(ForceRefresh);
+            UpcomingShows.Source.TryRegisterRefresh(ForceRefresh);
         }
 
         private Signal ForceRefresh => this.Feeds().Signal();
@@ -101,7 +101,7 @@ namespace Telmevan.Corporate.Presentation
             that.Analytics().TryTrackAction(AnalyticsKeyValues.MyTickets.UpcomingShows.PullToRefreshTapped);
             // This waits for the Completed progress status, not just for the signal to be raised;
             // passing ct to FirstAsync ends the wait on cancellation.
-            Task forceRefreshTask = that.ForceRefresh
+            Task forceRefreshTask = ((ISignal)that.ForceRefresh)
                 .Raise().GetAndObserveStatus()
                 .Where(s => s.Progress == FeedProgress.Completed)
                 .FirstAsync(ct);

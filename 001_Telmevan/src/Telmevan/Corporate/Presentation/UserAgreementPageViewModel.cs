@@ -46,7 +46,7 @@ namespace Telmevan.Corporate.Presentation
                 // Non-error results and the two listed statuses all go to account activation,
                 // replacing the current page's stack. The first-launch flag tells that page it
                 // came from sign-up.
-                await that._navigationController().NavigateToAndClearOnCurrentControllerAsync(ct, new ActivateAccountPageViewModel(loginData.Result.Message?.FirstOrDefault(), isShownFromSignupFlow: that._isFirstLaunch), cancelCurrent: false);
+                await that._navigationController().NavigateToAndClearOnCurrentControllerAsync(ct, new ActivateAccountPageViewModel(loginData.Result.Message?.FirstOrDefault(), isFirstLaunch: that._isFirstLaunch));
             }
             else if (loginData.Result.Status == Status.Success)
             {
@@ -55,7 +55,7 @@ namespace Telmevan.Corporate.Presentation
                     // Onboarding is marked complete before switching to the main controller. The
                     // switch closes controllers before opening, so this page is gone afterwards.
                     await that._userSettingsService().CompleteLoginOnboarding.Execute(CancellationToken.None);
-                    await that._navigationController().SetActiveController<WhatsOnPageViewModel>(CancellationToken.None, setActiveWhenAlreadyOpened: false, closeBeforeOpening: true);
+                    await that._navigationController().SetActiveController<WhatsOnPageViewModel>(CancellationToken.None, false, true);
                 }
                 else
                 {

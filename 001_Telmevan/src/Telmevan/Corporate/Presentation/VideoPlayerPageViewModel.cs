@@ -27,9 +27,9 @@ namespace Telmevan.Corporate.Presentation
 			// CloseInternal reads it later, after load or on Close.
 			this.Build(b => b
 				.Loaded(OnLoaded)
+				.Services(sb => sb
+					.Resolve(out _navigationController))
 				.Properties(pb => pb
-					.Services(sb => sb
-						.Resolve(out _navigationController))
 					.AttachUserCommand("Close", Close)
 					.Attach(IsFinished)
 					.Attach(IsPaused)));
@@ -71,7 +71,7 @@ namespace Telmevan.Corporate.Presentation
 			OnVideoPlayerClosed?.Invoke(this, null);
 		}
 
-		Intent<bool, Unit> CloseInternal { get; } = _feeds.GetIntent(that => _feeds.IntentFromAsync(async (ct, isFinished) =>
+		Intent<bool, Unit> CloseInternal { get; } = _feeds.GetIntent(that => _feeds.IntentFromAsync<bool>(async (ct, isFinished) =>
 		{
 			if (isFinished)
 			{

@@ -42,16 +42,16 @@ namespace Telmevan.Corporate.Presentation
 			HaveBackButton = haveBackButton;
 			Build(
 				_ => _
-					.Services(_
+					.Services(sb => sb
 						.Resolve(out _navigationController)
 					)
-					.Properties(_
+					.Properties(pb => pb
 						.Attach("Title", () => title)
 						.Attach(ShowBackButton)
 						.Attach("HttpRequest", GetHttpRequest)
 						.Attach(CurrentUrl, () => string.Empty)
 					)
-					.ActiveCommands(_
+					.ActiveCommands(acb => acb
 						.Attach(Close)
 						.Attach<AsyncWebView>(cb => cb
 							.Name("GoBackOrClose")
@@ -76,7 +76,7 @@ namespace Telmevan.Corporate.Presentation
 
         private async Task ProcessLoadCompleted(CancellationToken ct, CompletionCommandArgs args)
         {
-			var dispatcher = await GetDispatcher(ct);
+			var dispatcher = await this.GetDispatcher(ct);
 
 			// Appends a marker query to every link whose target is _blank so pages opened outside
 			// can be told apart. The marker is added with '?' even when the link already has a
@@ -141,7 +141,7 @@ namespace Telmevan.Corporate.Presentation
 			}
 			else
 			{
-				var dispatcher = await GetDispatcher(ct);
+				var dispatcher = await this.GetDispatcher(ct);
 				await dispatcher.Run(() => asyncWebView.GoBackCommand.StartExecute(), ct);
 			}
 		}
