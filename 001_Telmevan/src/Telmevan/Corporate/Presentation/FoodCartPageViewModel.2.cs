@@ -259,7 +259,6 @@ namespace Telmevan.Corporate.Presentation
 					.Attach(SendCustomTip)
 					.Attach(CloseLocationModal)
 					.Attach(CloseNotThereYetModal)
-					.Attach(CheckInModal)
 				)
 				.Loaded(OnLoaded)
 			);

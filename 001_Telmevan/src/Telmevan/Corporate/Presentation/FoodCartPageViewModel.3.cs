@@ -382,6 +382,21 @@ namespace Telmevan.Corporate.Presentation
 				(_, newTipMethod) => Option.None<TipMethod>());
 		}
 
+		/// <summary>
+		/// Runs once the order page reports the order complete: the scene cards are refreshed, the
+		/// tip choice is cleared for the next cart, and the confirmation of the order, whose id is
+		/// the last segment of the address, is shown.
+		/// </summary>
+		private async Task ShowTicketPurchaseConfirmation(CancellationToken ct, string url, OrderShowInfo orderShowInfo)
+		{
+			_sceneCardService().RefreshSceneCards();
+
+			await ClearSelectedTipMethod(ct);
+
+			var confirmedOrderId = new Uri(url).Segments.Safe().LastOrDefault();
+			await _navigationController().NavigateToAsync(ct, () => new FoodConfirmationPageViewModel(Theatre, confirmedOrderId, orderShowInfo));
+		}
+
 		private async Task CloseModal(CancellationToken ct, string url)
 		{
 			await _navigationController().CloseModal(ct);
@@ -527,7 +542,7 @@ namespace Telmevan.Corporate.Presentation
 
 				// Interlocked.Exchange publishes the created feed atomically. Two racing first
 				// calls may each build a feed, and whichever is stored last is the one kept.
-				System.Threading.Interlocked.Exchange(ref __feedStore_OnLoaded_feed, this.FeedFromAsync(async (ct, isFistLoard) =>
+				System.Threading.Interlocked.Exchange(ref __feedStore_OnLoaded_feed, this.FeedFromAsync<bool, System.Reactive.Unit>(async (ct, isFistLoard) =>
 				{
 					await this.OnLoaded(ct, isFistLoard);
 					return System.Reactive.Unit.Default;
@@ -552,7 +567,7 @@ namespace Telmevan.Corporate.Presentation
 
 				// The intent is cached separately from the feed, so the same OnLoaded logic can be
 				// exposed both ways with independent instances.
-				System.Threading.Interlocked.Exchange(ref __feedStore_OnLoaded_intent, this.IntentFromAsync(async (ct, isFistLoard) =>
+				System.Threading.Interlocked.Exchange(ref __feedStore_OnLoaded_intent, this.IntentFromAsync<bool, System.Reactive.Unit>(async (ct, isFistLoard) =>
 				{
 					await this.OnLoaded(ct, isFistLoard);
 					return System.Reactive.Unit.Default;

@@ -29,6 +29,8 @@ using Fenmerix.Location;
 using Fenmerix.Navigation;
 using Fenmerix.Storage.Biometry;
 using Fenmerix.View.MessageDialog;
+using velneNex.Fenmerix.Presentation.Light;
+using velneNex.Fenmerix.Patterns.Feeds.Building;
 using Fenmerix.Navigation.Presentation;
 
 namespace Telmevan.Corporate.Presentation
@@ -56,19 +58,19 @@ namespace Telmevan.Corporate.Presentation
 			ShowUnprocessedItemsSignal = _feeds.GetFeed(that => 
 				that.UnprocessedItems.AsSignal());
 			TipAmount = _feeds.GetFeed(that =>
-					Feed.Create(that.Order.Select(that.GetTip), that.UpdateTip, that.SendCustomTip)
-					    .Merge().SelectWithOptions(tipeAmount => tipeAmount.SomeOrDefault(decimal.Zero)));
+					(that.Order.Select(that.GetTip), that.UpdateTip, that.SendCustomTip)
+					    .Merge().SelectWithOptions<decimal>(tipeAmount => tipeAmount.SomeOrDefault(decimal.Zero)));
 			IsAuthenticated = _feeds.GetFeed(that => that._authenticationService.Invoke().IsAuthenticated);
 			// The total recomputes whenever the order or the tip changes. For example, 20.00
 			// before tip with a 3.00 tip gives 23.00.
-			TotalAmount = _feeds.GetFeed(that => that.Order.Select(that.GetTotalBeforeTip).Combine(that.TipAmount).Select((totalBeforeTip, tip) => totalBeforeTip + tip));
+			TotalAmount = _feeds.GetFeed(that => (that.Order.Select(that.GetTotalBeforeTip), that.TipAmount).Combine().Select((totalBeforeTip, tip) => totalBeforeTip + tip));
 			OrderShowInfo = _feeds.GetFeed(that =>
 				that._foodOrderService.Invoke().CurrentOrderShowInfo.SelectWithOptions<OrderShowInfo>(orderShowInfo => orderShowInfo.SomeOrDefault()));
 			InnerOrder = _feeds.GetFeed(that => that._foodOrderService.Invoke().Order);
 			// Order emits only for a non-null order that has at least one item while show info is
 			// present. Tip, total and tip updates therefore all wait on both.
 			Order = _feeds.GetFeed(that => 
-				that.InnerOrder.Combine(that.OrderShowInfo)
+				(that.InnerOrder, that.OrderShowInfo).Combine()
 					.Where(orderAndOrderShowInfo => orderAndOrderShowInfo.Item1 != null && orderAndOrderShowInfo.Item1.Items.Any() && orderAndOrderShowInfo.Item2 != null)
 					.Select((order, orderShowInfo) => order));
 			RemoveItem = _feeds.GetIntent<FoodCartPageViewModel, OrderItem, Unit>(that =>
@@ -128,6 +130,7 @@ namespace Telmevan.Corporate.Presentation
 			                                             {
 				                                             that.IsNotThereYetModalOpen.Value.OnNext(false);
 			                                             }));
+#if false // other version: checks in through members that exist nowhere (IsCheckInPreRequisiteSatisfied, TheatreValidationResponse, ScanResult, IFoodOrderService.CheckIn, InitializeFoodOrderSignalR, TriggerAreYoureTheLastModal, ProgressLocationServicesDisabledModal, ProgressNotThereYetModal)
 			CheckInModal = _feeds.GetIntent<FoodCartPageViewModel, Unit>(that =>
 				_feeds.IntentFromAsync(async (ct) =>
 				{
@@ -162,6 +165,7 @@ namespace Telmevan.Corporate.Presentation
 						that.TriggerAreYoureTheLastModal.Value.OnNext((Unit.Default, true));
 					}
 				}));
+#endif
 			ShowItemDetailPage = _feeds.GetIntent<FoodCartPageViewModel, OrderItem, Unit>(that =>
 				_feeds.IntentFromAsync<OrderItem>((ct, orderItem) =>
 					that._navigationController.Invoke().NavigateToAsync(ct, () =>
@@ -169,8 +173,8 @@ namespace Telmevan.Corporate.Presentation
 							                                 itemId: orderItem.ItemId,
 							                                 itemName: orderItem.Name,
 							                                 cartQuantity: that.CartQuantity,
-							                                 item: orderItem,
-							                                 isItemSelected: true))));
+							                                 initialOrderItem: orderItem,
+							                                 isComingFromFoodCart: true))));
 
 			ShowPlaceOrderWebView = _feeds.GetIntent<FoodCartPageViewModel, Unit>(that =>
 				_feeds.IntentFromAsync<(OrderInfo, TimeWindow, OrderShowInfo, string, decimal)>(async (ct, t) =>

@@ -77,7 +77,7 @@ private Feed<(global::Telmevan.Corporate.Presentation.FoodCartPageViewModel that
 					ref __feedStore_PlaceOrder_feed,
 					((global::velneNex.Fenmerix.Patterns.Feeds.Building.IFeedStore)this).FeedFromAsync(async (global::System.Threading.CancellationToken ct, (global::Telmevan.Corporate.Presentation.FoodCartPageViewModel that, global::Telmevan.Corporate.Business.OrderInfo orderInfo, global::Telmevan.Corporate.Business.OrderShowInfo orderShowInfo, string foodPurchaseUrl, decimal tipAmount) inputs) =>
 					{
-						await this.PlaceOrder(ct, inputs.that, inputs.orderInfo, inputs.orderShowInfo, inputs.foodPurchaseUrl, inputs.tipAmount);
+						await PlaceOrder(ct, inputs.that, inputs.orderInfo, inputs.orderShowInfo, inputs.foodPurchaseUrl, inputs.tipAmount);
 						return global::System.Reactive.Unit.Default;
 					}, @"C:\agent\_work\3\s\Telmevan.Corporate.Android\obj\Release\110\g\FeedsGenerator\Presentation\FoodCartPageViewModel.g.cs", 346)
 				);
@@ -100,7 +100,7 @@ private Intent<(global::Telmevan.Corporate.Presentation.FoodCartPageViewModel th
 					ref __feedStore_PlaceOrder_intent,
 					((global::velneNex.Fenmerix.Patterns.Feeds.Building.IFeedStore)this).IntentFromAsync(async (global::System.Threading.CancellationToken ct, (global::Telmevan.Corporate.Presentation.FoodCartPageViewModel that, global::Telmevan.Corporate.Business.OrderInfo orderInfo, global::Telmevan.Corporate.Business.OrderShowInfo orderShowInfo, string foodPurchaseUrl, decimal tipAmount) inputs) =>
 					{
-						await this.PlaceOrder(ct, inputs.that, inputs.orderInfo, inputs.orderShowInfo, inputs.foodPurchaseUrl, inputs.tipAmount);
+						await PlaceOrder(ct, inputs.that, inputs.orderInfo, inputs.orderShowInfo, inputs.foodPurchaseUrl, inputs.tipAmount);
 						return global::System.Reactive.Unit.Default;
 					}, @"C:\agent\_work\3\s\Telmevan.Corporate.Android\obj\Release\110\g\FeedsGenerator\Presentation\FoodCartPageViewModel.g.cs", 375)
 				);
@@ -121,7 +121,7 @@ private Feed<global::System.Device.Location.GeoCoordinate, bool> ValidateProximi
 
 				global::System.Threading.Interlocked.Exchange(
 					ref __feedStore_ValidateProximityToTheatre_feed,
-					((global::velneNex.Fenmerix.Patterns.Feeds.Building.IFeedStore)this).FeedFromAsync(this.ValidateProximityToTheatre, @"C:\agent\_work\3\s\Telmevan.Corporate.Android\obj\Release\110\g\FeedsGenerator\Presentation\FoodCartPageViewModel.g.cs", 404)
+					((global::velneNex.Fenmerix.Patterns.Feeds.Building.IFeedStore)this).FeedFromAsync<global::System.Device.Location.GeoCoordinate, bool>(this.ValidateProximityToTheatre, @"C:\agent\_work\3\s\Telmevan.Corporate.Android\obj\Release\110\g\FeedsGenerator\Presentation\FoodCartPageViewModel.g.cs", 404)
 				);
 			}
 
@@ -140,7 +140,7 @@ private Intent<global::System.Device.Location.GeoCoordinate, bool> ValidateProxi
 
 				global::System.Threading.Interlocked.Exchange(
 					ref __feedStore_ValidateProximityToTheatre_intent,
-					((global::velneNex.Fenmerix.Patterns.Feeds.Building.IFeedStore)this).IntentFromAsync(this.ValidateProximityToTheatre, @"C:\agent\_work\3\s\Telmevan.Corporate.Android\obj\Release\110\g\FeedsGenerator\Presentation\FoodCartPageViewModel.g.cs", 429)
+					((global::velneNex.Fenmerix.Patterns.Feeds.Building.IFeedStore)this).IntentFromAsync<global::System.Device.Location.GeoCoordinate, bool>(this.ValidateProximityToTheatre, @"C:\agent\_work\3\s\Telmevan.Corporate.Android\obj\Release\110\g\FeedsGenerator\Presentation\FoodCartPageViewModel.g.cs", 429)
 				);
 			}
 

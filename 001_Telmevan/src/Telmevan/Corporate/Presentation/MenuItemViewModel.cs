@@ -54,7 +54,7 @@ namespace Telmevan.Corporate.Presentation
         public Menu Menu { get; }
 
         private Intent<Unit> ShowFoodMenuPage { get; } = _feeds.GetIntent<MenuItemViewModel, Unit>(that => that
-           .IntentFromAsync(async (ct, input) =>
+           .IntentFromAsync<(bool, Theatre), Unit>(async (ct, input) =>
                {
                    // Item2 comes from the captured values, so reordering the Capture calls below
                    // changes what the page receives.

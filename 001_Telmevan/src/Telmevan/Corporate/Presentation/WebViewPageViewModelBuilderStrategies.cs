@@ -52,7 +52,7 @@ namespace Telmevan.Corporate.Presentation
                 }
                 else
                 {
-                    typeof(WebViewPageViewModelBuilderStrategies).Log()
+                    LogManager.GetLogger(typeof(WebViewPageViewModelBuilderStrategies))
                         .ErrorIfEnabled(() =>
                             $"Could not build a valid uri from connect redirect format." +
                             $" RedirectUrl : {url}, Language : {language}" +
