@@ -102,7 +102,7 @@ namespace Telmevan.Corporate.Presentation
 				.Capture(that.Experiences, "PickExperience", "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Search\\SearchTheatresViewModel.cs", 108));
 
 		private velneNex.Fenmerix.Patterns.Feeds.Feed<global::System.Collections.Immutable.ImmutableList<global::Telmevan.Corporate.Business.TheatreExperience>> Experiences { get; } = _feeds.GetFeed(that => that._theatreService.Invoke()
-				.Experiences.Select(experiences => experiences.PrependEx(that._allExperiencesChoice.Value).ToImmutableList(), "Experiences", "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Search\\SearchTheatresViewModel.cs", 113));
+				.Experiences.Select(experiences => experiences.Prepend(that._allExperiencesChoice.Value).ToImmutableList(), "Experiences", "C:\\agent\\_work\\3\\s\\Telmevan.Corporate.Shared\\Presentation\\(Content)\\Search\\SearchTheatresViewModel.cs", 113));
 
 		private velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<global::Telmevan.Corporate.Business.Theatre> SearchResults { get; } = _feeds.GetCollectionFeed(that =>
 				that._theatreService.Invoke()
