@@ -64,7 +64,8 @@ namespace Uno.Serialization.Json
 	public static class JsonReaderExtension
 	{
 		/// <summary>
-		/// What <see cref="OpenCollection"/> found.
+		/// What <see cref="OpenCollection"/> found. The generated serializers name the values in
+		/// several ways; each name is the value that its callers' branch reads.
 		/// </summary>
 		public enum CollectionType
 		{
@@ -76,6 +77,41 @@ namespace Uno.Serialization.Json
 
 			/// <summary>An array; its items are walked with <see cref="MoveToNextCollectionItem"/>.</summary>
 			Collection,
+
+			// The names under which callers read a single value (they take overChar.Value).
+			Single = SingleItem,
+			Item = SingleItem,
+			SingleObject = SingleItem,
+			Object = SingleItem,
+			SingleValue = SingleItem,
+			SameLineWithElements = SingleItem,
+			OneItem = SingleItem,
+			Value = SingleItem,
+			New = SingleItem,
+			EmptyItem = SingleItem,
+			NonEmptyWithoutItem = SingleItem,
+			FixedSize = SingleItem,
+			OpenCollectionWithData = SingleItem,
+			JsonObject = SingleItem,
+			OpenArray = SingleItem,
+
+			// The names under which callers walk an array (with MoveToNextCollectionItem).
+			Array = Collection,
+			Multiple = Collection,
+			Multiline = Collection,
+			Multi = Collection,
+			List = Collection,
+			MultipleObjects = Collection,
+			Existing = Collection,
+			NewItem = Collection,
+			Items = Collection,
+			ValueCollection = Collection,
+			NonEmptyWithItem = Collection,
+			InlineCollection = Collection,
+			Variable = Collection,
+			OpenCollectionWithMoreData = Collection,
+			JsonArray = Collection,
+			OpenArrayItem = Collection,
 		}
 
 		public static char ReadNonWhiteSpaceChar(this JsonReader reader)

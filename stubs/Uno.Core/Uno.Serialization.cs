@@ -97,16 +97,37 @@ namespace Uno.Serialization.Json
 	}
 
 	/// <summary>
+	/// What the generated serializers of objects share whatever the type they serialize.
+	/// </summary>
+	public abstract class StaticJsonSerializerBase
+	{
+		/// <summary>
+		/// Reads and drops the value of a property the serializer does not know.
+		/// </summary>
+		protected void SkipItem(JsonReader reader, out char? overChar) => reader.SkipItem(out overChar);
+	}
+
+	/// <summary>
 	/// The base of the generated serializers of objects: it reads the braces and the property
 	/// names and creates the instance; the generated class reads each property's value
 	/// (<see cref="ReadProperty"/>) and writes the whole object (<see cref="SerializeCore"/>).
 	/// </summary>
-	public abstract class StaticJsonSerializerBase<T> : IStaticSerializer<T>
+	public abstract class StaticJsonSerializerBase<T> : StaticJsonSerializerBase, IStaticSerializer<T>
 	{
 		/// <summary>
-		/// The generated serializers pass false: the objects are written without references.
+		/// The options of the generators that wrote the serializers; each generator passes one of
+		/// them, always false: no references, no callbacks, no complex-type writing, no caching,
+		/// no null handling of its own, no byte-array error skipping, not the default serializer.
+		/// Objects are read and written the plain way whatever they are.
 		/// </summary>
-		protected StaticJsonSerializerBase(bool includeReferences)
+		protected StaticJsonSerializerBase(
+			bool includeReferences = false,
+			bool generateCallbacks = false,
+			bool enableSerializeWithComplexType = false,
+			bool isCacheable = false,
+			bool isNullable = false,
+			bool skipErrorsOnByteArray = false,
+			bool useAsDefaultSerializer = false)
 		{
 		}
 
