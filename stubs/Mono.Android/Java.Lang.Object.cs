@@ -184,8 +184,12 @@ namespace Java.Lang
 		{
 			Dispose(true);
 			global::Android.Runtime.JniPeers.Unregister(Handle, this);
+			IsPeerDisposed = true;
 			GC.SuppressFinalize(this);
 		}
+
+		// Set once Dispose ran: the peer no longer stands for a native instance.
+		internal bool IsPeerDisposed { get; private set; }
 
 		protected virtual void Dispose(bool disposing) { }
 

@@ -11,6 +11,24 @@ namespace Uno
 	{
 	}
 
+	/// <summary>Names the builder class of an immutable class.</summary>
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct, Inherited = false)]
+	public sealed class ImmutableBuilderAttribute : Attribute
+	{
+		public ImmutableBuilderAttribute(Type builderType)
+		{
+			BuilderType = builderType;
+		}
+
+		public Type BuilderType { get; }
+	}
+
+	/// <summary>Marks an immutable class whose builder and With methods were generated.</summary>
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct, Inherited = false)]
+	public sealed class GeneratedImmutableAttribute : Attribute
+	{
+	}
+
 	/// <summary>Names the code (for example a serializer) that may write the internal members of a class.</summary>
 	[AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
 	public sealed class InternalsWriteableFromAttribute : Attribute

@@ -410,6 +410,36 @@ namespace Uno.Extensions
 		public static bool SafeEquals(this object left, object right) => Equals(left, right);
 
 		/// <summary>
+		/// Runs <paramref name="apply"/> on the instance and gives the instance back.
+		/// </summary>
+		public static T Apply<T>(this T instance, Action<T> apply)
+		{
+			apply(instance);
+			return instance;
+		}
+
+		/// <summary>
+		/// Runs <paramref name="apply"/> on the instance with <paramref name="arg"/> and gives the instance back.
+		/// </summary>
+		public static T Apply<T, TArg>(this T instance, Action<T, TArg> apply, TArg arg)
+		{
+			apply(instance, arg);
+			return instance;
+		}
+
+		/// <summary>
+		/// Runs <paramref name="apply"/> on the instance when <paramref name="condition"/> holds; gives the instance back.
+		/// </summary>
+		public static T Apply<T>(this T instance, bool condition, Action<T> apply)
+		{
+			if (condition)
+			{
+				apply(instance);
+			}
+			return instance;
+		}
+
+		/// <summary>
 		/// Runs <paramref name="action"/> on the object when it is a <typeparamref name="T"/>.
 		/// </summary>
 		public static void Maybe<T>(this object instance, Action<T> action) where T : class

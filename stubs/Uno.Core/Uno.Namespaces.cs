@@ -8,11 +8,9 @@ namespace Uno.AsyncValue { internal static class NamespaceMarker { } }
 namespace Uno.ClassLifecycle { internal static class NamespaceMarker { } }
 namespace Uno.Client.Data { internal static class NamespaceMarker { } }
 namespace Uno.Collections.Immutable { internal static class NamespaceMarker { } }
-namespace Uno.Comparison { internal static class NamespaceMarker { } }
 namespace Uno.ComponentModel { internal static class NamespaceMarker { } }
 namespace Uno.Conditions { internal static class NamespaceMarker { } }
 namespace Uno.Contracts { internal static class NamespaceMarker { } }
-namespace Uno.Conversion { internal static class NamespaceMarker { } }
 namespace Uno.Converters { internal static class NamespaceMarker { } }
 namespace Uno.Core.Comparison { internal static class NamespaceMarker { } }
 namespace Uno.Data { internal static class NamespaceMarker { } }
@@ -28,9 +26,7 @@ namespace Uno.Immutables { internal static class NamespaceMarker { } }
 namespace Uno.IoC { internal static class NamespaceMarker { } }
 namespace Uno.Material { internal static class NamespaceMarker { } }
 namespace Uno.Mvvm.Converters { internal static class NamespaceMarker { } }
-namespace Uno.Presentation.Resources { internal static class NamespaceMarker { } }
 namespace Uno.Reactive { internal static class NamespaceMarker { } }
-namespace Uno.Reflection { internal static class NamespaceMarker { } }
 namespace Uno.Runtime.Bootstrap.Extensions { internal static class NamespaceMarker { } }
 namespace Uno.Serialization.Converters { internal static class NamespaceMarker { } }
 namespace Uno.Serialization.Internal { internal static class NamespaceMarker { } }
@@ -48,3 +44,4 @@ namespace Uno.Trees { internal static class NamespaceMarker { } }
 namespace Uno.UserRuntime { internal static class NamespaceMarker { } }
 namespace Uno.Utils { internal static class NamespaceMarker { } }
 namespace Uno.Xaml { internal static class NamespaceMarker { } }
+namespace System.Windows.Threading { internal static class NamespaceMarker { } }

@@ -166,6 +166,21 @@ namespace Uno.Serialization.Json
 	}
 
 	/// <summary>
+	/// Names the converter that reads the value of a property or field instead of the serializer
+	/// of its type (the generated serializers call it).
+	/// </summary>
+	[AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, Inherited = true)]
+	public sealed class CustomDeserializerAttribute : Attribute
+	{
+		public CustomDeserializerAttribute(Type deserializerType)
+		{
+			DeserializerType = deserializerType;
+		}
+
+		public Type DeserializerType { get; }
+	}
+
+	/// <summary>
 	/// Marks a date written and read in the Microsoft JSON form ("/Date(ticks)/").
 	/// </summary>
 	[AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, Inherited = true)]

@@ -8,7 +8,6 @@ namespace Uno.UI.Xaml.Media.Animation { internal static class NamespaceMarker { 
 namespace Uno.UI.Extensions { internal static class NamespaceMarker { } }
 namespace Uno.UI.Media { internal static class NamespaceMarker { } }
 namespace Uno.UI.Xaml.Controls { internal static class NamespaceMarker { } }
-namespace Uno.UI.Common { internal static class NamespaceMarker { } }
 namespace Uno.UI.Xaml.Input { internal static class NamespaceMarker { } }
 namespace Uno.UI.Xaml.Core { internal static class NamespaceMarker { } }
 namespace Uno.UI.Interop { internal static class NamespaceMarker { } }

@@ -300,6 +300,9 @@ namespace Windows.UI.Xaml.Automation.Peers
 	{
 		public FrameworkElementAutomationPeer(FrameworkElement owner) { Owner = owner; }
 
+		// The bindable metadata creates peers without an owner.
+		public FrameworkElementAutomationPeer() { }
+
 		public UIElement Owner { get; }
 
 		public static AutomationPeer FromElement(UIElement element) => null;

@@ -143,6 +143,8 @@ namespace Windows.UI.Xaml
 	{
 		public ExceptionRoutedEventArgs(object originalSource, string errorMessage) : base(originalSource) { ErrorMessage = errorMessage; }
 
+		public ExceptionRoutedEventArgs(string errorMessage) : this(null, errorMessage) { }
+
 		public string ErrorMessage { get; }
 	}
 
