@@ -14,6 +14,7 @@ using Fenmerix.Environment.ApplicationLauncher;
 using Fenmerix.Environment.Brightness;
 using Fenmerix.Environment.Permissions;
 using Fenmerix.Location.MapService;
+using Fenmerix.Media.MediaPlayer;
 using Fenmerix.Social.Review;
 using Xunit;
 
@@ -110,6 +111,27 @@ namespace Telmevan.Corporate.Tests
 
 			service.Reset();
 			Assert.Equal(-1f, activity.Window.Attributes.ScreenBrightness);
+		}
+
+		[Fact]
+		public void Media_element_reports_buffering_and_the_end_of_the_video_from_the_player_states()
+		{
+			Uno.UI.ContextHelper.Current = new RecordingActivity();
+			var element = new MediaElement();
+			var buffering = 0;
+			var ended = 0;
+			element.BufferingProgressChanged += (s, e) => buffering++;
+			element.MediaEnded += (s, e) => ended++;
+
+			element.OnStateChanged(true, 3);
+			Assert.Equal(MediaElementState.Buffering, element.CurrentState);
+
+			element.OnStateChanged(true, 4);
+			Assert.Equal(MediaElementState.Buffering, element.CurrentState);
+
+			element.OnStateChanged(true, 5);
+			Assert.Equal(MediaElementState.Stopped, element.CurrentState);
+			Assert.Equal((1, 1), (buffering, ended));
 		}
 
 		private class PromptingActivity : FragmentActivity
