@@ -10,6 +10,7 @@ using velneNex.Fenmerix.Presentation.Light;
 using Fenmerix.Navigation.Presentation;
 using Uno;
 using Uno.Extensions;
+using Uno.Logging;
 
 namespace Telmevan.Corporate.Presentation
 {
