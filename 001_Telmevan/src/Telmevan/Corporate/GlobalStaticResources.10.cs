@@ -45,7 +45,7 @@ namespace Telmevan.Corporate
 							// CreationComplete below. The initializer delegates are not run here;
 							// each one runs when its key is first looked up.
 							IsParsing = true,
-							[@"DefaultPeekingFlipViewStyle"] = new global::Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(PeekingFlipView_f261fb2971f9b49102e3107c7fe3d004_ResourceDictionary_1),
+							[@"DefaultPeekingFlipViewStyle"] = new global::Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(Get_93_1),
 							[typeof(global::Fenmerix.View.Controls.PeekingFlipView)] = new global::Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(PeekingFlipView_f261fb2971f9b49102e3107c7fe3d004_ResourceDictionary_2)
 						};
 						// Source is set before CreationComplete, so the dictionary already carries
@@ -92,7 +92,7 @@ namespace Telmevan.Corporate
 				}
 			}
 			
-			private object PathControl_dbdb3df4d9ff36297cd4d94183519f95_ResourceDictionary_1()
+			private object Get_92_1()
 			{
 				// This is the default icon style that the sized styles below build on. It sets
 				// Stretch Uniform and Height 24, with no width, so the width comes from layout.
@@ -115,7 +115,7 @@ namespace Telmevan.Corporate
 			/// </summary>
 			internal global::Uno.UI.Xaml.XamlParseContext __ParseContext_ {get;}
 			
-			private object PathControl_dbdb3df4d9ff36297cd4d94183519f95_ResourceDictionary_2()
+			private object Get_92_2()
 			{
 				global::Windows.UI.Xaml.Style retVal;
 				object resolved;
@@ -152,7 +152,7 @@ namespace Telmevan.Corporate
 				};
 			}
 			
-			private object PathControl_dbdb3df4d9ff36297cd4d94183519f95_ResourceDictionary_3()
+			private object Get_92_3()
 			{
 				global::Windows.UI.Xaml.Style retVal;
 				object resolved;
@@ -184,7 +184,7 @@ namespace Telmevan.Corporate
 				};
 			}
 			
-			private object PathControl_dbdb3df4d9ff36297cd4d94183519f95_ResourceDictionary_4()
+			private object Get_92_4()
 			{
 				global::Windows.UI.Xaml.Style retVal;
 				object resolved;
@@ -216,7 +216,7 @@ namespace Telmevan.Corporate
 				};
 			}
 			
-			private object PathControl_dbdb3df4d9ff36297cd4d94183519f95_ResourceDictionary_5()
+			private object Get_92_5()
 			{
 				global::Windows.UI.Xaml.Style retVal;
 				object resolved;
@@ -248,7 +248,7 @@ namespace Telmevan.Corporate
 				};
 			}
 			
-			private object PathControl_dbdb3df4d9ff36297cd4d94183519f95_ResourceDictionary_6()
+			private object Get_92_6()
 			{
 				global::Windows.UI.Xaml.Style retVal;
 				object resolved;
@@ -281,7 +281,7 @@ namespace Telmevan.Corporate
 				};
 			}
 			
-			private object PathControl_dbdb3df4d9ff36297cd4d94183519f95_ResourceDictionary_7()
+			private object Get_92_7()
 			{
 				global::Windows.UI.Xaml.Style retVal;
 				object resolved;
@@ -312,7 +312,7 @@ namespace Telmevan.Corporate
 				};
 			}
 			
-			private object PathControl_dbdb3df4d9ff36297cd4d94183519f95_ResourceDictionary_8()
+			private object Get_92_8()
 			{
 				global::Windows.UI.Xaml.Style retVal;
 				object resolved;
@@ -343,7 +343,7 @@ namespace Telmevan.Corporate
 				};
 			}
 			
-			private object PathControl_dbdb3df4d9ff36297cd4d94183519f95_ResourceDictionary_9()
+			private object Get_92_9()
 			{
 				global::Windows.UI.Xaml.Style retVal;
 				object resolved;
@@ -374,7 +374,7 @@ namespace Telmevan.Corporate
 				};
 			}
 			
-			private object PathControl_dbdb3df4d9ff36297cd4d94183519f95_ResourceDictionary_10()
+			private object Get_92_10()
 			{
 				global::Windows.UI.Xaml.Style retVal;
 				object resolved;
@@ -404,7 +404,7 @@ namespace Telmevan.Corporate
 				};
 			}
 			
-			private object PathControl_dbdb3df4d9ff36297cd4d94183519f95_ResourceDictionary_11()
+			private object Get_92_11()
 			{
 				global::Windows.UI.Xaml.Style retVal;
 				object resolved;
@@ -433,7 +433,7 @@ namespace Telmevan.Corporate
 				};
 			}
 			
-			private object PathControl_dbdb3df4d9ff36297cd4d94183519f95_ResourceDictionary_12()
+			private object Get_92_12()
 			{
 				global::Windows.UI.Xaml.Style retVal;
 				object resolved;
@@ -462,7 +462,7 @@ namespace Telmevan.Corporate
 				};
 			}
 			
-			private object PathControl_dbdb3df4d9ff36297cd4d94183519f95_ResourceDictionary_13()
+			private object Get_92_13()
 			{
 				global::Windows.UI.Xaml.Style retVal;
 				object resolved;
@@ -492,7 +492,7 @@ namespace Telmevan.Corporate
 				};
 			}
 			
-			private object PathControl_dbdb3df4d9ff36297cd4d94183519f95_ResourceDictionary_14()
+			private object Get_92_14()
 			{
 				global::Windows.UI.Xaml.Style retVal;
 				object resolved;
@@ -521,7 +521,7 @@ namespace Telmevan.Corporate
 				};
 			}
 			
-			private object PathControl_dbdb3df4d9ff36297cd4d94183519f95_ResourceDictionary_15()
+			private object Get_92_15()
 			{
 				global::Windows.UI.Xaml.Style retVal;
 				object resolved;

@@ -244,7 +244,7 @@ namespace Telmevan.Corporate
 						{
 							IsParsing = true,
 							["DefaultLongTextBlockStyle"] = new Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(Get_62_1),
-							[typeof(ApplicationFramework.Controls.LongTextBlock)] = new Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(Get_62_2)
+							[typeof(global::ApplicationFramework.Controls.LongTextBlock)] = new Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(Get_62_2)
 						};
 						// Source records the origin markup file of this dictionary. It is set
 						// once, on the first access only.
@@ -266,7 +266,7 @@ namespace Telmevan.Corporate
 			private object Get_62_1()
 			{
 				var style = new Windows.UI.Xaml.Style(
-					targetType: typeof(ApplicationFramework.Controls.LongTextBlock)
+					targetType: typeof(global::ApplicationFramework.Controls.LongTextBlock)
 				);
 				
 				style.Setters.Add(
@@ -285,7 +285,7 @@ namespace Telmevan.Corporate
 			private object Get_62_2()
 			{
 				var style = new Windows.UI.Xaml.Style(
-					targetType: typeof(ApplicationFramework.Controls.LongTextBlock)
+					targetType: typeof(global::ApplicationFramework.Controls.LongTextBlock)
 				);
 				
 				// The implicit LongTextBlock style carries no setters and gets its template only
@@ -302,7 +302,7 @@ namespace Telmevan.Corporate
 			/// </summary>
 			public void RegisterDefaultStyles_LongTextBlock_641a7b324be6bd827aff9fa062591183()
 			{
-				Windows.UI.Xaml.Style.RegisterDefaultStyleForType(typeof(ApplicationFramework.Controls.LongTextBlock), this, false);
+				Windows.UI.Xaml.Style.RegisterDefaultStyleForType(typeof(global::ApplicationFramework.Controls.LongTextBlock), this, false);
 			}
 			Windows.UI.Xaml.ResourceDictionary global::Uno.UI.IXamlResourceDictionaryProvider.GetResourceDictionary() => LongTextBlock_641a7b324be6bd827aff9fa062591183_ResourceDictionary;
 		}

@@ -60,7 +60,7 @@ namespace Telmevan.Corporate
 					new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.Control.FontWeightProperty, global::Windows.UI.Text.FontWeights.Bold), 
 					global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Windows.UI.Xaml.Controls.Control.ForegroundProperty, "Color01Brush", __ParseContext_, null), 
 					new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.Control.TemplateProperty, (global::Windows.UI.Xaml.SetterValueProviderHandler)(() => new global::Windows.UI.Xaml.Controls.ControlTemplate(
-						() => new global::Telmevan.Corporate.__Resources._ListViewItem_7378f4ed6c582285bb48b7fd414ec346_ListViewItemRDSC4().Build()
+						() => new global::Telmevan.Corporate.__Resources._ListViewItem_525c3b03ef93c8280ab0b4eff2ac13ef_ListViewItemRDSC4().Build()
 )))
 						}
 					};
@@ -90,7 +90,7 @@ namespace Telmevan.Corporate
 					new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.Control.BorderThicknessProperty, new global::Windows.UI.Xaml.Thickness((double)1L)), 
 					global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "TransparentColorBrush", __ParseContext_, null), 
 					new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.Control.TemplateProperty, (global::Windows.UI.Xaml.SetterValueProviderHandler)(() => new global::Windows.UI.Xaml.Controls.ControlTemplate(
-						() => new global::Telmevan.Corporate.__Resources._ListViewItem_7378f4ed6c582285bb48b7fd414ec346_ListViewItemRDSC5().Build()
+						() => new global::Telmevan.Corporate.__Resources._ListViewItem_525c3b03ef93c8280ab0b4eff2ac13ef_ListViewItemRDSC5().Build()
 )))
 						}
 					};

@@ -284,7 +284,7 @@ namespace Telmevan.Corporate {
                 _o_.Setters.Add(new Windows.UI.Xaml.Setter(Windows.UI.Xaml.Controls.Control.TemplateProperty, new Windows.UI.Xaml.SetterValueProviderHandler(() =>
                 {
                     return new global::Windows.UI.Xaml.Controls.ControlTemplate(() =>
-                        new global::Telmevan.Corporate.__Resources._ImageEx_7c9b7d6cad926d019bce69d3ed2bd1f3_ImageExRDSC0().Build());
+                        new global::Telmevan.Corporate.__Resources._ImageEx_3b580a14889de5fcf5aad0334ae9bc73_ImageExRDSC0().Build());
                 })));
                 return _o_;
             }
@@ -380,7 +380,7 @@ namespace Telmevan.Corporate {
                 _o_.Setters.Add(new Windows.UI.Xaml.Setter(Windows.UI.Xaml.Controls.Control.TemplateProperty, new Windows.UI.Xaml.SetterValueProviderHandler(() =>
                 {
                     return new global::Windows.UI.Xaml.Controls.ControlTemplate(() =>
-                        new global::Telmevan.Corporate.__Resources._IfDataContext_4da80ffa107ea235bdf1c72a792d5639_IfDataContextRDSC0().Build());
+                        new global::Telmevan.Corporate.__Resources._IfDataContext_91a1b8b512a0c97ea5f62af24e72354c_IfDataContextRDSC0().Build());
                 })));
                 return _o_;
             }

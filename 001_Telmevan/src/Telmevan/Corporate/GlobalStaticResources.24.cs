@@ -1,3 +1,4 @@
+using Telmevan.Corporate.__Resources;
 namespace Telmevan.Corporate
 {
 	public sealed partial class GlobalStaticResources
@@ -134,7 +135,7 @@ namespace Telmevan.Corporate
 					__ParseContext_, 
 					null));
 				__styleResult.Setters.Add((global::Windows.UI.Xaml.SetterBase)new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.Control.TemplateProperty, new global::Windows.UI.Xaml.SetterValueProviderHandler(
-					() => new global::Windows.UI.Xaml.Controls.ControlTemplate(() => new global::Telmevan.Corporate.__Resources._TelmevanMediaPlayerControl_21c3a8bbb943a96e689f8a900113b502_TelmevanMediaPlayerControlRDSC0().Build())))
+					() => new global::Windows.UI.Xaml.Controls.ControlTemplate(() => new global::Telmevan.Corporate.__Resources._TelmevanMediaPlayerControl_9c1bb9a8f426066aafad642e66de098a_TelmevanMediaPlayerControlRDSC0().Build())))
 				);
 				return __styleResult;
 			}

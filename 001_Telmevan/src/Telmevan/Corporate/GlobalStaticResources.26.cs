@@ -37,7 +37,7 @@ namespace Telmevan.Corporate
 				{
 					return new Windows.UI.Xaml.Controls.ControlTemplate(() =>
 					{
-						return new global::Telmevan.Corporate.__Resources._AVPStatePresenter_30c02c0c3240fb93b69eabca5eb06aa3_AVPStatePresenterRDSC0().Build();
+						return new global::Telmevan.Corporate.__Resources._AVPStatePresenter_85fa29227244603450b7d3b854678fed_AVPStatePresenterRDSC0().Build();
 					});
 				})));
 				return style;

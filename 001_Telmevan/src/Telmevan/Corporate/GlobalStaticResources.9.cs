@@ -60,7 +60,7 @@ global::Windows.UI.Xaml.Controls.ProgressBar.BackgroundProperty, "Color07Brush",
 							{
 								global::Telmevan.Corporate.GlobalStaticResources.Colors_42afdda20e65077b311e925f4862af6d_ResourceDictionary,
 							},
-							{ "TimeWindowProgressBarStyle", new Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(Get_97_1) },
+							["TimeWindowProgressBarStyle"] = new Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(Get_97_1),
 						};
 						this._ProgressBar_6820686a08419cf70edc02b58033a520_ResourceDictionary = localResources;
 						// The cache field is assigned before Source and CreationComplete run, so a
@@ -148,8 +148,8 @@ global::Windows.UI.Xaml.Controls.TextBox.SelectionHighlightColorProperty, "Color
 						var localResources = new global::Windows.UI.Xaml.ResourceDictionary
 						{
 							IsParsing = true,
-							{ "DefaultPrefixedTextBoxStyle", new Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(Get_95_1) },
-							{ typeof(global::Telmevan.Corporate.Views.Controls.PrefixedTextBox), new Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(Get_95_2) },
+							["DefaultPrefixedTextBoxStyle"] = new Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(Get_95_1),
+							[typeof(global::Telmevan.Corporate.Views.Controls.PrefixedTextBox)] = new Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(Get_95_2),
 						};
 						// Cached before Source and CreationComplete for the same reason as the
 						// progress bar dictionary: a re-entrant read returns this instance.
@@ -241,9 +241,9 @@ global::Telmevan.Corporate.Views.Controls.PopupPresenter.CloseButtonForegroundPr
 						var localResources = new global::Windows.UI.Xaml.ResourceDictionary
 						{
 							IsParsing = true,
-							{ "DefaultPopupPresenterStyle", new Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(Get_94_1) },
-							{ "ContentHeaderPopupPresenterStyle", new Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(Get_94_2) },
-							{ typeof(global::Telmevan.Corporate.Views.Controls.PopupPresenter), new Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(Get_94_3) },
+							["DefaultPopupPresenterStyle"] = new Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(Get_94_1),
+							["ContentHeaderPopupPresenterStyle"] = new Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(Get_94_2),
+							[typeof(global::Telmevan.Corporate.Views.Controls.PopupPresenter)] = new Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(Get_94_3),
 						};
 						// Cached before Source and CreationComplete so that a re-entrant read
 						// returns this instance rather than a second one.

@@ -1,3 +1,4 @@
+using Telmevan.Corporate.__Resources;
 using System;
 using Android.Graphics;
 using Android.Runtime;

@@ -318,7 +318,7 @@ namespace Telmevan.Corporate
 				{
 					return new global::Windows.UI.Xaml.Controls.ControlTemplate(() =>
 					{
-						return new global::Telmevan.Corporate.__Resources._TextBox_b878ea76af3eb490222c1659484eda42_TextBoxRDSC3().Build();
+						return new global::Telmevan.Corporate.__Resources._TextBox_f050496300d6aed86f272005c9ea11ab_TextBoxRDSC3().Build();
 					});
 				})));
 				return __style;

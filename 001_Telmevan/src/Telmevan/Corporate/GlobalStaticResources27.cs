@@ -1,5 +1,6 @@
 #pragma warning disable 108 // new keyword hiding
 #pragma warning disable 114 // new keyword hiding
+using Telmevan.Corporate.__Resources;
 namespace Telmevan.Corporate
 {
 	public sealed partial class GlobalStaticResources 
@@ -27,7 +28,7 @@ namespace Telmevan.Corporate
 			/// </summary>
 			private object Get_86_2()
 			{
-				return new global::Windows.UI.Xaml.DataTemplate(()=>new global::Telmevan.Corporate.__Resources._NextShowItemResources_57f6223dcabd7f1d6dd211fdba95dabf_NextShowItemResourcesRDSC0().Build());
+				return new global::Windows.UI.Xaml.DataTemplate(()=>new global::Telmevan.Corporate.__Resources._NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d_NextShowItemResourcesRDSC0().Build());
 			}
 
 			private object Get_86_3()
@@ -52,7 +53,7 @@ namespace Telmevan.Corporate
 
 			private object Get_86_7()
 			{
-				return new global::Windows.UI.Xaml.DataTemplate(()=>new global::Telmevan.Corporate.__Resources._NextShowItemResources_57f6223dcabd7f1d6dd211fdba95dabf_NextShowItemResourcesRDSC5().Build());
+				return new global::Windows.UI.Xaml.DataTemplate(()=>new global::Telmevan.Corporate.__Resources._NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d_NextShowItemResourcesRDSC5().Build());
 			}
 
 			private object Get_86_8()

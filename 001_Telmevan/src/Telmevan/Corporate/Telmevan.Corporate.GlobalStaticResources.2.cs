@@ -58,7 +58,7 @@ namespace Telmevan.Corporate
 				__style.Setters.Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.Control.VerticalContentAlignmentProperty, global::Windows.UI.Xaml.VerticalAlignment.Center));
 				__style.Setters.Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.ComboBox.MaxDropDownHeightProperty, 368d));
 				__style.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Windows.UI.Xaml.Controls.ItemsControl.ItemContainerStyleProperty, "LeftComboBoxItemStyle", __ParseContext_, __owner_: null));
-				__style.Setters.Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.Control.TemplateProperty, (global::Windows.UI.Xaml.SetterValueProviderHandler)(() => new global::Windows.UI.Xaml.Controls.ControlTemplate(() => new global::Telmevan.Corporate.__Resources._ComboBox_cdc51ed593624fa9cd3b8edf7cc0f646_ComboBoxRDSC2().Build()))));
+				__style.Setters.Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.Control.TemplateProperty, (global::Windows.UI.Xaml.SetterValueProviderHandler)(() => new global::Windows.UI.Xaml.Controls.ControlTemplate(() => new global::Telmevan.Corporate.__Resources._ComboBox_a73019ed723078e55eb6956dfbde4df6_ComboBoxRDSC2().Build()))));
 				return __style;}
 			private object Get_26_4() {
 				var __style = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.ComboBox));
@@ -91,7 +91,7 @@ namespace Telmevan.Corporate
 				__style.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Windows.UI.Xaml.Controls.Control.FontFamilyProperty, "ContentControlThemeFontFamily", __ParseContext_, __owner_: null), "ContentControlThemeFontFamily", __ParseContext_));
 				__style.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Windows.UI.Xaml.Controls.Control.FontSizeProperty, "ControlContentThemeFontSize", __ParseContext_, __owner_: default(double)), "ControlContentThemeFontSize", __ParseContext_));
 				__style.Setters.Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.ItemsControl.ItemsPanelProperty, (global::Windows.UI.Xaml.SetterValueProviderHandler)(() => new global::Windows.UI.Xaml.Controls.ItemsPanelTemplate(() => new global::Telmevan.Corporate.__Resources._ComboBox_cdc51ed593624fa9cd3b8edf7cc0f646_ComboBoxRDSC3().Build()))));
-				__style.Setters.Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.Control.TemplateProperty, (global::Windows.UI.Xaml.SetterValueProviderHandler)(() => new global::Windows.UI.Xaml.Controls.ControlTemplate(() => new global::Telmevan.Corporate.__Resources._ComboBox_cdc51ed593624fa9cd3b8edf7cc0f646_ComboBoxRDSC4().Build()))));
+				__style.Setters.Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.Control.TemplateProperty, (global::Windows.UI.Xaml.SetterValueProviderHandler)(() => new global::Windows.UI.Xaml.Controls.ControlTemplate(() => new global::Telmevan.Corporate.__Resources._ComboBox_a73019ed723078e55eb6956dfbde4df6_ComboBoxRDSC4().Build()))));
 				return __style;}
 			private object Get_26_6() {
 				var __style = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.ComboBox));
@@ -128,34 +128,34 @@ namespace Telmevan.Corporate
 				__ParseContext_ = GlobalStaticResources.__ParseContext_;
 			}
 			private object Get_25_2() {
-				return global::Colors_42afdda20e65077b311e925f4862af6dXamlApplyExtensions.Colors_42afdda20e65077b311e925f4862af6d_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush(),c0 =>{global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c0, global::Windows.UI.Xaml.Media.SolidColorBrush.ColorProperty, "Color01", isThemeResourceExtension: false, __ParseContext_);});
+				return global::Telmevan.Corporate.Colors_42afdda20e65077b311e925f4862af6dXamlApplyExtensions.Colors_42afdda20e65077b311e925f4862af6d_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush(),c0 =>{global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c0, global::Windows.UI.Xaml.Media.SolidColorBrush.ColorProperty, "Color01", isThemeResourceExtension: false, __ParseContext_);});
 			}
 			private object Get_25_3() {
-				return global::Colors_42afdda20e65077b311e925f4862af6dXamlApplyExtensions.Colors_42afdda20e65077b311e925f4862af6d_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush(),c1 =>{global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c1, global::Windows.UI.Xaml.Media.SolidColorBrush.ColorProperty, "Color02", isThemeResourceExtension: false, __ParseContext_);});
+				return global::Telmevan.Corporate.Colors_42afdda20e65077b311e925f4862af6dXamlApplyExtensions.Colors_42afdda20e65077b311e925f4862af6d_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush(),c1 =>{global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c1, global::Windows.UI.Xaml.Media.SolidColorBrush.ColorProperty, "Color02", isThemeResourceExtension: false, __ParseContext_);});
 			}
 			private object Get_25_4() {
-				return global::Colors_42afdda20e65077b311e925f4862af6dXamlApplyExtensions.Colors_42afdda20e65077b311e925f4862af6d_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush(),c2 =>{global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c2, global::Windows.UI.Xaml.Media.SolidColorBrush.ColorProperty, "Color03", isThemeResourceExtension: false, __ParseContext_);});
+				return global::Telmevan.Corporate.Colors_42afdda20e65077b311e925f4862af6dXamlApplyExtensions.Colors_42afdda20e65077b311e925f4862af6d_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush(),c2 =>{global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c2, global::Windows.UI.Xaml.Media.SolidColorBrush.ColorProperty, "Color03", isThemeResourceExtension: false, __ParseContext_);});
 			}
 			private object Get_25_5() {
-				return global::Colors_42afdda20e65077b311e925f4862af6dXamlApplyExtensions.Colors_42afdda20e65077b311e925f4862af6d_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush(),c3 =>{global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c3, global::Windows.UI.Xaml.Media.SolidColorBrush.ColorProperty, "Color04", isThemeResourceExtension: false, __ParseContext_);});
+				return global::Telmevan.Corporate.Colors_42afdda20e65077b311e925f4862af6dXamlApplyExtensions.Colors_42afdda20e65077b311e925f4862af6d_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush(),c3 =>{global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c3, global::Windows.UI.Xaml.Media.SolidColorBrush.ColorProperty, "Color04", isThemeResourceExtension: false, __ParseContext_);});
 			}
 			private object Get_25_6() {
-				return global::Colors_42afdda20e65077b311e925f4862af6dXamlApplyExtensions.Colors_42afdda20e65077b311e925f4862af6d_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush(),c4 =>{global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c4, global::Windows.UI.Xaml.Media.SolidColorBrush.ColorProperty, "Color05", isThemeResourceExtension: false, __ParseContext_);});
+				return global::Telmevan.Corporate.Colors_42afdda20e65077b311e925f4862af6dXamlApplyExtensions.Colors_42afdda20e65077b311e925f4862af6d_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush(),c4 =>{global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c4, global::Windows.UI.Xaml.Media.SolidColorBrush.ColorProperty, "Color05", isThemeResourceExtension: false, __ParseContext_);});
 			}
 			private object Get_25_7() {
-				return global::Colors_42afdda20e65077b311e925f4862af6dXamlApplyExtensions.Colors_42afdda20e65077b311e925f4862af6d_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush(),c5 =>{global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c5, global::Windows.UI.Xaml.Media.SolidColorBrush.ColorProperty, "Color06", isThemeResourceExtension: false, __ParseContext_);});
+				return global::Telmevan.Corporate.Colors_42afdda20e65077b311e925f4862af6dXamlApplyExtensions.Colors_42afdda20e65077b311e925f4862af6d_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush(),c5 =>{global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c5, global::Windows.UI.Xaml.Media.SolidColorBrush.ColorProperty, "Color06", isThemeResourceExtension: false, __ParseContext_);});
 			}
 			private object Get_25_8() {
-				return global::Colors_42afdda20e65077b311e925f4862af6dXamlApplyExtensions.Colors_42afdda20e65077b311e925f4862af6d_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush(),c6 =>{global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c6, global::Windows.UI.Xaml.Media.SolidColorBrush.ColorProperty, "Color07", isThemeResourceExtension: false, __ParseContext_);});
+				return global::Telmevan.Corporate.Colors_42afdda20e65077b311e925f4862af6dXamlApplyExtensions.Colors_42afdda20e65077b311e925f4862af6d_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush(),c6 =>{global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c6, global::Windows.UI.Xaml.Media.SolidColorBrush.ColorProperty, "Color07", isThemeResourceExtension: false, __ParseContext_);});
 			}
 			private object Get_25_9() {
-				return global::Colors_42afdda20e65077b311e925f4862af6dXamlApplyExtensions.Colors_42afdda20e65077b311e925f4862af6d_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush(),c7 =>{global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c7, global::Windows.UI.Xaml.Media.SolidColorBrush.ColorProperty, "Color08", isThemeResourceExtension: false, __ParseContext_);});
+				return global::Telmevan.Corporate.Colors_42afdda20e65077b311e925f4862af6dXamlApplyExtensions.Colors_42afdda20e65077b311e925f4862af6d_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush(),c7 =>{global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c7, global::Windows.UI.Xaml.Media.SolidColorBrush.ColorProperty, "Color08", isThemeResourceExtension: false, __ParseContext_);});
 			}
 			private object Get_25_10() {
-				return global::Colors_42afdda20e65077b311e925f4862af6dXamlApplyExtensions.Colors_42afdda20e65077b311e925f4862af6d_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush(),c8 =>{global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c8, global::Windows.UI.Xaml.Media.SolidColorBrush.ColorProperty, "Color09", isThemeResourceExtension: false, __ParseContext_);});
+				return global::Telmevan.Corporate.Colors_42afdda20e65077b311e925f4862af6dXamlApplyExtensions.Colors_42afdda20e65077b311e925f4862af6d_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush(),c8 =>{global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c8, global::Windows.UI.Xaml.Media.SolidColorBrush.ColorProperty, "Color09", isThemeResourceExtension: false, __ParseContext_);});
 			}
 			private object Get_25_11() {
-				return global::Colors_42afdda20e65077b311e925f4862af6dXamlApplyExtensions.Colors_42afdda20e65077b311e925f4862af6d_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush(),c9 =>{global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c9, global::Windows.UI.Xaml.Media.SolidColorBrush.ColorProperty, "Color10", isThemeResourceExtension: false, __ParseContext_);});
+				return global::Telmevan.Corporate.Colors_42afdda20e65077b311e925f4862af6dXamlApplyExtensions.Colors_42afdda20e65077b311e925f4862af6d_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush(),c9 =>{global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c9, global::Windows.UI.Xaml.Media.SolidColorBrush.ColorProperty, "Color10", isThemeResourceExtension: false, __ParseContext_);});
 			}
 		}
 	}

@@ -1,3 +1,4 @@
+using Telmevan.Corporate.__Resources;
 using System;
 using Uno.UI.Helpers.Xaml;
 using Uno.UI.DataBinding;

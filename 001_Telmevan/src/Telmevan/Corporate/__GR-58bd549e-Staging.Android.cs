@@ -63,7 +63,7 @@ partial class GlobalStaticResources
 				{
 				// Each call to the template factory builds a fresh visual tree, so buttons using
 				// this style never share template children.
-				return new Windows.UI.Xaml.Controls.ControlTemplate(() =>new global::Telmevan.Corporate.__Resources.@_ActiveButton_f67451a6a49056921a37330588cf3090_ActiveButtonRDSC25().Build());
+				return new Windows.UI.Xaml.Controls.ControlTemplate(() =>new global::Telmevan.Corporate.__Resources.@_ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0_ActiveButtonRDSC24().Build());
 				}}
 
 				)));
@@ -201,7 +201,7 @@ partial class GlobalStaticResources
 				{
 
 				{
-				return new Windows.UI.Xaml.Controls.ControlTemplate(() =>new global::Telmevan.Corporate.__Resources.@_ActiveButton_f67451a6a49056921a37330588cf3090_ActiveButtonRDSC28().Build());
+				return new Windows.UI.Xaml.Controls.ControlTemplate(() =>new global::Telmevan.Corporate.__Resources.@_ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0_ActiveButtonRDSC27().Build());
 				}}
 
 				)));

@@ -35,7 +35,7 @@ c8.Margin = new global::Windows.UI.Xaml.Thickness(40d, 0d);
 // The message is collapsed when StateMessage is empty, so no 40-pixel side margins or blank line
 // take up space. FallbackValue "Collapsed" keeps it hidden when the binding cannot produce a
 // value, for example before the templated parent is set.
-c8.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.VisibilityProperty, new Windows.UI.Xaml.Data.Binding { Path = "StateMessage", RelativeSource = new Windows.UI.Xaml.Data.RelativeSource(Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Converter = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EmptyStringToCollapsed", out object converter, global::GlobalStaticResources.ResourceDictionarySingleton__17.Instance.__ParseContext_) ? converter as global::Windows.UI.Xaml.Data.IValueConverter : null, FallbackValue="Collapsed" });
+c8.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.VisibilityProperty, new Windows.UI.Xaml.Data.Binding { Path = "StateMessage", RelativeSource = new Windows.UI.Xaml.Data.RelativeSource(Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Converter = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EmptyStringToCollapsed", out object converter, global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__17.Instance.__ParseContext_) ? converter as global::Windows.UI.Xaml.Data.IValueConverter : null, FallbackValue="Collapsed" });
 c8.CreationComplete();
 }));
 ((global::Windows.UI.Xaml.Controls.Panel)__that).Children.Add(AVPStatePresenter_30c02c0c3240fb93b69eabca5eb06aa3XamlApplyExtensions.AVPStatePresenter_30c02c0c3240fb93b69eabca5eb06aa3_XamlApply(child_ActionButton=new global::Fenmerix.View.Controls.ActiveButton(), (c9) =>
@@ -46,11 +46,11 @@ c8.CreationComplete();
 ((global::Uno.UI.Controls.BindableView)c9).SetBinding(global::Windows.UI.Xaml.Controls.Primitives.ButtonBase.CommandParameterProperty, new Windows.UI.Xaml.Data.Binding { Path = "ButtonCommandParameter", RelativeSource = new Windows.UI.Xaml.Data.RelativeSource(Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) } );
 // The style is applied after the bindings but is a fixed resource, so it does not override the
 // bound Content, command or parameter.
-global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c9, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "EmptyAndErrorStatesButtonStyle", isThemeResourceExtension: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__17.Instance.__ParseContext_);
+global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c9, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "EmptyAndErrorStatesButtonStyle", isThemeResourceExtension: false, context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__17.Instance.__ParseContext_);
 // The action button shows only when ButtonContent has text; with the fallback it stays collapsed
 // until a value arrives. The button's content and its visibility both bind to ButtonContent, so
 // the two stay in step.
-c9.SetBinding(global::Windows.UI.Xaml.Controls.ContentControl.VisibilityProperty, new Windows.UI.Xaml.Data.Binding { Path = "ButtonContent", RelativeSource = new Windows.UI.Xaml.Data.RelativeSource(Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Converter = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EmptyStringToCollapsed", out object converter, global::GlobalStaticResources.ResourceDictionarySingleton__17.Instance.__ParseContext_) ? converter as global::Windows.UI.Xaml.Data.IValueConverter : null, FallbackValue="Collapsed" });
+c9.SetBinding(global::Windows.UI.Xaml.Controls.ContentControl.VisibilityProperty, new Windows.UI.Xaml.Data.Binding { Path = "ButtonContent", RelativeSource = new Windows.UI.Xaml.Data.RelativeSource(Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Converter = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EmptyStringToCollapsed", out object converter, global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__17.Instance.__ParseContext_) ? converter as global::Windows.UI.Xaml.Data.IValueConverter : null, FallbackValue="Collapsed" });
 c9.CreationComplete();
 }));
 // The stack aligns by the parent's content alignment, while the outer Border takes the parent's
@@ -105,7 +105,7 @@ c14.Children.Add(AVPStatePresenter_30c02c0c3240fb93b69eabca5eb06aa3XamlApplyExte
 {
 c12.IsParsing = true;
 // The circle colour is a fixed resource, not bound, so the parent cannot change it per state.
-global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c12, global::Windows.UI.Xaml.Shapes.Shape.FillProperty, "Color05Brush", isThemeResourceExtension: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__17.Instance.__ParseContext_);
+global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c12, global::Windows.UI.Xaml.Shapes.Shape.FillProperty, "Color05Brush", isThemeResourceExtension: false, context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__17.Instance.__ParseContext_);
 c12.CreationComplete();
 }));
 c14.Children.Add(AVPStatePresenter_30c02c0c3240fb93b69eabca5eb06aa3XamlApplyExtensions.AVPStatePresenter_30c02c0c3240fb93b69eabca5eb06aa3_XamlApply(child_IconPathControl=new global::Fenmerix.View.Controls.PathControl(), (c13) =>
@@ -142,7 +142,7 @@ c16.Margin = new global::Windows.UI.Xaml.Thickness(22d, 0d);
 ((global::Uno.UI.Controls.BindableView)c16).SetBinding(global::Windows.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, new Windows.UI.Xaml.Data.Binding { Path = "HorizontalContentAlignment", RelativeSource = new Windows.UI.Xaml.Data.RelativeSource(Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) } );
 // As in the compact template, the message collapses when StateMessage is empty or when the binding
 // gives no value.
-c16.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.VisibilityProperty, new Windows.UI.Xaml.Data.Binding { Path = "StateMessage", RelativeSource = new Windows.UI.Xaml.Data.RelativeSource(Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Converter = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EmptyStringToCollapsed", out object converter, global::GlobalStaticResources.ResourceDictionarySingleton__17.Instance.__ParseContext_) ? converter as global::Windows.UI.Xaml.Data.IValueConverter : null, FallbackValue="Collapsed" });
+c16.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.VisibilityProperty, new Windows.UI.Xaml.Data.Binding { Path = "StateMessage", RelativeSource = new Windows.UI.Xaml.Data.RelativeSource(Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Converter = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EmptyStringToCollapsed", out object converter, global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__17.Instance.__ParseContext_) ? converter as global::Windows.UI.Xaml.Data.IValueConverter : null, FallbackValue="Collapsed" });
 c16.CreationComplete();
 }));
 ((global::Windows.UI.Xaml.Controls.Panel)__that).Children.Add(AVPStatePresenter_30c02c0c3240fb93b69eabca5eb06aa3XamlApplyExtensions.AVPStatePresenter_30c02c0c3240fb93b69eabca5eb06aa3_XamlApply(child_RetryButton=new global::Windows.UI.Xaml.Controls.Button(), (c17) =>
@@ -150,10 +150,10 @@ c16.CreationComplete();
 ((global::Windows.UI.Xaml.FrameworkElement)c17).IsParsing = true;
 ((global::Uno.UI.Controls.BindableView)c17).SetBinding(global::Windows.UI.Xaml.Controls.ContentControl.ContentProperty, new Windows.UI.Xaml.Data.Binding { Path = "ButtonContent", RelativeSource = new Windows.UI.Xaml.Data.RelativeSource(Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) } );
 ((global::Uno.UI.Controls.BindableView)c17).SetBinding(global::Windows.UI.Xaml.Controls.Primitives.ButtonBase.CommandProperty, new Windows.UI.Xaml.Data.Binding { Path = "ButtonCommand", RelativeSource = new Windows.UI.Xaml.Data.RelativeSource(Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) } );
-global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c17, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "EmptyAndErrorStatesButtonStyle", isThemeResourceExtension: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__17.Instance.__ParseContext_);
+global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c17, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "EmptyAndErrorStatesButtonStyle", isThemeResourceExtension: false, context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__17.Instance.__ParseContext_);
 // The retry button is hidden unless ButtonContent has text, so a state without a retry label shows
 // no button even if ButtonCommand is set.
-c17.SetBinding(global::Windows.UI.Xaml.Controls.ContentControl.VisibilityProperty, new Windows.UI.Xaml.Data.Binding { Path = "ButtonContent", RelativeSource = new Windows.UI.Xaml.Data.RelativeSource(Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Converter = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EmptyStringToCollapsed", out object converter, global::GlobalStaticResources.ResourceDictionarySingleton__17.Instance.__ParseContext_) ? converter as global::Windows.UI.Xaml.Data.IValueConverter : null, FallbackValue="Collapsed" });
+c17.SetBinding(global::Windows.UI.Xaml.Controls.ContentControl.VisibilityProperty, new Windows.UI.Xaml.Data.Binding { Path = "ButtonContent", RelativeSource = new Windows.UI.Xaml.Data.RelativeSource(Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Converter = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EmptyStringToCollapsed", out object converter, global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__17.Instance.__ParseContext_) ? converter as global::Windows.UI.Xaml.Data.IValueConverter : null, FallbackValue="Collapsed" });
 c17.CreationComplete();
 }));
 __that.SetBinding(global::Windows.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, new Windows.UI.Xaml.Data.Binding { Path = "HorizontalContentAlignment", RelativeSource = new Windows.UI.Xaml.Data.RelativeSource(Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) } );

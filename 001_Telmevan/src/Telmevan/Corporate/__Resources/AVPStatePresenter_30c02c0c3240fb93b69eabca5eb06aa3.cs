@@ -42,7 +42,7 @@ global::Telmevan.Corporate.__Resources.AVPStatePresenter_30c02c0c3240fb93b69eabc
                                             // key, not a value bound to the parent. Every instance
                                             // therefore shows the same color, whatever the hosting
                                             // control sets.
-                                            global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__that_c32, global::Windows.UI.Xaml.Shapes.Shape.FillProperty, "Color06Brush", isThemeResourceExtension: false, context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__17.Instance.__ParseContext_);
+                                            global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__that_c32, global::Windows.UI.Xaml.Shapes.Shape.FillProperty, "Color06Brush", isThemeResourceExtension: false, context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__17.Instance.__ParseContext_);
                                             __that_c32.CreationComplete();
                                         }),
 global::Telmevan.Corporate.__Resources.AVPStatePresenter_30c02c0c3240fb93b69eabca5eb06aa3XamlApplyExtensions.AVPStatePresenter_30c02c0c3240fb93b69eabca5eb06aa3_XamlApply(new global::Fenmerix.View.Controls.PathControl()
@@ -198,7 +198,7 @@ __that_c37.SetBinding(
                                     // the Content and Command bindings. A style setter for Content
                                     // or Command would therefore not override those bindings,
                                     // because local bindings take precedence over style values.
-                                    global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__that_c37, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "ShowtimesEmptyAndErrorStatesButtonStyle", isThemeResourceExtension: false, context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__17.Instance.__ParseContext_);
+                                    global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__that_c37, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "ShowtimesEmptyAndErrorStatesButtonStyle", isThemeResourceExtension: false, context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__17.Instance.__ParseContext_);
                                     
 // Hides the button whenever ButtonContent is empty, so a state without an action shows no empty
 // button. This binding reads the same path as the Content binding above and only drives
@@ -208,7 +208,7 @@ __that_c37.SetBinding(
 // produce a value, so a failed path leaves it out of view rather than showing it blank.
 __that_c37.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding() { 
 Path = (global::Windows.UI.Xaml.PropertyPath)"ButtonContent", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
-, Converter = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EmptyStringToCollapsed", out var __converter, context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__17.Instance.__ParseContext_) ? __converter as global::Windows.UI.Xaml.Data.IValueConverter : null
+, Converter = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EmptyStringToCollapsed", out var __converter, context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__17.Instance.__ParseContext_) ? __converter as global::Windows.UI.Xaml.Data.IValueConverter : null
 , FallbackValue = "Collapsed"
 });;
                                     __that_c37.CreationComplete();
@@ -377,7 +377,7 @@ __that_c42.SetBinding(
                                     // Command bindings. Local bindings take precedence over style
                                     // setters, so the style cannot replace the bound text or
                                     // command.
-                                    global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__that_c42, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "ShowtimesEmptyAndErrorStatesButtonStyle", isThemeResourceExtension: false, context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__17.Instance.__ParseContext_);
+                                    global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__that_c42, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "ShowtimesEmptyAndErrorStatesButtonStyle", isThemeResourceExtension: false, context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__17.Instance.__ParseContext_);
                                     
 // Hides the button whenever ButtonContent is empty, so a state without an action shows no empty
 // button. The converter is looked up by key at build time, and if "EmptyStringToCollapsed" does
@@ -386,7 +386,7 @@ __that_c42.SetBinding(
 // layout.
 __that_c42.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding() { 
 Path = (global::Windows.UI.Xaml.PropertyPath)"ButtonContent", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
-, Converter = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EmptyStringToCollapsed", out var __converter, context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__17.Instance.__ParseContext_) ? __converter as global::Windows.UI.Xaml.Data.IValueConverter : null
+, Converter = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EmptyStringToCollapsed", out var __converter, context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__17.Instance.__ParseContext_) ? __converter as global::Windows.UI.Xaml.Data.IValueConverter : null
 , FallbackValue = "Collapsed"
 });;
                                     __that_c42.CreationComplete();

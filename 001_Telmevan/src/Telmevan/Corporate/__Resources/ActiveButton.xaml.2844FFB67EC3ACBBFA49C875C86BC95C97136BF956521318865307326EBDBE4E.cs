@@ -22,7 +22,7 @@ namespace Telmevan.Corporate.__Resources {
                             // registered and bound before RootBorder is.
                             IsParsing = true,
                             Name = "ContentPresenter",
-                        }, ((global::Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.XamlApplyHandler0)((global::Windows.UI.Xaml.Controls.ContentPresenter c198) => {
+                        }, ((global::Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.XamlApplyHandler0)((global::Windows.UI.Xaml.Controls.ContentPresenter c198) => {
                             // Registering the name in the shared scope lets lookups by
                             // "ContentPresenter" find this element once the scope is attached to
                             // the root.
@@ -46,7 +46,7 @@ namespace Telmevan.Corporate.__Resources {
                             // construction has finished.
                             c198.CreationComplete();
                         }))))),
-                    }, ((global::Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.XamlApplyHandler1)((global::Windows.UI.Xaml.Controls.Border c199) => {
+                    }, ((global::Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.XamlApplyHandler1)((global::Windows.UI.Xaml.Controls.Border c199) => {
                         // The name is registered before the bindings and state groups are set up,
                         // so the Border is in the scope before any Setter needs to reach it
                         // through its subject.
@@ -73,7 +73,7 @@ namespace Telmevan.Corporate.__Resources {
                                                         // falls back to the brush bound from the templated
                                                         // parent.
                                                         Name = "Normal",
-                                                    }, ((global::Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.XamlApplyHandler2)((global::Windows.UI.Xaml.VisualState c200) => {
+                                                    }, ((global::Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.XamlApplyHandler2)((global::Windows.UI.Xaml.VisualState c200) => {
                                                         nameScope.RegisterName("Normal", c200);
                                                         this.Normal = c200;
                                                     }))),
@@ -82,7 +82,7 @@ namespace Telmevan.Corporate.__Resources {
                                                         // same as Normal. It must keep this exact name so
                                                         // that a transition to it still resolves to a state.
                                                         Name = "PointerOver",
-                                                    }, ((global::Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.XamlApplyHandler2)((global::Windows.UI.Xaml.VisualState c201) => {
+                                                    }, ((global::Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.XamlApplyHandler2)((global::Windows.UI.Xaml.VisualState c201) => {
                                                         nameScope.RegisterName("PointerOver", c201);
                                                         this.PointerOver = c201;
                                                     }))),
@@ -90,13 +90,13 @@ namespace Telmevan.Corporate.__Resources {
                                                         Name = "Pressed",
                                                         Setters = {
                                                             new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_RootBorderSubject, "Background"), (
-                                                                    Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("Color03Brush", out var __resource_RootBorder_Background_1, global::GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_) ? 
+                                                                    Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("Color03Brush", out var __resource_RootBorder_Background_1, global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_) ? 
                                                                     __resource_RootBorder_Background_1 ?? 
                                                                     null : 
                                                                     null
                                                                 )),
                                                         },
-                                                    }, ((global::Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.XamlApplyHandler2)((global::Windows.UI.Xaml.VisualState c202) => {
+                                                    }, ((global::Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.XamlApplyHandler2)((global::Windows.UI.Xaml.VisualState c202) => {
                                                         nameScope.RegisterName("Pressed", c202);
                                                         this.Pressed = c202;
                                                     }))),
@@ -104,18 +104,18 @@ namespace Telmevan.Corporate.__Resources {
                                                         Name = "Disabled",
                                                         Setters = {
                                                             new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_RootBorderSubject, "Background"), (
-                                                                    Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("Color08Brush", out var __resource_RootBorder_Background_2, global::GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_) ? 
+                                                                    Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("Color08Brush", out var __resource_RootBorder_Background_2, global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_) ? 
                                                                     __resource_RootBorder_Background_2 ?? 
                                                                     null : 
                                                                     null
                                                                 )),
                                                         },
-                                                    }, ((global::Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.XamlApplyHandler2)((global::Windows.UI.Xaml.VisualState c203) => {
+                                                    }, ((global::Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.XamlApplyHandler2)((global::Windows.UI.Xaml.VisualState c203) => {
                                                         nameScope.RegisterName("Disabled", c203);
                                                         this.Disabled = c203;
                                                     }))),
                                         },
-                                    }, ((global::Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.XamlApplyHandler3)((global::Windows.UI.Xaml.VisualStateGroup c204) => {
+                                    }, ((global::Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.XamlApplyHandler3)((global::Windows.UI.Xaml.VisualStateGroup c204) => {
                                         nameScope.RegisterName("CommonStates", c204);
                                         // The group is kept as a field and in the scope, so code
                                         // in this class or lookups by name can reach the groups
@@ -131,18 +131,18 @@ namespace Telmevan.Corporate.__Resources {
                                                         // either one breaks the code that switches to it,
                                                         // and nothing here would report it.
                                                         Name = "Idle",
-                                                    }, ((global::Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.XamlApplyHandler2)((global::Windows.UI.Xaml.VisualState c205) => {
+                                                    }, ((global::Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.XamlApplyHandler2)((global::Windows.UI.Xaml.VisualState c205) => {
                                                         nameScope.RegisterName("Idle", c205);
                                                         this.Idle = c205;
                                                     }))),
                                             ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(new global::Windows.UI.Xaml.VisualState() {
                                                         Name = "Executing",
-                                                    }, ((global::Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.XamlApplyHandler2)((global::Windows.UI.Xaml.VisualState c206) => {
+                                                    }, ((global::Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.XamlApplyHandler2)((global::Windows.UI.Xaml.VisualState c206) => {
                                                         nameScope.RegisterName("Executing", c206);
                                                         this.Executing = c206;
                                                     }))),
                                         },
-                                    }, ((global::Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.XamlApplyHandler3)((global::Windows.UI.Xaml.VisualStateGroup c207) => {
+                                    }, ((global::Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.XamlApplyHandler3)((global::Windows.UI.Xaml.VisualStateGroup c207) => {
                                         nameScope.RegisterName("ActivityStates", c207);
                                         this.ActivityStates = c207;
                                     }))),
@@ -154,30 +154,30 @@ namespace Telmevan.Corporate.__Resources {
                                                         // no Setters either. A result can be entered, but it
                                                         // changes no property of the template.
                                                         Name = "None",
-                                                    }, ((global::Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.XamlApplyHandler2)((global::Windows.UI.Xaml.VisualState c208) => {
+                                                    }, ((global::Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.XamlApplyHandler2)((global::Windows.UI.Xaml.VisualState c208) => {
                                                         nameScope.RegisterName("None", c208);
                                                         this.None = c208;
                                                     }))),
                                             ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(new global::Windows.UI.Xaml.VisualState() {
                                                         Name = "Canceled",
-                                                    }, ((global::Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.XamlApplyHandler2)((global::Windows.UI.Xaml.VisualState c209) => {
+                                                    }, ((global::Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.XamlApplyHandler2)((global::Windows.UI.Xaml.VisualState c209) => {
                                                         nameScope.RegisterName("Canceled", c209);
                                                         this.Canceled = c209;
                                                     }))),
                                             ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(new global::Windows.UI.Xaml.VisualState() {
                                                         Name = "Successful",
-                                                    }, ((global::Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.XamlApplyHandler2)((global::Windows.UI.Xaml.VisualState c210) => {
+                                                    }, ((global::Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.XamlApplyHandler2)((global::Windows.UI.Xaml.VisualState c210) => {
                                                         nameScope.RegisterName("Successful", c210);
                                                         this.Successful = c210;
                                                     }))),
                                             ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(new global::Windows.UI.Xaml.VisualState() {
                                                         Name = "Unsuccessful",
-                                                    }, ((global::Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.XamlApplyHandler2)((global::Windows.UI.Xaml.VisualState c211) => {
+                                                    }, ((global::Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.XamlApplyHandler2)((global::Windows.UI.Xaml.VisualState c211) => {
                                                         nameScope.RegisterName("Unsuccessful", c211);
                                                         this.Unsuccessful = c211;
                                                     }))),
                                         },
-                                    }, ((global::Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.XamlApplyHandler3)((global::Windows.UI.Xaml.VisualStateGroup c212) => {
+                                    }, ((global::Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.XamlApplyHandler3)((global::Windows.UI.Xaml.VisualStateGroup c212) => {
                                         nameScope.RegisterName("ResultStates", c212);
                                         this.ResultStates = c212;
                                     }))),

@@ -39,7 +39,7 @@ namespace Telmevan.Corporate.__Resources
 				{
 					Style = GlobalStaticResources.Typo83,
 					Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("AdvanceSaleSceneGoldOpen/Text"),
-				}, (global::Telmevan.Corporate.__Resources.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.XamlApplyHandler10)((c388) => {
+				}, (global::Telmevan.Corporate.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.XamlApplyHandler10)((c388) => {
 					c388.Foreground = GlobalStaticResources.Color33Brush;
 				})));
 				__RootInstance_1_Collection.Add(__RootInstance_2);
@@ -49,7 +49,7 @@ namespace Telmevan.Corporate.__Resources
 				__rootInstance.Children.Add(ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0_XamlApply(new global::Windows.UI.Xaml.Controls.ContentPresenter()
 				{
 					Name = "ContentPresenter",
-				}, (global::Telmevan.Corporate.__Resources.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.XamlApplyHandler0)((c391) => {
+				}, (global::Telmevan.Corporate.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.XamlApplyHandler0)((c391) => {
 					nameScope.RegisterName("ContentPresenter", c391);
 					ContentPresenter = c391;
 					// Content and ContentTemplate both come from the button that uses this
@@ -70,7 +70,7 @@ namespace Telmevan.Corporate.__Resources
 			// Visual state groups are attached inside the root grid's apply handler, after all
 			// children exist. The Pressed and Disabled setters refer to RootGrid, so RootGrid is
 			// assigned first in this handler, before the groups are built.
-			global::Windows.UI.Xaml.Controls.Grid __rootInstance_result = ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0_XamlApply(__rootInstance, (global::Telmevan.Corporate.__Resources.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.XamlApplyHandler6)((c392) => {
+			global::Windows.UI.Xaml.Controls.Grid __rootInstance_result = ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0_XamlApply(__rootInstance, (global::Telmevan.Corporate.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.XamlApplyHandler6)((c392) => {
 				nameScope.RegisterName("RootGrid", c392);
 				RootGrid = c392;
 				var __settersHost707e0f36daf0b3b5750168b38ac65e03 = c392;
@@ -82,7 +82,7 @@ namespace Telmevan.Corporate.__Resources
 				__setter[__resourcesIndex707e0f36daf0b3b5750168b38ac65e03] = ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup()
 				{
 					Name = "CommonStates",
-				}, (global::Telmevan.Corporate.__Resources.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.XamlApplyHandler3)((c397) => {
+				}, (global::Telmevan.Corporate.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.XamlApplyHandler3)((c397) => {
 					nameScope.RegisterName("CommonStates", c397);
 					CommonStates = c397;
 				}));
@@ -92,14 +92,14 @@ namespace Telmevan.Corporate.__Resources
 					// Normal and PointerOver carry no setters. Moving into either state clears the
 					// opacity set by Pressed or Disabled, so the grid goes back to full opacity.
 					Name = "Normal",
-				}, (global::Telmevan.Corporate.__Resources.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.XamlApplyHandler2)((c393) => {
+				}, (global::Telmevan.Corporate.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.XamlApplyHandler2)((c393) => {
 					nameScope.RegisterName("Normal", c393);
 					Normal = c393;
 				})));
 				__resources707e0f36daf0b3b5750168b38ac65e03.States.Add(ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0_XamlApply(new global::Windows.UI.Xaml.VisualState()
 				{
 					Name = "PointerOver",
-				}, (global::Telmevan.Corporate.__Resources.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.XamlApplyHandler2)((c394) => {
+				}, (global::Telmevan.Corporate.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.XamlApplyHandler2)((c394) => {
 					nameScope.RegisterName("PointerOver", c394);
 					PointerOver = c394;
 				})));
@@ -110,7 +110,7 @@ namespace Telmevan.Corporate.__Resources
 					{
 						new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, (global::Windows.UI.Xaml.PropertyPath)"Opacity"), "0.2"),
 					},
-				}, (global::Telmevan.Corporate.__Resources.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.XamlApplyHandler2)((c395) => {
+				}, (global::Telmevan.Corporate.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.XamlApplyHandler2)((c395) => {
 					nameScope.RegisterName("Pressed", c395);
 					Pressed = c395;
 				})));
@@ -121,7 +121,7 @@ namespace Telmevan.Corporate.__Resources
 					{
 						new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_RootGridSubject, (global::Windows.UI.Xaml.PropertyPath)"Opacity"), "0.3"),
 					},
-				}, (global::Telmevan.Corporate.__Resources.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.XamlApplyHandler2)((c396) => {
+				}, (global::Telmevan.Corporate.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.XamlApplyHandler2)((c396) => {
 					nameScope.RegisterName("Disabled", c396);
 					Disabled = c396;
 				})));
@@ -256,7 +256,7 @@ namespace Telmevan.Corporate.__Resources
 				__RootInstance_2.Children.Add(ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock()
 				{
 					Style = GlobalStaticResources.Typo78,
-				}, (global::Telmevan.Corporate.__Resources.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.XamlApplyHandler10)((c398) => {
+				}, (global::Telmevan.Corporate.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.XamlApplyHandler10)((c398) => {
 					// The bindings have no Source, so they read Movie from the DataContext
 					// inherited from the templated button. If that context has no Movie, these
 					// texts stay empty.
@@ -274,7 +274,7 @@ namespace Telmevan.Corporate.__Resources
 				__RootInstance_4.Children.Add(ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock()
 				{
 					Style = GlobalStaticResources.Typo79,
-				}, (global::Telmevan.Corporate.__Resources.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.XamlApplyHandler10)((c399) => {
+				}, (global::Telmevan.Corporate.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.XamlApplyHandler10)((c399) => {
 					c399.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding()
 					{
 						Path = (global::Windows.UI.Xaml.PropertyPath) "Movie.RegularScenePreSaleStartTime.Day",
@@ -292,7 +292,7 @@ namespace Telmevan.Corporate.__Resources
 				{
 					Style = GlobalStaticResources.Typo80,
 					Margin = new global::Windows.UI.Xaml.Thickness(4D, 0D, 0D, 0D),
-				}, (global::Telmevan.Corporate.__Resources.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.XamlApplyHandler10)((c400) => {
+				}, (global::Telmevan.Corporate.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.XamlApplyHandler10)((c400) => {
 					// The whole start time is bound here and DateTimeToTimeFormatter renders the
 					// time part. Each label in this row has a 4-unit left margin, so the gap
 					// between them is constant.
@@ -308,7 +308,7 @@ namespace Telmevan.Corporate.__Resources
 					Style = GlobalStaticResources.Typo80,
 					Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("ModalPrompt_TimeZone/Text"),
 					Margin = new global::Windows.UI.Xaml.Thickness(4D, 0D, 0D, 0D),
-				}, (global::Telmevan.Corporate.__Resources.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.XamlApplyHandler10)((c401) => {
+				}, (global::Telmevan.Corporate.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.XamlApplyHandler10)((c401) => {
 					// Only Visibility is bound for the zone label; its text is a fixed resource
 					// string. The label collapses when RegScenePreSaleStartTimeZone is null, and
 					// the "Collapsed" fallback also hides it when the path cannot be resolved.
@@ -325,7 +325,7 @@ namespace Telmevan.Corporate.__Resources
 					Style = GlobalStaticResources.Typo80,
 					Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("ModalPrompt_TimeZoneDayLight/Text"),
 					Margin = new global::Windows.UI.Xaml.Thickness(4D, 0D, 0D, 0D),
-				}, (global::Telmevan.Corporate.__Resources.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.XamlApplyHandler10)((c402) => {
+				}, (global::Telmevan.Corporate.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.XamlApplyHandler10)((c402) => {
 					// Same rule for the daylight label, driven by
 					// RegScenePreSaleStartTimeZoneDayLight. If both zone values are set, both
 					// labels show side by side.
@@ -346,7 +346,7 @@ namespace Telmevan.Corporate.__Resources
 				__rootInstance.Children.Add(ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0_XamlApply(new global::Windows.UI.Xaml.Controls.ContentPresenter()
 				{
 					Name = "ContentPresenter",
-				}, (global::Telmevan.Corporate.__Resources.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.XamlApplyHandler0)((c405) => {
+				}, (global::Telmevan.Corporate.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.XamlApplyHandler0)((c405) => {
 					nameScope.RegisterName("ContentPresenter", c405);
 					ContentPresenter = c405;
 					c405.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Windows.UI.Xaml.Data.Binding()

@@ -25,7 +25,7 @@ namespace Telmevan.Corporate.__Resources
 			var nameScope = new global::Windows.UI.Xaml.NameScope();
             global::Android.Views.View __view__ = default (global::Android.Views.View);
             {
-                var instance8 = global::Telmevan.Corporate.PathControl_dbdb3df4d9ff36297cd4d94183519f95XamlApplyExtensions.PathControl_dbdb3df4d9ff36297cd4d94183519f95_XamlApply(
+                var instance8 = global::Telmevan.Corporate.__Resources.PathControl_dbdb3df4d9ff36297cd4d94183519f95XamlApplyExtensions.PathControl_dbdb3df4d9ff36297cd4d94183519f95_XamlApply(
 					new global::Windows.UI.Xaml.Shapes.Path() /* _root */
 					{
 						IsParsing = true,
@@ -93,7 +93,7 @@ namespace Telmevan.Corporate.__Resources
 							c.SetClosedState(true);
 						})
 					},
-					new global::Telmevan.Corporate.PathControl_dbdb3df4d9ff36297cd4d94183519f95XamlApplyExtensions.XamlApplyHandler0(c20 =>
+					new global::Telmevan.Corporate.__Resources.PathControl_dbdb3df4d9ff36297cd4d94183519f95XamlApplyExtensions.XamlApplyHandler0(c20 =>
 					{
 						c20.SetBinding(
 							global::Windows.UI.Xaml.Shapes.Shape.StretchProperty,
@@ -131,7 +131,7 @@ namespace Telmevan.Corporate.__Resources
 			var nameScope = new global::Windows.UI.Xaml.NameScope();
             global::Android.Views.View __view__ = default (global::Android.Views.View);
             {
-                var instance9 = global::Telmevan.Corporate.PathControl_dbdb3df4d9ff36297cd4d94183519f95XamlApplyExtensions.PathControl_dbdb3df4d9ff36297cd4d94183519f95_XamlApply(
+                var instance9 = global::Telmevan.Corporate.__Resources.PathControl_dbdb3df4d9ff36297cd4d94183519f95XamlApplyExtensions.PathControl_dbdb3df4d9ff36297cd4d94183519f95_XamlApply(
 					new global::Windows.UI.Xaml.Shapes.Path() /* _root */
 					{
 						IsParsing = true,
@@ -168,7 +168,7 @@ namespace Telmevan.Corporate.__Resources
 							c.SetClosedState(true);
 						})
 					},
-					new global::Telmevan.Corporate.PathControl_dbdb3df4d9ff36297cd4d94183519f95XamlApplyExtensions.XamlApplyHandler0(c21 =>
+					new global::Telmevan.Corporate.__Resources.PathControl_dbdb3df4d9ff36297cd4d94183519f95XamlApplyExtensions.XamlApplyHandler0(c21 =>
 					{
 						c21.SetBinding(
 							global::Windows.UI.Xaml.Shapes.Shape.StretchProperty,
@@ -206,7 +206,7 @@ namespace Telmevan.Corporate.__Resources
 			var nameScope = new global::Windows.UI.Xaml.NameScope();
             global::Android.Views.View __view__ = default (global::Android.Views.View);
             {
-                var instance10 = global::Telmevan.Corporate.PathControl_dbdb3df4d9ff36297cd4d94183519f95XamlApplyExtensions.PathControl_dbdb3df4d9ff36297cd4d94183519f95_XamlApply(
+                var instance10 = global::Telmevan.Corporate.__Resources.PathControl_dbdb3df4d9ff36297cd4d94183519f95XamlApplyExtensions.PathControl_dbdb3df4d9ff36297cd4d94183519f95_XamlApply(
 					new global::Windows.UI.Xaml.Shapes.Path() /* _root */
 					{
 						IsParsing = true,
@@ -274,7 +274,7 @@ namespace Telmevan.Corporate.__Resources
 							c.SetClosedState(true);
 						})
 					},
-					new global::Telmevan.Corporate.PathControl_dbdb3df4d9ff36297cd4d94183519f95XamlApplyExtensions.XamlApplyHandler0(c22 =>
+					new global::Telmevan.Corporate.__Resources.PathControl_dbdb3df4d9ff36297cd4d94183519f95XamlApplyExtensions.XamlApplyHandler0(c22 =>
 					{
 						c22.SetBinding(
 							global::Windows.UI.Xaml.Shapes.Shape.StretchProperty,

@@ -27,7 +27,7 @@ namespace Telmevan.Corporate.__Resources {
 				IsParsing = true
 			};
 				// Child ProgressRing (0)
-				global::Telmevan.Corporate.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1XamlApplyExtensions.XamlApplyHandler6 xamlApply1 = (global::Windows.UI.Xaml.Controls.ProgressRing c) => 
+				global::Telmevan.Corporate.__Resources.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1XamlApplyExtensions.XamlApplyHandler6 xamlApply1 = (global::Windows.UI.Xaml.Controls.ProgressRing c) => 
 				{
 					// No Path is set, so the converter receives the whole data context, which is
 					// expected to be the data state that decides whether the ring spins.
@@ -59,7 +59,7 @@ namespace Telmevan.Corporate.__Resources {
 					c.CreationComplete();
 				}
 				;
-				stackPanel.Children.Add(global::Telmevan.Corporate.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1XamlApplyExtensions.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1_XamlApply(
+				stackPanel.Children.Add(global::Telmevan.Corporate.__Resources.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1XamlApplyExtensions.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1_XamlApply(
 new global::Windows.UI.Xaml.Controls.ProgressRing() {
 				// Height and Width are both 26 so the ring stays circular. The 6 bottom margin
 				// here plus the 6 top margin on the caption leave a 12 gap between ring and text.
@@ -75,7 +75,7 @@ new global::Windows.UI.Xaml.Controls.ProgressRing() {
 			}
 , xamlApply1));
 				// Child TextBlock (1)
-				global::Telmevan.Corporate.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1XamlApplyExtensions.XamlApplyHandler5 xamlApply2 = (global::Windows.UI.Xaml.Controls.TextBlock c) => 
+				global::Telmevan.Corporate.__Resources.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1XamlApplyExtensions.XamlApplyHandler5 xamlApply2 = (global::Windows.UI.Xaml.Controls.TextBlock c) => 
 				{
 					// The x:Uid lets localized resources keyed "AVP_Loading" override properties
 					// at runtime. The Text below is also read up front from "AVP_Loading/Text", so
@@ -86,7 +86,7 @@ new global::Windows.UI.Xaml.Controls.ProgressRing() {
 					c.CreationComplete();
 				}
 				;
-				stackPanel.Children.Add(global::Telmevan.Corporate.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1XamlApplyExtensions.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1_XamlApply(
+				stackPanel.Children.Add(global::Telmevan.Corporate.__Resources.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1XamlApplyExtensions.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1_XamlApply(
 new global::Windows.UI.Xaml.Controls.TextBlock() {
 				IsParsing = true,
 
@@ -96,7 +96,7 @@ new global::Windows.UI.Xaml.Controls.TextBlock() {
 				Margin = new global::Windows.UI.Xaml.Thickness(0d,6d,0d,0d)
 			}
 , xamlApply2));
-            var root = global::Telmevan.Corporate.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1XamlApplyExtensions.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1_XamlApply(
+            var root = global::Telmevan.Corporate.__Resources.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1XamlApplyExtensions.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1_XamlApply(
 stackPanel
 , (global::Windows.UI.Xaml.Controls.StackPanel c) => 
 			{
@@ -120,13 +120,13 @@ stackPanel
         public global::Android.Views.View Build()
         {
             Windows.UI.Xaml.NameScope nameScope = new Windows.UI.Xaml.NameScope();
-            var root = global::Telmevan.Corporate.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1XamlApplyExtensions.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1_XamlApply(
+            var root = global::Telmevan.Corporate.__Resources.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1XamlApplyExtensions.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1_XamlApply(
 new global::Windows.UI.Xaml.Controls.Border() {
 			IsParsing = true,
 
 			VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Stretch,
 			HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch,
-			Child = global::Telmevan.Corporate.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1XamlApplyExtensions.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1_XamlApply(
+			Child = global::Telmevan.Corporate.__Resources.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1XamlApplyExtensions.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1_XamlApply(
 new global::Fenmerix.View.Controls.AnimatedContentControl() {
 				Name = "ParentControl",
 				IsParsing = true,
@@ -211,7 +211,7 @@ new global::Fenmerix.View.Controls.AnimatedContentControl() {
         public global::Android.Views.View Build()
         {
             Windows.UI.Xaml.NameScope nameScope = new Windows.UI.Xaml.NameScope();
-            var root = global::Telmevan.Corporate.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1XamlApplyExtensions.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1_XamlApply(
+            var root = global::Telmevan.Corporate.__Resources.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1XamlApplyExtensions.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1_XamlApply(
 new global::Windows.UI.Xaml.Controls.TextBlock() {
 						IsParsing = true
 					}
@@ -239,7 +239,7 @@ new global::Windows.UI.Xaml.Data.Binding() { Path = "Presenter.EmptyMessage" }
         public global::Android.Views.View Build()
         {
             Windows.UI.Xaml.NameScope nameScope = new Windows.UI.Xaml.NameScope();
-            var root = global::Telmevan.Corporate.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1XamlApplyExtensions.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1_XamlApply(
+            var root = global::Telmevan.Corporate.__Resources.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1XamlApplyExtensions.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1_XamlApply(
 new global::Telmevan.Corporate.Views.Controls.AVPStatePresenter() {
 	IsParsing = true,
 
@@ -279,7 +279,7 @@ new global::Telmevan.Corporate.Views.Controls.AVPStatePresenter() {
         public global::Android.Views.View Build()
         {
             Windows.UI.Xaml.NameScope nameScope = new Windows.UI.Xaml.NameScope();
-            var root = global::Telmevan.Corporate.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1XamlApplyExtensions.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1_XamlApply(
+            var root = global::Telmevan.Corporate.__Resources.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1XamlApplyExtensions.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1_XamlApply(
 new global::Telmevan.Corporate.Views.Controls.AVPStatePresenter() {
 	IsParsing = true,
 
@@ -315,7 +315,7 @@ new global::Telmevan.Corporate.Views.Controls.AVPStatePresenter() {
         public global::Android.Views.View Build()
         {
             Windows.UI.Xaml.NameScope nameScope = new Windows.UI.Xaml.NameScope();
-            var root = global::Telmevan.Corporate.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1XamlApplyExtensions.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1_XamlApply(
+            var root = global::Telmevan.Corporate.__Resources.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1XamlApplyExtensions.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1_XamlApply(
 new global::Telmevan.Corporate.Views.Controls.AVPStatePresenter() {
 	IsParsing = true,
 
@@ -351,7 +351,7 @@ new global::Telmevan.Corporate.Views.Controls.AVPStatePresenter() {
         public global::Android.Views.View Build()
         {
             Windows.UI.Xaml.NameScope nameScope = new Windows.UI.Xaml.NameScope();
-            var root = global::Telmevan.Corporate.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1XamlApplyExtensions.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1_XamlApply(
+            var root = global::Telmevan.Corporate.__Resources.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1XamlApplyExtensions.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1_XamlApply(
 new global::Telmevan.Corporate.Views.Controls.AVPStatePresenter() {
 	// This is the compact no-connection panel. It has no ImageSource and no padding, and relies on
 	// the small style for layout.
@@ -387,7 +387,7 @@ new global::Telmevan.Corporate.Views.Controls.AVPStatePresenter() {
         public global::Android.Views.View Build()
         {
             Windows.UI.Xaml.NameScope nameScope = new Windows.UI.Xaml.NameScope();
-            var root = global::Telmevan.Corporate.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1XamlApplyExtensions.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1_XamlApply(
+            var root = global::Telmevan.Corporate.__Resources.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1XamlApplyExtensions.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1_XamlApply(
 new global::Windows.UI.Xaml.Controls.ContentControl() {
 						IsParsing = true
 					}
@@ -416,7 +416,7 @@ new global::Windows.UI.Xaml.Controls.ContentControl() {
         public global::Android.Views.View Build()
         {
             Windows.UI.Xaml.NameScope nameScope = new Windows.UI.Xaml.NameScope();
-            var root = global::Telmevan.Corporate.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1XamlApplyExtensions.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1_XamlApply(
+            var root = global::Telmevan.Corporate.__Resources.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1XamlApplyExtensions.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1_XamlApply(
 new global::Windows.UI.Xaml.Controls.ContentControl() {
 						IsParsing = true
 					}
@@ -442,7 +442,7 @@ new global::Windows.UI.Xaml.Controls.ContentControl() {
         public global::Android.Views.View Build()
         {
             Windows.UI.Xaml.NameScope nameScope = new Windows.UI.Xaml.NameScope();
-            var root = global::Telmevan.Corporate.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1XamlApplyExtensions.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1_XamlApply(
+            var root = global::Telmevan.Corporate.__Resources.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1XamlApplyExtensions.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1_XamlApply(
 new global::Windows.UI.Xaml.Controls.ContentControl() {
 						IsParsing = true
 					}

@@ -100,7 +100,7 @@ namespace Telmevan.Corporate.__Resources
 							}
 							, new global::Telmevan.Corporate.__Resources.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.XamlApplyHandler0(static (c96) => 
 							{
-								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c96, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "WaitingPlaceholderRectangleStyle", isThemeResourceExtension: false, context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
+								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c96, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "WaitingPlaceholderRectangleStyle", isThemeResourceExtension: false, context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
 								c96.CreationComplete();
 							})),
 						global::Telmevan.Corporate.__Resources.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799_XamlApply(
@@ -114,7 +114,7 @@ namespace Telmevan.Corporate.__Resources
 							, new global::Telmevan.Corporate.__Resources.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.XamlApplyHandler0(static (c97) => 
 							{
 								global::Windows.UI.Xaml.Controls.Grid.SetRow(c97, 1);
-								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c97, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "WaitingPlaceholderRectangleStyle", isThemeResourceExtension: false, context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
+								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c97, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "WaitingPlaceholderRectangleStyle", isThemeResourceExtension: false, context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
 								c97.CreationComplete();
 							})),
 						global::Telmevan.Corporate.__Resources.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799_XamlApply(
@@ -128,14 +128,14 @@ namespace Telmevan.Corporate.__Resources
 							{
 								global::Windows.UI.Xaml.Controls.Grid.SetColumn(c98, 1);
 								global::Windows.UI.Xaml.Controls.Grid.SetRowSpan(c98, 2);
-								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c98, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "WaitingPlaceholderEllipseStyle", isThemeResourceExtension: false, context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
+								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c98, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "WaitingPlaceholderEllipseStyle", isThemeResourceExtension: false, context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
 								c98.CreationComplete();
 							}))
 					}
 				}
 				, new global::Telmevan.Corporate.__Resources.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.XamlApplyHandler4(static (c99) => 
 				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c99, global::Windows.UI.Xaml.Controls.Panel.BorderBrushProperty, "Color06Brush", isThemeResourceExtension: false, context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c99, global::Windows.UI.Xaml.Controls.Panel.BorderBrushProperty, "Color06Brush", isThemeResourceExtension: false, context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
 					c99.CreationComplete();
 				}));
 			if (__rootInstance is global::Windows.UI.Xaml.DependencyObject __depO)

@@ -89,14 +89,14 @@ namespace Telmevan.Corporate.__Resources
 							}
 							, new global::Telmevan.Corporate.__Resources.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.XamlApplyHandler0(static (c100) => 
 							{
-								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c100, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "WaitingPlaceholderRectangleStyle", isThemeResourceExtension: false, context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
+								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c100, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "WaitingPlaceholderRectangleStyle", isThemeResourceExtension: false, context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
 								c100.SetBinding(
 									global::Windows.UI.Xaml.FrameworkElement.MarginProperty, 
 									new global::Windows.UI.Xaml.Data.Binding() /* <Binding> */ 
 									{
 										Path = (global::Windows.UI.Xaml.PropertyPath)"[GetState]",
-										Source = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("pageState", out var pageStateResource, global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_) ? pageStateResource : null,
-										Converter = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("PageStateToFoodMenuHeaderTopMargin", out var converterResource, global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_) ? converterResource as global::Windows.UI.Xaml.Data.IValueConverter : null,
+										Source = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("pageState", out var pageStateResource, global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_) ? pageStateResource : null,
+										Converter = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("PageStateToFoodMenuHeaderTopMargin", out var converterResource, global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_) ? converterResource as global::Windows.UI.Xaml.Data.IValueConverter : null,
 										FallbackValue = "0,163,0,0"
 									});
 								c100.CreationComplete();
@@ -117,7 +117,7 @@ namespace Telmevan.Corporate.__Resources
 										}
 										, new global::Telmevan.Corporate.__Resources.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.XamlApplyHandler0(static (c101) => 
 										{
-											global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c101, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "WaitingPlaceholderRectangleStyle", isThemeResourceExtension: false, context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
+											global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c101, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "WaitingPlaceholderRectangleStyle", isThemeResourceExtension: false, context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
 											c101.CreationComplete();
 										})),
 									global::Telmevan.Corporate.__Resources.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799_XamlApply(
@@ -130,7 +130,7 @@ namespace Telmevan.Corporate.__Resources
 										}
 										, new global::Telmevan.Corporate.__Resources.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.XamlApplyHandler0(static (c102) => 
 										{
-											global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c102, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "WaitingPlaceholderRectangleStyle", isThemeResourceExtension: false, context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
+											global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c102, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "WaitingPlaceholderRectangleStyle", isThemeResourceExtension: false, context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
 											c102.CreationComplete();
 										})),
 									global::Telmevan.Corporate.__Resources.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799_XamlApply(
@@ -142,7 +142,7 @@ namespace Telmevan.Corporate.__Resources
 										}
 										, new global::Telmevan.Corporate.__Resources.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.XamlApplyHandler0(static (c103) => 
 										{
-											global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c103, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "WaitingPlaceholderRectangleStyle", isThemeResourceExtension: false, context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
+											global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c103, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "WaitingPlaceholderRectangleStyle", isThemeResourceExtension: false, context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
 											c103.CreationComplete();
 										})),
 									global::Telmevan.Corporate.__Resources.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799_XamlApply(
@@ -154,7 +154,7 @@ namespace Telmevan.Corporate.__Resources
 										}
 										, new global::Telmevan.Corporate.__Resources.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.XamlApplyHandler0(static (c104) => 
 										{
-											global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c104, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "WaitingPlaceholderRectangleStyle", isThemeResourceExtension: false, context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
+											global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c104, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "WaitingPlaceholderRectangleStyle", isThemeResourceExtension: false, context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
 											c104.CreationComplete();
 										})),
 									global::Telmevan.Corporate.__Resources.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799_XamlApply(
@@ -166,7 +166,7 @@ namespace Telmevan.Corporate.__Resources
 										}
 										, new global::Telmevan.Corporate.__Resources.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.XamlApplyHandler0(static (c105) => 
 										{
-											global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c105, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "WaitingPlaceholderRectangleStyle", isThemeResourceExtension: false, context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
+											global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c105, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "WaitingPlaceholderRectangleStyle", isThemeResourceExtension: false, context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
 											c105.CreationComplete();
 										})),
 									global::Telmevan.Corporate.__Resources.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799_XamlApply(
@@ -179,7 +179,7 @@ namespace Telmevan.Corporate.__Resources
 										}
 										, new global::Telmevan.Corporate.__Resources.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.XamlApplyHandler0(static (c106) => 
 										{
-											global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c106, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "WaitingPlaceholderRectangleStyle", isThemeResourceExtension: false, context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
+											global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c106, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "WaitingPlaceholderRectangleStyle", isThemeResourceExtension: false, context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
 											c106.CreationComplete();
 										}))
 								}
@@ -202,7 +202,7 @@ namespace Telmevan.Corporate.__Resources
 										}
 										, new global::Telmevan.Corporate.__Resources.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.XamlApplyHandler2(static (c107) => 
 										{
-											global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c107, global::Windows.UI.Xaml.Controls.ContentControl.ContentTemplateProperty, "MenuItemDetailWaitingItemTemplate", isThemeResourceExtension: false, context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
+											global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c107, global::Windows.UI.Xaml.Controls.ContentControl.ContentTemplateProperty, "MenuItemDetailWaitingItemTemplate", isThemeResourceExtension: false, context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
 											c107.CreationComplete();
 										})),
 									global::Telmevan.Corporate.__Resources.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799_XamlApply(
@@ -212,7 +212,7 @@ namespace Telmevan.Corporate.__Resources
 										}
 										, new global::Telmevan.Corporate.__Resources.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.XamlApplyHandler2(static (c108) => 
 										{
-											global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c108, global::Windows.UI.Xaml.Controls.ContentControl.ContentTemplateProperty, "MenuItemDetailWaitingItemTemplate", isThemeResourceExtension: false, context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
+											global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c108, global::Windows.UI.Xaml.Controls.ContentControl.ContentTemplateProperty, "MenuItemDetailWaitingItemTemplate", isThemeResourceExtension: false, context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
 											c108.CreationComplete();
 										})),
 									global::Telmevan.Corporate.__Resources.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799_XamlApply(
@@ -222,7 +222,7 @@ namespace Telmevan.Corporate.__Resources
 										}
 										, new global::Telmevan.Corporate.__Resources.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.XamlApplyHandler2(static (c109) => 
 										{
-											global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c109, global::Windows.UI.Xaml.Controls.ContentControl.ContentTemplateProperty, "MenuItemDetailWaitingItemTemplate", isThemeResourceExtension: false, context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
+											global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c109, global::Windows.UI.Xaml.Controls.ContentControl.ContentTemplateProperty, "MenuItemDetailWaitingItemTemplate", isThemeResourceExtension: false, context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
 											c109.CreationComplete();
 										})),
 									global::Telmevan.Corporate.__Resources.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799_XamlApply(
@@ -232,7 +232,7 @@ namespace Telmevan.Corporate.__Resources
 										}
 										, new global::Telmevan.Corporate.__Resources.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.XamlApplyHandler2(static (c110) => 
 										{
-											global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c110, global::Windows.UI.Xaml.Controls.ContentControl.ContentTemplateProperty, "MenuItemDetailWaitingItemTemplate", isThemeResourceExtension: false, context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
+											global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c110, global::Windows.UI.Xaml.Controls.ContentControl.ContentTemplateProperty, "MenuItemDetailWaitingItemTemplate", isThemeResourceExtension: false, context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
 											c110.CreationComplete();
 										}))
 								}

@@ -41,7 +41,7 @@ namespace Telmevan.Corporate.__Resources
 									global::Windows.UI.Xaml.Controls.ContentControl.ContentTemplateProperty,
 									"MoviesListItemWaitingTemplate",
 									isThemeResourceExtension: false,
-									context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
+									context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
 								// CreationComplete runs after the binding and template are set, so
 								// it sees the finished control; moving property assignments below
 								// it sets them after the control has been marked complete.
@@ -59,7 +59,7 @@ namespace Telmevan.Corporate.__Resources
 									global::Windows.UI.Xaml.Controls.ContentControl.ContentTemplateProperty,
 									"MoviesListItemWaitingTemplate",
 									isThemeResourceExtension: false,
-									context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
+									context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
 								instance2.CreationComplete();
 							})),
 						AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799_XamlApply(
@@ -74,7 +74,7 @@ namespace Telmevan.Corporate.__Resources
 									global::Windows.UI.Xaml.Controls.ContentControl.ContentTemplateProperty,
 									"MoviesListItemWaitingTemplate",
 									isThemeResourceExtension: false,
-									context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
+									context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
 								instance3.CreationComplete();
 							})),
 						AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799_XamlApply(
@@ -89,7 +89,7 @@ namespace Telmevan.Corporate.__Resources
 									global::Windows.UI.Xaml.Controls.ContentControl.ContentTemplateProperty,
 									"MoviesListItemWaitingTemplate",
 									isThemeResourceExtension: false,
-									context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
+									context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
 								instance4.CreationComplete();
 							}))
 					}
@@ -104,7 +104,7 @@ namespace Telmevan.Corporate.__Resources
 						global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty,
 						"Color05Brush",
 						isThemeResourceExtension: false,
-						context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
+						context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
 					// BorderBrush only shows along the top edge because BorderThickness is
 					// (0,1,0,0), giving a 1-pixel divider above the stack.
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
@@ -112,7 +112,7 @@ namespace Telmevan.Corporate.__Resources
 						global::Windows.UI.Xaml.Controls.Panel.BorderBrushProperty,
 						"Color06Brush",
 						isThemeResourceExtension: false,
-						context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
+						context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
 					// The root's CreationComplete runs only after all four children have already
 					// completed, because children are built inside the constructor's initializer
 					// before this handler is called.
@@ -159,7 +159,7 @@ namespace Telmevan.Corporate.__Resources
 									global::Windows.UI.Xaml.Controls.ContentControl.ContentTemplateProperty,
 									"MoviesListItemWaitingTemplate",
 									isThemeResourceExtension: false,
-									context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
+									context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
 								instance6.CreationComplete();
 							})),
 						AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799_XamlApply(
@@ -174,7 +174,7 @@ namespace Telmevan.Corporate.__Resources
 									global::Windows.UI.Xaml.Controls.ContentControl.ContentTemplateProperty,
 									"MoviesListItemWaitingTemplate",
 									isThemeResourceExtension: false,
-									context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
+									context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
 								instance7.CreationComplete();
 							})),
 						AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799_XamlApply(
@@ -189,7 +189,7 @@ namespace Telmevan.Corporate.__Resources
 									global::Windows.UI.Xaml.Controls.ContentControl.ContentTemplateProperty,
 									"MoviesListItemWaitingTemplate",
 									isThemeResourceExtension: false,
-									context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
+									context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
 								instance8.CreationComplete();
 							})),
 						AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799_XamlApply(
@@ -204,7 +204,7 @@ namespace Telmevan.Corporate.__Resources
 									global::Windows.UI.Xaml.Controls.ContentControl.ContentTemplateProperty,
 									"MoviesListItemWaitingTemplate",
 									isThemeResourceExtension: false,
-									context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
+									context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
 								instance9.CreationComplete();
 							}))
 					}
@@ -218,7 +218,7 @@ namespace Telmevan.Corporate.__Resources
 						global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty,
 						"Color05Brush",
 						isThemeResourceExtension: false,
-						context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
+						context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
 					instance5.CreationComplete();
 				}));
 			var nameScopeOwner = __rootInstance as global::Windows.UI.Xaml.DependencyObject;
@@ -272,7 +272,7 @@ namespace Telmevan.Corporate.__Resources
 						global::Windows.UI.Xaml.FrameworkElement.StyleProperty,
 						"MoviesGridViewLoadingTopRectangleSytle",
 						isThemeResourceExtension: false,
-						context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
+						context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
 					instance11.CreationComplete();
 				})));
 
@@ -289,7 +289,7 @@ namespace Telmevan.Corporate.__Resources
 						global::Windows.UI.Xaml.FrameworkElement.StyleProperty,
 						"MoviesGridViewLoadingTopRectangleSytle",
 						isThemeResourceExtension: false,
-						context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
+						context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
 					instance12.CreationComplete();
 				})));
 
@@ -346,7 +346,7 @@ namespace Telmevan.Corporate.__Resources
 									global::Windows.UI.Xaml.Controls.ContentControl.ContentTemplateProperty,
 									"MoviesGridViewItemWaitingTemplate",
 									isThemeResourceExtension: false,
-									context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
+									context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
 								instance14.CreationComplete();
 							})),
 						AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799_XamlApply(
@@ -361,7 +361,7 @@ namespace Telmevan.Corporate.__Resources
 									global::Windows.UI.Xaml.Controls.ContentControl.ContentTemplateProperty,
 									"MoviesGridViewItemWaitingTemplate",
 									isThemeResourceExtension: false,
-									context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
+									context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
 								instance15.CreationComplete();
 							})),
 						AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799_XamlApply(
@@ -376,7 +376,7 @@ namespace Telmevan.Corporate.__Resources
 									global::Windows.UI.Xaml.Controls.ContentControl.ContentTemplateProperty,
 									"MoviesGridViewItemWaitingTemplate",
 									isThemeResourceExtension: false,
-									context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
+									context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
 								instance16.CreationComplete();
 							}))
 					}
@@ -391,13 +391,13 @@ namespace Telmevan.Corporate.__Resources
 						global::Windows.UI.Xaml.Controls.Panel.BorderBrushProperty,
 						"Color06Brush",
 						isThemeResourceExtension: false,
-						context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
+						context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 						instance13,
 						global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty,
 						"Color05Brush",
 						isThemeResourceExtension: false,
-						context: global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
+						context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);
 					instance13.CreationComplete();
 				}));
 			var nameScopeOwner = __rootInstance as global::Windows.UI.Xaml.DependencyObject;

@@ -147,7 +147,7 @@ namespace Telmevan.Corporate.__Resources
 				// Color05Brush is resolved once, at build time, from the static resource context.
 				// If the lookup fails, the setter is still added with a null value, so entering
 				// Pressed clears the border's background instead of skipping the setter.
-				if (!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"Color05Brush", out a, global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_)) 
+				if (!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"Color05Brush", out a, global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_)) 
 				{
 					pb = null;
 				}
@@ -179,7 +179,7 @@ namespace Telmevan.Corporate.__Resources
 				object c, acb;
 				// This is the same lookup as for Pressed, repeated separately. Changing the key
 				// here changes only the Disabled background.
-				if (!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"Color05Brush", out c, global::Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_)) 
+				if (!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"Color05Brush", out c, global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_)) 
 				{
 					acb = null;
 				}

@@ -207,7 +207,7 @@ namespace Telmevan.Corporate.__Resources {
 											); ABuilder_NewInstance.RowDefinitions.Add(new global::Windows.UI.Xaml.Controls.RowDefinition()
 						{Height=new Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto)}
 											); ABuilder_NewInstance.Children
-.Add(Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(
+.Add(Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(
 					new Windows.UI.Xaml.Controls.Border() {
 						IsParsing = true,
 						Height=68.0, Width=68.0
@@ -219,7 +219,7 @@ namespace Telmevan.Corporate.__Resources {
 	_c320.CreationComplete();
 					}));
 					var _ABuilder_ApplyXamlMember_1_1__Children = ABuilder_NewInstance.Children;
-					_ABuilder_ApplyXamlMember_1_1__Children.Add(Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(
+					_ABuilder_ApplyXamlMember_1_1__Children.Add(Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(
 					new Windows.UI.Xaml.Controls.Border() {
 						IsParsing = true,
 						Name = "PressedOverlay",
@@ -240,7 +240,7 @@ namespace Telmevan.Corporate.__Resources {
 	global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_c321, Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color30Brush", false, GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_);
 	_c321.CreationComplete();
 					}));
-ABuilder_NewInstance.Children.Add(Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(
+ABuilder_NewInstance.Children.Add(Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(
 					new Windows.UI.Xaml.Controls.TextBlock() {
 						IsParsing = true,
 						Margin=new Windows.UI.Xaml.Thickness(8.0, 0.0),
@@ -256,17 +256,17 @@ ABuilder_NewInstance.Children.Add(Telmevan.Corporate.ActiveButton_f67451a6a49056
 	global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_c322, Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo45", false, GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_);
 	_c322.CreationComplete();
 					}));
-var ABuilder_Result = Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(ABuilder_NewInstance, (c) => {
+var ABuilder_Result = Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(ABuilder_NewInstance, (c) => {
 	nameScope.RegisterName("RootBorder", c);
 	RootBorder = c;
 	// The groups are independent of each other, so a result state can stay current while the
 	// activity state changes.
-	Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(c, new Windows.UI.Xaml.VisualStateGroup[]{ Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(
+	Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(c, new Windows.UI.Xaml.VisualStateGroup[]{ Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(
 					new Windows.UI.Xaml.VisualStateGroup() {
 						Name = "CommonStates"
 					}, (_c323) =>
 					{
-	_c323.States.Add(Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(
+	_c323.States.Add(Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(
 					new Windows.UI.Xaml.VisualState() {
 						Name = "Normal"
 					}, (_c324) =>
@@ -274,7 +274,7 @@ var ABuilder_Result = Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588
 		nameScope.RegisterName("Normal", _c324);
 		Normal = _c324;
 					}));
-	_c323.States.Add(Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(
+	_c323.States.Add(Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(
 					new Windows.UI.Xaml.VisualState() {
 						Name = "PointerOver"
 					}, (_c325) =>
@@ -282,7 +282,7 @@ var ABuilder_Result = Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588
 		nameScope.RegisterName("PointerOver", _c325);
 		PointerOver = _c325;
 					}));
-	_c323.States.Add(Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(
+	_c323.States.Add(Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(
 					new Windows.UI.Xaml.VisualState() {
 						Name = "Pressed",
 						Setters =
@@ -294,7 +294,7 @@ var ABuilder_Result = Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588
 		nameScope.RegisterName("Pressed", _c326);
 		Pressed = _c326;
 					}));
-	_c323.States.Add(Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(
+	_c323.States.Add(Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(
 					new Windows.UI.Xaml.VisualState() {
 						Name = "Disabled",
 						Setters =
@@ -309,12 +309,12 @@ var ABuilder_Result = Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588
 		nameScope.RegisterName("CommonStates", _c323);
 		CommonStates = _c323;
 					}), 
-	Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(
+	Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(
 					new Windows.UI.Xaml.VisualStateGroup() {
 						Name = "ActivityStates"
 					}, (_c328) =>
 					{
-	_c328.States.Add(Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(
+	_c328.States.Add(Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(
 					new Windows.UI.Xaml.VisualState() {
 						Name = "Idle"
 					}, (_c329) =>
@@ -322,7 +322,7 @@ var ABuilder_Result = Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588
 		nameScope.RegisterName("Idle", _c329);
 		Idle = _c329;
 					}));
-	_c328.States.Add(Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(
+	_c328.States.Add(Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(
 					new Windows.UI.Xaml.VisualState() {
 						Name = "Executing"
 					}, (_c330) =>
@@ -333,12 +333,12 @@ var ABuilder_Result = Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588
 		nameScope.RegisterName("ActivityStates", _c328);
 		ActivityStates = _c328;
 					}), 
-	Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(
+	Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(
 					new Windows.UI.Xaml.VisualStateGroup() {
 						Name = "ResultStates"
 					}, (_c331) =>
 					{
-	_c331.States.Add(Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(
+	_c331.States.Add(Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(
 					new Windows.UI.Xaml.VisualState() {
 						Name = "None"
 					}, (_c332) =>
@@ -346,7 +346,7 @@ var ABuilder_Result = Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588
 		nameScope.RegisterName("None", _c332);
 		None = _c332;
 					}));
-	_c331.States.Add(Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(
+	_c331.States.Add(Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(
 					new Windows.UI.Xaml.VisualState() {
 						Name = "Canceled"
 					}, (_c333) =>
@@ -354,7 +354,7 @@ var ABuilder_Result = Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588
 		nameScope.RegisterName("Canceled", _c333);
 		Canceled = _c333;
 					}));
-	_c331.States.Add(Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(
+	_c331.States.Add(Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(
 					new Windows.UI.Xaml.VisualState() {
 						Name = "Successful"
 					}, (_c334) =>
@@ -362,7 +362,7 @@ var ABuilder_Result = Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588
 		nameScope.RegisterName("Successful", _c334);
 		Successful = _c334;
 					}));
-	_c331.States.Add(Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(
+	_c331.States.Add(Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(
 					new Windows.UI.Xaml.VisualState() {
 						Name = "Unsuccessful"
 					}, (_c335) =>

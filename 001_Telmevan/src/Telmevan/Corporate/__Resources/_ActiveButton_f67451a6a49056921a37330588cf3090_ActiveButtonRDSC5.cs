@@ -32,10 +32,10 @@ namespace Telmevan.Corporate.__Resources {
         {
             var nameScope = new Windows.UI.Xaml.NameScope();
             Windows.UI.Xaml.Controls.Border outerBorder;
-            outerBorder = (global::Windows.UI.Xaml.Controls.Border)global::Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(new global::Windows.UI.Xaml.Controls.Border() {
+            outerBorder = (global::Windows.UI.Xaml.Controls.Border)global::Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(new global::Windows.UI.Xaml.Controls.Border() {
                 IsParsing = true,
                 Name = "RootBorder",
-                Child = (global::Windows.UI.Xaml.UIElement)global::Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(new global::Windows.UI.Xaml.Controls.ContentPresenter() {
+                Child = (global::Windows.UI.Xaml.UIElement)global::Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(new global::Windows.UI.Xaml.Controls.ContentPresenter() {
                     IsParsing = true,
                     Name = "ContentPresenter"
                 }, (c13) =>
@@ -113,10 +113,10 @@ namespace Telmevan.Corporate.__Resources {
                 // strings passed to the visual state manager by the control, or transitions
                 // silently find nothing.
                 global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(c14, new global::Windows.UI.Xaml.VisualStateGroup[] {
-                    global::Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup() {
+                    global::Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup() {
                         Name = "CommonStates",
                         States = {
-                            global::Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(new global::Windows.UI.Xaml.VisualState() {
+                            global::Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(new global::Windows.UI.Xaml.VisualState() {
                                 Name = "Normal"
                             }, (c15) =>
                             {
@@ -127,14 +127,14 @@ namespace Telmevan.Corporate.__Resources {
                                 nameScope.RegisterName("Normal", c15);
                                 Normal = c15;
                             }),
-                            global::Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(new global::Windows.UI.Xaml.VisualState() {
+                            global::Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(new global::Windows.UI.Xaml.VisualState() {
                                 Name = "PointerOver"
                             }, (c16) =>
                             {
                                 nameScope.RegisterName("PointerOver", c16);
                                 PointerOver = c16;
                             }),
-                            global::Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(new global::Windows.UI.Xaml.VisualState() {
+                            global::Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(new global::Windows.UI.Xaml.VisualState() {
                                 Name = "Pressed",
                                 Setters = {
                                     new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(RootBorderSubject, "Background"), ((global::Windows.UI.Xaml.Media.Brush)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
@@ -147,7 +147,7 @@ namespace Telmevan.Corporate.__Resources {
                                 nameScope.RegisterName("Pressed", c17);
                                 Pressed = c17;
                             }),
-                            global::Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(new global::Windows.UI.Xaml.VisualState() {
+                            global::Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(new global::Windows.UI.Xaml.VisualState() {
                                 Name = "Disabled",
                                 Setters = {
                                     new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(RootBorderSubject, "Background"), ((global::Windows.UI.Xaml.Media.Brush)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
@@ -174,21 +174,21 @@ namespace Telmevan.Corporate.__Resources {
                         nameScope.RegisterName("CommonStates", c19);
                         CommonStates = c19;
                     }),
-                    global::Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup() {
+                    global::Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup() {
                         // No state in ActivityStates or ResultStates carries setters, so switching
                         // among Idle, Executing, None, Canceled, Successful and Unsuccessful
                         // changes nothing visible here. Any look for those states has to be added
                         // as setters on the states themselves.
                         Name = "ActivityStates",
                         States = {
-                            global::Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(new global::Windows.UI.Xaml.VisualState() {
+                            global::Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(new global::Windows.UI.Xaml.VisualState() {
                                 Name = "Idle"
                             }, (c20) =>
                             {
                                 nameScope.RegisterName("Idle", c20);
                                 Idle = c20;
                             }),
-                            global::Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(new global::Windows.UI.Xaml.VisualState() {
+                            global::Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(new global::Windows.UI.Xaml.VisualState() {
                                 Name = "Executing"
                             }, (c21) =>
                             {
@@ -201,31 +201,31 @@ namespace Telmevan.Corporate.__Resources {
                         nameScope.RegisterName("ActivityStates", c22);
                         ActivityStates = c22;
                     }),
-                    global::Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup() {
+                    global::Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup() {
                         Name = "ResultStates",
                         States = {
-                            global::Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(new global::Windows.UI.Xaml.VisualState() {
+                            global::Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(new global::Windows.UI.Xaml.VisualState() {
                                 Name = "None"
                             }, (c23) =>
                             {
                                 nameScope.RegisterName("None", c23);
                                 None = c23;
                             }),
-                            global::Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(new global::Windows.UI.Xaml.VisualState() {
+                            global::Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(new global::Windows.UI.Xaml.VisualState() {
                                 Name = "Canceled"
                             }, (c24) =>
                             {
                                 nameScope.RegisterName("Canceled", c24);
                                 Canceled = c24;
                             }),
-                            global::Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(new global::Windows.UI.Xaml.VisualState() {
+                            global::Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(new global::Windows.UI.Xaml.VisualState() {
                                 Name = "Successful"
                             }, (c25) =>
                             {
                                 nameScope.RegisterName("Successful", c25);
                                 Successful = c25;
                             }),
-                            global::Telmevan.Corporate.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(new global::Windows.UI.Xaml.VisualState() {
+                            global::Telmevan.Corporate.__Resources.ActiveButton_f67451a6a49056921a37330588cf3090XamlApplyExtensions.ActiveButton_f67451a6a49056921a37330588cf3090_XamlApply(new global::Windows.UI.Xaml.VisualState() {
                                 Name = "Unsuccessful"
                             }, (c26) =>
                             {

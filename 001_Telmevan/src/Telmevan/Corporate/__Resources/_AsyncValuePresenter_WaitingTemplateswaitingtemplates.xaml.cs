@@ -54,7 +54,7 @@ new global::Windows.UI.Xaml.Controls.Border(){IsParsing = true, Height = (double
 // The style is resolved by key when the element is built, so the key
 // "WaitingPlaceholderBorderStyle" must exist in the global resources or the bar gets no look of
 // its own.
-Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c314, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "WaitingPlaceholderBorderStyle", isThemeResourceExtension: false, context: Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);c314.CreationComplete();
+Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c314, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "WaitingPlaceholderBorderStyle", isThemeResourceExtension: false, context: Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);c314.CreationComplete();
 }
 
 )
@@ -67,7 +67,7 @@ new global::Windows.UI.Xaml.Controls.Border(){IsParsing = true, Height = (double
 
 , c315 =>
 {
-Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c315, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "WaitingPlaceholderBorderStyle", isThemeResourceExtension: false, context: Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);c315.CreationComplete();
+Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c315, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "WaitingPlaceholderBorderStyle", isThemeResourceExtension: false, context: Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);c315.CreationComplete();
 }
 
 )
@@ -93,7 +93,7 @@ new global::Windows.UI.Xaml.Shapes.Rectangle(){IsParsing = true, Height = (doubl
 {
 // The short bars are 55 and 85 wide and left-aligned, which gives a ragged, text-like edge inside
 // each half.
-Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c318, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "WaitingPlaceholderRectangleStyle", isThemeResourceExtension: false, context: Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);c318.CreationComplete();
+Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c318, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "WaitingPlaceholderRectangleStyle", isThemeResourceExtension: false, context: Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);c318.CreationComplete();
 }
 
 ), 					AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799_XamlApply(
@@ -101,7 +101,7 @@ new global::Windows.UI.Xaml.Shapes.Rectangle(){IsParsing = true, Height = (doubl
 
 , c319 =>
 {
-Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c319, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "WaitingPlaceholderRectangleStyle", isThemeResourceExtension: false, context: Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);c319.CreationComplete();
+Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c319, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "WaitingPlaceholderRectangleStyle", isThemeResourceExtension: false, context: Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);c319.CreationComplete();
 }
 
 ), 					AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799_XamlApply(
@@ -111,7 +111,7 @@ new global::Windows.UI.Xaml.Shapes.Rectangle(){IsParsing = true, Margin = (new g
 {
 // This rectangle sets no height, so its size comes only from the separator style; without a height
 // in that style it can collapse to nothing.
-Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c320, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "HorizontalWaitingSeparatorRectangleStyle", isThemeResourceExtension: false, context: Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);c320.CreationComplete();
+Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c320, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "HorizontalWaitingSeparatorRectangleStyle", isThemeResourceExtension: false, context: Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);c320.CreationComplete();
 }
 
 )
@@ -134,7 +134,7 @@ new global::Windows.UI.Xaml.Shapes.Rectangle(){IsParsing = true, Height = (doubl
 
 , c322 =>
 {
-Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c322, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "WaitingPlaceholderRectangleStyle", isThemeResourceExtension: false, context: Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);c322.CreationComplete();
+Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c322, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "WaitingPlaceholderRectangleStyle", isThemeResourceExtension: false, context: Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);c322.CreationComplete();
 }
 
 ), 					AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799_XamlApply(
@@ -142,7 +142,7 @@ new global::Windows.UI.Xaml.Shapes.Rectangle(){IsParsing = true, Height = (doubl
 
 , c323 =>
 {
-Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c323, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "WaitingPlaceholderRectangleStyle", isThemeResourceExtension: false, context: Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);c323.CreationComplete();
+Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c323, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "WaitingPlaceholderRectangleStyle", isThemeResourceExtension: false, context: Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);c323.CreationComplete();
 }
 
 ), 					AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799_XamlApply(
@@ -150,7 +150,7 @@ new global::Windows.UI.Xaml.Shapes.Rectangle(){IsParsing = true, Margin = (new g
 
 , c324 =>
 {
-Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c324, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "HorizontalWaitingSeparatorRectangleStyle", isThemeResourceExtension: false, context: Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);c324.CreationComplete();
+Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c324, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "HorizontalWaitingSeparatorRectangleStyle", isThemeResourceExtension: false, context: Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);c324.CreationComplete();
 }
 
 )
@@ -185,7 +185,7 @@ new global::Windows.UI.Xaml.Controls.Border(){IsParsing = true, Margin = (new gl
 
 , c327 =>
 {
-Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c327, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "WaitingPlaceholderBorderStyle", isThemeResourceExtension: false, context: Telmevan.Corporate.__Resources.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);c327.CreationComplete();
+Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c327, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "WaitingPlaceholderBorderStyle", isThemeResourceExtension: false, context: Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_);c327.CreationComplete();
 }
 
 )

@@ -13,7 +13,7 @@ namespace Telmevan.Corporate.__Resources {
 			// IsParsing stays true until CreationComplete runs in the handler, so the template is
 			// applied while the control is still marked as being built.
 			Windows.UI.Xaml.Controls.ContentControl nameScopeOwner__19 = global::Telmevan.Corporate.__Resources.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1XamlApplyExtensions.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1_XamlApply(new global::Windows.UI.Xaml.Controls.ContentControl() {IsParsing=true}, new global::Telmevan.Corporate.__Resources.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1XamlApplyExtensions.XamlApplyHandler11((r) => {
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(r, global::Windows.UI.Xaml.Controls.ContentControl.ContentTemplateProperty, "AVPSmallNoNetworkContentTemplate",isThemeResourceExtension: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__13.Instance.__ParseContext_);
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(r, global::Windows.UI.Xaml.Controls.ContentControl.ContentTemplateProperty, "AVPSmallNoNetworkContentTemplate",isThemeResourceExtension: false, context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__13.Instance.__ParseContext_);
 							(r as global::Windows.UI.Xaml.FrameworkElement)?.CreationComplete();
 						}));
 			// Each Build call gets its own NameScope, so names inside one built tree never collide

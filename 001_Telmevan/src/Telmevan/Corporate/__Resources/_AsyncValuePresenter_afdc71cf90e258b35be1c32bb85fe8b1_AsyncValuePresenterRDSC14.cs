@@ -15,7 +15,7 @@ namespace Telmevan.Corporate.__Resources {
 			// With no Grid.SetRow call this control stays in row 0, the star row, and fills the
 			// space above the footer.
 			grid__2.Children.Add(global::Telmevan.Corporate.__Resources.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1XamlApplyExtensions.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1_XamlApply(new global::Windows.UI.Xaml.Controls.ContentControl() {IsParsing=true}, new global::Telmevan.Corporate.__Resources.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1XamlApplyExtensions.XamlApplyHandler11(__that => {
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__that, global::Windows.UI.Xaml.Controls.ContentControl.ContentTemplateProperty, "AVPErrorContentTemplate",isThemeResourceExtension: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__13.Instance.__ParseContext_);
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__that, global::Windows.UI.Xaml.Controls.ContentControl.ContentTemplateProperty, "AVPErrorContentTemplate",isThemeResourceExtension: false, context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__13.Instance.__ParseContext_);
 							(__that as global::Windows.UI.Xaml.FrameworkElement)?.CreationComplete();
 						} )));
 			grid__2.Children.Add(global::Telmevan.Corporate.__Resources.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1XamlApplyExtensions.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1_XamlApply(new global::Windows.UI.Xaml.Controls.ContentControl() {IsParsing=true}, new global::Telmevan.Corporate.__Resources.AsyncValuePresenter_afdc71cf90e258b35be1c32bb85fe8b1XamlApplyExtensions.XamlApplyHandler11(__that => {
@@ -23,7 +23,7 @@ namespace Telmevan.Corporate.__Resources {
 							// room the error content gets; an index of 2 or more would fall back
 							// to the last row.
 							global::Windows.UI.Xaml.Controls.Grid.SetRow(__that, (int)1);
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__that, global::Windows.UI.Xaml.Controls.ContentControl.ContentTemplateProperty, "BottomBarWithVisibleBoundsPaddingFooterTemplate",isThemeResourceExtension: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__13.Instance.__ParseContext_);
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__that, global::Windows.UI.Xaml.Controls.ContentControl.ContentTemplateProperty, "BottomBarWithVisibleBoundsPaddingFooterTemplate",isThemeResourceExtension: false, context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__13.Instance.__ParseContext_);
 							(__that as global::Windows.UI.Xaml.FrameworkElement)?.CreationComplete();
 						} )));
 			// The grid receives CreationComplete only after both children are added, so it

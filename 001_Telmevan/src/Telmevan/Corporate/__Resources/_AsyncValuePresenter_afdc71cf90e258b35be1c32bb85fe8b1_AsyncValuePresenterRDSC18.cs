@@ -15,7 +15,7 @@ namespace Telmevan.Corporate.__Resources {
 						// SetXUid links this element to the "Showtimes_Error" localization key,
 						// matching the StateTitle and StateMessage lookups above.
 						Uno.UI.Helpers.MarkupHelper.SetXUid(__that, "Showtimes_Error");
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__that, Telmevan.Corporate.Views.Controls.AVPStatePresenter.IconPathStyleProperty, "DefaultErrorPathControlStyle",isThemeResourceExtension: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__13.Instance.__ParseContext_);
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__that, Telmevan.Corporate.Views.Controls.AVPStatePresenter.IconPathStyleProperty, "DefaultErrorPathControlStyle",isThemeResourceExtension: false, context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__13.Instance.__ParseContext_);
 						// The binding path is resolved against the inherited DataContext; if that
 						// context has no Presenter.DataSource.Fetch, the button is left without a
 						// command.
@@ -27,7 +27,7 @@ namespace Telmevan.Corporate.__Resources {
 						// The style is applied last, after the local values. Locally set
 						// properties take precedence over style setters, so this style cannot
 						// override the margin or texts set above.
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__that, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "ShowtimesAVPStatePresenterStyle",isThemeResourceExtension: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__13.Instance.__ParseContext_);
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__that, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "ShowtimesAVPStatePresenterStyle",isThemeResourceExtension: false, context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__13.Instance.__ParseContext_);
 						(__that as global::Windows.UI.Xaml.FrameworkElement)?.CreationComplete();
 					} ));
 			global::Windows.UI.Xaml.DependencyObject nameScopeOwnerAsDO__6 = (nameScopeOwner__24 as global::Windows.UI.Xaml.DependencyObject);

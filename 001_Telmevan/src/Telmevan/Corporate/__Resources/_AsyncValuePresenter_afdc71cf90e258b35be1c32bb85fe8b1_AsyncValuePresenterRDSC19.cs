@@ -22,7 +22,7 @@ namespace Telmevan.Corporate.__Resources {
 						);
 						// This uses the "WithImage" variant of the showtimes style, because this
 						// state sets ImageSource instead of IconPathStyle.
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__that, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "ShowtimesAVPStatePresenterWithImageStyle",isThemeResourceExtension: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__13.Instance.__ParseContext_);
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__that, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "ShowtimesAVPStatePresenterWithImageStyle",isThemeResourceExtension: false, context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__13.Instance.__ParseContext_);
 						(__that as global::Windows.UI.Xaml.FrameworkElement)?.CreationComplete();
 					} ));
 			global::Windows.UI.Xaml.DependencyObject nameScopeOwnerAsDO__7 = (nameScopeOwner__25 as global::Windows.UI.Xaml.DependencyObject);

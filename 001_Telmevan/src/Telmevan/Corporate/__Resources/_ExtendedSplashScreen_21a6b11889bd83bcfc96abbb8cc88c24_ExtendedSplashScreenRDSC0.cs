@@ -88,13 +88,13 @@ namespace Telmevan.Corporate.__Resources
             global::Windows.UI.Xaml.NameScope __nameScope = new global::Windows.UI.Xaml.NameScope();
 			// Initialization on instances.
 			// Start Initialization Tree: toplevel_51
-				var __rootInstance = global::ExtendedSplashScreen_21a6b11889bd83bcfc96abbb8cc88c24XamlApplyExtensions.ExtendedSplashScreen_21a6b11889bd83bcfc96abbb8cc88c24_XamlApply(
+				var __rootInstance = global::Telmevan.Corporate.__Resources.ExtendedSplashScreen_21a6b11889bd83bcfc96abbb8cc88c24XamlApplyExtensions.ExtendedSplashScreen_21a6b11889bd83bcfc96abbb8cc88c24_XamlApply(
 						new global::Windows.UI.Xaml.Controls.Grid()
 						{ IsParsing = true,// Name Assignment
 							Name = "RootGrid",
 							Children =
 								{
-								global::ExtendedSplashScreen_21a6b11889bd83bcfc96abbb8cc88c24XamlApplyExtensions.ExtendedSplashScreen_21a6b11889bd83bcfc96abbb8cc88c24_XamlApply(
+								global::Telmevan.Corporate.__Resources.ExtendedSplashScreen_21a6b11889bd83bcfc96abbb8cc88c24XamlApplyExtensions.ExtendedSplashScreen_21a6b11889bd83bcfc96abbb8cc88c24_XamlApply(
 										new global::Windows.UI.Xaml.Controls.ContentPresenter()
 										{ IsParsing = true,// Name Assignment
 											Name = "SplashScreenPresenter",
@@ -107,14 +107,14 @@ namespace Telmevan.Corporate.__Resources
                                             // find the element as soon as it exists.
                                             SplashScreenPresenter = c0;
                                             // End Debug Registration
-                                            global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c0, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", isThemeResourceExtension: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__37.Instance.__ParseContext_);
+                                            global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c0, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", isThemeResourceExtension: false, context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__37.Instance.__ParseContext_);
                                             // CreationComplete follows the resource assignment so
                                             // the brush is in place before the element finishes
                                             // parsing.
                                             c0.CreationComplete();
                                         })
 									),
-								global::ExtendedSplashScreen_21a6b11889bd83bcfc96abbb8cc88c24XamlApplyExtensions.ExtendedSplashScreen_21a6b11889bd83bcfc96abbb8cc88c24_XamlApply(
+								global::Telmevan.Corporate.__Resources.ExtendedSplashScreen_21a6b11889bd83bcfc96abbb8cc88c24XamlApplyExtensions.ExtendedSplashScreen_21a6b11889bd83bcfc96abbb8cc88c24_XamlApply(
 										new global::Windows.UI.Xaml.Controls.ProgressRing()
 										{ IsParsing = true,// Name Assignment
 											Name = "ProgressRing",
@@ -130,7 +130,7 @@ namespace Telmevan.Corporate.__Resources
                                             __nameScope.RegisterName("ProgressRing",c1);
                                             ProgressRing = c1;
                                             // End Debug Registration
-                                            global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c1, global::Windows.UI.Xaml.Controls.Control.ForegroundProperty, "Color01Brush", isThemeResourceExtension: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__37.Instance.__ParseContext_);
+                                            global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c1, global::Windows.UI.Xaml.Controls.Control.ForegroundProperty, "Color01Brush", isThemeResourceExtension: false, context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__37.Instance.__ParseContext_);
                                             c1.CreationComplete();
                                         })
 									),
@@ -144,7 +144,7 @@ namespace Telmevan.Corporate.__Resources
                             RootGrid = c2;
                             // End Debug Registration
                             global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(c2, new global::Windows.UI.Xaml.VisualStateGroup[] {
-								global::ExtendedSplashScreen_21a6b11889bd83bcfc96abbb8cc88c24XamlApplyExtensions.ExtendedSplashScreen_21a6b11889bd83bcfc96abbb8cc88c24_XamlApply(							
+								global::Telmevan.Corporate.__Resources.ExtendedSplashScreen_21a6b11889bd83bcfc96abbb8cc88c24XamlApplyExtensions.ExtendedSplashScreen_21a6b11889bd83bcfc96abbb8cc88c24_XamlApply(							
 								new global::Windows.UI.Xaml.VisualStateGroup()
 									{
 									// The Dismissed transition and state are looked up by these
@@ -162,7 +162,7 @@ namespace Telmevan.Corporate.__Resources
 											Storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard()
 												{
 												Children = {
-													global::ExtendedSplashScreen_21a6b11889bd83bcfc96abbb8cc88c24XamlApplyExtensions.ExtendedSplashScreen_21a6b11889bd83bcfc96abbb8cc88c24_XamlApply(
+													global::Telmevan.Corporate.__Resources.ExtendedSplashScreen_21a6b11889bd83bcfc96abbb8cc88c24XamlApplyExtensions.ExtendedSplashScreen_21a6b11889bd83bcfc96abbb8cc88c24_XamlApply(
 															new global::Windows.UI.Xaml.Media.Animation.DoubleAnimation()
 																{
 																// Only To is given, so the fade starts from the
@@ -187,7 +187,7 @@ namespace Telmevan.Corporate.__Resources
 											}
 										},
 									States = {
-										global::ExtendedSplashScreen_21a6b11889bd83bcfc96abbb8cc88c24XamlApplyExtensions.ExtendedSplashScreen_21a6b11889bd83bcfc96abbb8cc88c24_XamlApply(
+										global::Telmevan.Corporate.__Resources.ExtendedSplashScreen_21a6b11889bd83bcfc96abbb8cc88c24XamlApplyExtensions.ExtendedSplashScreen_21a6b11889bd83bcfc96abbb8cc88c24_XamlApply(
 												new global::Windows.UI.Xaml.VisualState()
 													{ Name = "Normal",
 													}, (c5 =>
@@ -197,14 +197,14 @@ namespace Telmevan.Corporate.__Resources
                                                         Normal = c5;
                                                         // End Debug Registration
                                                     })), 
-										global::ExtendedSplashScreen_21a6b11889bd83bcfc96abbb8cc88c24XamlApplyExtensions.ExtendedSplashScreen_21a6b11889bd83bcfc96abbb8cc88c24_XamlApply(
+										global::Telmevan.Corporate.__Resources.ExtendedSplashScreen_21a6b11889bd83bcfc96abbb8cc88c24XamlApplyExtensions.ExtendedSplashScreen_21a6b11889bd83bcfc96abbb8cc88c24_XamlApply(
 										new global::Windows.UI.Xaml.VisualState()
 											{
 											Name = "Dismissed",
 											Storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard()
 												{
 												Children = {
-													global::ExtendedSplashScreen_21a6b11889bd83bcfc96abbb8cc88c24XamlApplyExtensions.ExtendedSplashScreen_21a6b11889bd83bcfc96abbb8cc88c24_XamlApply(
+													global::Telmevan.Corporate.__Resources.ExtendedSplashScreen_21a6b11889bd83bcfc96abbb8cc88c24XamlApplyExtensions.ExtendedSplashScreen_21a6b11889bd83bcfc96abbb8cc88c24_XamlApply(
 															new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames()
 																{
 																// KeyTime 0 applies Collapsed at once when the state
@@ -221,7 +221,7 @@ namespace Telmevan.Corporate.__Resources
 																	global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c7, "Visibility");
 																})
 														), 
-													global::ExtendedSplashScreen_21a6b11889bd83bcfc96abbb8cc88c24XamlApplyExtensions.ExtendedSplashScreen_21a6b11889bd83bcfc96abbb8cc88c24_XamlApply(
+													global::Telmevan.Corporate.__Resources.ExtendedSplashScreen_21a6b11889bd83bcfc96abbb8cc88c24XamlApplyExtensions.ExtendedSplashScreen_21a6b11889bd83bcfc96abbb8cc88c24_XamlApply(
 															new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames()
 																{
 																// Without this frame the ring would stay active

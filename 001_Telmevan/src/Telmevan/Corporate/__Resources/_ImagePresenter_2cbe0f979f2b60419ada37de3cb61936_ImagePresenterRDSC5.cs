@@ -13,12 +13,12 @@ namespace Telmevan.Corporate.__Resources
             // Every element is created with IsParsing set to true, and CreationComplete is called
             // at the end of each element's apply handler. The bindings and name registrations for
             // that element therefore happen before CreationComplete is called.
-            global::Windows.UI.Xaml.Controls.Grid __rootInstance = global::ImagePresenter_2cbe0f979f2b60419ada37de3cb61936XamlApplyExtensions.ImagePresenter_2cbe0f979f2b60419ada37de3cb61936_XamlApply(
+            global::Windows.UI.Xaml.Controls.Grid __rootInstance = global::Telmevan.Corporate.__Resources.ImagePresenter_2cbe0f979f2b60419ada37de3cb61936XamlApplyExtensions.ImagePresenter_2cbe0f979f2b60419ada37de3cb61936_XamlApply(
             new global::Windows.UI.Xaml.Controls.Grid(){IsParsing=true,Name="PART_Grid",
                     Children =
                     {
-                                                        (global::Windows.UI.Xaml.UIElement)global::ImagePresenter_2cbe0f979f2b60419ada37de3cb61936XamlApplyExtensions.ImagePresenter_2cbe0f979f2b60419ada37de3cb61936_XamlApply(
-            new global::Windows.UI.Xaml.Controls.ContentPresenter(){IsParsing=true,Name="PART_PlaceholderContentPresenter"},new global::ImagePresenter_2cbe0f979f2b60419ada37de3cb61936XamlApplyExtensions.XamlApplyHandler1(c => {nameScope.RegisterName("PART_PlaceholderContentPresenter", c); PART_PlaceholderContentPresenter = c;
+                                                        (global::Windows.UI.Xaml.UIElement)global::Telmevan.Corporate.__Resources.ImagePresenter_2cbe0f979f2b60419ada37de3cb61936XamlApplyExtensions.ImagePresenter_2cbe0f979f2b60419ada37de3cb61936_XamlApply(
+            new global::Windows.UI.Xaml.Controls.ContentPresenter(){IsParsing=true,Name="PART_PlaceholderContentPresenter"},new global::Telmevan.Corporate.__Resources.ImagePresenter_2cbe0f979f2b60419ada37de3cb61936XamlApplyExtensions.XamlApplyHandler1(c => {nameScope.RegisterName("PART_PlaceholderContentPresenter", c); PART_PlaceholderContentPresenter = c;
                 ((global::Uno.UI.Controls.BindableView)c).SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.CornerRadiusProperty, new global::Windows.UI.Xaml.Data.Binding
                 {
                     Path = "CornerRadius",
@@ -71,10 +71,10 @@ namespace Telmevan.Corporate.__Resources
                 });
     ((global::Windows.UI.Xaml.FrameworkElement)c).CreationComplete();}))
             ,
-                                            (global::Windows.UI.Xaml.UIElement)global::ImagePresenter_2cbe0f979f2b60419ada37de3cb61936XamlApplyExtensions.ImagePresenter_2cbe0f979f2b60419ada37de3cb61936_XamlApply(
-            new global::Windows.UI.Xaml.Controls.Border(){IsParsing=true,Name="PART_ImageBorder",HorizontalAlignment=global::Windows.UI.Xaml.HorizontalAlignment.Stretch,VerticalAlignment=global::Windows.UI.Xaml.VerticalAlignment.Stretch,Background=(global::Windows.UI.Xaml.Media.Brush)global::ImagePresenter_2cbe0f979f2b60419ada37de3cb61936XamlApplyExtensions.ImagePresenter_2cbe0f979f2b60419ada37de3cb61936_XamlApply(
-            new global::Windows.UI.Xaml.Media.ImageBrush(){Stretch=global::Windows.UI.Xaml.Media.Stretch.UniformToFill},new global::ImagePresenter_2cbe0f979f2b60419ada37de3cb61936XamlApplyExtensions.XamlApplyHandler5(c => {nameScope.RegisterName("PART_ImageBrush", c); PART_ImageBrush = c;}))
-            },new global::ImagePresenter_2cbe0f979f2b60419ada37de3cb61936XamlApplyExtensions.XamlApplyHandler6(c => {nameScope.RegisterName("PART_ImageBorder", c); PART_ImageBorder = c;
+                                            (global::Windows.UI.Xaml.UIElement)global::Telmevan.Corporate.__Resources.ImagePresenter_2cbe0f979f2b60419ada37de3cb61936XamlApplyExtensions.ImagePresenter_2cbe0f979f2b60419ada37de3cb61936_XamlApply(
+            new global::Windows.UI.Xaml.Controls.Border(){IsParsing=true,Name="PART_ImageBorder",HorizontalAlignment=global::Windows.UI.Xaml.HorizontalAlignment.Stretch,VerticalAlignment=global::Windows.UI.Xaml.VerticalAlignment.Stretch,Background=(global::Windows.UI.Xaml.Media.Brush)global::Telmevan.Corporate.__Resources.ImagePresenter_2cbe0f979f2b60419ada37de3cb61936XamlApplyExtensions.ImagePresenter_2cbe0f979f2b60419ada37de3cb61936_XamlApply(
+            new global::Windows.UI.Xaml.Media.ImageBrush(){Stretch=global::Windows.UI.Xaml.Media.Stretch.UniformToFill},new global::Telmevan.Corporate.__Resources.ImagePresenter_2cbe0f979f2b60419ada37de3cb61936XamlApplyExtensions.XamlApplyHandler5(c => {nameScope.RegisterName("PART_ImageBrush", c); PART_ImageBrush = c;}))
+            },new global::Telmevan.Corporate.__Resources.ImagePresenter_2cbe0f979f2b60419ada37de3cb61936XamlApplyExtensions.XamlApplyHandler6(c => {nameScope.RegisterName("PART_ImageBorder", c); PART_ImageBorder = c;
                 ((global::Uno.UI.Controls.BindableView)c).SetBinding(global::Windows.UI.Xaml.Controls.Border.CornerRadiusProperty, new global::Windows.UI.Xaml.Data.Binding
                 {
                     Path = "CornerRadius",
@@ -82,9 +82,9 @@ namespace Telmevan.Corporate.__Resources
                 });
     ((global::Windows.UI.Xaml.FrameworkElement)c).CreationComplete();}))
             ,
-                                                        (global::Windows.UI.Xaml.UIElement)global::ImagePresenter_2cbe0f979f2b60419ada37de3cb61936XamlApplyExtensions.ImagePresenter_2cbe0f979f2b60419ada37de3cb61936_XamlApply(
+                                                        (global::Windows.UI.Xaml.UIElement)global::Telmevan.Corporate.__Resources.ImagePresenter_2cbe0f979f2b60419ada37de3cb61936XamlApplyExtensions.ImagePresenter_2cbe0f979f2b60419ada37de3cb61936_XamlApply(
             new global::Windows.UI.Xaml.Controls.Border(){IsParsing=true,HorizontalAlignment=global::Windows.UI.Xaml.HorizontalAlignment.Stretch,VerticalAlignment=global::Windows.UI.Xaml.VerticalAlignment.Stretch}
-            ,new global::ImagePresenter_2cbe0f979f2b60419ada37de3cb61936XamlApplyExtensions.XamlApplyHandler6(c => {
+            ,new global::Telmevan.Corporate.__Resources.ImagePresenter_2cbe0f979f2b60419ada37de3cb61936XamlApplyExtensions.XamlApplyHandler6(c => {
                 ((global::Uno.UI.Controls.BindableView)c).SetBinding(global::Windows.UI.Xaml.Controls.Border.CornerRadiusProperty, new global::Windows.UI.Xaml.Data.Binding
                 {
                     Path = "CornerRadius",
@@ -96,7 +96,7 @@ namespace Telmevan.Corporate.__Resources
                     RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource{Mode = global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent},
                 });
     ((global::Windows.UI.Xaml.FrameworkElement)c).CreationComplete();}))
-            }},new global::ImagePresenter_2cbe0f979f2b60419ada37de3cb61936XamlApplyExtensions.XamlApplyHandler2(c => {nameScope.RegisterName("PART_Grid", c); PART_Grid = c;
+            }},new global::Telmevan.Corporate.__Resources.ImagePresenter_2cbe0f979f2b60419ada37de3cb61936XamlApplyExtensions.XamlApplyHandler2(c => {nameScope.RegisterName("PART_Grid", c); PART_Grid = c;
                 ((global::Uno.UI.Controls.BindableView)c).SetBinding(global::Windows.UI.Xaml.Controls.Panel.CornerRadiusProperty, new global::Windows.UI.Xaml.Data.Binding
                 {
                     Path = "CornerRadius",
@@ -135,18 +135,18 @@ namespace Telmevan.Corporate.__Resources
                 global::Windows.UI.Xaml.VisualStateGroup __Groupbb4a2853397046428729fae715a8cbc1 = new global::Windows.UI.Xaml.VisualStateGroup(){Name="ImageStates",
                     States =
                     {
-                                                        global::ImagePresenter_2cbe0f979f2b60419ada37de3cb61936XamlApplyExtensions.ImagePresenter_2cbe0f979f2b60419ada37de3cb61936_XamlApply(
+                                                        global::Telmevan.Corporate.__Resources.ImagePresenter_2cbe0f979f2b60419ada37de3cb61936XamlApplyExtensions.ImagePresenter_2cbe0f979f2b60419ada37de3cb61936_XamlApply(
             new global::Windows.UI.Xaml.VisualState(){Name="Placeholder"}
-            ,new global::ImagePresenter_2cbe0f979f2b60419ada37de3cb61936XamlApplyExtensions.XamlApplyHandler3(state => {nameScope.RegisterName("Placeholder", state); Placeholder = state;}))
+            ,new global::Telmevan.Corporate.__Resources.ImagePresenter_2cbe0f979f2b60419ada37de3cb61936XamlApplyExtensions.XamlApplyHandler3(state => {nameScope.RegisterName("Placeholder", state); Placeholder = state;}))
             ,
-                                            global::ImagePresenter_2cbe0f979f2b60419ada37de3cb61936XamlApplyExtensions.ImagePresenter_2cbe0f979f2b60419ada37de3cb61936_XamlApply(
+                                            global::Telmevan.Corporate.__Resources.ImagePresenter_2cbe0f979f2b60419ada37de3cb61936XamlApplyExtensions.ImagePresenter_2cbe0f979f2b60419ada37de3cb61936_XamlApply(
             new global::Windows.UI.Xaml.VisualState(){Name="Image"}
-            ,new global::ImagePresenter_2cbe0f979f2b60419ada37de3cb61936XamlApplyExtensions.XamlApplyHandler3(state => {nameScope.RegisterName("Image", state); Image = state;}))
+            ,new global::Telmevan.Corporate.__Resources.ImagePresenter_2cbe0f979f2b60419ada37de3cb61936XamlApplyExtensions.XamlApplyHandler3(state => {nameScope.RegisterName("Image", state); Image = state;}))
                     }
                 };
-                __result[__resultIndex] = global::ImagePresenter_2cbe0f979f2b60419ada37de3cb61936XamlApplyExtensions.ImagePresenter_2cbe0f979f2b60419ada37de3cb61936_XamlApply(
+                __result[__resultIndex] = global::Telmevan.Corporate.__Resources.ImagePresenter_2cbe0f979f2b60419ada37de3cb61936XamlApplyExtensions.ImagePresenter_2cbe0f979f2b60419ada37de3cb61936_XamlApply(
                 __Groupbb4a2853397046428729fae715a8cbc1
-            ,new global::ImagePresenter_2cbe0f979f2b60419ada37de3cb61936XamlApplyExtensions.XamlApplyHandler4(group => {nameScope.RegisterName("ImageStates", group); ImageStates = group;}));
+            ,new global::Telmevan.Corporate.__Resources.ImagePresenter_2cbe0f979f2b60419ada37de3cb61936XamlApplyExtensions.XamlApplyHandler4(group => {nameScope.RegisterName("ImageStates", group); ImageStates = group;}));
                 // The groups are attached to the root Grid, so state changes must target this
                 // Grid.
                 global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(__owner,__result);

@@ -45,7 +45,7 @@ namespace Telmevan.Corporate.__Resources
 					// The overlay's look comes from the "FullScreenModalControlButtonStyle"
 					// resource. That key must exist in the resources available to this parse
 					// context.
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(instance, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FullScreenModalControlButtonStyle", isThemeResourceExtension: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__74.Instance.__ParseContext_);
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(instance, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FullScreenModalControlButtonStyle", isThemeResourceExtension: false, context: global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__74.Instance.__ParseContext_);
 #endregion
 						(instance as global::Windows.UI.Xaml.FrameworkElement)?.CreationComplete();
 					});

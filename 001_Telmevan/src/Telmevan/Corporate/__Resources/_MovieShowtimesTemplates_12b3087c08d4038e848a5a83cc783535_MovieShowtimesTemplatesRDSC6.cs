@@ -13,7 +13,7 @@ namespace Telmevan.Corporate.__Resources
 		/// </summary>
 		private static global::Windows.UI.Xaml.Data.IValueConverter ResolveConverter(string key)
 		{
-			return global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(key, out var resource, global::GlobalStaticResources.ResourceDictionarySingleton__80.Instance.__ParseContext_)
+			return global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(key, out var resource, global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__80.Instance.__ParseContext_)
 				? resource as global::Windows.UI.Xaml.Data.IValueConverter
 				: null;
 		}
@@ -115,7 +115,7 @@ namespace Telmevan.Corporate.__Resources
 					// The style is applied after the bindings are set; since bindings and styles
 					// write to different levels of precedence, a style setter for Visibility or
 					// ActiveCommand would not override these bindings.
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c21, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "IconActiveButtonStyle", isThemeResourceExtension: false,global::GlobalStaticResources.ResourceDictionarySingleton__80.Instance.__ParseContext_);
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c21, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "IconActiveButtonStyle", isThemeResourceExtension: false,global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__80.Instance.__ParseContext_);
 					c21.CreationComplete();
 				}));
 
@@ -146,14 +146,14 @@ namespace Telmevan.Corporate.__Resources
 				(global::Windows.UI.Xaml.Controls.TextBlock c22) =>
 				{
 					global::Uno.UI.Helpers.MarkupHelper.SetXUid(c22, "ExperienceType_NoPasses");
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c22, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo32", isThemeResourceExtension: false,global::GlobalStaticResources.ResourceDictionarySingleton__80.Instance.__ParseContext_);
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c22, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo32", isThemeResourceExtension: false,global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__80.Instance.__ParseContext_);
 					c22.CreationComplete();
 				}),
 			};
 			infoPanel.Children.Add(MovieShowtimesTemplates_12b3087c08d4038e848a5a83cc783535XamlApplyExtensions.MovieShowtimesTemplates_12b3087c08d4038e848a5a83cc783535_XamlApply(noPassButton,
 				(global::Fenmerix.View.Controls.ActiveButton c23) =>
 				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c23, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "IconActiveButtonStyle", isThemeResourceExtension: false,global::GlobalStaticResources.ResourceDictionarySingleton__80.Instance.__ParseContext_);
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c23, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "IconActiveButtonStyle", isThemeResourceExtension: false,global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__80.Instance.__ParseContext_);
 					// This uses the inverse converter, so the "no passes" note shows only when
 					// passes are not allowed. A missing value falls back to collapsed.
 					c23.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, CreateVisibilityBinding("ExperienceType.IsPassesAllowed", "TrueToCollapsed"));
@@ -185,7 +185,7 @@ namespace Telmevan.Corporate.__Resources
 						Path = "ExperienceType.PresentationType",
 					}
 					);
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c24, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo24", isThemeResourceExtension: false,global::GlobalStaticResources.ResourceDictionarySingleton__80.Instance.__ParseContext_);
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c24, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo24", isThemeResourceExtension: false,global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__80.Instance.__ParseContext_);
 					c24.CreationComplete();
 				}),
 			};
@@ -197,7 +197,7 @@ namespace Telmevan.Corporate.__Resources
 						Path = "[ShowPresentationDescription]",
 					}
 					);
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c25, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "IconActiveButtonStyle", isThemeResourceExtension: false,global::GlobalStaticResources.ResourceDictionarySingleton__80.Instance.__ParseContext_);
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c25, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "IconActiveButtonStyle", isThemeResourceExtension: false,global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__80.Instance.__ParseContext_);
 					c25.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, CreateVisibilityBinding("ExperienceType.PresentationType", "EmptyStringToCollapsed"));
 					c25.CreationComplete();
 				}));
@@ -230,7 +230,7 @@ namespace Telmevan.Corporate.__Resources
 			},
 			(global::Windows.UI.Xaml.Shapes.Rectangle c28) =>
 			{
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c28, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "HorizontalSeparatorRectangleStyle", isThemeResourceExtension: false,global::GlobalStaticResources.ResourceDictionarySingleton__80.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c28, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "HorizontalSeparatorRectangleStyle", isThemeResourceExtension: false,global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__80.Instance.__ParseContext_);
 				c28.CreationComplete();
 			}));
 
@@ -253,7 +253,7 @@ namespace Telmevan.Corporate.__Resources
 						},
 						(global::Fenmerix.View.Controls.PathControl c29) =>
 						{
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c29, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "SeatsPathControlStyle", isThemeResourceExtension: false,global::GlobalStaticResources.ResourceDictionarySingleton__80.Instance.__ParseContext_);
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c29, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "SeatsPathControlStyle", isThemeResourceExtension: false,global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__80.Instance.__ParseContext_);
 							c29.CreationComplete();
 						}),
 						MovieShowtimesTemplates_12b3087c08d4038e848a5a83cc783535XamlApplyExtensions.MovieShowtimesTemplates_12b3087c08d4038e848a5a83cc783535_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock
@@ -267,7 +267,7 @@ namespace Telmevan.Corporate.__Resources
 						(global::Windows.UI.Xaml.Controls.TextBlock c30) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c30, "ExperienceType_SeatsPreview");
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c30, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo24", isThemeResourceExtension: false,global::GlobalStaticResources.ResourceDictionarySingleton__80.Instance.__ParseContext_);
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c30, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo24", isThemeResourceExtension: false,global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__80.Instance.__ParseContext_);
 							c30.CreationComplete();
 						}),
 					},
@@ -283,7 +283,7 @@ namespace Telmevan.Corporate.__Resources
 					// Unlike the others, this button is visible only when the flag is true. The
 					// fallback keeps it hidden when ExperienceType or the flag cannot be resolved.
 					c32.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, CreateVisibilityBinding("ExperienceType.IsSeatPreviewAvailable", "TrueToVisible"));
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c32, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "IconActiveButtonStyle", isThemeResourceExtension: false,global::GlobalStaticResources.ResourceDictionarySingleton__80.Instance.__ParseContext_);
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c32, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "IconActiveButtonStyle", isThemeResourceExtension: false,global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__80.Instance.__ParseContext_);
 					c32.SetBinding(global::Fenmerix.View.Controls.ActiveButton.ActiveCommandProperty, new global::Windows.UI.Xaml.Data.Binding
 					{
 						Path = "[ShowSeatPreview]",
@@ -324,7 +324,7 @@ namespace Telmevan.Corporate.__Resources
 						// The item template is chosen per showtime by the selector resource, not
 						// fixed here. A missing "ShowtimeTemplateSelector" key leaves items
 						// without a selected template.
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c34, global::Windows.UI.Xaml.Controls.ItemsControl.ItemTemplateSelectorProperty, "ShowtimeTemplateSelector", isThemeResourceExtension: false,global::GlobalStaticResources.ResourceDictionarySingleton__80.Instance.__ParseContext_);
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c34, global::Windows.UI.Xaml.Controls.ItemsControl.ItemTemplateSelectorProperty, "ShowtimeTemplateSelector", isThemeResourceExtension: false,global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__80.Instance.__ParseContext_);
 						c34.CreationComplete();
 					}),
 				},
@@ -341,7 +341,7 @@ namespace Telmevan.Corporate.__Resources
 				{
 					// The background is applied last, inside root's own callback, after all
 					// children have been added.
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c36, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", isThemeResourceExtension: false,global::GlobalStaticResources.ResourceDictionarySingleton__80.Instance.__ParseContext_);
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c36, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", isThemeResourceExtension: false,global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__80.Instance.__ParseContext_);
 					c36.CreationComplete();
 				});
 

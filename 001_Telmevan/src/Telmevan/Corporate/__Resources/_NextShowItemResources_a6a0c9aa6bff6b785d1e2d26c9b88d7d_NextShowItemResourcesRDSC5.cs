@@ -14,13 +14,13 @@ namespace Telmevan.Corporate.__Resources {
 			global::Windows.UI.Xaml.Controls.StackPanel nextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d = new global::Windows.UI.Xaml.Controls.StackPanel() {
 				Style = global::Telmevan.Corporate.GlobalStaticResources.TicketFrameStackPanelStyle,
 			};
-			((global::Windows.UI.Xaml.Controls.Panel)nextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d).Children.Add(global::Telmevan.Corporate.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7dXamlApplyExtensions.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d_XamlApply(new global::Windows.UI.Xaml.Controls.Grid() {
+			((global::Windows.UI.Xaml.Controls.Panel)nextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d).Children.Add(global::Telmevan.Corporate.__Resources.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7dXamlApplyExtensions.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d_XamlApply(new global::Windows.UI.Xaml.Controls.Grid() {
 				// Only the top corners are rounded (4, 4, 0, 0), and the strip below rounds only
 				// the bottom ones, so together the card has four rounded corners.
 				Height = 180d,
 				CornerRadius = new global::Windows.UI.Xaml.CornerRadius(4d,4d,0d,0d),
 			}, (c55) => {
-				((global::Windows.UI.Xaml.Controls.BatchCollection<global::Android.Views.View>)((global::Windows.UI.Xaml.Controls.Panel)c55).Children).Add(global::Telmevan.Corporate.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7dXamlApplyExtensions.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d_XamlApply(new global::Fenmerix.View.Controls.ImagePresenter() {
+				((global::Windows.UI.Xaml.Controls.BatchCollection<global::Android.Views.View>)((global::Windows.UI.Xaml.Controls.Panel)c55).Children).Add(global::Telmevan.Corporate.__Resources.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7dXamlApplyExtensions.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d_XamlApply(new global::Fenmerix.View.Controls.ImagePresenter() {
 					// The poster image must stay 180 high, the same as the grid that holds it.
 					// When there is no URL, the 332x180 placeholder asset is shown.
 					Style = global::Telmevan.Corporate.GlobalStaticResources.TicketImagePresenterStyle,
@@ -33,7 +33,7 @@ namespace Telmevan.Corporate.__Resources {
 					});
 					((global::Windows.UI.Xaml.FrameworkElement)c56).Background = global::Telmevan.Corporate.GlobalStaticResources.VerticalLinearGradient14Brush;
 				}));
-				((global::Windows.UI.Xaml.Controls.BatchCollection<global::Android.Views.View>)((global::Windows.UI.Xaml.Controls.Panel)c55).Children).Add(global::Telmevan.Corporate.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7dXamlApplyExtensions.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock() {
+				((global::Windows.UI.Xaml.Controls.BatchCollection<global::Android.Views.View>)((global::Windows.UI.Xaml.Controls.Panel)c55).Children).Add(global::Telmevan.Corporate.__Resources.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7dXamlApplyExtensions.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock() {
 					// The title runs through MovieTitleToEnjoyedQuestionString, and MaxLines 2
 					// caps its height so that it does not run into the buttons at a top margin of
 					// 100.
@@ -54,7 +54,7 @@ namespace Telmevan.Corporate.__Resources {
 					VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Top,
 					HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Left,
 				};
-				((global::Windows.UI.Xaml.Controls.BatchCollection<global::Android.Views.View>)((global::Windows.UI.Xaml.Controls.Panel)ratingPanel).Children).Add(global::Telmevan.Corporate.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7dXamlApplyExtensions.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d_XamlApply(new global::Fenmerix.View.Controls.ActiveButton() {
+				((global::Windows.UI.Xaml.Controls.BatchCollection<global::Android.Views.View>)((global::Windows.UI.Xaml.Controls.Panel)ratingPanel).Children).Add(global::Telmevan.Corporate.__Resources.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7dXamlApplyExtensions.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d_XamlApply(new global::Fenmerix.View.Controls.ActiveButton() {
 					// The four buttons come in pairs chosen by OrderHistory.ContentRating. Only
 					// the unselected "Off" icons are bound to a command; the "On" icons only show
 					// the current state.
@@ -80,7 +80,7 @@ namespace Telmevan.Corporate.__Resources {
 					((global::Uno.UI.Controls.BindableView)c58).SetBinding(global::Windows.UI.Xaml.Controls.Primitives.ButtonBase.CommandParameterProperty, new global::Windows.UI.Xaml.Data.Binding() {
 					});
 				}));
-				((global::Windows.UI.Xaml.Controls.BatchCollection<global::Android.Views.View>)((global::Windows.UI.Xaml.Controls.Panel)ratingPanel).Children).Add(global::Telmevan.Corporate.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7dXamlApplyExtensions.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d_XamlApply(new global::Fenmerix.View.Controls.ActiveButton() {
+				((global::Windows.UI.Xaml.Controls.BatchCollection<global::Android.Views.View>)((global::Windows.UI.Xaml.Controls.Panel)ratingPanel).Children).Add(global::Telmevan.Corporate.__Resources.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7dXamlApplyExtensions.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d_XamlApply(new global::Fenmerix.View.Controls.ActiveButton() {
 					Style = global::Telmevan.Corporate.GlobalStaticResources.IconActiveButtonStyle,
 					Margin = new global::Windows.UI.Xaml.Thickness(0d,0d,24d,0d),
 					Content = new global::Fenmerix.View.Controls.PathControl() {
@@ -95,7 +95,7 @@ namespace Telmevan.Corporate.__Resources {
 						FallbackValue = (object)("Collapsed"),
 					});
 				}));
-				((global::Windows.UI.Xaml.Controls.BatchCollection<global::Android.Views.View>)((global::Windows.UI.Xaml.Controls.Panel)ratingPanel).Children).Add(global::Telmevan.Corporate.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7dXamlApplyExtensions.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d_XamlApply(new global::Fenmerix.View.Controls.ActiveButton() {
+				((global::Windows.UI.Xaml.Controls.BatchCollection<global::Android.Views.View>)((global::Windows.UI.Xaml.Controls.Panel)ratingPanel).Children).Add(global::Telmevan.Corporate.__Resources.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7dXamlApplyExtensions.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d_XamlApply(new global::Fenmerix.View.Controls.ActiveButton() {
 					Style = global::Telmevan.Corporate.GlobalStaticResources.IconActiveButtonStyle,
 					Content = new global::Fenmerix.View.Controls.PathControl() {
 						// FalseToCollapsed hides the dislike button once the rating is false. The
@@ -116,7 +116,7 @@ namespace Telmevan.Corporate.__Resources {
 					((global::Uno.UI.Controls.BindableView)c60).SetBinding(global::Windows.UI.Xaml.Controls.Primitives.ButtonBase.CommandParameterProperty, new global::Windows.UI.Xaml.Data.Binding() {
 					});
 				}));
-				((global::Windows.UI.Xaml.Controls.BatchCollection<global::Android.Views.View>)((global::Windows.UI.Xaml.Controls.Panel)ratingPanel).Children).Add(global::Telmevan.Corporate.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7dXamlApplyExtensions.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d_XamlApply(new global::Fenmerix.View.Controls.ActiveButton() {
+				((global::Windows.UI.Xaml.Controls.BatchCollection<global::Android.Views.View>)((global::Windows.UI.Xaml.Controls.Panel)ratingPanel).Children).Add(global::Telmevan.Corporate.__Resources.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7dXamlApplyExtensions.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d_XamlApply(new global::Fenmerix.View.Controls.ActiveButton() {
 					Style = global::Telmevan.Corporate.GlobalStaticResources.IconActiveButtonStyle,
 					Content = new global::Fenmerix.View.Controls.PathControl() {
 						// Shown only when ContentRating is false, and it has no command.
@@ -131,7 +131,7 @@ namespace Telmevan.Corporate.__Resources {
 				}));
 				((global::Windows.UI.Xaml.Controls.BatchCollection<global::Android.Views.View>)((global::Windows.UI.Xaml.Controls.Panel)c55).Children).Add(ratingPanel);
 			}));
-			((global::Windows.UI.Xaml.Controls.BatchCollection<global::Android.Views.View>)((global::Windows.UI.Xaml.Controls.Panel)nextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d).Children).Add(global::Telmevan.Corporate.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7dXamlApplyExtensions.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d_XamlApply(new global::Fenmerix.View.Controls.ActiveButton() {
+			((global::Windows.UI.Xaml.Controls.BatchCollection<global::Android.Views.View>)((global::Windows.UI.Xaml.Controls.Panel)nextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d).Children).Add(global::Telmevan.Corporate.__Resources.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7dXamlApplyExtensions.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d_XamlApply(new global::Fenmerix.View.Controls.ActiveButton() {
 				// The whole premium strip is a single button that stretches in both directions, so
 				// a tap anywhere on it runs the command bound below.
 				Style = global::Telmevan.Corporate.GlobalStaticResources.NoVisualStatesButtonStyle,
@@ -139,7 +139,7 @@ namespace Telmevan.Corporate.__Resources {
 				HorizontalContentAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch,
 				VerticalContentAlignment = global::Windows.UI.Xaml.VerticalAlignment.Stretch,
 				VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Stretch,
-				Content = global::Telmevan.Corporate.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7dXamlApplyExtensions.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d_XamlApply(new global::Windows.UI.Xaml.Controls.Grid() {
+				Content = global::Telmevan.Corporate.__Resources.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7dXamlApplyExtensions.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d_XamlApply(new global::Windows.UI.Xaml.Controls.Grid() {
 					HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch,
 					VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Stretch,
 					CornerRadius = new global::Windows.UI.Xaml.CornerRadius(0d,0d,4d,4d),
@@ -150,14 +150,14 @@ namespace Telmevan.Corporate.__Resources {
 						HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Left,
 						Margin = new global::Windows.UI.Xaml.Thickness(23d,23d,0d,0d),
 					});
-					((global::Windows.UI.Xaml.Controls.BatchCollection<global::Android.Views.View>)((global::Windows.UI.Xaml.Controls.Panel)c68).Children).Add(global::Telmevan.Corporate.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7dXamlApplyExtensions.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d_XamlApply(new global::Windows.UI.Xaml.Controls.Border() {
+					((global::Windows.UI.Xaml.Controls.BatchCollection<global::Android.Views.View>)((global::Windows.UI.Xaml.Controls.Panel)c68).Children).Add(global::Telmevan.Corporate.__Resources.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7dXamlApplyExtensions.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d_XamlApply(new global::Windows.UI.Xaml.Controls.Border() {
 						// The small poster is pinned to the bottom left, 24 in from the left edge.
 						// The text panel's left margin of 117 leaves room for its width of 72 plus
 						// the gaps around it.
 						Margin = new global::Windows.UI.Xaml.Thickness(24d,0d,0d,20d),
 						VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Bottom,
 						HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Left,
-						Child = global::Telmevan.Corporate.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7dXamlApplyExtensions.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d_XamlApply(new global::Fenmerix.View.Controls.ImagePresenter() {
+						Child = global::Telmevan.Corporate.__Resources.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7dXamlApplyExtensions.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d_XamlApply(new global::Fenmerix.View.Controls.ImagePresenter() {
 							// The 72x108 size matches the size of the placeholder asset.
 							Width = 72d,
 							Height = 108d,
@@ -179,7 +179,7 @@ namespace Telmevan.Corporate.__Resources {
 						Margin = new global::Windows.UI.Xaml.Thickness(117d,0d,22d,20d),
 						VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Bottom,
 					};
-					((global::Windows.UI.Xaml.Controls.BatchCollection<global::Android.Views.View>)((global::Windows.UI.Xaml.Controls.Panel)superTicketTextPanel).Children).Add(global::Telmevan.Corporate.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7dXamlApplyExtensions.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock() {
+					((global::Windows.UI.Xaml.Controls.BatchCollection<global::Android.Views.View>)((global::Windows.UI.Xaml.Controls.Panel)superTicketTextPanel).Children).Add(global::Telmevan.Corporate.__Resources.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7dXamlApplyExtensions.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock() {
 						Style = global::Telmevan.Corporate.GlobalStaticResources.Typo18,
 					}, (c71) => {
 						((global::Uno.UI.Controls.BindableView)c71).SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding() {
@@ -188,7 +188,7 @@ namespace Telmevan.Corporate.__Resources {
 							Path = (global::Windows.UI.Xaml.PropertyPath)"TicketOrder.SuperTicketPriceString",
 						});
 					}));
-					((global::Windows.UI.Xaml.Controls.BatchCollection<global::Android.Views.View>)((global::Windows.UI.Xaml.Controls.Panel)superTicketTextPanel).Children).Add(global::Telmevan.Corporate.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7dXamlApplyExtensions.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock() {
+					((global::Windows.UI.Xaml.Controls.BatchCollection<global::Android.Views.View>)((global::Windows.UI.Xaml.Controls.Panel)superTicketTextPanel).Children).Add(global::Telmevan.Corporate.__Resources.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7dXamlApplyExtensions.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock() {
 						Style = global::Telmevan.Corporate.GlobalStaticResources.Typo55,
 						Margin = new global::Windows.UI.Xaml.Thickness(0d,4d,0d,0d),
 					}, (c72) => {
@@ -219,7 +219,7 @@ namespace Telmevan.Corporate.__Resources {
 			}));
 			// The outer panel's height is bound only after its children are added, with the same
 			// converter and the same fallback of 400 as the rating card.
-			global::Windows.UI.Xaml.Controls.StackPanel nextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d2 = global::Telmevan.Corporate.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7dXamlApplyExtensions.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d_XamlApply(nextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d, (c74) => {
+			global::Windows.UI.Xaml.Controls.StackPanel nextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d2 = global::Telmevan.Corporate.__Resources.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7dXamlApplyExtensions.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d_XamlApply(nextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d, (c74) => {
 				((global::Uno.UI.Controls.BindableView)c74).SetBinding(global::Windows.UI.Xaml.FrameworkElement.HeightProperty, new global::Windows.UI.Xaml.Data.Binding() {
 					Path = (global::Windows.UI.Xaml.PropertyPath)"[GetState]",
 					Source = global::Windows.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(object), global::Windows.UI.Xaml.Application.Current.Resources["pageState"]),

@@ -27,7 +27,7 @@ namespace Telmevan.Corporate.__Resources
 			
 			// The Path is created with all its geometry first. The bindings are then applied to
 			// that same instance in the callback before it is returned.
-			var __rootInstance = global::PathControl_dbdb3df4d9ff36297cd4d94183519f95XamlApplyExtensions.PathControl_dbdb3df4d9ff36297cd4d94183519f95_XamlApply( new global::Windows.UI.Xaml.Shapes.Path
+			var __rootInstance = global::Telmevan.Corporate.__Resources.PathControl_dbdb3df4d9ff36297cd4d94183519f95XamlApplyExtensions.PathControl_dbdb3df4d9ff36297cd4d94183519f95_XamlApply( new global::Windows.UI.Xaml.Shapes.Path
 			{
 				// Marks the object as still being filled in. CreationComplete at the end of the
 				// callback clears this state, so it must stay the last call there.

@@ -488,7 +488,7 @@ namespace Telmevan.Corporate.__Resources
 	/// returns the same instance, so configuration can be written inline inside object
 	/// initializers.
 	/// </summary>
-	internal static class ToggleButton_61acce2f9f6da3c7fffbec27b726c3feXamlApplyExtensions
+	internal static partial class ToggleButton_61acce2f9f6da3c7fffbec27b726c3feXamlApplyExtensions
 	{
 		internal delegate void XamlApplyHandler0(Fenmerix.View.Controls.PathControl c);
 

@@ -1,0 +1,42 @@
+namespace Telmevan.Corporate.__Resources
+{
+	/// <summary>
+	/// The apply helpers of the XAML file this hash names: each overload runs its handler on the
+	/// element it is given, right away, and returns that same element, so an element can be set up
+	/// inline where the generated builders declare it. One handler type per element type.
+	/// </summary>
+	internal static class Button_12c5527e7b76d422c871bf6bd80f14a4XamlApplyExtensions
+	{
+		internal delegate void XamlApplyHandler0(global::Windows.UI.Xaml.Controls.Border instance);
+
+		internal static global::Windows.UI.Xaml.Controls.Border Button_12c5527e7b76d422c871bf6bd80f14a4_XamlApply(this global::Windows.UI.Xaml.Controls.Border instance, XamlApplyHandler0 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		internal delegate void XamlApplyHandler1(global::Windows.UI.Xaml.Controls.ContentPresenter instance);
+
+		internal static global::Windows.UI.Xaml.Controls.ContentPresenter Button_12c5527e7b76d422c871bf6bd80f14a4_XamlApply(this global::Windows.UI.Xaml.Controls.ContentPresenter instance, XamlApplyHandler1 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		internal delegate void XamlApplyHandler2(global::Windows.UI.Xaml.VisualState instance);
+
+		internal static global::Windows.UI.Xaml.VisualState Button_12c5527e7b76d422c871bf6bd80f14a4_XamlApply(this global::Windows.UI.Xaml.VisualState instance, XamlApplyHandler2 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		internal delegate void XamlApplyHandler3(global::Windows.UI.Xaml.VisualStateGroup instance);
+
+		internal static global::Windows.UI.Xaml.VisualStateGroup Button_12c5527e7b76d422c871bf6bd80f14a4_XamlApply(this global::Windows.UI.Xaml.VisualStateGroup instance, XamlApplyHandler3 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+	}
+}

@@ -1,0 +1,90 @@
+namespace Telmevan.Corporate.__Resources
+{
+	/// <summary>
+	/// The apply helpers of the XAML file this hash names: each overload runs its handler on the
+	/// element it is given, right away, and returns that same element, so an element can be set up
+	/// inline where the generated builders declare it. One handler type per element type.
+	/// </summary>
+	internal static class ComboBox_a73019ed723078e55eb6956dfbde4df6XamlApplyExtensions
+	{
+		internal delegate void XamlApplyHandler0(global::Fenmerix.View.Controls.PathControl instance);
+
+		internal static global::Fenmerix.View.Controls.PathControl ComboBox_a73019ed723078e55eb6956dfbde4df6_XamlApply(this global::Fenmerix.View.Controls.PathControl instance, XamlApplyHandler0 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		internal delegate void XamlApplyHandler1(global::Fenmerix.View.Controls.StarStackPanel instance);
+
+		internal static global::Fenmerix.View.Controls.StarStackPanel ComboBox_a73019ed723078e55eb6956dfbde4df6_XamlApply(this global::Fenmerix.View.Controls.StarStackPanel instance, XamlApplyHandler1 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		internal delegate void XamlApplyHandler2(global::Windows.UI.Xaml.Controls.Border instance);
+
+		internal static global::Windows.UI.Xaml.Controls.Border ComboBox_a73019ed723078e55eb6956dfbde4df6_XamlApply(this global::Windows.UI.Xaml.Controls.Border instance, XamlApplyHandler2 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		internal delegate void XamlApplyHandler3(global::Windows.UI.Xaml.Controls.ContentPresenter instance);
+
+		internal static global::Windows.UI.Xaml.Controls.ContentPresenter ComboBox_a73019ed723078e55eb6956dfbde4df6_XamlApply(this global::Windows.UI.Xaml.Controls.ContentPresenter instance, XamlApplyHandler3 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		internal delegate void XamlApplyHandler4(global::Windows.UI.Xaml.Controls.Grid instance);
+
+		internal static global::Windows.UI.Xaml.Controls.Grid ComboBox_a73019ed723078e55eb6956dfbde4df6_XamlApply(this global::Windows.UI.Xaml.Controls.Grid instance, XamlApplyHandler4 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		internal delegate void XamlApplyHandler5(global::Windows.UI.Xaml.Controls.Popup instance);
+
+		internal static global::Windows.UI.Xaml.Controls.Popup ComboBox_a73019ed723078e55eb6956dfbde4df6_XamlApply(this global::Windows.UI.Xaml.Controls.Popup instance, XamlApplyHandler5 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		internal delegate void XamlApplyHandler6(global::Windows.UI.Xaml.Controls.ScrollViewer instance);
+
+		internal static global::Windows.UI.Xaml.Controls.ScrollViewer ComboBox_a73019ed723078e55eb6956dfbde4df6_XamlApply(this global::Windows.UI.Xaml.Controls.ScrollViewer instance, XamlApplyHandler6 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		internal delegate void XamlApplyHandler7(global::Windows.UI.Xaml.Shapes.Rectangle instance);
+
+		internal static global::Windows.UI.Xaml.Shapes.Rectangle ComboBox_a73019ed723078e55eb6956dfbde4df6_XamlApply(this global::Windows.UI.Xaml.Shapes.Rectangle instance, XamlApplyHandler7 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		internal delegate void XamlApplyHandler8(global::Windows.UI.Xaml.VisualState instance);
+
+		internal static global::Windows.UI.Xaml.VisualState ComboBox_a73019ed723078e55eb6956dfbde4df6_XamlApply(this global::Windows.UI.Xaml.VisualState instance, XamlApplyHandler8 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		internal delegate void XamlApplyHandler9(global::Windows.UI.Xaml.VisualStateGroup instance);
+
+		internal static global::Windows.UI.Xaml.VisualStateGroup ComboBox_a73019ed723078e55eb6956dfbde4df6_XamlApply(this global::Windows.UI.Xaml.VisualStateGroup instance, XamlApplyHandler9 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+	}
+}

@@ -1,0 +1,42 @@
+namespace Telmevan.Corporate.__Resources
+{
+	/// <summary>
+	/// The apply helpers of the XAML file this hash names: each overload runs its handler on the
+	/// element it is given, right away, and returns that same element, so an element can be set up
+	/// inline where the generated builders declare it. One handler type per element type.
+	/// </summary>
+	internal static class MapPosterImageControl_443fb29980251c9184b88e7dd46116c5XamlApplyExtensions
+	{
+		internal delegate void XamlApplyHandler0(global::Fenmerix.View.Controls.ImagePresenter instance);
+
+		internal static global::Fenmerix.View.Controls.ImagePresenter MapPosterImageControl_443fb29980251c9184b88e7dd46116c5_XamlApply(this global::Fenmerix.View.Controls.ImagePresenter instance, XamlApplyHandler0 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		internal delegate void XamlApplyHandler1(global::Windows.UI.Xaml.Controls.Border instance);
+
+		internal static global::Windows.UI.Xaml.Controls.Border MapPosterImageControl_443fb29980251c9184b88e7dd46116c5_XamlApply(this global::Windows.UI.Xaml.Controls.Border instance, XamlApplyHandler1 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		internal delegate void XamlApplyHandler2(global::Windows.UI.Xaml.Controls.Grid instance);
+
+		internal static global::Windows.UI.Xaml.Controls.Grid MapPosterImageControl_443fb29980251c9184b88e7dd46116c5_XamlApply(this global::Windows.UI.Xaml.Controls.Grid instance, XamlApplyHandler2 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		internal delegate void XamlApplyHandler3(global::Windows.UI.Xaml.Controls.TextBlock instance);
+
+		internal static global::Windows.UI.Xaml.Controls.TextBlock MapPosterImageControl_443fb29980251c9184b88e7dd46116c5_XamlApply(this global::Windows.UI.Xaml.Controls.TextBlock instance, XamlApplyHandler3 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+	}
+}

@@ -1,0 +1,66 @@
+namespace Telmevan.Corporate.__Resources
+{
+	/// <summary>
+	/// The apply helpers of the XAML file this hash names: each overload runs its handler on the
+	/// element it is given, right away, and returns that same element, so an element can be set up
+	/// inline where the generated builders declare it. One handler type per element type.
+	/// </summary>
+	internal static class SceneCardAnimatedContentControl_34ef79887ba41a5a28c3f7b6d906ae6eXamlApplyExtensions
+	{
+		internal delegate void XamlApplyHandler0(global::Windows.UI.Xaml.Controls.ContentPresenter instance);
+
+		internal static global::Windows.UI.Xaml.Controls.ContentPresenter SceneCardAnimatedContentControl_34ef79887ba41a5a28c3f7b6d906ae6e_XamlApply(this global::Windows.UI.Xaml.Controls.ContentPresenter instance, XamlApplyHandler0 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		internal delegate void XamlApplyHandler1(global::Windows.UI.Xaml.Controls.Grid instance);
+
+		internal static global::Windows.UI.Xaml.Controls.Grid SceneCardAnimatedContentControl_34ef79887ba41a5a28c3f7b6d906ae6e_XamlApply(this global::Windows.UI.Xaml.Controls.Grid instance, XamlApplyHandler1 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		internal delegate void XamlApplyHandler2(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation instance);
+
+		internal static global::Windows.UI.Xaml.Media.Animation.DoubleAnimation SceneCardAnimatedContentControl_34ef79887ba41a5a28c3f7b6d906ae6e_XamlApply(this global::Windows.UI.Xaml.Media.Animation.DoubleAnimation instance, XamlApplyHandler2 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		internal delegate void XamlApplyHandler3(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
+
+		internal static global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames SceneCardAnimatedContentControl_34ef79887ba41a5a28c3f7b6d906ae6e_XamlApply(this global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance, XamlApplyHandler3 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		internal delegate void XamlApplyHandler4(global::Windows.UI.Xaml.Media.TranslateTransform instance);
+
+		internal static global::Windows.UI.Xaml.Media.TranslateTransform SceneCardAnimatedContentControl_34ef79887ba41a5a28c3f7b6d906ae6e_XamlApply(this global::Windows.UI.Xaml.Media.TranslateTransform instance, XamlApplyHandler4 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		internal delegate void XamlApplyHandler5(global::Windows.UI.Xaml.VisualState instance);
+
+		internal static global::Windows.UI.Xaml.VisualState SceneCardAnimatedContentControl_34ef79887ba41a5a28c3f7b6d906ae6e_XamlApply(this global::Windows.UI.Xaml.VisualState instance, XamlApplyHandler5 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		internal delegate void XamlApplyHandler6(global::Windows.UI.Xaml.VisualStateGroup instance);
+
+		internal static global::Windows.UI.Xaml.VisualStateGroup SceneCardAnimatedContentControl_34ef79887ba41a5a28c3f7b6d906ae6e_XamlApply(this global::Windows.UI.Xaml.VisualStateGroup instance, XamlApplyHandler6 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+	}
+}
