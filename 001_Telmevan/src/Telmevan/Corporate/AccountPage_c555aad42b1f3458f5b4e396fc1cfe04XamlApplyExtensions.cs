@@ -1,10 +1,10 @@
+using System.Runtime.CompilerServices;
 using Microsoft.UI.Xaml.Markup.Reader;
 
 #pragma warning disable CS0105 // using directive seen earlier
 using global::Fenmerix.Navigation;
 using System.Diagnostics.CodeAnalysis;
 using Telmevan.Corporate.Views;
-using global::FenmerixApp.Modules.Views;
 using global::FenmerixApp.Modules;
 using global::Windows.UI.Xaml.Controls;
 using global::Windows.UI.Xaml.Controls.Primitives;
@@ -23,10 +23,7 @@ using Uno.UI.Xaml;
 using Uno.UI.DataBinding;
 
 using Telmevan.Corporate.Views.Content;
-using Fenmerix.Social.Authentication.Auth;
-using Fenmerix.Social.Authentication.Auth.Messages;
 using Fenmerix.View.Legacy;
-using Fenmerix.Social.Authentication.Auth.Models;
 
 namespace Telmevan.Corporate
 {
@@ -202,6 +199,15 @@ namespace Telmevan.Corporate
 		public delegate void XamlApplyHandler16(global::Telmevan.Corporate.Views.Controls.AdsBanner instance);
 
 		public static global::Telmevan.Corporate.Views.Controls.AdsBanner AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(this global::Telmevan.Corporate.Views.Controls.AdsBanner instance,  XamlApplyHandler16 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+			public delegate void XamlApplyHandler17(global::Fenmerix.View.Controls.PathControl instance);
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+		public static global::Fenmerix.View.Controls.PathControl AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(
+			this global::Fenmerix.View.Controls.PathControl instance,
+			XamlApplyHandler17 handler)
 		{
 			handler(instance);
 			return instance;

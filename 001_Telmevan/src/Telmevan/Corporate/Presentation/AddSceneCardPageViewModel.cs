@@ -12,6 +12,7 @@ using velneNex.Fenmerix.Patterns.Feeds;
 using Windows.Globalization.NumberFormatting;
 using Fenmerix.Navigation;
 using Fenmerix.Navigation.Presentation.Multi;
+using Uno.Extensions;
 
 namespace Telmevan.Corporate.Presentation
 {
@@ -58,7 +59,7 @@ namespace Telmevan.Corporate.Presentation
 				that.SceneCardNumber.Get.Select(value => $"{that.CardNumberPrefix}{value}")
 			)
 			.Capture(that.NameOnCard.Get)
-			.Capture());
+			.Capture(false));
 
 		/// <summary>
 		/// Valid only when both hold: the typed number, without the prefix, has exactly

@@ -10,15 +10,15 @@ using velneNex.Fenmerix.Patterns.Feeds;
 using Fenmerix.Feeds;
 using Fenmerix.Environment.Environment;
 using Fenmerix.Navigation.Presentation.Multi;
-using StateExtensions = Fenmerix.Feeds.Extensions.StateExtensions;
 using velneNex.Fenmerix.Presentation.Light;
 using System.Collections.Immutable;
 using Telmevan.Corporate.Business;
 using Telmevan.Corporate.Client;
+using Uno.Extensions;
 
 namespace Telmevan.Corporate.Presentation
 {
-	[LazyFeeds]
+	[GeneratedFeeds]
 	public partial class AvailableSeatsPageViewModel : ViewModelBase
 	{
 		private static Feeds<AvailableSeatsPageViewModel> _feeds;
@@ -103,7 +103,7 @@ namespace Telmevan.Corporate.Presentation
 				)
 		);
 
-		private Intent<Unit> Close { get; } = _feeds.GetIntent<Unit>(
+		private Intent<Unit> Close { get; } = _feeds.GetIntent(
 			that => _feeds.IntentFromAsync(
 				ct => that._navigationController().CloseModal(ct)
 			)

@@ -37,7 +37,7 @@ namespace Telmevan.Corporate.Presentation
 		/// Maps a missing value to null so the banner receives null instead of an option wrapper.
 		/// </summary>
 		private Feed<OrderShowInfo> OrderShowInfo { get; } = GetFeed(that =>
-			that._foodOrderService().CurrentOrderShowInfo.SelectWithOptions(
+			that._foodOrderService().CurrentOrderShowInfo.SelectWithOptions<OrderShowInfo>(
 				orderShowInfo => orderShowInfo.SomeOrDefault() ?? null));
 
 		/// <summary>
@@ -73,7 +73,7 @@ namespace Telmevan.Corporate.Presentation
 			PreviousOrderShowInfo = previousOrderShowInfo;
 			Build(b => b
 				.Children(cb => cb
-					.Add("OrderShowInfoViewModel", () => new OrderShowInfoBannerViewModel(OrderShowInfo, this, showFoodOptionButton: false))
+					.Add("OrderShowInfoViewModel", () => new OrderShowInfoBannerViewModel(OrderShowInfo, this, canEditShowtime: false))
 				)
 				.Services(sb => sb
 					.Resolve(out _foodOrderService)

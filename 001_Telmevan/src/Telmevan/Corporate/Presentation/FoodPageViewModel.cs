@@ -16,6 +16,7 @@ using Fenmerix.Feeds;
 using Fenmerix.Environment.Network;
 using Fenmerix.Navigation.Presentation;
 using Fenmerix.Navigation.Presentation.Multi;
+using Uno.Extensions;
 
 namespace Telmevan.Corporate.Presentation
 {
@@ -118,7 +119,7 @@ namespace Telmevan.Corporate.Presentation
 					.Select(theatre => theatre.Id))
 				.Select(that.GetMenuItemViewModel)
 				.Where(menu => menu.Safe().Any())
-				.Select(menus => menus.Concat(_emptyMenuItemViewModel).Take(2).ToArray()));
+				.Select(menus => menus.Append(_emptyMenuItemViewModel).Take(2).ToArray()));
 
 		private IEnumerable<MenuItemViewModel> GetMenuItemViewModel(MenusList menusList)
 		{

@@ -17,6 +17,8 @@ namespace Telmevan.Corporate.Presentation
 	using Fenmerix.Navigation.Presentation.Multi;
 	using Fenmerix.Modules.Navigation;
 	using Fenmerix.View.MessageDialog;
+	using Uno.Extensions;
+	using Uno.Logging;
 
 	public partial class LoginPageViewModel : ViewModelBase
 	{
@@ -124,7 +126,7 @@ namespace Telmevan.Corporate.Presentation
 			// updating.
 			return Email
 				.Get
-				.ToObservable(velneNex.Fenmerix.Patterns.Feeds.FeedExtensions.FeedToObservableOptions.FaultTolerant, onException: ex => this.Log().ErrorIfEnabled(() => "An error occurred while observing notifications for Email.Get feed"))
+				.ToObservable(errorHandler: ex => this.Log().ErrorIfEnabled(() => "An error occurred while observing notifications for Email.Get feed"))
 				.Select(email => email.IsNullOrWhiteSpace() || InputValidationHelper.IsValidEmail(email?.Trim()))
 				.Negate()
 				.StartWith(false);
@@ -141,7 +143,7 @@ namespace Telmevan.Corporate.Presentation
 					if (that.IsFirstLaunch)
 					{
 						await that._userSettingsService().CompleteLoginOnboarding.Execute(CancellationToken.None);
-						await that._navigationController().SetActiveController<WhatsOnPageViewModel>(CancellationToken.None, keepCurrentAlive: false, keepCurrentInStackIfPossible: true);
+						await that._navigationController().SetActiveController<WhatsOnPageViewModel>(CancellationToken.None, false, true);
 					}
 					else
 					{
@@ -162,7 +164,7 @@ namespace Telmevan.Corporate.Presentation
 					else
 					{
 						await that._userSettingsService().CompleteLoginOnboarding.Execute(CancellationToken.None);
-						closeFunction = ct2 => that._navigationController().SetActiveController<WhatsOnPageViewModel>(ct2, keepCurrentAlive: false, keepCurrentInStackIfPossible: true);
+						closeFunction = ct2 => that._navigationController().SetActiveController<WhatsOnPageViewModel>(ct2, false, true);
 					}
 
 					// With keepAlive set the page stays open after sign-in; onboarding is still

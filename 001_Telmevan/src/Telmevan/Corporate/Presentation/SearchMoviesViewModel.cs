@@ -45,7 +45,7 @@ namespace Telmevan.Corporate.Presentation
 				)
 				.ActiveCommands(acb => acb
 					.Attach(ShowMovieShowtimes)
-					.AttachWithAnalytics(ShowTrailer, isVisibleOnFailure: false)
+					.AttachWithAnalytics(ShowTrailer, isErrorHandled: true)
 				)
 				.Loaded(OnLoaded)
 			);
@@ -65,7 +65,7 @@ namespace Telmevan.Corporate.Presentation
 		}
 
 		private State<string> SearchText { get; }
-			= _feeds.GetState(that => _feeds.StateFromValue<string>());
+			= _feeds.GetState(that => _feeds.StateFromValue<string>(null));
 
 		private CollectionFeed<MovieItemViewModel> SearchResults { get; }
 			= _feeds
@@ -132,8 +132,8 @@ namespace Telmevan.Corporate.Presentation
 							.ToTask(ct);
 
 						await that._navigationController().ShowModalAsync<VideoPlayerPageViewModel>(ct,
-								registrationDelegate: Fenmerix.Modules.Navigation.NavigationModule.Registrations,
-								factory: () => new VideoPlayerPageViewModel(movieMediaSource));
+								registrations: Fenmerix.Modules.Navigation.NavigationModule.Registrations,
+								viewModelProvider: () => new VideoPlayerPageViewModel(movieMediaSource));
 					}
 					catch (Exception ex)
 					{

@@ -18,6 +18,7 @@ using Fenmerix.View.MessageDialog;
 using Uno.Equality;
 using Uno.IoC;
 using Uno.Presentation;
+using Uno.Extensions.Specialized;
 
 namespace Telmevan.Corporate.Presentation
 {
@@ -77,7 +78,7 @@ namespace Telmevan.Corporate.Presentation
 
         private IDynamicProperty<bool> ShouldShowEnvironmentSwitcher
         {
-            get { return GetProperty<bool>(); }
+            get { return this.GetProperty<bool>(); }
         }
 
         private async Task IncrementVersionTapCount(CancellationToken ct)

@@ -13,17 +13,17 @@ using velneNex.Fenmerix;
 using velneNex.Fenmerix.Concurrency;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
+using velneNex.Fenmerix.Patterns.Feeds.Building;
 using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using Fenmerix.Analytics.Core;
 using Fenmerix.Feeds;
 using Fenmerix.Navigation.Presentation.Multi;
 using Fenmerix.Web.Browser;
 using Fenmerix.Navigation.Presentation;
-using static Fenmerix.Feeds.CommonFeeds;
-using static Fenmerix.Navigation.Presentation.CommonIntents;
 using Fenmerix.Modules;
 using Fenmerix.Modules.Navigation;
 using ApplicationFramework.Extensions;
+using Uno.Extensions;
 
 namespace Telmevan.Corporate.Presentation
 {
@@ -32,16 +32,13 @@ namespace Telmevan.Corporate.Presentation
 	{
 		private static Feeds<ShowtimeItemViewModel> _feeds;
 
-		[LazyFeed]
 		private Feed<bool> IsAuthenticated { get; } = _feeds.GetFeed(
 			(ShowtimeItemViewModel that) => that._authenticationService().IsAuthenticated);
 
-		[LazyFeed]
 		private Feed<SceneMembershipLevel> GetSceneMembershipLevel { get; } = _feeds.GetFeed(
 			(ShowtimeItemViewModel that) => that._sceneCardService().Primary
 			.Select(level => level.MembershipLevel));
 
-		[LazyFeed]
 		private State<bool> IsSelected { get; } = _feeds.GetState(
 			(ShowtimeItemViewModel that) => _feeds.State<bool>());
 
@@ -59,7 +56,6 @@ namespace Telmevan.Corporate.Presentation
 		private Func<ISceneCardService> _sceneCardService;
 		private Func<IBrowserService> _browserService;
 
-		[LazyIntent]
 		private Intent<Unit> ShowBuyTickets { get; } = _feeds.GetIntent(
 			(ShowtimeItemViewModel that) => _feeds.IntentFromAsync(async (ct) =>
 			{
@@ -223,7 +219,7 @@ namespace Telmevan.Corporate.Presentation
 
 			// The view model is built inside the authenticated context so the session connected
 			// for ticketing belongs to the validated user.
-			await RunInAuthenticatedContext(ct, async ct =>
+			await this.RunInAuthenticatedContext(ct, async ct =>
 			{
 				var webViewViewModel = await CreateWebViewPageViewModel(ct, Showtime);
 

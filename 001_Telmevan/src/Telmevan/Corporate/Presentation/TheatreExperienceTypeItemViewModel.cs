@@ -17,6 +17,7 @@ using Fenmerix.Navigation.Presentation;
 using Fenmerix.Navigation.Presentation.Multi;
 using Fenmerix.Web.Browser;
 using Uno;
+using Uno.Extensions;
 using static System.String;
 
 namespace Telmevan.Corporate.Presentation
@@ -239,7 +240,7 @@ namespace Telmevan.Corporate.Presentation
                         ct2,
                         NavigationModule.Registrations,
                         () => webViewViewModel,
-                        useNavigationStack: false);
+                        false);
                 });
         }
 

@@ -15,6 +15,7 @@ using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Presentation.Feeds;
 using Uno;
 using Fenmerix.View.MessageDialog;
+using Uno.Extensions;
 
 namespace Telmevan.Corporate.Presentation
 {
@@ -142,11 +143,11 @@ namespace Telmevan.Corporate.Presentation
         }
 
         private Intent<Unit> PickMovie { get; } = _feeds.GetIntent(that => _feeds
-            .FromPicker(that.SelectedMovie, that._statePickerService(), nameof(PickMovie))
+            .FromPicker<ImmutableList<Business.Movie>, Business.Movie>(that.SelectedMovie, that._statePickerService(), nameof(PickMovie))
             .Capture(that.TheatreMovieVipShowtimes.Select(theatreMovieShowtime => theatreMovieShowtime.Movie).ToImmutableList()));
 
         private Intent<Unit> PickShowtime { get; } = _feeds.GetIntent(that => _feeds
-            .FromPicker(that.SelectedShowtime, that._statePickerService(), nameof(PickShowtime))
+            .FromPicker<ImmutableList<Showtime>, Showtime>(that.SelectedShowtime, that._statePickerService(), nameof(PickShowtime))
             .Capture(that.Showtimes.Where(showtimes => showtimes != null && showtimes.Any())));
 
         /// <summary>
@@ -173,7 +174,7 @@ namespace Telmevan.Corporate.Presentation
                 selectedMovie.Id,
                 selectedShowtime.Auditorium
             ))
-            .SelectWithOptions(orderShowInfo => orderShowInfo.SomeOrDefault(null)));
+            .SelectWithOptions<OrderShowInfo>(orderShowInfo => orderShowInfo.SomeOrDefault(null)));
 
         private Intent<Unit> Save { get; } = _feeds.GetIntent(that => _feeds.IntentFromAsync(async ct =>
         {

@@ -9,6 +9,7 @@ using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Presentation.Light;
 using Fenmerix.Navigation.Presentation;
 using Uno;
+using Uno.Extensions;
 
 namespace Telmevan.Corporate.Presentation
 {
@@ -101,7 +102,7 @@ namespace Telmevan.Corporate.Presentation
 						// leaving on the next show keeps it.
 						if (selectedSection.SomeOrDefault()?.Equals(firstSection) == true)
 						{
-							return Uno.Option.Some(selectedSection);
+							return selectedSection;
 						}
 						else
 						{
@@ -297,7 +298,7 @@ namespace Telmevan.Corporate.Presentation
 		[return: global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedAttribute]
 		private static global::velneNex.Fenmerix.Patterns.Feeds.Feed<TIn, TOut> GetFeed<TIn, TOut>(global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.TicketsPageViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Feed<TIn, TOut>>.Factory factory, [global::System.Runtime.CompilerServices.CallerMemberName] string name = null, [global::System.Runtime.CompilerServices.CallerFilePath] string filePath = null, [global::System.Runtime.CompilerServices.CallerLineNumber] int lineNumber = -1) 
 		{
-			return new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed<global::Telmevan.Corporate.Presentation.TicketsPageViewModel, TIn, TOut>(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.TicketsPageViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Feed<TIn, TOut>>(name, global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.FeedWithParam, factory, filePath, lineNumber));
+			return new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeed<global::Telmevan.Corporate.Presentation.TicketsPageViewModel, TIn, TOut>(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.TicketsPageViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Feed<TIn, TOut>>(name, global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.OpenedFeed, factory, filePath, lineNumber));
 		}
 
 		[return: global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedAttribute]
@@ -309,7 +310,7 @@ namespace Telmevan.Corporate.Presentation
 		[return: global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedAttribute]
 		private static global::velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<TIn, TOutItem> GetCollectionFeed<TIn, TOutItem>(global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.TicketsPageViewModel, global::velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<TIn, TOutItem>>.Factory factory, [global::System.Runtime.CompilerServices.CallerMemberName] string name = null, [global::System.Runtime.CompilerServices.CallerFilePath] string filePath = null, [global::System.Runtime.CompilerServices.CallerLineNumber] int lineNumber = -1) where TOutItem : class, global::Uno.Equality.IKeyEquatable<TOutItem>
 		{
-			return new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyCollectionFeed<global::Telmevan.Corporate.Presentation.TicketsPageViewModel, TIn, TOutItem>(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.TicketsPageViewModel, global::velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<TIn, TOutItem>>(name, global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.CollectionWithParam, factory, filePath, lineNumber));
+			return new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyCollectionFeed<global::Telmevan.Corporate.Presentation.TicketsPageViewModel, TIn, TOutItem>(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.TicketsPageViewModel, global::velneNex.Fenmerix.Patterns.Feeds.CollectionFeed<TIn, TOutItem>>(name, global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.OpenedCollectionFeed, factory, filePath, lineNumber));
 		}
 
 		[return: global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedAttribute]
@@ -321,7 +322,7 @@ namespace Telmevan.Corporate.Presentation
 		[return: global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedAttribute]
 		private static global::velneNex.Fenmerix.Patterns.Feeds.Intent<TParam, TResult> GetIntent<TParam, TResult>(global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.TicketsPageViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Intent<TParam, TResult>>.Factory factory, [global::System.Runtime.CompilerServices.CallerMemberName] string name = null, [global::System.Runtime.CompilerServices.CallerFilePath] string filePath = null, [global::System.Runtime.CompilerServices.CallerLineNumber] int lineNumber = -1) 
 		{
-			return new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyIntent<global::Telmevan.Corporate.Presentation.TicketsPageViewModel, TParam, TResult>(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.TicketsPageViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Intent<TParam, TResult>>(name, global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.IntentWithParam, factory, filePath, lineNumber));
+			return new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyIntent<global::Telmevan.Corporate.Presentation.TicketsPageViewModel, TParam, TResult>(new global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedProperty<global::Telmevan.Corporate.Presentation.TicketsPageViewModel, global::velneNex.Fenmerix.Patterns.Feeds.Intent<TParam, TResult>>(name, global::velneNex.Fenmerix.Patterns.Feeds.Building.FeedKind.OpenedIntent, factory, filePath, lineNumber));
 		}
 
 		[return: global::velneNex.Fenmerix.Patterns.Feeds.Building.LazyFeedAttribute]
@@ -426,14 +427,14 @@ private Intent<bool, global::System.Reactive.Unit> OnLoaded { get; } = GetIntent
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		protected virtual void DisposeFeedsOverride()
 		{
-			ShowSearch?.Dispose();
+			(ShowSearch as IDisposable)?.Dispose();
 			SelectedSection?.Dispose();
-			IsTicketsActive?.Dispose();
-			IsAuthenticated?.Dispose();
-			SetSelectedSection?.Dispose();
-			SetSelectedSectionOnActive?.Dispose();
-			TrackSelectedSection?.Dispose();
-			DisplayDimmingBackground?.Dispose();
+			(IsTicketsActive as IDisposable)?.Dispose();
+			(IsAuthenticated as IDisposable)?.Dispose();
+			(SetSelectedSection as IDisposable)?.Dispose();
+			(SetSelectedSectionOnActive as IDisposable)?.Dispose();
+			(TrackSelectedSection as IDisposable)?.Dispose();
+			(DisplayDimmingBackground as IDisposable)?.Dispose();
 		}
 
 		private void Initialize(global::System.Reactive.Concurrency.IScheduler scheduler = null)
