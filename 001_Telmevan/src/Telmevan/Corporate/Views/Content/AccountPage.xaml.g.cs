@@ -26,19 +26,19 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec3 = new global::Windows.UI.Xaml.NameScope();
-				var rootc7 = global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c4 =>
+				var rootc7 = global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c4) =>
 				{
 					c4.IsParsing = true;
 					c4.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Center;
 					c4.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Center;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c4, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
-					c4.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.PathControl(), c5 =>
+					c4.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.PathControl(), (global::Fenmerix.View.Controls.PathControl c5) =>
 					{
 						c5.IsParsing = true;
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c5, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "LoadingAccountPathControlStyle", false);
 						c5.CreationComplete();
 					}));
-					c4.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c6 =>
+					c4.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c6) =>
 					{
 						c6.IsParsing = true;
 						global::Uno.UI.Helpers.MarkupHelper.SetXUid(c6, "Account_RetrievingInfo");
@@ -57,10 +57,10 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec8 = new global::Windows.UI.Xaml.NameScope();
-				var rootc16 = global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c9 =>
+				var rootc16 = global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c9) =>
 				{
 					c9.IsParsing = true;
-					c9.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), c10 =>
+					c9.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), (global::Windows.UI.Xaml.Controls.Image c10) =>
 					{
 						c10.IsParsing = true;
 						c10.Source = new global::Windows.UI.Xaml.Media.Imaging.BitmapImage(new global::System.Uri("ms-appx:/Assets/img_TelmevanAccount.png", global::System.UriKind.RelativeOrAbsolute));
@@ -68,7 +68,7 @@ namespace Telmevan.Corporate.Views.Content
 						c10.Width = 76d;
 						c10.CreationComplete();
 					}));
-					c9.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c11 =>
+					c9.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c11) =>
 					{
 						c11.IsParsing = true;
 						global::Uno.UI.Helpers.MarkupHelper.SetXUid(c11, "Account_TelmevanAccount");
@@ -78,7 +78,7 @@ namespace Telmevan.Corporate.Views.Content
 						c11.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("Account_TelmevanAccount/Text");
 						c11.CreationComplete();
 					}));
-					c9.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c12 =>
+					c9.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c12) =>
 					{
 						c12.IsParsing = true;
 						global::Uno.UI.Helpers.MarkupHelper.SetXUid(c12, "Account_LoginOrSignupLabel");
@@ -89,7 +89,7 @@ namespace Telmevan.Corporate.Views.Content
 						c12.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("Account_LoginOrSignupLabel/Text");
 						c12.CreationComplete();
 					}));
-					c9.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c13 =>
+					c9.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c13) =>
 					{
 						c13.IsParsing = true;
 						global::Uno.UI.Helpers.MarkupHelper.SetXUid(c13, "Account_LOGIN");
@@ -99,7 +99,7 @@ namespace Telmevan.Corporate.Views.Content
 						c13.Content = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("Account_LOGIN/Content");
 						c13.CreationComplete();
 					}));
-					c9.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c14 =>
+					c9.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c14) =>
 					{
 						c14.IsParsing = true;
 						global::Uno.UI.Helpers.MarkupHelper.SetXUid(c14, "Login_CreateAccount");
@@ -110,7 +110,7 @@ namespace Telmevan.Corporate.Views.Content
 						c14.Content = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("Login_CreateAccount/Content");
 						c14.CreationComplete();
 					}));
-					c9.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.ContentControl(), c15 =>
+					c9.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.ContentControl(), (global::Windows.UI.Xaml.Controls.ContentControl c15) =>
 					{
 						c15.IsParsing = true;
 						c15.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch;
@@ -128,29 +128,29 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec17 = new global::Windows.UI.Xaml.NameScope();
-				var rootc37 = global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c18 =>
+				var rootc37 = global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c18) =>
 				{
 					c18.IsParsing = true;
-					c18.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c19 =>
+					c18.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c19) =>
 					{
 						c19.IsParsing = true;
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c19, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
 						c19.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[IsAuthenticated]", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TrueToVisible", out var rc20_) ? rc20_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Collapsed" });
-						c19.ColumnDefinitions.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), c21 =>
+						c19.ColumnDefinitions.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), (global::Windows.UI.Xaml.Controls.ColumnDefinition c21) =>
 						{
 							c21.Width = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 						}));
-						c19.ColumnDefinitions.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), c22 =>
+						c19.ColumnDefinitions.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), (global::Windows.UI.Xaml.Controls.ColumnDefinition c22) =>
 						{
 							c22.Width = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 						}));
-						c19.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c23 =>
+						c19.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c23) =>
 						{
 							c23.IsParsing = true;
 							c23.Margin = new global::Windows.UI.Xaml.Thickness(10d, 0d, 6d, 0d);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c23, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "AccountButtonStyle", false);
 							c23.SetBinding(global::Fenmerix.View.Controls.ActiveButton.ActiveCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[ShowCineclub]" });
-							c23.Background = global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Media.ImageBrush(), c24 =>
+							c23.Background = global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Media.ImageBrush(), (global::Windows.UI.Xaml.Media.ImageBrush c24) =>
 							{
 								c24.ImageSource = new global::Windows.UI.Xaml.Media.Imaging.BitmapImage(new global::System.Uri("ms-appx:/Assets/btn_AccountCineClub.png", global::System.UriKind.RelativeOrAbsolute));
 								c24.Stretch = global::Windows.UI.Xaml.Media.Stretch.UniformToFill;
@@ -158,7 +158,7 @@ namespace Telmevan.Corporate.Views.Content
 							});
 							c23.CreationComplete();
 						}));
-						c19.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c25 =>
+						c19.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c25) =>
 						{
 							c25.IsParsing = true;
 							global::Windows.UI.Xaml.Controls.Grid.SetColumn(c25, 1);
@@ -166,16 +166,16 @@ namespace Telmevan.Corporate.Views.Content
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c25, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "AccountButtonStyle", false);
 							c25.SetBinding(global::Fenmerix.View.Controls.ActiveButton.ActiveCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[ShowSettingsPage]" });
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c25, global::Windows.UI.Xaml.Controls.Control.BackgroundProperty, "VerticalLinearGradient10Brush", false);
-							c25.Content = global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c26 =>
+							c25.Content = global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c26) =>
 							{
 								c26.IsParsing = true;
-								c26.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.PathControl(), c27 =>
+								c26.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.PathControl(), (global::Fenmerix.View.Controls.PathControl c27) =>
 								{
 									c27.IsParsing = true;
 									global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c27, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "SettingsPathControlStyle", false);
 									c27.CreationComplete();
 								}));
-								c26.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c28 =>
+								c26.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c28) =>
 								{
 									c28.IsParsing = true;
 									global::Uno.UI.Helpers.MarkupHelper.SetXUid(c28, "Account_Settings");
@@ -189,12 +189,12 @@ namespace Telmevan.Corporate.Views.Content
 						}));
 						c19.CreationComplete();
 					}));
-					c18.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c29 =>
+					c18.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c29) =>
 					{
 						c29.IsParsing = true;
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c29, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
 						c29.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[IsAuthenticated]", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TrueToCollapsed", out var rc30_) ? rc30_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Visible" });
-						c29.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c31 =>
+						c29.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c31) =>
 						{
 							c31.IsParsing = true;
 							c31.Margin = new global::Windows.UI.Xaml.Thickness(10d, 0d, 10d, 0d);
@@ -202,16 +202,16 @@ namespace Telmevan.Corporate.Views.Content
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c31, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "AccountButtonStyle", false);
 							c31.SetBinding(global::Fenmerix.View.Controls.ActiveButton.ActiveCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[ShowSettingsPage]" });
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c31, global::Windows.UI.Xaml.Controls.Control.BackgroundProperty, "VerticalLinearGradient10Brush", false);
-							c31.Content = global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c32 =>
+							c31.Content = global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c32) =>
 							{
 								c32.IsParsing = true;
-								c32.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.PathControl(), c33 =>
+								c32.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.PathControl(), (global::Fenmerix.View.Controls.PathControl c33) =>
 								{
 									c33.IsParsing = true;
 									global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c33, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "SettingsPathControlStyle", false);
 									c33.CreationComplete();
 								}));
-								c32.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c34 =>
+								c32.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c34) =>
 								{
 									c34.IsParsing = true;
 									global::Uno.UI.Helpers.MarkupHelper.SetXUid(c34, "Account_Settings");
@@ -225,7 +225,7 @@ namespace Telmevan.Corporate.Views.Content
 						}));
 						c29.CreationComplete();
 					}));
-					c18.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Telmevan.Corporate.Views.Controls.AdsBanner(), c35 =>
+					c18.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Telmevan.Corporate.Views.Controls.AdsBanner(), (global::Telmevan.Corporate.Views.Controls.AdsBanner c35) =>
 					{
 						c35.IsParsing = true;
 						c35.Width = 320d;
@@ -236,7 +236,7 @@ namespace Telmevan.Corporate.Views.Content
 						c35.TargetPage = global::Telmevan.Corporate.Business.AdTargetPage.Account;
 						c35.CreationComplete();
 					}));
-					c18.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.ContentControl(), c36 =>
+					c18.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.ContentControl(), (global::Windows.UI.Xaml.Controls.ContentControl c36) =>
 					{
 						c36.IsParsing = true;
 						c36.Margin = new global::Windows.UI.Xaml.Thickness(0d, 20d, 0d, 0d);
@@ -249,32 +249,32 @@ namespace Telmevan.Corporate.Views.Content
 				return rootc37;
 			}));
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(this, global::Windows.UI.Xaml.Controls.Control.BackgroundProperty, "Color05Brush", false);
-			this.Content = global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c38 =>
+			this.Content = global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c38) =>
 			{
 				c38.IsParsing = true;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c38, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
-				c38.RowDefinitions.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c39 =>
+				c38.RowDefinitions.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c39) =>
 				{
 					c39.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 				}));
-				c38.RowDefinitions.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c40 =>
+				c38.RowDefinitions.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c40) =>
 				{
 					c40.Height = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 				}));
-				c38.RowDefinitions.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c41 =>
+				c38.RowDefinitions.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c41) =>
 				{
 					c41.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 				}));
-				c38.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), c42 =>
+				c38.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), (global::Windows.UI.Xaml.Controls.Border c42) =>
 				{
 					c42.IsParsing = true;
 					c42.Padding = new global::Windows.UI.Xaml.Thickness(22d, 0d, 0d, 0d);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c42, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "CommandBarBorderStyle", false);
-					c42.Child = global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c43 =>
+					c42.Child = global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c43) =>
 					{
 						c43.IsParsing = true;
 						c43.Orientation = global::Windows.UI.Xaml.Controls.Orientation.Horizontal;
-						c43.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c44 =>
+						c43.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c44) =>
 						{
 							c44.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c44, "Account_Account");
@@ -284,7 +284,7 @@ namespace Telmevan.Corporate.Views.Content
 							c44.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("Account_Account/Text");
 							c44.CreationComplete();
 						}));
-						c43.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c45 =>
+						c43.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c45) =>
 						{
 							c45.IsParsing = true;
 							c45.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Right;
@@ -294,7 +294,7 @@ namespace Telmevan.Corporate.Views.Content
 							c45.MinWidth = 64d;
 							c45.SetBinding(global::Fenmerix.View.Controls.ActiveButton.ActiveCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[ShowFAQ]" });
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c45, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "IconButtonStyle", false);
-							c45.Content = global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.PathControl(), c46 =>
+							c45.Content = global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.PathControl(), (global::Fenmerix.View.Controls.PathControl c46) =>
 							{
 								c46.IsParsing = true;
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c46, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "HelpIconPathControlStyle", false);
@@ -306,15 +306,15 @@ namespace Telmevan.Corporate.Views.Content
 					});
 					c42.CreationComplete();
 				}));
-				c38.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.ScrollViewer(), c47 =>
+				c38.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.ScrollViewer(), (global::Windows.UI.Xaml.Controls.ScrollViewer c47) =>
 				{
 					c47.IsParsing = true;
 					global::Windows.UI.Xaml.Controls.Grid.SetRow(c47, 1);
 					global::Uno.UI.Toolkit.VisibleBoundsPadding.SetPaddingMask(c47, global::Uno.UI.Toolkit.PaddingMask.Bottom);
-					c47.Content = global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c48 =>
+					c47.Content = global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c48) =>
 					{
 						c48.IsParsing = true;
-						c48.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), c49 =>
+						c48.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), (global::Fenmerix.View.Controls.AsyncValuePresenter c49) =>
 						{
 							c49.IsParsing = true;
 							c49.UseRefreshingState = true;
@@ -326,15 +326,15 @@ namespace Telmevan.Corporate.Views.Content
 							c49.ValueTemplate = new global::Windows.UI.Xaml.DataTemplate(() =>
 							{
 								var nameScopec50 = new global::Windows.UI.Xaml.NameScope();
-								var rootc80 = global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.AnimatedContentControl(), c51 =>
+								var rootc80 = global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.AnimatedContentControl(), (global::Fenmerix.View.Controls.AnimatedContentControl c51) =>
 								{
 									c51.IsParsing = true;
 									c51.IsAnimating = true;
 									global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c51, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "OneSecondFadeInPageAnimatedContentControlStyle", false);
-									c51.Content = global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c52 =>
+									c51.Content = global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c52) =>
 									{
 										c52.IsParsing = true;
-										c52.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.ImagePresenter(), c53 =>
+										c52.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.ImagePresenter(), (global::Fenmerix.View.Controls.ImagePresenter c53) =>
 										{
 											c53.IsParsing = true;
 											c53.CornerRadius = new global::Windows.UI.Xaml.CornerRadius(38d, 38d, 38d, 38d);
@@ -347,7 +347,7 @@ namespace Telmevan.Corporate.Views.Content
 											c53.PlaceholderContentTemplate = new global::Windows.UI.Xaml.DataTemplate(() =>
 											{
 												var nameScopec55 = new global::Windows.UI.Xaml.NameScope();
-												var rootc57 = global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c56 =>
+												var rootc57 = global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c56) =>
 												{
 													c56.IsParsing = true;
 													c56.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Center;
@@ -362,7 +362,7 @@ namespace Telmevan.Corporate.Views.Content
 											});
 											c53.CreationComplete();
 										}));
-										c52.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c58 =>
+										c52.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c58) =>
 										{
 											c58.IsParsing = true;
 											c58.MaxLines = 1;
@@ -373,33 +373,33 @@ namespace Telmevan.Corporate.Views.Content
 											global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c58, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo63", false);
 											c58.CreationComplete();
 										}));
-										c52.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c59 =>
+										c52.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c59) =>
 										{
 											c59.IsParsing = true;
 											c59.Margin = new global::Windows.UI.Xaml.Thickness(0d, 24d, 0d, 0d);
-											c59.RowDefinitions.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c60 =>
+											c59.RowDefinitions.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c60) =>
 											{
 												c60.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 											}));
-											c59.RowDefinitions.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c61 =>
+											c59.RowDefinitions.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c61) =>
 											{
 												c61.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 											}));
-											c59.ColumnDefinitions.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), c62 =>
+											c59.ColumnDefinitions.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), (global::Windows.UI.Xaml.Controls.ColumnDefinition c62) =>
 											{
 												c62.Width = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 											}));
-											c59.ColumnDefinitions.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), c63 =>
+											c59.ColumnDefinitions.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), (global::Windows.UI.Xaml.Controls.ColumnDefinition c63) =>
 											{
 												c63.Width = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 											}));
-											c59.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c64 =>
+											c59.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c64) =>
 											{
 												c64.IsParsing = true;
 												c64.Margin = new global::Windows.UI.Xaml.Thickness(10d, 0d, 6d, 12d);
 												global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c64, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "AccountButtonStyle", false);
 												c64.SetBinding(global::Fenmerix.View.Controls.ActiveButton.ActiveCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[ShowEditSceneCard]" });
-												c64.Background = global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Media.ImageBrush(), c65 =>
+												c64.Background = global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Media.ImageBrush(), (global::Windows.UI.Xaml.Media.ImageBrush c65) =>
 												{
 													c65.ImageSource = new global::Windows.UI.Xaml.Media.Imaging.BitmapImage(new global::System.Uri("ms-appx:/Assets/btn_AccountSCENE.png", global::System.UriKind.RelativeOrAbsolute));
 													c65.Stretch = global::Windows.UI.Xaml.Media.Stretch.UniformToFill;
@@ -407,7 +407,7 @@ namespace Telmevan.Corporate.Views.Content
 												});
 												c64.CreationComplete();
 											}));
-											c59.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c66 =>
+											c59.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c66) =>
 											{
 												c66.IsParsing = true;
 												global::Windows.UI.Xaml.Controls.Grid.SetColumn(c66, 1);
@@ -415,16 +415,16 @@ namespace Telmevan.Corporate.Views.Content
 												global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c66, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "AccountButtonStyle", false);
 												c66.SetBinding(global::Fenmerix.View.Controls.ActiveButton.ActiveCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[ShowPersonalInformation]" });
 												global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c66, global::Windows.UI.Xaml.Controls.Control.BackgroundProperty, "VerticalLinearGradient06Brush", false);
-												c66.Content = global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c67 =>
+												c66.Content = global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c67) =>
 												{
 													c67.IsParsing = true;
-													c67.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.PathControl(), c68 =>
+													c67.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.PathControl(), (global::Fenmerix.View.Controls.PathControl c68) =>
 													{
 														c68.IsParsing = true;
 														global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c68, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "PersonalInfoPathControlStyle", false);
 														c68.CreationComplete();
 													}));
-													c67.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c69 =>
+													c67.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c69) =>
 													{
 														c69.IsParsing = true;
 														global::Uno.UI.Helpers.MarkupHelper.SetXUid(c69, "Account_PersonalInformation");
@@ -436,7 +436,7 @@ namespace Telmevan.Corporate.Views.Content
 												});
 												c66.CreationComplete();
 											}));
-											c59.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c70 =>
+											c59.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c70) =>
 											{
 												c70.IsParsing = true;
 												global::Windows.UI.Xaml.Controls.Grid.SetRow(c70, 1);
@@ -444,16 +444,16 @@ namespace Telmevan.Corporate.Views.Content
 												global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c70, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "AccountButtonStyle", false);
 												c70.SetBinding(global::Fenmerix.View.Controls.ActiveButton.ActiveCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[ShowMyWallets]" });
 												global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c70, global::Windows.UI.Xaml.Controls.Control.BackgroundProperty, "VerticalLinearGradient07Brush", false);
-												c70.Content = global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c71 =>
+												c70.Content = global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c71) =>
 												{
 													c71.IsParsing = true;
-													c71.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.PathControl(), c72 =>
+													c71.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.PathControl(), (global::Fenmerix.View.Controls.PathControl c72) =>
 													{
 														c72.IsParsing = true;
 														global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c72, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "MyWalletPathControlStyle", false);
 														c72.CreationComplete();
 													}));
-													c71.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c73 =>
+													c71.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c73) =>
 													{
 														c73.IsParsing = true;
 														global::Uno.UI.Helpers.MarkupHelper.SetXUid(c73, "Account_MyWallet");
@@ -465,7 +465,7 @@ namespace Telmevan.Corporate.Views.Content
 												});
 												c70.CreationComplete();
 											}));
-											c59.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c74 =>
+											c59.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c74) =>
 											{
 												c74.IsParsing = true;
 												global::Windows.UI.Xaml.Controls.Grid.SetColumn(c74, 1);
@@ -475,16 +475,16 @@ namespace Telmevan.Corporate.Views.Content
 												c74.SetBinding(global::Fenmerix.View.Controls.ActiveButton.ActiveCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[ShowMyOrders]" });
 												global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c74, global::Windows.UI.Xaml.Controls.Control.BackgroundProperty, "VerticalLinearGradient08Brush", false);
 												c74.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[IsAuthenticated]", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TrueToVisible", out var rc75_) ? rc75_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Collapsed" });
-												c74.Content = global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c76 =>
+												c74.Content = global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c76) =>
 												{
 													c76.IsParsing = true;
-													c76.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.PathControl(), c77 =>
+													c76.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Fenmerix.View.Controls.PathControl(), (global::Fenmerix.View.Controls.PathControl c77) =>
 													{
 														c77.IsParsing = true;
 														global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c77, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "MyOrdersPathControlStyle", false);
 														c77.CreationComplete();
 													}));
-													c76.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c78 =>
+													c76.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c78) =>
 													{
 														c78.IsParsing = true;
 														global::Uno.UI.Helpers.MarkupHelper.SetXUid(c78, "Account_MyOrders");
@@ -498,7 +498,7 @@ namespace Telmevan.Corporate.Views.Content
 											}));
 											c59.CreationComplete();
 										}));
-										c52.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.ContentControl(), c79 =>
+										c52.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Windows.UI.Xaml.Controls.ContentControl(), (global::Windows.UI.Xaml.Controls.ContentControl c79) =>
 										{
 											c79.IsParsing = true;
 											c79.HorizontalContentAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch;
@@ -520,7 +520,7 @@ namespace Telmevan.Corporate.Views.Content
 					});
 					c47.CreationComplete();
 				}));
-				c38.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Telmevan.Corporate.Views.Content.BottomBar(), c81 =>
+				c38.Children.Add(global::Telmevan.Corporate.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04XamlApplyExtensions.AccountPage_c555aad42b1f3458f5b4e396fc1cfe04_XamlApply(new global::Telmevan.Corporate.Views.Content.BottomBar(), (global::Telmevan.Corporate.Views.Content.BottomBar c81) =>
 				{
 					c81.IsParsing = true;
 					global::Windows.UI.Xaml.Controls.Grid.SetRow(c81, 1);

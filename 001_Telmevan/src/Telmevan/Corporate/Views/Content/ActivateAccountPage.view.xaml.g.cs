@@ -10,19 +10,19 @@ namespace Telmevan.Corporate.Views.Content
 			var nameScope = new global::Windows.UI.Xaml.NameScope();
 			global::Windows.UI.Xaml.NameScope.SetNameScope(this, nameScope);
 			this.IsParsing = true;
-			this.Content = global::Telmevan.Corporate.ActivateAccountPage_26b1ce240d399d7d2a3ec35f42bab50aXamlApplyExtensions.ActivateAccountPage_26b1ce240d399d7d2a3ec35f42bab50a_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c1 =>
+			this.Content = global::Telmevan.Corporate.ActivateAccountPage_26b1ce240d399d7d2a3ec35f42bab50aXamlApplyExtensions.ActivateAccountPage_26b1ce240d399d7d2a3ec35f42bab50a_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c1) =>
 			{
 				c1.IsParsing = true;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c1, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
-				c1.Children.Add(global::Telmevan.Corporate.ActivateAccountPage_26b1ce240d399d7d2a3ec35f42bab50aXamlApplyExtensions.ActivateAccountPage_26b1ce240d399d7d2a3ec35f42bab50a_XamlApply(new global::Windows.UI.Xaml.Controls.ScrollViewer(), c2 =>
+				c1.Children.Add(global::Telmevan.Corporate.ActivateAccountPage_26b1ce240d399d7d2a3ec35f42bab50aXamlApplyExtensions.ActivateAccountPage_26b1ce240d399d7d2a3ec35f42bab50a_XamlApply(new global::Windows.UI.Xaml.Controls.ScrollViewer(), (global::Windows.UI.Xaml.Controls.ScrollViewer c2) =>
 				{
 					c2.IsParsing = true;
 					c2.Margin = new global::Windows.UI.Xaml.Thickness(0d, 42d, 0d, 0d);
-					c2.Content = global::Telmevan.Corporate.ActivateAccountPage_26b1ce240d399d7d2a3ec35f42bab50aXamlApplyExtensions.ActivateAccountPage_26b1ce240d399d7d2a3ec35f42bab50a_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c3 =>
+					c2.Content = global::Telmevan.Corporate.ActivateAccountPage_26b1ce240d399d7d2a3ec35f42bab50aXamlApplyExtensions.ActivateAccountPage_26b1ce240d399d7d2a3ec35f42bab50a_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c3) =>
 					{
 						c3.IsParsing = true;
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c3, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
-						c3.Children.Add(global::Telmevan.Corporate.ActivateAccountPage_26b1ce240d399d7d2a3ec35f42bab50aXamlApplyExtensions.ActivateAccountPage_26b1ce240d399d7d2a3ec35f42bab50a_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c4 =>
+						c3.Children.Add(global::Telmevan.Corporate.ActivateAccountPage_26b1ce240d399d7d2a3ec35f42bab50aXamlApplyExtensions.ActivateAccountPage_26b1ce240d399d7d2a3ec35f42bab50a_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c4) =>
 						{
 							c4.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c4, "ActivateAccount_LastStep");
@@ -34,7 +34,7 @@ namespace Telmevan.Corporate.Views.Content
 							c4.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("ActivateAccount_LastStep/Text");
 							c4.CreationComplete();
 						}));
-						c3.Children.Add(global::Telmevan.Corporate.ActivateAccountPage_26b1ce240d399d7d2a3ec35f42bab50aXamlApplyExtensions.ActivateAccountPage_26b1ce240d399d7d2a3ec35f42bab50a_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c5 =>
+						c3.Children.Add(global::Telmevan.Corporate.ActivateAccountPage_26b1ce240d399d7d2a3ec35f42bab50aXamlApplyExtensions.ActivateAccountPage_26b1ce240d399d7d2a3ec35f42bab50a_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c5) =>
 						{
 							c5.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c5, "ActivateAccount_ActivateAccount");
@@ -47,7 +47,7 @@ namespace Telmevan.Corporate.Views.Content
 							c5.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("ActivateAccount_ActivateAccount/Text");
 							c5.CreationComplete();
 						}));
-						c3.Children.Add(global::Telmevan.Corporate.ActivateAccountPage_26b1ce240d399d7d2a3ec35f42bab50aXamlApplyExtensions.ActivateAccountPage_26b1ce240d399d7d2a3ec35f42bab50a_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), c6 =>
+						c3.Children.Add(global::Telmevan.Corporate.ActivateAccountPage_26b1ce240d399d7d2a3ec35f42bab50aXamlApplyExtensions.ActivateAccountPage_26b1ce240d399d7d2a3ec35f42bab50a_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), (global::Windows.UI.Xaml.Controls.Image c6) =>
 						{
 							c6.IsParsing = true;
 							c6.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Center;
@@ -58,7 +58,7 @@ namespace Telmevan.Corporate.Views.Content
 							c6.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Top;
 							c6.CreationComplete();
 						}));
-						c3.Children.Add(global::Telmevan.Corporate.ActivateAccountPage_26b1ce240d399d7d2a3ec35f42bab50aXamlApplyExtensions.ActivateAccountPage_26b1ce240d399d7d2a3ec35f42bab50a_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c7 =>
+						c3.Children.Add(global::Telmevan.Corporate.ActivateAccountPage_26b1ce240d399d7d2a3ec35f42bab50aXamlApplyExtensions.ActivateAccountPage_26b1ce240d399d7d2a3ec35f42bab50a_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c7) =>
 						{
 							c7.IsParsing = true;
 							c7.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "ActivationText" });
@@ -68,7 +68,7 @@ namespace Telmevan.Corporate.Views.Content
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c7, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo11", false);
 							c7.CreationComplete();
 						}));
-						c3.Children.Add(global::Telmevan.Corporate.ActivateAccountPage_26b1ce240d399d7d2a3ec35f42bab50aXamlApplyExtensions.ActivateAccountPage_26b1ce240d399d7d2a3ec35f42bab50a_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c8 =>
+						c3.Children.Add(global::Telmevan.Corporate.ActivateAccountPage_26b1ce240d399d7d2a3ec35f42bab50aXamlApplyExtensions.ActivateAccountPage_26b1ce240d399d7d2a3ec35f42bab50a_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c8) =>
 						{
 							c8.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c8, "ActivateAccount_Login");
@@ -80,7 +80,7 @@ namespace Telmevan.Corporate.Views.Content
 							c8.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("ActivateAccount_Login/Text");
 							c8.CreationComplete();
 						}));
-						c3.Children.Add(global::Telmevan.Corporate.ActivateAccountPage_26b1ce240d399d7d2a3ec35f42bab50aXamlApplyExtensions.ActivateAccountPage_26b1ce240d399d7d2a3ec35f42bab50a_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c9 =>
+						c3.Children.Add(global::Telmevan.Corporate.ActivateAccountPage_26b1ce240d399d7d2a3ec35f42bab50aXamlApplyExtensions.ActivateAccountPage_26b1ce240d399d7d2a3ec35f42bab50a_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c9) =>
 						{
 							c9.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c9, "ActivateAccount_ShowLogin");

@@ -15,33 +15,33 @@ namespace Telmevan.Corporate.Views.Content
 			var nameScope = new global::Windows.UI.Xaml.NameScope();
 			global::Windows.UI.Xaml.NameScope.SetNameScope(this, nameScope);
 			this.IsParsing = true;
-			this.Content = global::Telmevan.Corporate.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1XamlApplyExtensions.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c1 =>
+			this.Content = global::Telmevan.Corporate.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1XamlApplyExtensions.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c1) =>
 			{
 				c1.IsParsing = true;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c1, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
-				c1.RowDefinitions.Add(global::Telmevan.Corporate.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1XamlApplyExtensions.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c2 =>
+				c1.RowDefinitions.Add(global::Telmevan.Corporate.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1XamlApplyExtensions.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c2) =>
 				{
 					c2.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 				}));
-				c1.RowDefinitions.Add(global::Telmevan.Corporate.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1XamlApplyExtensions.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c3 =>
+				c1.RowDefinitions.Add(global::Telmevan.Corporate.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1XamlApplyExtensions.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c3) =>
 				{
 					c3.Height = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 				}));
-				c1.Children.Add(global::Telmevan.Corporate.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1XamlApplyExtensions.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1_XamlApply(new global::Windows.UI.Xaml.Controls.CommandBar(), c4 =>
+				c1.Children.Add(global::Telmevan.Corporate.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1XamlApplyExtensions.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1_XamlApply(new global::Windows.UI.Xaml.Controls.CommandBar(), (global::Windows.UI.Xaml.Controls.CommandBar c4) =>
 				{
 					c4.IsParsing = true;
 					global::Uno.UI.Helpers.MarkupHelper.SetXUid(c4, "AddSceneCard_Title");
 					c4.Content = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("AddSceneCard_Title/Content");
 					c4.CreationComplete();
 				}));
-				c1.Children.Add(global::Telmevan.Corporate.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1XamlApplyExtensions.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1_XamlApply(new global::Windows.UI.Xaml.Controls.ScrollViewer(), c5 =>
+				c1.Children.Add(global::Telmevan.Corporate.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1XamlApplyExtensions.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1_XamlApply(new global::Windows.UI.Xaml.Controls.ScrollViewer(), (global::Windows.UI.Xaml.Controls.ScrollViewer c5) =>
 				{
 					c5.IsParsing = true;
 					global::Windows.UI.Xaml.Controls.Grid.SetRow(c5, 1);
-					c5.Content = global::Telmevan.Corporate.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1XamlApplyExtensions.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c6 =>
+					c5.Content = global::Telmevan.Corporate.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1XamlApplyExtensions.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c6) =>
 					{
 						c6.IsParsing = true;
-						c6.Children.Add(global::Telmevan.Corporate.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1XamlApplyExtensions.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), c7 =>
+						c6.Children.Add(global::Telmevan.Corporate.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1XamlApplyExtensions.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), (global::Windows.UI.Xaml.Controls.Image c7) =>
 						{
 							c7.IsParsing = true;
 							c7.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Center;
@@ -51,7 +51,7 @@ namespace Telmevan.Corporate.Views.Content
 							c7.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Top;
 							c7.CreationComplete();
 						}));
-						c6.Children.Add(global::Telmevan.Corporate.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1XamlApplyExtensions.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c8 =>
+						c6.Children.Add(global::Telmevan.Corporate.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1XamlApplyExtensions.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c8) =>
 						{
 							c8.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c8, "AddSceneCard_EarnAndRedeem");
@@ -63,13 +63,13 @@ namespace Telmevan.Corporate.Views.Content
 							c8.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("AddSceneCard_EarnAndRedeem/Text");
 							c8.CreationComplete();
 						}));
-						c6.Children.Add(global::Telmevan.Corporate.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1XamlApplyExtensions.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c9 =>
+						c6.Children.Add(global::Telmevan.Corporate.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1XamlApplyExtensions.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c9) =>
 						{
 							c9.IsParsing = true;
 							c9.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Stretch;
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c9, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color06Brush", false);
 							global::Fenmerix.View.Controls.StarStackPanel.SetSize(c9, new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star));
-							c9.Children.Add(global::Telmevan.Corporate.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1XamlApplyExtensions.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c10 =>
+							c9.Children.Add(global::Telmevan.Corporate.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1XamlApplyExtensions.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c10) =>
 							{
 								c10.IsParsing = true;
 								global::Uno.UI.Helpers.MarkupHelper.SetXUid(c10, "AddSceneCard_SceneCard");
@@ -79,7 +79,7 @@ namespace Telmevan.Corporate.Views.Content
 								c10.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("AddSceneCard_SceneCard/Text");
 								c10.CreationComplete();
 							}));
-							c9.Children.Add(global::Telmevan.Corporate.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1XamlApplyExtensions.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1_XamlApply(new global::Telmevan.Corporate.Views.Controls.PrefixedTextBox(), c11 =>
+							c9.Children.Add(global::Telmevan.Corporate.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1XamlApplyExtensions.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1_XamlApply(new global::Telmevan.Corporate.Views.Controls.PrefixedTextBox(), (global::Telmevan.Corporate.Views.Controls.PrefixedTextBox c11) =>
 							{
 								c11.IsParsing = true;
 								global::Uno.UI.Helpers.MarkupHelper.SetXUid(c11, "AddSceneCard_CardNumber");
@@ -94,7 +94,7 @@ namespace Telmevan.Corporate.Views.Content
 								c11.PlaceholderText = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("AddSceneCard_CardNumber/PlaceholderText");
 								c11.CreationComplete();
 							}));
-							c9.Children.Add(global::Telmevan.Corporate.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1XamlApplyExtensions.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1_XamlApply(new global::Windows.UI.Xaml.Controls.TextBox(), c12 =>
+							c9.Children.Add(global::Telmevan.Corporate.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1XamlApplyExtensions.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1_XamlApply(new global::Windows.UI.Xaml.Controls.TextBox(), (global::Windows.UI.Xaml.Controls.TextBox c12) =>
 							{
 								c12.IsParsing = true;
 								global::Uno.UI.Helpers.MarkupHelper.SetXUid(c12, "AddSceneCard_NameOnCard");
@@ -116,11 +116,11 @@ namespace Telmevan.Corporate.Views.Content
 							}));
 							c9.CreationComplete();
 						}));
-						c6.Children.Add(global::Telmevan.Corporate.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1XamlApplyExtensions.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), c13 =>
+						c6.Children.Add(global::Telmevan.Corporate.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1XamlApplyExtensions.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), (global::Windows.UI.Xaml.Controls.Border c13) =>
 						{
 							c13.IsParsing = true;
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c13, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FooterBorderStyle", false);
-							c13.Child = global::Telmevan.Corporate.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1XamlApplyExtensions.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c14 =>
+							c13.Child = global::Telmevan.Corporate.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1XamlApplyExtensions.AddSceneCardPage_66e5986e391cacf0349232324d3fb3b1_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c14) =>
 							{
 								c14.IsParsing = true;
 								global::Uno.UI.Helpers.MarkupHelper.SetXUid(c14, "AddSceneCard_AddButton");

@@ -21,19 +21,19 @@ namespace Telmevan.Corporate.Views.Content
 			var nameScope = new global::Windows.UI.Xaml.NameScope();
 			global::Windows.UI.Xaml.NameScope.SetNameScope(this, nameScope);
 			this.IsParsing = true;
-			this.Content = global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c1 =>
+			this.Content = global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c1) =>
 			{
 				c1.IsParsing = true;
-				c1.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c2 =>
+				c1.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c2) =>
 				{
 					c2.IsParsing = true;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c2, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
-					c2.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.CommandBar(), c3 =>
+					c2.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.CommandBar(), (global::Windows.UI.Xaml.Controls.CommandBar c3) =>
 					{
 						c3.IsParsing = true;
 						global::Uno.UI.Helpers.MarkupHelper.SetXUid(c3, "SignUpPage_Title");
 						c3.Content = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("SignUpPage_Title/Content");
-						c3.PrimaryCommands.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.AppBarButton(), c4 =>
+						c3.PrimaryCommands.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.AppBarButton(), (global::Windows.UI.Xaml.Controls.AppBarButton c4) =>
 						{
 							c4.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c4, "Login_Close");
@@ -44,15 +44,15 @@ namespace Telmevan.Corporate.Views.Content
 						}));
 						c3.CreationComplete();
 					}));
-					c2.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.ScrollViewer(), c7 =>
+					c2.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.ScrollViewer(), (global::Windows.UI.Xaml.Controls.ScrollViewer c7) =>
 					{
 						c7.IsParsing = true;
 						global::Fenmerix.View.Controls.StarStackPanel.SetSize(c7, new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star));
-						c7.Content = global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c8 =>
+						c7.Content = global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c8) =>
 						{
 							c8.IsParsing = true;
 							c8.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Top;
-							c8.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c9 =>
+							c8.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c9) =>
 							{
 								c9.IsParsing = true;
 								global::Uno.UI.Helpers.MarkupHelper.SetXUid(c9, "SignUp_Label");
@@ -61,17 +61,17 @@ namespace Telmevan.Corporate.Views.Content
 								c9.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("SignUp_Label/Text");
 								c9.CreationComplete();
 							}));
-							c8.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle(), c10 =>
+							c8.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle(), (global::Windows.UI.Xaml.Shapes.Rectangle c10) =>
 							{
 								c10.IsParsing = true;
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c10, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "HorizontalSeparatorRectangleStyle", false);
 								c10.CreationComplete();
 							}));
-							c8.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c11 =>
+							c8.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c11) =>
 							{
 								c11.IsParsing = true;
 								c11.Margin = new global::Windows.UI.Xaml.Thickness(22d, 40d, 2d, 8d);
-								c11.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c12 =>
+								c11.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c12) =>
 								{
 									c12.IsParsing = true;
 									global::Uno.UI.Helpers.MarkupHelper.SetXUid(c12, "CreateAccountPage_FirstName");
@@ -79,10 +79,10 @@ namespace Telmevan.Corporate.Views.Content
 									c12.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("CreateAccountPage_FirstName/Text");
 									c12.CreationComplete();
 								}));
-								c11.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c13 =>
+								c11.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c13) =>
 								{
 									c13.IsParsing = true;
-									c13.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBox(), c14 =>
+									c13.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBox(), (global::Windows.UI.Xaml.Controls.TextBox c14) =>
 									{
 										c14.IsParsing = true;
 										global::Uno.UI.Helpers.MarkupHelper.SetXUid(c14, "CreateAccountPage_FirstNameRequired");
@@ -96,7 +96,7 @@ namespace Telmevan.Corporate.Views.Content
 										c14.PlaceholderText = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("CreateAccountPage_FirstNameRequired/PlaceholderText");
 										c14.CreationComplete();
 									}));
-									c13.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c15 =>
+									c13.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c15) =>
 									{
 										c15.IsParsing = true;
 										global::Uno.UI.Helpers.MarkupHelper.SetXUid(c15, "CreateAccountPage_InvalidFirstName");
@@ -110,11 +110,11 @@ namespace Telmevan.Corporate.Views.Content
 								}));
 								c11.CreationComplete();
 							}));
-							c8.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c17 =>
+							c8.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c17) =>
 							{
 								c17.IsParsing = true;
 								c17.Margin = new global::Windows.UI.Xaml.Thickness(22d, 8d, 2d, 8d);
-								c17.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c18 =>
+								c17.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c18) =>
 								{
 									c18.IsParsing = true;
 									global::Uno.UI.Helpers.MarkupHelper.SetXUid(c18, "CreateAccountPage_LastName");
@@ -122,10 +122,10 @@ namespace Telmevan.Corporate.Views.Content
 									c18.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("CreateAccountPage_LastName/Text");
 									c18.CreationComplete();
 								}));
-								c17.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c19 =>
+								c17.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c19) =>
 								{
 									c19.IsParsing = true;
-									c19.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBox(), c20 =>
+									c19.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBox(), (global::Windows.UI.Xaml.Controls.TextBox c20) =>
 									{
 										c20.IsParsing = true;
 										global::Uno.UI.Helpers.MarkupHelper.SetXUid(c20, "CreateAccountPage_LastNameRequired");
@@ -143,7 +143,7 @@ namespace Telmevan.Corporate.Views.Content
 										c20.PlaceholderText = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("CreateAccountPage_LastNameRequired/PlaceholderText");
 										c20.CreationComplete();
 									}));
-									c19.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c21 =>
+									c19.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c21) =>
 									{
 										c21.IsParsing = true;
 										global::Uno.UI.Helpers.MarkupHelper.SetXUid(c21, "CreateAccountPage_InvalidLastName");
@@ -157,11 +157,11 @@ namespace Telmevan.Corporate.Views.Content
 								}));
 								c17.CreationComplete();
 							}));
-							c8.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c23 =>
+							c8.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c23) =>
 							{
 								c23.IsParsing = true;
 								c23.Margin = new global::Windows.UI.Xaml.Thickness(22d, 8d, 2d, 8d);
-								c23.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c24 =>
+								c23.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c24) =>
 								{
 									c24.IsParsing = true;
 									global::Uno.UI.Helpers.MarkupHelper.SetXUid(c24, "CreateAccountPage_Email");
@@ -169,10 +169,10 @@ namespace Telmevan.Corporate.Views.Content
 									c24.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("CreateAccountPage_Email/Text");
 									c24.CreationComplete();
 								}));
-								c23.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c25 =>
+								c23.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c25) =>
 								{
 									c25.IsParsing = true;
-									c25.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBox(), c26 =>
+									c25.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBox(), (global::Windows.UI.Xaml.Controls.TextBox c26) =>
 									{
 										c26.IsParsing = true;
 										global::Uno.UI.Helpers.MarkupHelper.SetXUid(c26, "CreateAccountPage_EmailRequired");
@@ -190,7 +190,7 @@ namespace Telmevan.Corporate.Views.Content
 										c26.PlaceholderText = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("CreateAccountPage_EmailRequired/PlaceholderText");
 										c26.CreationComplete();
 									}));
-									c25.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c27 =>
+									c25.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c27) =>
 									{
 										c27.IsParsing = true;
 										global::Uno.UI.Helpers.MarkupHelper.SetXUid(c27, "CreateAccountPage_InvalidEmail");
@@ -204,15 +204,15 @@ namespace Telmevan.Corporate.Views.Content
 								}));
 								c23.CreationComplete();
 							}));
-							c8.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c29 =>
+							c8.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c29) =>
 							{
 								c29.IsParsing = true;
 								c29.Margin = new global::Windows.UI.Xaml.Thickness(22d, 4d, 2d, 8d);
-								c29.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c30 =>
+								c29.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c30) =>
 								{
 									c30.IsParsing = true;
 									c30.Orientation = global::Windows.UI.Xaml.Controls.Orientation.Horizontal;
-									c30.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c31 =>
+									c30.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c31) =>
 									{
 										c31.IsParsing = true;
 										global::Uno.UI.Helpers.MarkupHelper.SetXUid(c31, "CreateAccountPage_Password");
@@ -221,21 +221,21 @@ namespace Telmevan.Corporate.Views.Content
 										c31.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("CreateAccountPage_Password/Text");
 										c31.CreationComplete();
 									}));
-									c30.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c32 =>
+									c30.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c32) =>
 									{
 										c32.IsParsing = true;
 										c32.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Center;
 										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c32, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "IconActiveButtonStyle", false);
 										c32.SetBinding(global::Fenmerix.View.Controls.ActiveButton.ActiveCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "ContextualActiveCommand" });
-										c32.Flyout = global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.Flyout(), c33 =>
+										c32.Flyout = global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.Flyout(), (global::Windows.UI.Xaml.Controls.Flyout c33) =>
 										{
 											c33.Placement = global::Windows.UI.Xaml.Controls.Primitives.FlyoutPlacementMode.Full;
 											global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c33, global::Windows.UI.Xaml.Controls.Flyout.FlyoutPresenterStyleProperty, "PopupFlyoutPresenterStyle", false);
-											c33.Content = global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c34 =>
+											c33.Content = global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c34) =>
 											{
 												c34.IsParsing = true;
 												c34.Margin = new global::Windows.UI.Xaml.Thickness(18d, 0d, 18d, 20d);
-												c34.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c35 =>
+												c34.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c35) =>
 												{
 													c35.IsParsing = true;
 													global::Uno.UI.Helpers.MarkupHelper.SetXUid(c35, "PasswordInfoPopupPage_Title");
@@ -246,7 +246,7 @@ namespace Telmevan.Corporate.Views.Content
 													c35.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("PasswordInfoPopupPage_Title/Text");
 													c35.CreationComplete();
 												}));
-												c34.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c36 =>
+												c34.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c36) =>
 												{
 													c36.IsParsing = true;
 													global::Uno.UI.Helpers.MarkupHelper.SetXUid(c36, "PasswordInfoPopupPage_LengthBetween10And20");
@@ -254,7 +254,7 @@ namespace Telmevan.Corporate.Views.Content
 													c36.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("PasswordInfoPopupPage_LengthBetween10And20/Text");
 													c36.CreationComplete();
 												}));
-												c34.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c37 =>
+												c34.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c37) =>
 												{
 													c37.IsParsing = true;
 													global::Uno.UI.Helpers.MarkupHelper.SetXUid(c37, "PasswordInfoPopupPage_OneUpperCaseAZ");
@@ -263,7 +263,7 @@ namespace Telmevan.Corporate.Views.Content
 													c37.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("PasswordInfoPopupPage_OneUpperCaseAZ/Text");
 													c37.CreationComplete();
 												}));
-												c34.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c38 =>
+												c34.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c38) =>
 												{
 													c38.IsParsing = true;
 													global::Uno.UI.Helpers.MarkupHelper.SetXUid(c38, "PasswordInfoPopupPage_OneLowercaseaz");
@@ -272,7 +272,7 @@ namespace Telmevan.Corporate.Views.Content
 													c38.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("PasswordInfoPopupPage_OneLowercaseaz/Text");
 													c38.CreationComplete();
 												}));
-												c34.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c39 =>
+												c34.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c39) =>
 												{
 													c39.IsParsing = true;
 													global::Uno.UI.Helpers.MarkupHelper.SetXUid(c39, "PasswordInfoPopupPage_OneNumeric");
@@ -281,7 +281,7 @@ namespace Telmevan.Corporate.Views.Content
 													c39.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("PasswordInfoPopupPage_OneNumeric/Text");
 													c39.CreationComplete();
 												}));
-												c34.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c40 =>
+												c34.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c40) =>
 												{
 													c40.IsParsing = true;
 													global::Uno.UI.Helpers.MarkupHelper.SetXUid(c40, "PasswordInfoPopupPage_OneNonAlphaNumeric");
@@ -293,7 +293,7 @@ namespace Telmevan.Corporate.Views.Content
 												c34.CreationComplete();
 											});
 										});
-										c32.Content = global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Fenmerix.View.Controls.PathControl(), c41 =>
+										c32.Content = global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Fenmerix.View.Controls.PathControl(), (global::Fenmerix.View.Controls.PathControl c41) =>
 										{
 											c41.IsParsing = true;
 											global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c41, global::Windows.UI.Xaml.Controls.Control.ForegroundProperty, "Color01Brush", false);
@@ -304,10 +304,10 @@ namespace Telmevan.Corporate.Views.Content
 									}));
 									c30.CreationComplete();
 								}));
-								c29.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c42 =>
+								c29.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c42) =>
 								{
 									c42.IsParsing = true;
-									c42.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.PasswordBox(), c43 =>
+									c42.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.PasswordBox(), (global::Windows.UI.Xaml.Controls.PasswordBox c43) =>
 									{
 										c43.IsParsing = true;
 										global::Uno.UI.Helpers.MarkupHelper.SetXUid(c43, "CreateAccountPage_PasswordRequired");
@@ -322,7 +322,7 @@ namespace Telmevan.Corporate.Views.Content
 										c43.PlaceholderText = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("CreateAccountPage_PasswordRequired/PlaceholderText");
 										c43.CreationComplete();
 									}));
-									c42.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c44 =>
+									c42.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c44) =>
 									{
 										c44.IsParsing = true;
 										c44.Margin = new global::Windows.UI.Xaml.Thickness(0d, 44d, 0d, 0d);
@@ -335,11 +335,11 @@ namespace Telmevan.Corporate.Views.Content
 								}));
 								c29.CreationComplete();
 							}));
-							c8.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c47 =>
+							c8.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c47) =>
 							{
 								c47.IsParsing = true;
 								c47.Margin = new global::Windows.UI.Xaml.Thickness(22d, 8d, 2d, 8d);
-								c47.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c48 =>
+								c47.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c48) =>
 								{
 									c48.IsParsing = true;
 									global::Uno.UI.Helpers.MarkupHelper.SetXUid(c48, "CreateAccountPage_ConfirmPassword");
@@ -347,10 +347,10 @@ namespace Telmevan.Corporate.Views.Content
 									c48.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("CreateAccountPage_ConfirmPassword/Text");
 									c48.CreationComplete();
 								}));
-								c47.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c49 =>
+								c47.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c49) =>
 								{
 									c49.IsParsing = true;
-									c49.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.PasswordBox(), c50 =>
+									c49.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.PasswordBox(), (global::Windows.UI.Xaml.Controls.PasswordBox c50) =>
 									{
 										c50.IsParsing = true;
 										global::Uno.UI.Helpers.MarkupHelper.SetXUid(c50, "CreateAccountPage_ConfirmPasswordRequired");
@@ -366,7 +366,7 @@ namespace Telmevan.Corporate.Views.Content
 										c50.PlaceholderText = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("CreateAccountPage_ConfirmPasswordRequired/PlaceholderText");
 										c50.CreationComplete();
 									}));
-									c49.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c51 =>
+									c49.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c51) =>
 									{
 										c51.IsParsing = true;
 										c51.Margin = new global::Windows.UI.Xaml.Thickness(0d, 44d, 0d, 0d);
@@ -375,11 +375,11 @@ namespace Telmevan.Corporate.Views.Content
 										c51.SetBinding(global::Windows.UI.Xaml.UIElement.OpacityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[IsInvalidConfirmPassword]", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TrueToOpaque", out var rc53_) ? rc53_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "0", TargetNullValue = "0" });
 										c51.CreationComplete();
 									}));
-									c49.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), c54 =>
+									c49.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), (global::Windows.UI.Xaml.Controls.Border c54) =>
 									{
 										c54.IsParsing = true;
 										c54.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[IsInvalidConfirmPassword]", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TrueToCollapsed", out var rc55_) ? rc55_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Collapsed" });
-										c54.Child = global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c56 =>
+										c54.Child = global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c56) =>
 										{
 											c56.IsParsing = true;
 											global::Uno.UI.Helpers.MarkupHelper.SetXUid(c56, "CreateAccountPage_PasswordsDoNotMatch");
@@ -395,7 +395,7 @@ namespace Telmevan.Corporate.Views.Content
 								}));
 								c47.CreationComplete();
 							}));
-							c8.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c58 =>
+							c8.Children.Add(global::Telmevan.Corporate.CreateAccountPage_c68d617d4089a736170635d3ba3e98aaXamlApplyExtensions.CreateAccountPage_c68d617d4089a736170635d3ba3e98aa_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c58) =>
 							{
 								c58.IsParsing = true;
 								global::Uno.UI.Helpers.MarkupHelper.SetXUid(c58, "SignUp_SignUpForTelmevan");

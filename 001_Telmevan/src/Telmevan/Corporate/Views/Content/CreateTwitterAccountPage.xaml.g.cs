@@ -17,26 +17,26 @@ namespace Telmevan.Corporate.Views.Content
 			var nameScope = new global::Windows.UI.Xaml.NameScope();
 			global::Windows.UI.Xaml.NameScope.SetNameScope(this, nameScope);
 			this.IsParsing = true;
-			this.Content = global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c1 =>
+			this.Content = global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c1) =>
 			{
 				c1.IsParsing = true;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c1, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
-				c1.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Controls.CommandBar(), c2 =>
+				c1.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Controls.CommandBar(), (global::Windows.UI.Xaml.Controls.CommandBar c2) =>
 				{
 					c2.IsParsing = true;
 					global::Uno.UI.Helpers.MarkupHelper.SetXUid(c2, "CreateTwitterAccountPage_Title");
 					c2.Content = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("CreateTwitterAccountPage_Title/Content");
 					c2.CreationComplete();
 				}));
-				c1.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Controls.ScrollViewer(), c3 =>
+				c1.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Controls.ScrollViewer(), (global::Windows.UI.Xaml.Controls.ScrollViewer c3) =>
 				{
 					c3.IsParsing = true;
 					global::Fenmerix.View.Controls.StarStackPanel.SetSize(c3, new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star));
-					c3.Content = global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c4 =>
+					c3.Content = global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c4) =>
 					{
 						c4.IsParsing = true;
 						c4.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Top;
-						c4.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c5 =>
+						c4.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c5) =>
 						{
 							c5.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c5, "TwitterSignUp_Label");
@@ -45,17 +45,17 @@ namespace Telmevan.Corporate.Views.Content
 							c5.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("TwitterSignUp_Label/Text");
 							c5.CreationComplete();
 						}));
-						c4.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle(), c6 =>
+						c4.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle(), (global::Windows.UI.Xaml.Shapes.Rectangle c6) =>
 						{
 							c6.IsParsing = true;
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c6, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "HorizontalSeparatorRectangleStyle", false);
 							c6.CreationComplete();
 						}));
-						c4.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c7 =>
+						c4.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c7) =>
 						{
 							c7.IsParsing = true;
 							c7.Margin = new global::Windows.UI.Xaml.Thickness(20d, 8d, 20d, 8d);
-							c7.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c8 =>
+							c7.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c8) =>
 							{
 								c8.IsParsing = true;
 								global::Uno.UI.Helpers.MarkupHelper.SetXUid(c8, "CreateTwitterAccount_FirstName");
@@ -63,10 +63,10 @@ namespace Telmevan.Corporate.Views.Content
 								c8.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("CreateTwitterAccount_FirstName/Text");
 								c8.CreationComplete();
 							}));
-							c7.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c9 =>
+							c7.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c9) =>
 							{
 								c9.IsParsing = true;
-								c9.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Controls.TextBox(), c10 =>
+								c9.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Controls.TextBox(), (global::Windows.UI.Xaml.Controls.TextBox c10) =>
 								{
 									c10.IsParsing = true;
 									global::Uno.UI.Helpers.MarkupHelper.SetXUid(c10, "CreateTwitterAccount_FirstNameRequired");
@@ -77,16 +77,16 @@ namespace Telmevan.Corporate.Views.Content
 									c10.ImeOptions = global::Android.Views.InputMethods.ImeAction.Next;
 									c10.Padding = new global::Windows.UI.Xaml.Thickness(0d, 0d, 0d, 20d);
 									c10.PlaceholderText = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("CreateTwitterAccount_FirstNameRequired/PlaceholderText");
-									c10.InputScope = global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Input.InputScope(), c11 =>
+									c10.InputScope = global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Input.InputScope(), (global::Windows.UI.Xaml.Input.InputScope c11) =>
 									{
-										c11.Names.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Input.InputScopeName(), c12 =>
+										c11.Names.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Input.InputScopeName(), (global::Windows.UI.Xaml.Input.InputScopeName c12) =>
 										{
 											c12.NameValue = global::Windows.UI.Xaml.Input.InputScopeNameValue.PersonalFullName;
 										}));
 									});
 									c10.CreationComplete();
 								}));
-								c9.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c13 =>
+								c9.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c13) =>
 								{
 									c13.IsParsing = true;
 									global::Uno.UI.Helpers.MarkupHelper.SetXUid(c13, "CreateTwitterAccount_InvalidFirstName");
@@ -100,11 +100,11 @@ namespace Telmevan.Corporate.Views.Content
 							}));
 							c7.CreationComplete();
 						}));
-						c4.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c15 =>
+						c4.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c15) =>
 						{
 							c15.IsParsing = true;
 							c15.Margin = new global::Windows.UI.Xaml.Thickness(20d, 8d, 20d, 8d);
-							c15.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c16 =>
+							c15.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c16) =>
 							{
 								c16.IsParsing = true;
 								global::Uno.UI.Helpers.MarkupHelper.SetXUid(c16, "CreateTwitterAccount_LastName");
@@ -112,10 +112,10 @@ namespace Telmevan.Corporate.Views.Content
 								c16.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("CreateTwitterAccount_LastName/Text");
 								c16.CreationComplete();
 							}));
-							c15.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c17 =>
+							c15.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c17) =>
 							{
 								c17.IsParsing = true;
-								c17.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Controls.TextBox(), c18 =>
+								c17.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Controls.TextBox(), (global::Windows.UI.Xaml.Controls.TextBox c18) =>
 								{
 									c18.IsParsing = true;
 									global::Uno.UI.Helpers.MarkupHelper.SetXUid(c18, "CreateTwitterAccount_LastNameRequired");
@@ -130,16 +130,16 @@ namespace Telmevan.Corporate.Views.Content
 									c18.ImeOptions = global::Android.Views.InputMethods.ImeAction.Next;
 									c18.Padding = new global::Windows.UI.Xaml.Thickness(0d, 0d, 0d, 20d);
 									c18.PlaceholderText = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("CreateTwitterAccount_LastNameRequired/PlaceholderText");
-									c18.InputScope = global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Input.InputScope(), c19 =>
+									c18.InputScope = global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Input.InputScope(), (global::Windows.UI.Xaml.Input.InputScope c19) =>
 									{
-										c19.Names.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Input.InputScopeName(), c20 =>
+										c19.Names.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Input.InputScopeName(), (global::Windows.UI.Xaml.Input.InputScopeName c20) =>
 										{
 											c20.NameValue = global::Windows.UI.Xaml.Input.InputScopeNameValue.PersonalFullName;
 										}));
 									});
 									c18.CreationComplete();
 								}));
-								c17.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c21 =>
+								c17.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c21) =>
 								{
 									c21.IsParsing = true;
 									global::Uno.UI.Helpers.MarkupHelper.SetXUid(c21, "CreateTwitterAccount_InvalidLastName");
@@ -153,11 +153,11 @@ namespace Telmevan.Corporate.Views.Content
 							}));
 							c15.CreationComplete();
 						}));
-						c4.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c23 =>
+						c4.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c23) =>
 						{
 							c23.IsParsing = true;
 							c23.Margin = new global::Windows.UI.Xaml.Thickness(20d, 8d, 20d, 8d);
-							c23.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c24 =>
+							c23.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c24) =>
 							{
 								c24.IsParsing = true;
 								global::Uno.UI.Helpers.MarkupHelper.SetXUid(c24, "CreateTwitterAccount_Email");
@@ -165,10 +165,10 @@ namespace Telmevan.Corporate.Views.Content
 								c24.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("CreateTwitterAccount_Email/Text");
 								c24.CreationComplete();
 							}));
-							c23.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c25 =>
+							c23.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c25) =>
 							{
 								c25.IsParsing = true;
-								c25.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Controls.TextBox(), c26 =>
+								c25.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Controls.TextBox(), (global::Windows.UI.Xaml.Controls.TextBox c26) =>
 								{
 									c26.IsParsing = true;
 									global::Uno.UI.Helpers.MarkupHelper.SetXUid(c26, "CreateTwitterAccount_EmailRequired");
@@ -184,16 +184,16 @@ namespace Telmevan.Corporate.Views.Content
 									c26.ImeOptions = global::Android.Views.InputMethods.ImeAction.Done;
 									c26.Padding = new global::Windows.UI.Xaml.Thickness(0d, 0d, 0d, 20d);
 									c26.PlaceholderText = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("CreateTwitterAccount_EmailRequired/PlaceholderText");
-									c26.InputScope = global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Input.InputScope(), c27 =>
+									c26.InputScope = global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Input.InputScope(), (global::Windows.UI.Xaml.Input.InputScope c27) =>
 									{
-										c27.Names.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Input.InputScopeName(), c28 =>
+										c27.Names.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Input.InputScopeName(), (global::Windows.UI.Xaml.Input.InputScopeName c28) =>
 										{
 											c28.NameValue = global::Windows.UI.Xaml.Input.InputScopeNameValue.EmailSmtpAddress;
 										}));
 									});
 									c26.CreationComplete();
 								}));
-								c25.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c29 =>
+								c25.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c29) =>
 								{
 									c29.IsParsing = true;
 									global::Uno.UI.Helpers.MarkupHelper.SetXUid(c29, "CreateTwitterAccount_InvalidEmail");
@@ -207,7 +207,7 @@ namespace Telmevan.Corporate.Views.Content
 							}));
 							c23.CreationComplete();
 						}));
-						c4.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c31 =>
+						c4.Children.Add(global::Telmevan.Corporate.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530XamlApplyExtensions.CreateTwitterAccountPage_d2cf7f10a5d47f196d3710b69e27f530_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c31) =>
 						{
 							c31.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c31, "CreateTwitterAccountPage_VerifyEmail");

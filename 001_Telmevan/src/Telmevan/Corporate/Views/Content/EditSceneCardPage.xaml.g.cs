@@ -24,7 +24,7 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec3 = new global::Windows.UI.Xaml.NameScope();
-				var rootc35 = global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c4 =>
+				var rootc35 = global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c4) =>
 				{
 					c4.IsParsing = true;
 					c4.Height = 190d;
@@ -33,15 +33,15 @@ namespace Telmevan.Corporate.Views.Content
 					c4.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Top;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c4, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
 					global::Telmevan.Corporate.ApplicationFramework.Controls.UIElementExtensions.SetElevation(c4, 10d);
-					c4.RowDefinitions.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c5 =>
+					c4.RowDefinitions.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c5) =>
 					{
 						c5.Height = new global::Windows.UI.Xaml.GridLength(70d, global::Windows.UI.Xaml.GridUnitType.Pixel);
 					}));
-					c4.RowDefinitions.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c6 =>
+					c4.RowDefinitions.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c6) =>
 					{
 						c6.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 					}));
-					c4.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), c7 =>
+					c4.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), (global::Windows.UI.Xaml.Controls.Border c7) =>
 					{
 						c7.IsParsing = true;
 						c7.CornerRadius = new global::Windows.UI.Xaml.CornerRadius(4d, 4d, 4d, 4d);
@@ -50,7 +50,7 @@ namespace Telmevan.Corporate.Views.Content
 						global::Windows.UI.Xaml.Controls.Grid.SetRowSpan(c7, 2);
 						c7.CreationComplete();
 					}));
-					c4.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), c8 =>
+					c4.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), (global::Windows.UI.Xaml.Controls.Image c8) =>
 					{
 						c8.IsParsing = true;
 						c8.Source = new global::Windows.UI.Xaml.Media.Imaging.BitmapImage(new global::System.Uri("ms-appx:/Assets/logo_SCENE_small.png", global::System.UriKind.RelativeOrAbsolute));
@@ -60,19 +60,19 @@ namespace Telmevan.Corporate.Views.Content
 						c8.Width = 55d;
 						c8.CreationComplete();
 					}));
-					c4.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c9 =>
+					c4.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c9) =>
 					{
 						c9.IsParsing = true;
 						c9.Margin = new global::Windows.UI.Xaml.Thickness(90d, 17d, 17d, 0d);
 						c9.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Top;
-						c9.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c10 =>
+						c9.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c10) =>
 						{
 							c10.IsParsing = true;
 							c10.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "SceneCard.CardMemberName" });
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c10, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo18", false);
 							c10.CreationComplete();
 						}));
-						c9.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c11 =>
+						c9.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c11) =>
 						{
 							c11.IsParsing = true;
 							c11.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "SceneCard.MaskedCardNumber" });
@@ -81,13 +81,13 @@ namespace Telmevan.Corporate.Views.Content
 						}));
 						c9.CreationComplete();
 					}));
-					c4.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c12 =>
+					c4.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c12) =>
 					{
 						c12.IsParsing = true;
 						c12.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Right;
 						c12.Margin = new global::Windows.UI.Xaml.Thickness(9d, 0d, 9d, 0d);
 						c12.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[IsEditMode]", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TrueToCollapsed", out var rc13_) ? rc13_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Visible" });
-						c12.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c14 =>
+						c12.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c14) =>
 						{
 							c14.IsParsing = true;
 							c14.Width = 50d;
@@ -97,10 +97,10 @@ namespace Telmevan.Corporate.Views.Content
 							c14.IsHitTestVisible = false;
 							c14.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "SceneCard.IsPrimaryCard", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TrueToVisible", out var rc15_) ? rc15_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Visible" });
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c14, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "IconActiveButtonStyle", false);
-							c14.Content = global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c16 =>
+							c14.Content = global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c16) =>
 							{
 								c16.IsParsing = true;
-								c16.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Shapes.Ellipse(), c17 =>
+								c16.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Shapes.Ellipse(), (global::Windows.UI.Xaml.Shapes.Ellipse c17) =>
 								{
 									c17.IsParsing = true;
 									c17.Width = 28d;
@@ -108,7 +108,7 @@ namespace Telmevan.Corporate.Views.Content
 									global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c17, global::Windows.UI.Xaml.Shapes.Shape.FillProperty, "Color09Brush", false);
 									c17.CreationComplete();
 								}));
-								c16.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Fenmerix.View.Controls.PathControl(), c18 =>
+								c16.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Fenmerix.View.Controls.PathControl(), (global::Fenmerix.View.Controls.PathControl c18) =>
 								{
 									c18.IsParsing = true;
 									global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c18, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "CheckMarkPathControlStyle", false);
@@ -118,7 +118,7 @@ namespace Telmevan.Corporate.Views.Content
 							});
 							c14.CreationComplete();
 						}));
-						c12.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c19 =>
+						c12.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c19) =>
 						{
 							c19.IsParsing = true;
 							c19.Width = 50d;
@@ -129,7 +129,7 @@ namespace Telmevan.Corporate.Views.Content
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c19, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "IconActiveButtonStyle", false);
 							c19.SetBinding(global::Fenmerix.View.Controls.ActiveButton.ActiveCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[SetPrimary]" });
 							c19.SetBinding(global::Windows.UI.Xaml.Controls.Primitives.ButtonBase.CommandParameterProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "SceneCard" });
-							c19.Content = global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), c21 =>
+							c19.Content = global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), (global::Windows.UI.Xaml.Controls.Border c21) =>
 							{
 								c21.IsParsing = true;
 								c21.Height = 28d;
@@ -143,11 +143,11 @@ namespace Telmevan.Corporate.Views.Content
 						}));
 						c12.CreationComplete();
 					}));
-					c4.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c22 =>
+					c4.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c22) =>
 					{
 						c22.IsParsing = true;
 						c22.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[HasSubscription]", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TrueToCollapsed", out var rc23_) ? rc23_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Visible" });
-						c22.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c24 =>
+						c22.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c24) =>
 						{
 							c24.IsParsing = true;
 							c24.Width = 50d;
@@ -160,7 +160,7 @@ namespace Telmevan.Corporate.Views.Content
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c24, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "IconActiveButtonStyle", false);
 							c24.SetBinding(global::Fenmerix.View.Controls.ActiveButton.ActiveCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[RemoveCard]" });
 							c24.SetBinding(global::Windows.UI.Xaml.Controls.Primitives.ButtonBase.CommandParameterProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "SceneCard" });
-							c24.Content = global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), c26 =>
+							c24.Content = global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), (global::Windows.UI.Xaml.Controls.Border c26) =>
 							{
 								c26.IsParsing = true;
 								c26.Height = 28d;
@@ -168,7 +168,7 @@ namespace Telmevan.Corporate.Views.Content
 								c26.CornerRadius = new global::Windows.UI.Xaml.CornerRadius(15d, 15d, 15d, 15d);
 								c26.BorderThickness = new global::Windows.UI.Xaml.Thickness(2d, 2d, 2d, 2d);
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c26, global::Windows.UI.Xaml.Controls.Border.BorderBrushProperty, "Color05Brush", false);
-								c26.Child = global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Fenmerix.View.Controls.PathControl(), c27 =>
+								c26.Child = global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Fenmerix.View.Controls.PathControl(), (global::Fenmerix.View.Controls.PathControl c27) =>
 								{
 									c27.IsParsing = true;
 									c27.Width = 12d;
@@ -183,39 +183,39 @@ namespace Telmevan.Corporate.Views.Content
 						}));
 						c22.CreationComplete();
 					}));
-					c4.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c28 =>
+					c4.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c28) =>
 					{
 						c28.IsParsing = true;
 						global::Windows.UI.Xaml.Controls.Grid.SetRow(c28, 1);
 						c28.CornerRadius = new global::Windows.UI.Xaml.CornerRadius(0d, 0d, 4d, 4d);
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c28, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
-						c28.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c29 =>
+						c28.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c29) =>
 						{
 							c29.IsParsing = true;
 							c29.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Center;
 							c29.Margin = new global::Windows.UI.Xaml.Thickness(0d, 16d, 0d, 4d);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c29, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo05", false);
-							c29.Inlines.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), c30 =>
+							c29.Inlines.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), (global::Windows.UI.Xaml.Documents.Run c30) =>
 							{
 								c30.SetBinding(global::Windows.UI.Xaml.Documents.Run.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "SceneCard.PointsBalance" });
 							}));
-							c29.Inlines.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), c31 =>
+							c29.Inlines.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), (global::Windows.UI.Xaml.Documents.Run c31) =>
 							{
 								c31.Text = " ";
 							}));
-							c29.Inlines.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), c32 =>
+							c29.Inlines.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), (global::Windows.UI.Xaml.Documents.Run c32) =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.SetXUid(c32, "EditSceneCard_Points");
 								c32.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("EditSceneCard_Points/Text");
 							}));
 							c29.CreationComplete();
 						}));
-						c28.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Fenmerix.View.Controls.AnimatedContentControl(), c33 =>
+						c28.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Fenmerix.View.Controls.AnimatedContentControl(), (global::Fenmerix.View.Controls.AnimatedContentControl c33) =>
 						{
 							c33.IsParsing = true;
 							c33.IsAnimating = true;
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c33, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FadeInFadeOutContentStyle", false);
-							c33.Content = global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), c34 =>
+							c33.Content = global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), (global::Windows.UI.Xaml.Controls.Image c34) =>
 							{
 								c34.IsParsing = true;
 								c34.Width = 150d;
@@ -236,11 +236,11 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec36 = new global::Windows.UI.Xaml.NameScope();
-				var rootc41 = global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c37 =>
+				var rootc41 = global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c37) =>
 				{
 					c37.IsParsing = true;
 					c37.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[IsSceneCardListEmpty]", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TrueToVisible", out var rc38_) ? rc38_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Collapsed" });
-					c37.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), c39 =>
+					c37.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), (global::Windows.UI.Xaml.Controls.Image c39) =>
 					{
 						c39.IsParsing = true;
 						c39.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Center;
@@ -249,7 +249,7 @@ namespace Telmevan.Corporate.Views.Content
 						c39.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Top;
 						c39.CreationComplete();
 					}));
-					c37.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c40 =>
+					c37.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c40) =>
 					{
 						c40.IsParsing = true;
 						global::Uno.UI.Helpers.MarkupHelper.SetXUid(c40, "EditSceneCard_AddMessage");
@@ -268,7 +268,7 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec42 = new global::Windows.UI.Xaml.NameScope();
-				var rootc44 = global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c43 =>
+				var rootc44 = global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c43) =>
 				{
 					c43.IsParsing = true;
 					c43.Margin = new global::Windows.UI.Xaml.Thickness(10d, 2d, 10d, 12d);
@@ -286,10 +286,10 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec45 = new global::Windows.UI.Xaml.NameScope();
-				var rootc50 = global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c46 =>
+				var rootc50 = global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c46) =>
 				{
 					c46.IsParsing = true;
-					c46.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c47 =>
+					c46.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c47) =>
 					{
 						c47.IsParsing = true;
 						global::Uno.UI.Helpers.MarkupHelper.SetXUid(c47, "EditSceneCard_PointsAsOf");
@@ -299,7 +299,7 @@ namespace Telmevan.Corporate.Views.Content
 						c47.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("EditSceneCard_PointsAsOf/Text");
 						c47.CreationComplete();
 					}));
-					c46.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c48 =>
+					c46.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c48) =>
 					{
 						c48.IsParsing = true;
 						c48.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Center;
@@ -308,7 +308,7 @@ namespace Telmevan.Corporate.Views.Content
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c48, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo11", false);
 						c48.CreationComplete();
 					}));
-					c46.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c49 =>
+					c46.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c49) =>
 					{
 						c49.IsParsing = true;
 						c49.Margin = new global::Windows.UI.Xaml.Thickness(10d, 0d, 10d, 12d);
@@ -325,60 +325,60 @@ namespace Telmevan.Corporate.Views.Content
 				return rootc50;
 			}));
 			this.Resources["SceneCardCountToEnability"] = new global::Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(() =>
-			global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Fenmerix.View.Converters.PartitionConverter(), c51 =>
+			global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Fenmerix.View.Converters.PartitionConverter(), (global::Fenmerix.View.Converters.PartitionConverter c51) =>
 			{
 				c51.DefaultValue = "False";
-				c51.Partitions.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Fenmerix.View.Converters.IntervalPartition(), c52 =>
+				c51.Partitions.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Fenmerix.View.Converters.IntervalPartition(), (global::Fenmerix.View.Converters.IntervalPartition c52) =>
 				{
 					c52.LowerBound = 0d;
 					c52.InRangeValue = "True";
 				}));
 			}));
 			this.Resources["AddSceneCardButtonVisibility"] = new global::Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(() =>
-			global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Fenmerix.View.Converters.PartitionConverter(), c53 =>
+			global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Fenmerix.View.Converters.PartitionConverter(), (global::Fenmerix.View.Converters.PartitionConverter c53) =>
 			{
 				c53.DefaultValue = "False";
-				c53.Partitions.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Fenmerix.View.Converters.IntervalPartition(), c54 =>
+				c53.Partitions.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Fenmerix.View.Converters.IntervalPartition(), (global::Fenmerix.View.Converters.IntervalPartition c54) =>
 				{
 					c54.LowerBound = 0d;
 					c54.InRangeValue = "Visible";
 				}));
 			}));
 			this.Resources["SceneCardCountToEditVisibility"] = new global::Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(() =>
-			global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Fenmerix.View.Converters.PartitionConverter(), c55 =>
+			global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Fenmerix.View.Converters.PartitionConverter(), (global::Fenmerix.View.Converters.PartitionConverter c55) =>
 			{
 				c55.DefaultValue = "Collapsed";
-				c55.Partitions.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Fenmerix.View.Converters.IntervalPartition(), c56 =>
+				c55.Partitions.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Fenmerix.View.Converters.IntervalPartition(), (global::Fenmerix.View.Converters.IntervalPartition c56) =>
 				{
 					c56.LowerBound = 1d;
 					c56.InRangeValue = "Visible";
 				}));
 			}));
 			this.Resources["IsEditModeToActiveButtonContent"] = new global::Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(() =>
-			global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Fenmerix.View.Converters.FromNullableBoolToCustomValueConverter(), c57 =>
+			global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Fenmerix.View.Converters.FromNullableBoolToCustomValueConverter(), (global::Fenmerix.View.Converters.FromNullableBoolToCustomValueConverter c57) =>
 			{
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c57, "EditSceneCard_EditOrDone");
 				c57.NullOrFalseValue = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("EditSceneCard_EditOrDone/NullOrFalseValue");
 				c57.TrueValue = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("EditSceneCard_EditOrDone/TrueValue");
 			}));
-			this.Content = global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c58 =>
+			this.Content = global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c58) =>
 			{
 				c58.IsParsing = true;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c58, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
-				c58.RowDefinitions.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c59 =>
+				c58.RowDefinitions.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c59) =>
 				{
 					c59.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 				}));
-				c58.RowDefinitions.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c60 =>
+				c58.RowDefinitions.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c60) =>
 				{
 					c60.Height = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 				}));
-				c58.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.CommandBar(), c61 =>
+				c58.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.CommandBar(), (global::Windows.UI.Xaml.Controls.CommandBar c61) =>
 				{
 					c61.IsParsing = true;
 					global::Uno.UI.Helpers.MarkupHelper.SetXUid(c61, "EditSceneCard_Title");
 					c61.Content = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("EditSceneCard_Title/Content");
-					c61.PrimaryCommands.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.AppBarButton(), c62 =>
+					c61.PrimaryCommands.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.AppBarButton(), (global::Windows.UI.Xaml.Controls.AppBarButton c62) =>
 					{
 						c62.IsParsing = true;
 						c62.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Right;
@@ -393,7 +393,7 @@ namespace Telmevan.Corporate.Views.Content
 					}));
 					c61.CreationComplete();
 				}));
-				c58.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), c63 =>
+				c58.Children.Add(global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), (global::Fenmerix.View.Controls.AsyncValuePresenter c63) =>
 				{
 					c63.IsParsing = true;
 					global::Windows.UI.Xaml.Controls.Grid.SetRow(c63, 1);
@@ -405,7 +405,7 @@ namespace Telmevan.Corporate.Views.Content
 					{
 						var nameScopec64 = new global::Windows.UI.Xaml.NameScope();
 						var _SwipeRefreshSceneCardsSubject64 = new global::Windows.UI.Xaml.Data.ElementNameSubject();
-						var rootc68 = global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Fenmerix.View.Controls.SwipeRefresh(), c65 =>
+						var rootc68 = global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Fenmerix.View.Controls.SwipeRefresh(), (global::Fenmerix.View.Controls.SwipeRefresh c65) =>
 						{
 							c65.IsParsing = true;
 							c65.Name = "SwipeRefreshSceneCards";
@@ -414,7 +414,7 @@ namespace Telmevan.Corporate.Views.Content
 							c65.Margin = new global::Windows.UI.Xaml.Thickness(0d, 20d, 0d, 0d);
 							c65.SetBinding(global::Fenmerix.View.Controls.SwipeRefresh.RefreshCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[ForceRefreshCommand]", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ActiveCommandToCommand", out var rc66_) ? rc66_ : null) as global::Windows.UI.Xaml.Data.IValueConverter });
 							c65.SetBinding(global::Fenmerix.View.Controls.SwipeRefresh.IsRefreshingProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "RefreshCommand.IsExecuting", ElementName = _SwipeRefreshSceneCardsSubject64 });
-							c65.Content = global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.ListView(), c67 =>
+							c65.Content = global::Telmevan.Corporate.EditSceneCardPage_224bcef816605ee03bbdde38d9051628XamlApplyExtensions.EditSceneCardPage_224bcef816605ee03bbdde38d9051628_XamlApply(new global::Windows.UI.Xaml.Controls.ListView(), (global::Windows.UI.Xaml.Controls.ListView c67) =>
 							{
 								c67.IsParsing = true;
 								c67.IsItemClickEnabled = true;

@@ -14,7 +14,7 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec1 = new global::Windows.UI.Xaml.NameScope();
-				var rootc6 = global::Telmevan.Corporate.ExperienceTypeDescriptionPage_86d495a4d13a085598d460aeee2acc12XamlApplyExtensions.ExperienceTypeDescriptionPage_86d495a4d13a085598d460aeee2acc12_XamlApply(new global::Fenmerix.View.Controls.ImagePresenter(), c2 =>
+				var rootc6 = global::Telmevan.Corporate.ExperienceTypeDescriptionPage_86d495a4d13a085598d460aeee2acc12XamlApplyExtensions.ExperienceTypeDescriptionPage_86d495a4d13a085598d460aeee2acc12_XamlApply(new global::Fenmerix.View.Controls.ImagePresenter(), (global::Fenmerix.View.Controls.ImagePresenter c2) =>
 				{
 					c2.IsParsing = true;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c2, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "RoundImagePresenterStyle", false);
@@ -31,7 +31,7 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec7 = new global::Windows.UI.Xaml.NameScope();
-				var rootc9 = global::Telmevan.Corporate.ExperienceTypeDescriptionPage_86d495a4d13a085598d460aeee2acc12XamlApplyExtensions.ExperienceTypeDescriptionPage_86d495a4d13a085598d460aeee2acc12_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c8 =>
+				var rootc9 = global::Telmevan.Corporate.ExperienceTypeDescriptionPage_86d495a4d13a085598d460aeee2acc12XamlApplyExtensions.ExperienceTypeDescriptionPage_86d495a4d13a085598d460aeee2acc12_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c8) =>
 				{
 					c8.IsParsing = true;
 					global::Windows.UI.Xaml.Controls.Grid.SetRow(c8, 1);
@@ -46,12 +46,12 @@ namespace Telmevan.Corporate.Views.Content
 				global::Windows.UI.Xaml.NameScope.SetNameScope(rootc9, nameScopec7);
 				return rootc9;
 			}));
-			this.Content = global::Telmevan.Corporate.ExperienceTypeDescriptionPage_86d495a4d13a085598d460aeee2acc12XamlApplyExtensions.ExperienceTypeDescriptionPage_86d495a4d13a085598d460aeee2acc12_XamlApply(new global::Fenmerix.View.Controls.AnimatedContentControl(), c10 =>
+			this.Content = global::Telmevan.Corporate.ExperienceTypeDescriptionPage_86d495a4d13a085598d460aeee2acc12XamlApplyExtensions.ExperienceTypeDescriptionPage_86d495a4d13a085598d460aeee2acc12_XamlApply(new global::Fenmerix.View.Controls.AnimatedContentControl(), (global::Fenmerix.View.Controls.AnimatedContentControl c10) =>
 			{
 				c10.IsParsing = true;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c10, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FadeInFadeOutContentStyle", false);
 				c10.SetBinding(global::Fenmerix.View.Controls.AnimatedContentControl.IsAnimatingProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[IsShowing]" });
-				c10.Content = global::Telmevan.Corporate.ExperienceTypeDescriptionPage_86d495a4d13a085598d460aeee2acc12XamlApplyExtensions.ExperienceTypeDescriptionPage_86d495a4d13a085598d460aeee2acc12_XamlApply(new global::Telmevan.Corporate.Views.Controls.PopupPresenter(), c11 =>
+				c10.Content = global::Telmevan.Corporate.ExperienceTypeDescriptionPage_86d495a4d13a085598d460aeee2acc12XamlApplyExtensions.ExperienceTypeDescriptionPage_86d495a4d13a085598d460aeee2acc12_XamlApply(new global::Telmevan.Corporate.Views.Controls.PopupPresenter(), (global::Telmevan.Corporate.Views.Controls.PopupPresenter c11) =>
 				{
 					c11.IsParsing = true;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c11, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "ContentHeaderPopupPresenterStyle", false);

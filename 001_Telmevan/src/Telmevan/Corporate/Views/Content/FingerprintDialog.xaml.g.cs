@@ -11,7 +11,7 @@ namespace Telmevan.Corporate.Views.Content
 			global::Windows.UI.Xaml.NameScope.SetNameScope(this, nameScope);
 			this.IsParsing = true;
 			this.Resources["pageStateToDialogWidthConverter"] = new global::Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(() =>
-			global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Telmevan.Corporate.Views.Converters.PageStateToCustomValueConverter(), c1 =>
+			global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Telmevan.Corporate.Views.Converters.PageStateToCustomValueConverter(), (global::Telmevan.Corporate.Views.Converters.PageStateToCustomValueConverter c1) =>
 			{
 				c1.DefaultValue = "320";
 				c1.TabletSmallValue = "280";
@@ -28,22 +28,22 @@ namespace Telmevan.Corporate.Views.Content
 			this.Resources["FailureStateBackgroundColor"] = new global::Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(() =>
 			global::Windows.UI.Color.FromArgb(255, 244, 81, 30));
 			this.Resources["DefaultStateBackgroundColorBrush"] = new global::Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(() =>
-			global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush(), c2 =>
+			global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush(), (global::Windows.UI.Xaml.Media.SolidColorBrush c2) =>
 			{
 				c2.SetValue(global::Windows.UI.Xaml.Media.SolidColorBrush.ColorProperty, this.Resources["DefaultStateBackgroundColor"]);
 			}));
 			this.Resources["SuccessStateBackgroundColorBrush"] = new global::Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(() =>
-			global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush(), c3 =>
+			global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush(), (global::Windows.UI.Xaml.Media.SolidColorBrush c3) =>
 			{
 				c3.SetValue(global::Windows.UI.Xaml.Media.SolidColorBrush.ColorProperty, this.Resources["SuccessStateBackgroundColor"]);
 			}));
 			this.Resources["FailureStateBackgroundColorBrush"] = new global::Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(() =>
-			global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush(), c4 =>
+			global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush(), (global::Windows.UI.Xaml.Media.SolidColorBrush c4) =>
 			{
 				c4.SetValue(global::Windows.UI.Xaml.Media.SolidColorBrush.ColorProperty, this.Resources["FailureStateBackgroundColor"]);
 			}));
 			this.Resources["SuccessToEnabledConverter"] = new global::Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(() =>
-			global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Telmevan.Corporate.Views.Converters.FingerprintSuccessToEnabledConverter(), c5 =>
+			global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Telmevan.Corporate.Views.Converters.FingerprintSuccessToEnabledConverter(), (global::Telmevan.Corporate.Views.Converters.FingerprintSuccessToEnabledConverter c5) =>
 			{
 				c5.DefaultValue = "True";
 				c5.SuccessValue = "False";
@@ -107,17 +107,17 @@ namespace Telmevan.Corporate.Views.Content
 			this.Resources["PrimaryColor3"] = new global::Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(() =>
 			global::Windows.UI.Color.FromArgb(255, 0, 152, 215));
 			this.Resources["PrimaryColor1Brush"] = new global::Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(() =>
-			global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush(), c11 =>
+			global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush(), (global::Windows.UI.Xaml.Media.SolidColorBrush c11) =>
 			{
 				c11.SetValue(global::Windows.UI.Xaml.Media.SolidColorBrush.ColorProperty, this.Resources["PrimaryColor1"]);
 			}));
 			this.Resources["PrimaryColor3Brush"] = new global::Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(() =>
-			global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush(), c12 =>
+			global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush(), (global::Windows.UI.Xaml.Media.SolidColorBrush c12) =>
 			{
 				c12.SetValue(global::Windows.UI.Xaml.Media.SolidColorBrush.ColorProperty, this.Resources["PrimaryColor3"]);
 			}));
 			this.Resources["PresenterOverlay"] = new global::Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(() =>
-			global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush(), c13 =>
+			global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush(), (global::Windows.UI.Xaml.Media.SolidColorBrush c13) =>
 			{
 				c13.SetValue(global::Windows.UI.Xaml.Media.SolidColorBrush.ColorProperty, this.Resources["PrimaryColor2"]);
 				c13.Opacity = 0.2d;
@@ -147,7 +147,7 @@ namespace Telmevan.Corporate.Views.Content
 					var _PointerOverSubject15 = new global::Windows.UI.Xaml.Data.ElementNameSubject();
 					var _PressedSubject15 = new global::Windows.UI.Xaml.Data.ElementNameSubject();
 					var _DisabledSubject15 = new global::Windows.UI.Xaml.Data.ElementNameSubject();
-					var rootc26 = global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Controls.ContentPresenter(), c16 =>
+					var rootc26 = global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Controls.ContentPresenter(), (global::Windows.UI.Xaml.Controls.ContentPresenter c16) =>
 					{
 						c16.IsParsing = true;
 						c16.Name = "ContentPresenter";
@@ -165,31 +165,31 @@ namespace Telmevan.Corporate.Views.Content
 						c16.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.VerticalContentAlignmentProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "VerticalContentAlignment", RelativeSource = global::Windows.UI.Xaml.Data.RelativeSource.TemplatedParent });
 						c16.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch;
 						c16.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Stretch;
-						global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(c16, new global::System.Collections.Generic.List<global::Windows.UI.Xaml.VisualStateGroup> { global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup(), c17 =>
+						global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(c16, new global::System.Collections.Generic.List<global::Windows.UI.Xaml.VisualStateGroup> { global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.VisualStateGroup(), (global::Windows.UI.Xaml.VisualStateGroup c17) =>
 						{
 							c17.Name = "CommonStates";
 							nameScopec15.RegisterName("CommonStates", c17);
 							_CommonStatesSubject15.ElementInstance = c17;
-							c17.States.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.VisualState(), c18 =>
+							c17.States.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.VisualState(), (global::Windows.UI.Xaml.VisualState c18) =>
 							{
 								c18.Name = "Normal";
 								nameScopec15.RegisterName("Normal", c18);
 								_NormalSubject15.ElementInstance = c18;
 							}));
-							c17.States.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.VisualState(), c19 =>
+							c17.States.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.VisualState(), (global::Windows.UI.Xaml.VisualState c19) =>
 							{
 								c19.Name = "PointerOver";
 								nameScopec15.RegisterName("PointerOver", c19);
 								_PointerOverSubject15.ElementInstance = c19;
 							}));
-							c17.States.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.VisualState(), c20 =>
+							c17.States.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.VisualState(), (global::Windows.UI.Xaml.VisualState c20) =>
 							{
 								c20.Name = "Pressed";
 								nameScopec15.RegisterName("Pressed", c20);
 								_PressedSubject15.ElementInstance = c20;
-								c20.Storyboard = global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Media.Animation.Storyboard(), c21 =>
+								c20.Storyboard = global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Media.Animation.Storyboard(), (global::Windows.UI.Xaml.Media.Animation.Storyboard c21) =>
 								{
-									c21.Children.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Media.Animation.DoubleAnimation(), c22 =>
+									c21.Children.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Media.Animation.DoubleAnimation(), (global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c22) =>
 									{
 										global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c22, "ContentPresenter");
 										global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c22, "Opacity");
@@ -198,14 +198,14 @@ namespace Telmevan.Corporate.Views.Content
 									}));
 								});
 							}));
-							c17.States.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.VisualState(), c23 =>
+							c17.States.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.VisualState(), (global::Windows.UI.Xaml.VisualState c23) =>
 							{
 								c23.Name = "Disabled";
 								nameScopec15.RegisterName("Disabled", c23);
 								_DisabledSubject15.ElementInstance = c23;
-								c23.Storyboard = global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Media.Animation.Storyboard(), c24 =>
+								c23.Storyboard = global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Media.Animation.Storyboard(), (global::Windows.UI.Xaml.Media.Animation.Storyboard c24) =>
 								{
-									c24.Children.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Media.Animation.DoubleAnimation(), c25 =>
+									c24.Children.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Media.Animation.DoubleAnimation(), (global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c25) =>
 									{
 										global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c25, "ContentPresenter");
 										global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c25, "Opacity");
@@ -270,11 +270,11 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec31 = new global::Windows.UI.Xaml.NameScope();
-				var rootc35 = global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c32 =>
+				var rootc35 = global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c32) =>
 				{
 					c32.IsParsing = true;
 					c32.SetValue(global::Windows.UI.Xaml.FrameworkElement.StyleProperty, this.Resources["FingerprintStarStackPanelStyle"]);
-					c32.Children.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), c33 =>
+					c32.Children.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), (global::Windows.UI.Xaml.Controls.Image c33) =>
 					{
 						c33.IsParsing = true;
 						c33.Source = new global::Windows.UI.Xaml.Media.Imaging.BitmapImage(new global::System.Uri("ms-appx:///Assets/ic_fp_40px.png", global::System.UriKind.RelativeOrAbsolute));
@@ -283,7 +283,7 @@ namespace Telmevan.Corporate.Views.Content
 						c33.Stretch = global::Windows.UI.Xaml.Media.Stretch.None;
 						c33.CreationComplete();
 					}));
-					c32.Children.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c34 =>
+					c32.Children.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c34) =>
 					{
 						c34.IsParsing = true;
 						global::Uno.UI.Helpers.MarkupHelper.SetXUid(c34, "FingerprintDialog_TouchSensor");
@@ -301,16 +301,16 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec36 = new global::Windows.UI.Xaml.NameScope();
-				var rootc41 = global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c37 =>
+				var rootc41 = global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c37) =>
 				{
 					c37.IsParsing = true;
 					c37.SetValue(global::Windows.UI.Xaml.FrameworkElement.StyleProperty, this.Resources["FingerprintStarStackPanelStyle"]);
-					c37.Children.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), c38 =>
+					c37.Children.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), (global::Windows.UI.Xaml.Controls.Border c38) =>
 					{
 						c38.IsParsing = true;
 						c38.SetValue(global::Windows.UI.Xaml.FrameworkElement.StyleProperty, this.Resources["FingerprintRoundBorderStyle"]);
 						c38.SetValue(global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, this.Resources["SuccessStateBackgroundColorBrush"]);
-						c38.Child = global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Shapes.Path(), c39 =>
+						c38.Child = global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Shapes.Path(), (global::Windows.UI.Xaml.Shapes.Path c39) =>
 						{
 							c39.IsParsing = true;
 							c39.Data = (global::Windows.UI.Xaml.Media.Geometry)"M9,16.2 L4.8,12 L3.4,13.4 L9,19 L21,7 L19.6,5.6 L9,16.2 Z";
@@ -321,7 +321,7 @@ namespace Telmevan.Corporate.Views.Content
 						});
 						c38.CreationComplete();
 					}));
-					c37.Children.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c40 =>
+					c37.Children.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c40) =>
 					{
 						c40.IsParsing = true;
 						global::Uno.UI.Helpers.MarkupHelper.SetXUid(c40, "FingerprintDialog_FingerprintRecognized");
@@ -339,11 +339,11 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec42 = new global::Windows.UI.Xaml.NameScope();
-				var rootc50 = global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c43 =>
+				var rootc50 = global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c43) =>
 				{
 					c43.IsParsing = true;
 					c43.SetValue(global::Windows.UI.Xaml.FrameworkElement.StyleProperty, this.Resources["FingerprintStarStackPanelStyle"]);
-					c43.Children.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), c44 =>
+					c43.Children.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), (global::Windows.UI.Xaml.Controls.Border c44) =>
 					{
 						c44.IsParsing = true;
 						c44.Width = 40d;
@@ -351,7 +351,7 @@ namespace Telmevan.Corporate.Views.Content
 						c44.CornerRadius = new global::Windows.UI.Xaml.CornerRadius(20d, 20d, 20d, 20d);
 						c44.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Top;
 						c44.SetValue(global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, this.Resources["FailureStateBackgroundColorBrush"]);
-						c44.Child = global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Shapes.Path(), c45 =>
+						c44.Child = global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Shapes.Path(), (global::Windows.UI.Xaml.Shapes.Path c45) =>
 						{
 							c45.IsParsing = true;
 							c45.Data = (global::Windows.UI.Xaml.Media.Geometry)"M2.75,20 L0,20 L0,17.125 L2.75,17.125 L2.75,20 Z M2.75,14.875 L0,14.875 L0,0 L2.75,0 L2.75,14.875 Z";
@@ -361,21 +361,21 @@ namespace Telmevan.Corporate.Views.Content
 						});
 						c44.CreationComplete();
 					}));
-					c43.Children.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c46 =>
+					c43.Children.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c46) =>
 					{
 						c46.IsParsing = true;
 						c46.Margin = new global::Windows.UI.Xaml.Thickness(16d, 0d, 0d, 0d);
 						c46.SetValue(global::Windows.UI.Xaml.FrameworkElement.StyleProperty, this.Resources["ShowControlAndroidFailureStateLabelStyle"]);
-						c46.Inlines.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), c47 =>
+						c46.Inlines.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), (global::Windows.UI.Xaml.Documents.Run c47) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c47, "FingerprintDialog_FingerNotRecognized");
 							c47.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("FingerprintDialog_FingerNotRecognized/Text");
 						}));
-						c46.Inlines.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), c48 =>
+						c46.Inlines.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), (global::Windows.UI.Xaml.Documents.Run c48) =>
 						{
 							c48.Text = " ";
 						}));
-						c46.Inlines.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), c49 =>
+						c46.Inlines.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), (global::Windows.UI.Xaml.Documents.Run c49) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c49, "FingerprintDialog_TryAgain");
 							c49.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("FingerprintDialog_TryAgain/Text");
@@ -388,34 +388,34 @@ namespace Telmevan.Corporate.Views.Content
 				return rootc50;
 			}));
 			this.Resources["FingerprintTemplateSelector"] = new global::Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(() =>
-			global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Telmevan.Corporate.Views.TemplateSelectors.FingerprintDialogTemplateSelector(), c51 =>
+			global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Telmevan.Corporate.Views.TemplateSelectors.FingerprintDialogTemplateSelector(), (global::Telmevan.Corporate.Views.TemplateSelectors.FingerprintDialogTemplateSelector c51) =>
 			{
 				c51.DefaultStateTemplate = (global::Windows.UI.Xaml.DataTemplate)this.Resources["DefaultFingerprintTemplate"];
 				c51.SuccessStateTemplate = (global::Windows.UI.Xaml.DataTemplate)this.Resources["SuccessFingerprintTemplate"];
 				c51.FailureStateTemplate = (global::Windows.UI.Xaml.DataTemplate)this.Resources["FailureFingerprintTemplate"];
 			}));
 			this.Resources["pageState"] = new global::Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(() =>
-			global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Fenmerix.Presentation.PageState(), c52 =>
+			global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Fenmerix.Presentation.PageState(), (global::Fenmerix.Presentation.PageState c52) =>
 			{
 			
 			}));
-			this.Content = global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c53 =>
+			this.Content = global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c53) =>
 			{
 				c53.IsParsing = true;
 				c53.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch;
 				c53.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Stretch;
 				c53.SetValue(global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, this.Resources["PresenterOverlay"]);
-				c53.Children.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), c54 =>
+				c53.Children.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), (global::Windows.UI.Xaml.Controls.Border c54) =>
 				{
 					c54.IsParsing = true;
 					c54.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Center;
 					c54.CornerRadius = new global::Windows.UI.Xaml.CornerRadius(3d, 3d, 3d, 3d);
 					c54.SetValue(global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, this.Resources["PrimaryColor1Brush"]);
 					c54.SetBinding(global::Windows.UI.Xaml.FrameworkElement.WidthProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[GetState]", Source = this.Resources["pageState"], Converter = this.Resources["pageStateToDialogWidthConverter"] as global::Windows.UI.Xaml.Data.IValueConverter });
-					c54.Child = global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c55 =>
+					c54.Child = global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c55) =>
 					{
 						c55.IsParsing = true;
-						c55.Children.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c56 =>
+						c55.Children.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c56) =>
 						{
 							c56.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c56, "FingerprintDialog_Title");
@@ -424,7 +424,7 @@ namespace Telmevan.Corporate.Views.Content
 							c56.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("FingerprintDialog_Title/Text");
 							c56.CreationComplete();
 						}));
-						c55.Children.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c57 =>
+						c55.Children.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c57) =>
 						{
 							c57.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c57, "FingerprintDialog_Message");
@@ -433,14 +433,14 @@ namespace Telmevan.Corporate.Views.Content
 							c57.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("FingerprintDialog_Message/Text");
 							c57.CreationComplete();
 						}));
-						c55.Children.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Controls.ContentControl(), c58 =>
+						c55.Children.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Controls.ContentControl(), (global::Windows.UI.Xaml.Controls.ContentControl c58) =>
 						{
 							c58.IsParsing = true;
 							c58.SetBinding(global::Windows.UI.Xaml.Controls.ContentControl.ContentProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[Result]" });
 							c58.SetValue(global::Windows.UI.Xaml.Controls.ContentControl.ContentTemplateSelectorProperty, this.Resources["FingerprintTemplateSelector"]);
 							c58.CreationComplete();
 						}));
-						c55.Children.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Controls.Button(), c59 =>
+						c55.Children.Add(global::Telmevan.Corporate.FingerprintDialog_80015f32e5ad612145fe7b06670b92adXamlApplyExtensions.FingerprintDialog_80015f32e5ad612145fe7b06670b92ad_XamlApply(new global::Windows.UI.Xaml.Controls.Button(), (global::Windows.UI.Xaml.Controls.Button c59) =>
 						{
 							c59.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c59, "FingerprintDialog_Cancel");

@@ -11,17 +11,17 @@ namespace Telmevan.Corporate.Views.Content
 			global::Windows.UI.Xaml.NameScope.SetNameScope(this, nameScope);
 			this.IsParsing = true;
 			this.Resources["NullToMethodTypeNone"] = new global::Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(() =>
-			global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Telmevan.Corporate.Views.Converters.FromNullToMethodTypeNone(), c1 =>
+			global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Telmevan.Corporate.Views.Converters.FromNullToMethodTypeNone(), (global::Telmevan.Corporate.Views.Converters.FromNullToMethodTypeNone c1) =>
 			{
 			
 			}));
 			this.Resources["TimeSpanToTimeWindowShortTime"] = new global::Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(() =>
-			global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::ApplicationFramework.Converters.FromTimeSpanToFormattedStringConverter(), c2 =>
+			global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::ApplicationFramework.Converters.FromTimeSpanToFormattedStringConverter(), (global::ApplicationFramework.Converters.FromTimeSpanToFormattedStringConverter c2) =>
 			{
 				c2.Format = "hh\\:mm\\:ss";
 			}));
 			this.Resources["AddCustomTipString"] = new global::Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(() =>
-			global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Fenmerix.View.Converters.FromObjectToFormattedStringConverter(), c3 =>
+			global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Fenmerix.View.Converters.FromObjectToFormattedStringConverter(), (global::Fenmerix.View.Converters.FromObjectToFormattedStringConverter c3) =>
 			{
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c3, "FoodCart_AddCustomTip");
 				c3.StringFormat = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("FoodCart_AddCustomTip/StringFormat");
@@ -39,7 +39,7 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec5 = new global::Windows.UI.Xaml.NameScope();
-				var rootc8 = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Telmevan.Corporate.Views.Controls.AVPStatePresenter(), c6 =>
+				var rootc8 = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Telmevan.Corporate.Views.Controls.AVPStatePresenter(), (global::Telmevan.Corporate.Views.Controls.AVPStatePresenter c6) =>
 				{
 					c6.IsParsing = true;
 					global::Uno.UI.Helpers.MarkupHelper.SetXUid(c6, "FoodCart_EmptyContent");
@@ -59,7 +59,7 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.Controls.ItemsPanelTemplate(() =>
 			{
 				var nameScopec9 = new global::Windows.UI.Xaml.NameScope();
-				var rootc11 = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c10 =>
+				var rootc11 = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c10) =>
 				{
 					c10.IsParsing = true;
 					c10.Orientation = global::Windows.UI.Xaml.Controls.Orientation.Horizontal;
@@ -73,16 +73,16 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec12 = new global::Windows.UI.Xaml.NameScope();
-				var rootc16 = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c13 =>
+				var rootc16 = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c13) =>
 				{
 					c13.IsParsing = true;
-					c13.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Telmevan.Corporate.Views.Content.FoodTicketTemplate(), c14 =>
+					c13.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Telmevan.Corporate.Views.Content.FoodTicketTemplate(), (global::Telmevan.Corporate.Views.Content.FoodTicketTemplate c14) =>
 					{
 						c14.IsParsing = true;
 						c14.SetBinding(global::Windows.UI.Xaml.FrameworkElement.DataContextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[OrderShowInfoViewModel]" });
 						c14.CreationComplete();
 					}));
-					c13.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c15 =>
+					c13.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c15) =>
 					{
 						c15.IsParsing = true;
 						global::Uno.UI.Helpers.MarkupHelper.SetXUid(c15, "FoodCart_MyOrder");
@@ -100,7 +100,7 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec17 = new global::Windows.UI.Xaml.NameScope();
-				var rootc19 = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c18 =>
+				var rootc19 = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c18) =>
 				{
 					c18.IsParsing = true;
 					c18.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Name" });
@@ -114,33 +114,33 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec20 = new global::Windows.UI.Xaml.NameScope();
-				var rootc36 = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c21 =>
+				var rootc36 = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c21) =>
 				{
 					c21.IsParsing = true;
 					c21.Padding = new global::Windows.UI.Xaml.Thickness(0d, 13d, 22d, 13d);
 					c21.BorderThickness = new global::Windows.UI.Xaml.Thickness(0d, 0d, 0d, 1d);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c21, global::Windows.UI.Xaml.Controls.Panel.BorderBrushProperty, "Color06Brush", false);
-					c21.ColumnDefinitions.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), c22 =>
+					c21.ColumnDefinitions.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), (global::Windows.UI.Xaml.Controls.ColumnDefinition c22) =>
 					{
 						c22.Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 					}));
-					c21.ColumnDefinitions.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), c23 =>
+					c21.ColumnDefinitions.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), (global::Windows.UI.Xaml.Controls.ColumnDefinition c23) =>
 					{
 						c23.Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 					}));
-					c21.ColumnDefinitions.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), c24 =>
+					c21.ColumnDefinitions.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), (global::Windows.UI.Xaml.Controls.ColumnDefinition c24) =>
 					{
 						c24.Width = new global::Windows.UI.Xaml.GridLength(16d, global::Windows.UI.Xaml.GridUnitType.Pixel);
 					}));
-					c21.ColumnDefinitions.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), c25 =>
+					c21.ColumnDefinitions.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), (global::Windows.UI.Xaml.Controls.ColumnDefinition c25) =>
 					{
 						c25.Width = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 					}));
-					c21.ColumnDefinitions.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), c26 =>
+					c21.ColumnDefinitions.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), (global::Windows.UI.Xaml.Controls.ColumnDefinition c26) =>
 					{
 						c26.Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 					}));
-					c21.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c27 =>
+					c21.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c27) =>
 					{
 						c27.IsParsing = true;
 						c27.Margin = new global::Windows.UI.Xaml.Thickness(10d, 0d, 0d, 0d);
@@ -148,7 +148,7 @@ namespace Telmevan.Corporate.Views.Content
 						c27.SetBinding(global::Fenmerix.View.Controls.ActiveButton.ActiveCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[RemoveItem]" });
 						c27.SetBinding(global::Windows.UI.Xaml.Controls.Primitives.ButtonBase.CommandParameterProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "OrderItem" });
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c27, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "DeleteCartItemActiveButtonStyle", false);
-						c27.Content = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Fenmerix.View.Controls.PathControl(), c28 =>
+						c27.Content = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Fenmerix.View.Controls.PathControl(), (global::Fenmerix.View.Controls.PathControl c28) =>
 						{
 							c28.IsParsing = true;
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c28, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "DeletePathControlStyle", false);
@@ -156,7 +156,7 @@ namespace Telmevan.Corporate.Views.Content
 						});
 						c27.CreationComplete();
 					}));
-					c21.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c29 =>
+					c21.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c29) =>
 					{
 						c29.IsParsing = true;
 						global::Windows.UI.Xaml.Controls.Grid.SetColumn(c29, 1);
@@ -166,12 +166,12 @@ namespace Telmevan.Corporate.Views.Content
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c29, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo19", false);
 						c29.CreationComplete();
 					}));
-					c21.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c30 =>
+					c21.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c30) =>
 					{
 						c30.IsParsing = true;
 						global::Windows.UI.Xaml.Controls.Grid.SetColumn(c30, 3);
 						c30.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Top;
-						c30.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c31 =>
+						c30.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c31) =>
 						{
 							c31.IsParsing = true;
 							c31.Margin = new global::Windows.UI.Xaml.Thickness(0d, 0d, 0d, 3d);
@@ -179,14 +179,14 @@ namespace Telmevan.Corporate.Views.Content
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c31, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo19", false);
 							c31.CreationComplete();
 						}));
-						c30.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.ItemsControl(), c32 =>
+						c30.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.ItemsControl(), (global::Windows.UI.Xaml.Controls.ItemsControl c32) =>
 						{
 							c32.IsParsing = true;
 							c32.SetBinding(global::Windows.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "OrderItem.OrderExtraModifiers" });
 							c32.SetValue(global::Windows.UI.Xaml.Controls.ItemsControl.ItemTemplateProperty, this.Resources["FoodExtraTemplate"]);
 							c32.CreationComplete();
 						}));
-						c30.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c33 =>
+						c30.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c33) =>
 						{
 							c33.IsParsing = true;
 							c33.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "OrderItem.ItemSubTotal", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DoubleToFormattedPrice", out var rc34_) ? rc34_ : null) as global::Windows.UI.Xaml.Data.IValueConverter });
@@ -195,7 +195,7 @@ namespace Telmevan.Corporate.Views.Content
 						}));
 						c30.CreationComplete();
 					}));
-					c21.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c35 =>
+					c21.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c35) =>
 					{
 						c35.IsParsing = true;
 						global::Uno.UI.Helpers.MarkupHelper.SetXUid(c35, "FoodCart_View");
@@ -219,18 +219,18 @@ namespace Telmevan.Corporate.Views.Content
 			{
 				var nameScopec37 = new global::Windows.UI.Xaml.NameScope();
 				var _CustomTipBoxSubject37 = new global::Windows.UI.Xaml.Data.ElementNameSubject();
-				var rootc63 = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c38 =>
+				var rootc63 = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c38) =>
 				{
 					c38.IsParsing = true;
-					c38.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), c39 =>
+					c38.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), (global::Windows.UI.Xaml.Controls.Border c39) =>
 					{
 						c39.IsParsing = true;
 						c39.SetValue(global::Windows.UI.Xaml.FrameworkElement.StyleProperty, this.Resources["FooterTotalBorderStyle"]);
-						c39.Child = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c40 =>
+						c39.Child = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c40) =>
 						{
 							c40.IsParsing = true;
 							c40.Orientation = global::Windows.UI.Xaml.Controls.Orientation.Horizontal;
-							c40.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c41 =>
+							c40.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c41) =>
 							{
 								c41.IsParsing = true;
 								global::Uno.UI.Helpers.MarkupHelper.SetXUid(c41, "FoodCart_Subtotal");
@@ -239,7 +239,7 @@ namespace Telmevan.Corporate.Views.Content
 								c41.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("FoodCart_Subtotal/Text");
 								c41.CreationComplete();
 							}));
-							c40.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c42 =>
+							c40.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c42) =>
 							{
 								c42.IsParsing = true;
 								c42.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Right;
@@ -251,15 +251,15 @@ namespace Telmevan.Corporate.Views.Content
 						});
 						c39.CreationComplete();
 					}));
-					c38.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), c44 =>
+					c38.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), (global::Windows.UI.Xaml.Controls.Border c44) =>
 					{
 						c44.IsParsing = true;
 						c44.SetValue(global::Windows.UI.Xaml.FrameworkElement.StyleProperty, this.Resources["FooterTotalBorderStyle"]);
-						c44.Child = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c45 =>
+						c44.Child = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c45) =>
 						{
 							c45.IsParsing = true;
 							c45.Orientation = global::Windows.UI.Xaml.Controls.Orientation.Horizontal;
-							c45.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c46 =>
+							c45.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c46) =>
 							{
 								c46.IsParsing = true;
 								global::Uno.UI.Helpers.MarkupHelper.SetXUid(c46, "FoodCart_ServerTip");
@@ -268,7 +268,7 @@ namespace Telmevan.Corporate.Views.Content
 								c46.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("FoodCart_ServerTip/Text");
 								c46.CreationComplete();
 							}));
-							c45.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c47 =>
+							c45.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c47) =>
 							{
 								c47.IsParsing = true;
 								c47.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Right;
@@ -280,7 +280,7 @@ namespace Telmevan.Corporate.Views.Content
 						});
 						c44.CreationComplete();
 					}));
-					c38.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c49 =>
+					c38.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c49) =>
 					{
 						c49.IsParsing = true;
 						global::Uno.UI.Helpers.MarkupHelper.SetXUid(c49, "FoodCart_AddTip");
@@ -289,7 +289,7 @@ namespace Telmevan.Corporate.Views.Content
 						c49.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("FoodCart_AddTip/Text");
 						c49.CreationComplete();
 					}));
-					c38.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.ListView(), c50 =>
+					c38.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.ListView(), (global::Windows.UI.Xaml.Controls.ListView c50) =>
 					{
 						c50.IsParsing = true;
 						c50.IsItemClickEnabled = true;
@@ -305,10 +305,10 @@ namespace Telmevan.Corporate.Views.Content
 						c50.ItemsPanel = new global::Windows.UI.Xaml.Controls.ItemsPanelTemplate(() =>
 						{
 							var nameScopec51 = new global::Windows.UI.Xaml.NameScope();
-							var rootc54 = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::velneNex.Fenmerix.Views.Panels.StrategyBasedPanel(), c52 =>
+							var rootc54 = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::velneNex.Fenmerix.Views.Panels.StrategyBasedPanel(), (global::velneNex.Fenmerix.Views.Panels.StrategyBasedPanel c52) =>
 							{
 								c52.IsParsing = true;
-								c52.Strategy = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::ApplicationFramework.Panels.CenteredWrapStrategy(), c53 =>
+								c52.Strategy = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::ApplicationFramework.Panels.CenteredWrapStrategy(), (global::ApplicationFramework.Panels.CenteredWrapStrategy c53) =>
 								{
 								
 								});
@@ -319,19 +319,19 @@ namespace Telmevan.Corporate.Views.Content
 						});
 						c50.CreationComplete();
 					}));
-					c38.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c55 =>
+					c38.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c55) =>
 					{
 						c55.IsParsing = true;
 						c55.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[IsCustomTipMethod]", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TrueToVisible", out var rc56_) ? rc56_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Collapsed" });
-						c55.RowDefinitions.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c57 =>
+						c55.RowDefinitions.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c57) =>
 						{
 							c57.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 						}));
-						c55.RowDefinitions.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c58 =>
+						c55.RowDefinitions.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c58) =>
 						{
 							c58.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 						}));
-						c55.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c59 =>
+						c55.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c59) =>
 						{
 							c59.IsParsing = true;
 							c59.Margin = new global::Windows.UI.Xaml.Thickness(22d, 0d, 22d, 0d);
@@ -339,7 +339,7 @@ namespace Telmevan.Corporate.Views.Content
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c59, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo32", false);
 							c59.CreationComplete();
 						}));
-						c55.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBox(), c60 =>
+						c55.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBox(), (global::Windows.UI.Xaml.Controls.TextBox c60) =>
 						{
 							c60.IsParsing = true;
 							c60.Name = "CustomTipBox";
@@ -357,7 +357,7 @@ namespace Telmevan.Corporate.Views.Content
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c60, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "TextBoxWithBottomContentStyle", false);
 							c60.CreationComplete();
 						}));
-						c55.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c62 =>
+						c55.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c62) =>
 						{
 							c62.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c62, "FoodCart_Add_Tip");
@@ -380,36 +380,36 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec64 = new global::Windows.UI.Xaml.NameScope();
-				var rootc79 = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c65 =>
+				var rootc79 = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c65) =>
 				{
 					c65.IsParsing = true;
 					c65.Height = 132d;
 					c65.Padding = new global::Windows.UI.Xaml.Thickness(22d, 12d, 22d, 14d);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c65, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
-					c65.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c66 =>
+					c65.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c66) =>
 					{
 						c66.IsParsing = true;
 						c66.Margin = new global::Windows.UI.Xaml.Thickness(4d, 0d, 4d, 0d);
 						c66.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Top;
 						c66.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Right;
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c66, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo14", false);
-						c66.Inlines.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), c67 =>
+						c66.Inlines.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), (global::Windows.UI.Xaml.Documents.Run c67) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c67, "FoodCart_Total");
 							c67.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("FoodCart_Total/Text");
 						}));
-						c66.Inlines.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), c68 =>
+						c66.Inlines.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), (global::Windows.UI.Xaml.Documents.Run c68) =>
 						{
 							c68.SetBinding(global::Windows.UI.Xaml.Documents.Run.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[TotalAmount]", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DoubleToFormattedPrice", out var rc69_) ? rc69_ : null) as global::Windows.UI.Xaml.Data.IValueConverter });
 						}));
 						c66.CreationComplete();
 					}));
-					c65.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c70 =>
+					c65.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c70) =>
 					{
 						c70.IsParsing = true;
 						c70.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Bottom;
 						c70.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch;
-						c70.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c71 =>
+						c70.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c71) =>
 						{
 							c71.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c71, "FoodCart_PlaceOrder");
@@ -417,27 +417,27 @@ namespace Telmevan.Corporate.Views.Content
 							c71.Content = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("FoodCart_PlaceOrder/Content");
 							c71.CreationComplete();
 						}));
-						c70.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c72 =>
+						c70.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c72) =>
 						{
 							c72.IsParsing = true;
 							c72.Margin = new global::Windows.UI.Xaml.Thickness(0d, 12d, 0d, 0d);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c72, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo50", false);
 							c72.SetBinding(global::Windows.UI.Xaml.FrameworkElement.DataContextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[TimeLeftViewModel]" });
-							c72.Inlines.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), c73 =>
+							c72.Inlines.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), (global::Windows.UI.Xaml.Documents.Run c73) =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.SetXUid(c73, "FoodCart_FooterText");
 								c73.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("FoodCart_FooterText/Text");
 							}));
-							c72.Inlines.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), c74 =>
+							c72.Inlines.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), (global::Windows.UI.Xaml.Documents.Run c74) =>
 							{
 								c74.SetBinding(global::Windows.UI.Xaml.Documents.Run.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[StartTime]", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DateTimeToShortTime", out var rc75_) ? rc75_ : null) as global::Windows.UI.Xaml.Data.IValueConverter });
 							}));
-							c72.Inlines.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), c76 =>
+							c72.Inlines.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), (global::Windows.UI.Xaml.Documents.Run c76) =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.SetXUid(c76, "FoodCart_FooterTo");
 								c76.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("FoodCart_FooterTo/Text");
 							}));
-							c72.Inlines.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), c77 =>
+							c72.Inlines.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), (global::Windows.UI.Xaml.Documents.Run c77) =>
 							{
 								c77.SetBinding(global::Windows.UI.Xaml.Documents.Run.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[EndTime]", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DateTimeToShortTime", out var rc78_) ? rc78_ : null) as global::Windows.UI.Xaml.Data.IValueConverter });
 							}));
@@ -455,31 +455,31 @@ namespace Telmevan.Corporate.Views.Content
 			{
 				var nameScopec80 = new global::Windows.UI.Xaml.NameScope();
 				var _playerSubject80 = new global::Windows.UI.Xaml.Data.ElementNameSubject();
-				var rootc86 = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), c81 =>
+				var rootc86 = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), (global::Windows.UI.Xaml.Controls.Border c81) =>
 				{
 					c81.IsParsing = true;
 					c81.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Stretch;
 					c81.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c81, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color29Brush", false);
-					c81.Child = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c82 =>
+					c81.Child = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c82) =>
 					{
 						c82.IsParsing = true;
 						c82.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Center;
 						c82.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Center;
-						c82.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.AnimatedVisualPlayer(), c83 =>
+						c82.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.AnimatedVisualPlayer(), (global::Windows.UI.Xaml.Controls.AnimatedVisualPlayer c83) =>
 						{
 							c83.IsParsing = true;
 							c83.Name = "player";
 							nameScopec80.RegisterName("player", c83);
 							_playerSubject80.ElementInstance = c83;
 							c83.AutoPlay = true;
-							c83.Source = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Microsoft.Toolkit.Uwp.UI.Lottie.LottieVisualSource(), c84 =>
+							c83.Source = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Microsoft.Toolkit.Uwp.UI.Lottie.LottieVisualSource(), (global::Microsoft.Toolkit.Uwp.UI.Lottie.LottieVisualSource c84) =>
 							{
 								c84.UriSource = "ms-appx:///Assets/Animations/food_animationMain_drop.json";
 							});
 							c83.CreationComplete();
 						}));
-						c82.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c85 =>
+						c82.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c85) =>
 						{
 							c85.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c85, "FoodCart_CartBeingProcessed");
@@ -496,24 +496,24 @@ namespace Telmevan.Corporate.Views.Content
 				global::Windows.UI.Xaml.NameScope.SetNameScope(rootc86, nameScopec80);
 				return rootc86;
 			}));
-			this.Content = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c87 =>
+			this.Content = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c87) =>
 			{
 				c87.IsParsing = true;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c87, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color06Brush", false);
-				c87.RowDefinitions.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c88 =>
+				c87.RowDefinitions.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c88) =>
 				{
 					c88.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 				}));
-				c87.RowDefinitions.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c89 =>
+				c87.RowDefinitions.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c89) =>
 				{
 					c89.Height = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 				}));
-				c87.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.CommandBar(), c90 =>
+				c87.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.CommandBar(), (global::Windows.UI.Xaml.Controls.CommandBar c90) =>
 				{
 					c90.IsParsing = true;
 					global::Uno.UI.Helpers.MarkupHelper.SetXUid(c90, "FoodCart_Title");
 					c90.Content = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("FoodCart_Title/Content");
-					c90.PrimaryCommands.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.AppBarButton(), c91 =>
+					c90.PrimaryCommands.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.AppBarButton(), (global::Windows.UI.Xaml.Controls.AppBarButton c91) =>
 					{
 						c91.IsParsing = true;
 						c91.Content = "Close";
@@ -522,7 +522,7 @@ namespace Telmevan.Corporate.Views.Content
 					}));
 					c90.CreationComplete();
 				}));
-				c87.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), c92 =>
+				c87.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), (global::Fenmerix.View.Controls.AsyncValuePresenter c92) =>
 				{
 					c92.IsParsing = true;
 					global::Windows.UI.Xaml.Controls.Grid.SetRow(c92, 1);
@@ -534,18 +534,18 @@ namespace Telmevan.Corporate.Views.Content
 					c92.ValueTemplate = new global::Windows.UI.Xaml.DataTemplate(() =>
 					{
 						var nameScopec93 = new global::Windows.UI.Xaml.NameScope();
-						var rootc101 = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c94 =>
+						var rootc101 = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c94) =>
 						{
 							c94.IsParsing = true;
-							c94.RowDefinitions.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c95 =>
+							c94.RowDefinitions.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c95) =>
 							{
 								c95.Height = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 							}));
-							c94.RowDefinitions.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c96 =>
+							c94.RowDefinitions.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c96) =>
 							{
 								c96.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 							}));
-							c94.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.ListView(), c97 =>
+							c94.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.ListView(), (global::Windows.UI.Xaml.Controls.ListView c97) =>
 							{
 								c97.IsParsing = true;
 								c97.SelectionMode = global::Windows.UI.Xaml.Controls.ListViewSelectionMode.None;
@@ -559,17 +559,17 @@ namespace Telmevan.Corporate.Views.Content
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c97, global::Windows.UI.Xaml.Controls.Control.BackgroundProperty, "Color05Brush", false);
 								c97.CreationComplete();
 							}));
-							c94.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), c98 =>
+							c94.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), (global::Windows.UI.Xaml.Controls.Border c98) =>
 							{
 								c98.IsParsing = true;
 								global::Windows.UI.Xaml.Controls.Grid.SetRow(c98, 1);
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c98, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
 								global::Telmevan.Corporate.ApplicationFramework.Controls.UIElementExtensions.SetElevation(c98, 4d);
-								c98.Child = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), c99 =>
+								c98.Child = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), (global::Windows.UI.Xaml.Controls.Border c99) =>
 								{
 									c99.IsParsing = true;
 									global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c99, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FooterBorderStyle", false);
-									c99.Child = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.ContentControl(), c100 =>
+									c99.Child = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.ContentControl(), (global::Windows.UI.Xaml.Controls.ContentControl c100) =>
 									{
 										c100.IsParsing = true;
 										c100.SetBinding(global::Windows.UI.Xaml.Controls.ContentControl.ContentProperty, new global::Windows.UI.Xaml.Data.Binding {  });
@@ -587,17 +587,17 @@ namespace Telmevan.Corporate.Views.Content
 					});
 					c92.CreationComplete();
 				}));
-				c87.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Telmevan.Corporate.Views.Controls.ModalControl(), c102 =>
+				c87.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Telmevan.Corporate.Views.Controls.ModalControl(), (global::Telmevan.Corporate.Views.Controls.ModalControl c102) =>
 				{
 					c102.IsParsing = true;
 					global::Windows.UI.Xaml.Controls.Grid.SetRow(c102, 1);
 					c102.SetBinding(global::Telmevan.Corporate.Views.Controls.ModalControl.IsOpenProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[IsNotThereYetModalOpen]", Mode = global::Windows.UI.Xaml.Data.BindingMode.TwoWay });
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c102, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "CustomModalControlStyle", false);
-					c102.Content = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c103 =>
+					c102.Content = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c103) =>
 					{
 						c103.IsParsing = true;
 						c103.Padding = new global::Windows.UI.Xaml.Thickness(22d, 24d, 22d, 30d);
-						c103.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c104 =>
+						c103.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c104) =>
 						{
 							c104.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c104, "FoodCart_LocationDisabled_Title");
@@ -607,7 +607,7 @@ namespace Telmevan.Corporate.Views.Content
 							c104.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("FoodCart_LocationDisabled_Title/Text");
 							c104.CreationComplete();
 						}));
-						c103.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), c105 =>
+						c103.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), (global::Windows.UI.Xaml.Controls.Image c105) =>
 						{
 							c105.IsParsing = true;
 							c105.Source = new global::Windows.UI.Xaml.Media.Imaging.BitmapImage(new global::System.Uri("ms-appx:///Assets/food_ordering_location.png", global::System.UriKind.RelativeOrAbsolute));
@@ -615,7 +615,7 @@ namespace Telmevan.Corporate.Views.Content
 							global::Fenmerix.View.Controls.StarStackPanel.SetSize(c105, new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star));
 							c105.CreationComplete();
 						}));
-						c103.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c106 =>
+						c103.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c106) =>
 						{
 							c106.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c106, "FoodCart_LocationDisabled_Details1");
@@ -627,7 +627,7 @@ namespace Telmevan.Corporate.Views.Content
 							c106.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("FoodCart_LocationDisabled_Details1/Text");
 							c106.CreationComplete();
 						}));
-						c103.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c107 =>
+						c103.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c107) =>
 						{
 							c107.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c107, "FoodCart_LocationDisabled_Details2");
@@ -639,7 +639,7 @@ namespace Telmevan.Corporate.Views.Content
 							c107.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("FoodCart_LocationDisabled_Details2/Text");
 							c107.CreationComplete();
 						}));
-						c103.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c108 =>
+						c103.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c108) =>
 						{
 							c108.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c108, "FoodCart_LocationDisabled_Ok");
@@ -653,17 +653,17 @@ namespace Telmevan.Corporate.Views.Content
 					});
 					c102.CreationComplete();
 				}));
-				c87.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Telmevan.Corporate.Views.Controls.ModalControl(), c109 =>
+				c87.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Telmevan.Corporate.Views.Controls.ModalControl(), (global::Telmevan.Corporate.Views.Controls.ModalControl c109) =>
 				{
 					c109.IsParsing = true;
 					global::Windows.UI.Xaml.Controls.Grid.SetRow(c109, 1);
 					c109.SetBinding(global::Telmevan.Corporate.Views.Controls.ModalControl.IsOpenProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[IsLocationServiceDisabledModalOpen]", Mode = global::Windows.UI.Xaml.Data.BindingMode.TwoWay });
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c109, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "CustomModalControlStyle", false);
-					c109.Content = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c110 =>
+					c109.Content = global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c110) =>
 					{
 						c110.IsParsing = true;
 						c110.Padding = new global::Windows.UI.Xaml.Thickness(22d, 24d, 22d, 30d);
-						c110.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c111 =>
+						c110.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c111) =>
 						{
 							c111.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c111, "FoodCart_NotThereYet_Title");
@@ -673,7 +673,7 @@ namespace Telmevan.Corporate.Views.Content
 							c111.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("FoodCart_NotThereYet_Title/Text");
 							c111.CreationComplete();
 						}));
-						c110.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), c112 =>
+						c110.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), (global::Windows.UI.Xaml.Controls.Image c112) =>
 						{
 							c112.IsParsing = true;
 							c112.Source = new global::Windows.UI.Xaml.Media.Imaging.BitmapImage(new global::System.Uri("ms-appx:///Assets/food_ordering_location.png", global::System.UriKind.RelativeOrAbsolute));
@@ -681,7 +681,7 @@ namespace Telmevan.Corporate.Views.Content
 							global::Fenmerix.View.Controls.StarStackPanel.SetSize(c112, new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star));
 							c112.CreationComplete();
 						}));
-						c110.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c113 =>
+						c110.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c113) =>
 						{
 							c113.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c113, "FoodCart_NotThereYet_Details");
@@ -693,7 +693,7 @@ namespace Telmevan.Corporate.Views.Content
 							c113.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("FoodCart_NotThereYet_Details/Text");
 							c113.CreationComplete();
 						}));
-						c110.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c114 =>
+						c110.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c114) =>
 						{
 							c114.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c114, "FoodCart_NotThereYet_CheckIn");
@@ -703,7 +703,7 @@ namespace Telmevan.Corporate.Views.Content
 							c114.Content = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("FoodCart_NotThereYet_CheckIn/Content");
 							c114.CreationComplete();
 						}));
-						c110.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c115 =>
+						c110.Children.Add(global::Telmevan.Corporate.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398XamlApplyExtensions.FoodCartPage_912b80f8a3f7cf201de11e15d0ddc398_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c115) =>
 						{
 							c115.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c115, "FoodCart_NotThereYet_Title_NotThereYet");

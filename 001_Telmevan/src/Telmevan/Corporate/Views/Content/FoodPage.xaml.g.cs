@@ -14,10 +14,10 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec1 = new global::Windows.UI.Xaml.NameScope();
-				var rootc4 = global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), c2 =>
+				var rootc4 = global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), (global::Windows.UI.Xaml.Controls.Border c2) =>
 				{
 					c2.IsParsing = true;
-					c2.Child = global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c3 =>
+					c2.Child = global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c3) =>
 					{
 						c3.IsParsing = true;
 						c3.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Name" });
@@ -34,12 +34,12 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec5 = new global::Windows.UI.Xaml.NameScope();
-				var rootc10 = global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c6 =>
+				var rootc10 = global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c6) =>
 				{
 					c6.IsParsing = true;
 					c6.Height = 45d;
 					c6.Orientation = global::Windows.UI.Xaml.Controls.Orientation.Horizontal;
-					c6.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c7 =>
+					c6.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c7) =>
 					{
 						c7.IsParsing = true;
 						c7.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Name" });
@@ -49,7 +49,7 @@ namespace Telmevan.Corporate.Views.Content
 						global::Fenmerix.View.Controls.StarStackPanel.SetPriority(c7, 2);
 						c7.CreationComplete();
 					}));
-					c6.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Fenmerix.View.Controls.PathControl(), c8 =>
+					c6.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Fenmerix.View.Controls.PathControl(), (global::Fenmerix.View.Controls.PathControl c8) =>
 					{
 						c8.IsParsing = true;
 						c8.Width = 12d;
@@ -71,7 +71,7 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec11 = new global::Windows.UI.Xaml.NameScope();
-				var rootc13 = global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Telmevan.Corporate.Views.Controls.AVPStatePresenter(), c12 =>
+				var rootc13 = global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Telmevan.Corporate.Views.Controls.AVPStatePresenter(), (global::Telmevan.Corporate.Views.Controls.AVPStatePresenter c12) =>
 				{
 					c12.IsParsing = true;
 					global::Uno.UI.Helpers.MarkupHelper.SetXUid(c12, "FoodOrderingNotAvailable");
@@ -88,11 +88,11 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec14 = new global::Windows.UI.Xaml.NameScope();
-				var rootc17 = global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c15 =>
+				var rootc17 = global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c15) =>
 				{
 					c15.IsParsing = true;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c15, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
-					c15.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c16 =>
+					c15.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c16) =>
 					{
 						c16.IsParsing = true;
 						global::Uno.UI.Helpers.MarkupHelper.SetXUid(c16, "FoodPage_NoTheatreFound");
@@ -111,22 +111,22 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec18 = new global::Windows.UI.Xaml.NameScope();
-				var rootc26 = global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c19 =>
+				var rootc26 = global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c19) =>
 				{
 					c19.IsParsing = true;
 					c19.SetBinding(global::Fenmerix.View.Controls.ActiveButton.ActiveCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[ShowFoodMenuPage]" });
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c19, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "CardTemplateActiveButtonStyle", false);
-					c19.Content = global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c20 =>
+					c19.Content = global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c20) =>
 					{
 						c20.IsParsing = true;
-						c20.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Fenmerix.View.Controls.ImagePresenter(), c21 =>
+						c20.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Fenmerix.View.Controls.ImagePresenter(), (global::Fenmerix.View.Controls.ImagePresenter c21) =>
 						{
 							c21.IsParsing = true;
 							c21.SetBinding(global::Fenmerix.View.Controls.ImagePresenter.ImageSourceProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Menu.BackgroundImageURL", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EmptyStringToNull", out var rc22_) ? rc22_ : null) as global::Windows.UI.Xaml.Data.IValueConverter });
 							c21.PlaceholderContent = "ms-appx:/Assets/img_Generic375x224.png";
 							c21.CreationComplete();
 						}));
-						c20.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), c23 =>
+						c20.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), (global::Windows.UI.Xaml.Controls.Border c23) =>
 						{
 							c23.IsParsing = true;
 							c23.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch;
@@ -134,7 +134,7 @@ namespace Telmevan.Corporate.Views.Content
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c23, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "VerticalLinearGradient13Brush", false);
 							c23.CreationComplete();
 						}));
-						c20.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c24 =>
+						c20.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c24) =>
 						{
 							c24.IsParsing = true;
 							c24.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Menu.Name" });
@@ -143,7 +143,7 @@ namespace Telmevan.Corporate.Views.Content
 							c24.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Bottom;
 							c24.CreationComplete();
 						}));
-						c20.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c25 =>
+						c20.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c25) =>
 						{
 							c25.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c25, "Food_ViewMenu");
@@ -172,33 +172,33 @@ namespace Telmevan.Corporate.Views.Content
 				return c27;
 			}))());
 			this.Resources["OrderFoodTemplateSelector"] = new global::Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(() =>
-			global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Telmevan.Corporate.Views.TemplateSelectors.OrderFoodTemplateSelector(), c29 =>
+			global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Telmevan.Corporate.Views.TemplateSelectors.OrderFoodTemplateSelector(), (global::Telmevan.Corporate.Views.TemplateSelectors.OrderFoodTemplateSelector c29) =>
 			{
 				c29.FoodTemplate = (global::Windows.UI.Xaml.DataTemplate)this.Resources["MenuTemplate"];
 				c29.EmptyTemplate = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EmptyTemplate", out var rc30_) ? (global::Windows.UI.Xaml.DataTemplate)rc30_ : default;
 			}));
-			this.Content = global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c31 =>
+			this.Content = global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c31) =>
 			{
 				c31.IsParsing = true;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c31, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
-				c31.RowDefinitions.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c32 =>
+				c31.RowDefinitions.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c32) =>
 				{
 					c32.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 				}));
-				c31.RowDefinitions.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c33 =>
+				c31.RowDefinitions.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c33) =>
 				{
 					c33.Height = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 				}));
-				c31.RowDefinitions.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c34 =>
+				c31.RowDefinitions.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c34) =>
 				{
 					c34.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 				}));
-				c31.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c35 =>
+				c31.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c35) =>
 				{
 					c35.IsParsing = true;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c35, global::Windows.UI.Xaml.FrameworkElement.MarginProperty, "StatusBarThickness", false);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c35, global::Windows.UI.Xaml.FrameworkElement.HeightProperty, "ApplicationBarDouble", false);
-					c35.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c36 =>
+					c35.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c36) =>
 					{
 						c36.IsParsing = true;
 						global::Uno.UI.Helpers.MarkupHelper.SetXUid(c36, "FoodPage_Title");
@@ -211,7 +211,7 @@ namespace Telmevan.Corporate.Views.Content
 					}));
 					c35.CreationComplete();
 				}));
-				c31.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c37 =>
+				c31.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c37) =>
 				{
 					c37.IsParsing = true;
 					global::Windows.UI.Xaml.Controls.Grid.SetRow(c37, 1);
@@ -219,15 +219,15 @@ namespace Telmevan.Corporate.Views.Content
 					c37.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch;
 					c37.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Stretch;
 					global::Uno.UI.Toolkit.VisibleBoundsPadding.SetPaddingMask(c37, global::Uno.UI.Toolkit.PaddingMask.Bottom);
-					c37.RowDefinitions.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c38 =>
+					c37.RowDefinitions.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c38) =>
 					{
 						c38.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 					}));
-					c37.RowDefinitions.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c39 =>
+					c37.RowDefinitions.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c39) =>
 					{
 						c39.Height = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 					}));
-					c37.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), c40 =>
+					c37.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), (global::Fenmerix.View.Controls.AsyncValuePresenter c40) =>
 					{
 						c40.IsParsing = true;
 						c40.Height = 104d;
@@ -240,11 +240,11 @@ namespace Telmevan.Corporate.Views.Content
 						c40.ValueTemplate = new global::Windows.UI.Xaml.DataTemplate(() =>
 						{
 							var nameScopec41 = new global::Windows.UI.Xaml.NameScope();
-							var rootc49 = global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c42 =>
+							var rootc49 = global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c42) =>
 							{
 								c42.IsParsing = true;
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c42, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
-								c42.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.ComboBox(), c43 =>
+								c42.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.ComboBox(), (global::Windows.UI.Xaml.Controls.ComboBox c43) =>
 								{
 									c43.IsParsing = true;
 									c43.Padding = new global::Windows.UI.Xaml.Thickness(22d, 25d, 22d, 25d);
@@ -256,7 +256,7 @@ namespace Telmevan.Corporate.Views.Content
 									c43.SetBinding(global::Windows.UI.Xaml.Controls.ComboBox.IsDropDownOpenProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[IsTheaterPickerExpanded]", Mode = global::Windows.UI.Xaml.Data.BindingMode.TwoWay });
 									c43.CreationComplete();
 								}));
-								c42.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c44 =>
+								c42.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c44) =>
 								{
 									c44.IsParsing = true;
 									global::Windows.UI.Xaml.Controls.Grid.SetColumn(c44, 1);
@@ -264,7 +264,7 @@ namespace Telmevan.Corporate.Views.Content
 									c44.Orientation = global::Windows.UI.Xaml.Controls.Orientation.Horizontal;
 									c44.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Bottom;
 									c44.Margin = new global::Windows.UI.Xaml.Thickness(22d, 0d, 22d, 34d);
-									c44.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c45 =>
+									c44.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c45) =>
 									{
 										c45.IsParsing = true;
 										c45.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[SelectedTheatre].Distance", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DistanceToString", out var rc46_) ? rc46_ : null) as global::Windows.UI.Xaml.Data.IValueConverter });
@@ -272,7 +272,7 @@ namespace Telmevan.Corporate.Views.Content
 										c45.MaxLines = 1;
 										c45.CreationComplete();
 									}));
-									c44.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Fenmerix.View.Controls.PathControl(), c47 =>
+									c44.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Fenmerix.View.Controls.PathControl(), (global::Fenmerix.View.Controls.PathControl c47) =>
 									{
 										c47.IsParsing = true;
 										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c47, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FavouriteTheatrePathControlStyle", false);
@@ -294,7 +294,7 @@ namespace Telmevan.Corporate.Views.Content
 						});
 						c40.CreationComplete();
 					}));
-					c37.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), c50 =>
+					c37.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), (global::Fenmerix.View.Controls.AsyncValuePresenter c50) =>
 					{
 						c50.IsParsing = true;
 						global::Windows.UI.Xaml.Controls.Grid.SetRow(c50, 1);
@@ -307,10 +307,10 @@ namespace Telmevan.Corporate.Views.Content
 						c50.ValueTemplate = new global::Windows.UI.Xaml.DataTemplate(() =>
 						{
 							var nameScopec51 = new global::Windows.UI.Xaml.NameScope();
-							var rootc57 = global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c52 =>
+							var rootc57 = global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c52) =>
 							{
 								c52.IsParsing = true;
-								c52.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.ItemsControl(), c53 =>
+								c52.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Controls.ItemsControl(), (global::Windows.UI.Xaml.Controls.ItemsControl c53) =>
 								{
 									c53.IsParsing = true;
 									c53.SetBinding(global::Windows.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Data" });
@@ -318,7 +318,7 @@ namespace Telmevan.Corporate.Views.Content
 									c53.ItemsPanel = new global::Windows.UI.Xaml.Controls.ItemsPanelTemplate(() =>
 									{
 										var nameScopec54 = new global::Windows.UI.Xaml.NameScope();
-										var rootc56 = global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c55 =>
+										var rootc56 = global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c55) =>
 										{
 											c55.IsParsing = true;
 											c55.Sizes = "*,*";
@@ -336,7 +336,7 @@ namespace Telmevan.Corporate.Views.Content
 						});
 						c50.CreationComplete();
 					}));
-					c37.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Telmevan.Corporate.Views.Content.NoNetworkBannerTemplate(), c58 =>
+					c37.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Telmevan.Corporate.Views.Content.NoNetworkBannerTemplate(), (global::Telmevan.Corporate.Views.Content.NoNetworkBannerTemplate c58) =>
 					{
 						c58.IsParsing = true;
 						c58.SetBinding(global::Windows.UI.Xaml.FrameworkElement.DataContextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[ShouldDisplayNetworkDisabledPopup]" });
@@ -347,7 +347,7 @@ namespace Telmevan.Corporate.Views.Content
 					}));
 					c37.CreationComplete();
 				}));
-				c31.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle(), c59 =>
+				c31.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle(), (global::Windows.UI.Xaml.Shapes.Rectangle c59) =>
 				{
 					c59.IsParsing = true;
 					global::Windows.UI.Xaml.Controls.Grid.SetRow(c59, 1);
@@ -357,7 +357,7 @@ namespace Telmevan.Corporate.Views.Content
 					c59.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[DisplayDimmingBackground]", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TrueToVisible", out var rc60_) ? rc60_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Collapsed" });
 					c59.CreationComplete();
 				}));
-				c31.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Telmevan.Corporate.Views.Content.BottomBar(), c61 =>
+				c31.Children.Add(global::Telmevan.Corporate.FoodPage_0eaa198c435cc3ea4291ed184cea5e55XamlApplyExtensions.FoodPage_0eaa198c435cc3ea4291ed184cea5e55_XamlApply(new global::Telmevan.Corporate.Views.Content.BottomBar(), (global::Telmevan.Corporate.Views.Content.BottomBar c61) =>
 				{
 					c61.IsParsing = true;
 					c61.SetBinding(global::Windows.UI.Xaml.FrameworkElement.DataContextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[BottomBarViewModel]" });

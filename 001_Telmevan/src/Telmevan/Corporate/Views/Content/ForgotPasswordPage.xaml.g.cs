@@ -13,22 +13,22 @@ namespace Telmevan.Corporate.Views.Content
 			var nameScope = new global::Windows.UI.Xaml.NameScope();
 			global::Windows.UI.Xaml.NameScope.SetNameScope(this, nameScope);
 			this.IsParsing = true;
-			this.Content = global::Telmevan.Corporate.ForgotPasswordPage_21329c5b734b27fe83bf6340c50a3120XamlApplyExtensions.ForgotPasswordPage_21329c5b734b27fe83bf6340c50a3120_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c1 =>
+			this.Content = global::Telmevan.Corporate.ForgotPasswordPage_21329c5b734b27fe83bf6340c50a3120XamlApplyExtensions.ForgotPasswordPage_21329c5b734b27fe83bf6340c50a3120_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c1) =>
 			{
 				c1.IsParsing = true;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c1, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
-				c1.Children.Add(global::Telmevan.Corporate.ForgotPasswordPage_21329c5b734b27fe83bf6340c50a3120XamlApplyExtensions.ForgotPasswordPage_21329c5b734b27fe83bf6340c50a3120_XamlApply(new global::Windows.UI.Xaml.Controls.CommandBar(), c2 =>
+				c1.Children.Add(global::Telmevan.Corporate.ForgotPasswordPage_21329c5b734b27fe83bf6340c50a3120XamlApplyExtensions.ForgotPasswordPage_21329c5b734b27fe83bf6340c50a3120_XamlApply(new global::Windows.UI.Xaml.Controls.CommandBar(), (global::Windows.UI.Xaml.Controls.CommandBar c2) =>
 				{
 					c2.IsParsing = true;
 					global::Uno.UI.Helpers.MarkupHelper.SetXUid(c2, "ForgotPassword_Title");
 					c2.Content = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("ForgotPassword_Title/Content");
 					c2.CreationComplete();
 				}));
-				c1.Children.Add(global::Telmevan.Corporate.ForgotPasswordPage_21329c5b734b27fe83bf6340c50a3120XamlApplyExtensions.ForgotPasswordPage_21329c5b734b27fe83bf6340c50a3120_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c3 =>
+				c1.Children.Add(global::Telmevan.Corporate.ForgotPasswordPage_21329c5b734b27fe83bf6340c50a3120XamlApplyExtensions.ForgotPasswordPage_21329c5b734b27fe83bf6340c50a3120_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c3) =>
 				{
 					c3.IsParsing = true;
 					c3.Margin = new global::Windows.UI.Xaml.Thickness(20d, 28d, 0d, 28d);
-					c3.Children.Add(global::Telmevan.Corporate.ForgotPasswordPage_21329c5b734b27fe83bf6340c50a3120XamlApplyExtensions.ForgotPasswordPage_21329c5b734b27fe83bf6340c50a3120_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c4 =>
+					c3.Children.Add(global::Telmevan.Corporate.ForgotPasswordPage_21329c5b734b27fe83bf6340c50a3120XamlApplyExtensions.ForgotPasswordPage_21329c5b734b27fe83bf6340c50a3120_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c4) =>
 					{
 						c4.IsParsing = true;
 						global::Uno.UI.Helpers.MarkupHelper.SetXUid(c4, "ForgotPassword_Email");
@@ -36,10 +36,10 @@ namespace Telmevan.Corporate.Views.Content
 						c4.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("ForgotPassword_Email/Text");
 						c4.CreationComplete();
 					}));
-					c3.Children.Add(global::Telmevan.Corporate.ForgotPasswordPage_21329c5b734b27fe83bf6340c50a3120XamlApplyExtensions.ForgotPasswordPage_21329c5b734b27fe83bf6340c50a3120_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c5 =>
+					c3.Children.Add(global::Telmevan.Corporate.ForgotPasswordPage_21329c5b734b27fe83bf6340c50a3120XamlApplyExtensions.ForgotPasswordPage_21329c5b734b27fe83bf6340c50a3120_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c5) =>
 					{
 						c5.IsParsing = true;
-						c5.Children.Add(global::Telmevan.Corporate.ForgotPasswordPage_21329c5b734b27fe83bf6340c50a3120XamlApplyExtensions.ForgotPasswordPage_21329c5b734b27fe83bf6340c50a3120_XamlApply(new global::Windows.UI.Xaml.Controls.TextBox(), c6 =>
+						c5.Children.Add(global::Telmevan.Corporate.ForgotPasswordPage_21329c5b734b27fe83bf6340c50a3120XamlApplyExtensions.ForgotPasswordPage_21329c5b734b27fe83bf6340c50a3120_XamlApply(new global::Windows.UI.Xaml.Controls.TextBox(), (global::Windows.UI.Xaml.Controls.TextBox c6) =>
 						{
 							c6.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c6, "ForgotPassword_EmailRequired");
@@ -54,7 +54,7 @@ namespace Telmevan.Corporate.Views.Content
 							c6.PlaceholderText = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("ForgotPassword_EmailRequired/PlaceholderText");
 							c6.CreationComplete();
 						}));
-						c5.Children.Add(global::Telmevan.Corporate.ForgotPasswordPage_21329c5b734b27fe83bf6340c50a3120XamlApplyExtensions.ForgotPasswordPage_21329c5b734b27fe83bf6340c50a3120_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c7 =>
+						c5.Children.Add(global::Telmevan.Corporate.ForgotPasswordPage_21329c5b734b27fe83bf6340c50a3120XamlApplyExtensions.ForgotPasswordPage_21329c5b734b27fe83bf6340c50a3120_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c7) =>
 						{
 							c7.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c7, "ForgotPassword_Invalid");
@@ -68,7 +68,7 @@ namespace Telmevan.Corporate.Views.Content
 					}));
 					c3.CreationComplete();
 				}));
-				c1.Children.Add(global::Telmevan.Corporate.ForgotPasswordPage_21329c5b734b27fe83bf6340c50a3120XamlApplyExtensions.ForgotPasswordPage_21329c5b734b27fe83bf6340c50a3120_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c9 =>
+				c1.Children.Add(global::Telmevan.Corporate.ForgotPasswordPage_21329c5b734b27fe83bf6340c50a3120XamlApplyExtensions.ForgotPasswordPage_21329c5b734b27fe83bf6340c50a3120_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c9) =>
 				{
 					c9.IsParsing = true;
 					global::Uno.UI.Helpers.MarkupHelper.SetXUid(c9, "ForgotPassword_Send");

@@ -15,27 +15,27 @@ namespace Telmevan.Corporate.Views.Content
 			var nameScope = new global::Windows.UI.Xaml.NameScope();
 			global::Windows.UI.Xaml.NameScope.SetNameScope(this, nameScope);
 			this.IsParsing = true;
-			this.Content = global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c1 =>
+			this.Content = global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c1) =>
 			{
 				c1.IsParsing = true;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c1, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
-				c1.RowDefinitions.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c2 =>
+				c1.RowDefinitions.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c2) =>
 				{
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c2, global::Windows.UI.Xaml.Controls.RowDefinition.HeightProperty, "StatusBarGridLength", false);
 				}));
-				c1.RowDefinitions.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c3 =>
+				c1.RowDefinitions.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c3) =>
 				{
 					c3.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 				}));
-				c1.RowDefinitions.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c4 =>
+				c1.RowDefinitions.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c4) =>
 				{
 					c4.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 				}));
-				c1.RowDefinitions.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c5 =>
+				c1.RowDefinitions.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c5) =>
 				{
 					c5.Height = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 				}));
-				c1.Children.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), c6 =>
+				c1.Children.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), (global::Windows.UI.Xaml.Controls.Border c6) =>
 				{
 					c6.IsParsing = true;
 					global::Windows.UI.Xaml.Controls.Grid.SetRowSpan(c6, 3);
@@ -44,7 +44,7 @@ namespace Telmevan.Corporate.Views.Content
 					global::Uno.UI.Toolkit.VisibleBoundsPadding.SetPaddingMask(c6, global::Uno.UI.Toolkit.PaddingMask.Top);
 					c6.CreationComplete();
 				}));
-				c1.Children.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), c7 =>
+				c1.Children.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), (global::Windows.UI.Xaml.Controls.Image c7) =>
 				{
 					c7.IsParsing = true;
 					global::Windows.UI.Xaml.Controls.Grid.SetRow(c7, 1);
@@ -55,7 +55,7 @@ namespace Telmevan.Corporate.Views.Content
 					c7.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Center;
 					c7.CreationComplete();
 				}));
-				c1.Children.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c8 =>
+				c1.Children.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c8) =>
 				{
 					c8.IsParsing = true;
 					global::Uno.UI.Helpers.MarkupHelper.SetXUid(c8, "Login_LoginHeaderLabel");
@@ -66,14 +66,14 @@ namespace Telmevan.Corporate.Views.Content
 					c8.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("Login_LoginHeaderLabel/Text");
 					c8.CreationComplete();
 				}));
-				c1.Children.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), c9 =>
+				c1.Children.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), (global::Windows.UI.Xaml.Controls.Border c9) =>
 				{
 					c9.IsParsing = true;
 					global::Windows.UI.Xaml.Controls.Grid.SetRowSpan(c9, 3);
 					c9.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Top;
 					c9.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Right;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c9, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "CommandBarBorderStyle", false);
-					c9.Child = global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c10 =>
+					c9.Child = global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c10) =>
 					{
 						c10.IsParsing = true;
 						global::Uno.UI.Helpers.MarkupHelper.SetXUid(c10, "Login_Close");
@@ -86,15 +86,15 @@ namespace Telmevan.Corporate.Views.Content
 					});
 					c9.CreationComplete();
 				}));
-				c1.Children.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.ScrollViewer(), c11 =>
+				c1.Children.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.ScrollViewer(), (global::Windows.UI.Xaml.Controls.ScrollViewer c11) =>
 				{
 					c11.IsParsing = true;
 					global::Windows.UI.Xaml.Controls.Grid.SetRow(c11, 3);
-					c11.Content = global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c12 =>
+					c11.Content = global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c12) =>
 					{
 						c12.IsParsing = true;
 						c12.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Top;
-						c12.Children.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.TextBox(), c13 =>
+						c12.Children.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.TextBox(), (global::Windows.UI.Xaml.Controls.TextBox c13) =>
 						{
 							c13.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c13, "LoginEmail");
@@ -107,7 +107,7 @@ namespace Telmevan.Corporate.Views.Content
 							c13.PlaceholderText = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("LoginEmail/PlaceholderText");
 							c13.CreationComplete();
 						}));
-						c12.Children.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c14 =>
+						c12.Children.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c14) =>
 						{
 							c14.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c14, "LoginEmail_InvalidEmail");
@@ -117,27 +117,27 @@ namespace Telmevan.Corporate.Views.Content
 							c14.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("LoginEmail_InvalidEmail/Text");
 							c14.CreationComplete();
 						}));
-						c12.Children.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c16 =>
+						c12.Children.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c16) =>
 						{
 							c16.IsParsing = true;
 							c16.Margin = new global::Windows.UI.Xaml.Thickness(42d, 0d, 42d, 0d);
-							c16.RowDefinitions.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c17 =>
+							c16.RowDefinitions.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c17) =>
 							{
 								c17.Height = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 							}));
-							c16.RowDefinitions.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c18 =>
+							c16.RowDefinitions.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c18) =>
 							{
 								c18.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 							}));
-							c16.ColumnDefinitions.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), c19 =>
+							c16.ColumnDefinitions.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), (global::Windows.UI.Xaml.Controls.ColumnDefinition c19) =>
 							{
 								c19.Width = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 							}));
-							c16.ColumnDefinitions.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), c20 =>
+							c16.ColumnDefinitions.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), (global::Windows.UI.Xaml.Controls.ColumnDefinition c20) =>
 							{
 								c20.Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 							}));
-							c16.Children.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), c21 =>
+							c16.Children.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), (global::Windows.UI.Xaml.Controls.Border c21) =>
 							{
 								c21.IsParsing = true;
 								global::Windows.UI.Xaml.Controls.Grid.SetColumn(c21, 0);
@@ -146,7 +146,7 @@ namespace Telmevan.Corporate.Views.Content
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c21, global::Windows.UI.Xaml.Controls.Border.BorderBrushProperty, "Color22Brush", false);
 								c21.CreationComplete();
 							}));
-							c16.Children.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.PasswordBox(), c22 =>
+							c16.Children.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.PasswordBox(), (global::Windows.UI.Xaml.Controls.PasswordBox c22) =>
 							{
 								c22.IsParsing = true;
 								global::Uno.UI.Helpers.MarkupHelper.SetXUid(c22, "LoginPassword");
@@ -164,7 +164,7 @@ namespace Telmevan.Corporate.Views.Content
 								c22.PlaceholderText = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("LoginPassword/PlaceholderText");
 								c22.CreationComplete();
 							}));
-							c16.Children.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.TextBox(), c24 =>
+							c16.Children.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.TextBox(), (global::Windows.UI.Xaml.Controls.TextBox c24) =>
 							{
 								c24.IsParsing = true;
 								global::Windows.UI.Xaml.Controls.Grid.SetColumn(c24, 0);
@@ -175,7 +175,7 @@ namespace Telmevan.Corporate.Views.Content
 								c24.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[IsShow]", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TrueToVisible", out var rc25_) ? rc25_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Collapsed" });
 								c24.CreationComplete();
 							}));
-							c16.Children.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c26 =>
+							c16.Children.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c26) =>
 							{
 								c26.IsParsing = true;
 								global::Windows.UI.Xaml.Controls.Grid.SetColumn(c26, 1);
@@ -185,7 +185,7 @@ namespace Telmevan.Corporate.Views.Content
 								c26.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[IsShow]", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TrueToCollapsed", out var rc27_) ? rc27_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Collapsed" });
 								c26.CreationComplete();
 							}));
-							c16.Children.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c28 =>
+							c16.Children.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c28) =>
 							{
 								c28.IsParsing = true;
 								global::Windows.UI.Xaml.Controls.Grid.SetColumn(c28, 1);
@@ -197,7 +197,7 @@ namespace Telmevan.Corporate.Views.Content
 							}));
 							c16.CreationComplete();
 						}));
-						c12.Children.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.HyperlinkButton(), c30 =>
+						c12.Children.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Windows.UI.Xaml.Controls.HyperlinkButton(), (global::Windows.UI.Xaml.Controls.HyperlinkButton c30) =>
 						{
 							c30.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c30, "Login_ForgotPassword");
@@ -208,7 +208,7 @@ namespace Telmevan.Corporate.Views.Content
 							c30.Content = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("Login_ForgotPassword/Content");
 							c30.CreationComplete();
 						}));
-						c12.Children.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c31 =>
+						c12.Children.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c31) =>
 						{
 							c31.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c31, "Login_Login");
@@ -223,7 +223,7 @@ namespace Telmevan.Corporate.Views.Content
 							c31.Content = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("Login_Login/Content");
 							c31.CreationComplete();
 						}));
-						c12.Children.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c32 =>
+						c12.Children.Add(global::Telmevan.Corporate.LoginPage_0a14a24ac08149c36c897bcc125ee768XamlApplyExtensions.LoginPage_0a14a24ac08149c36c897bcc125ee768_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c32) =>
 						{
 							c32.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c32, "Login_CreateAccount");

@@ -10,23 +10,23 @@ namespace Telmevan.Corporate.Views.Content
 			var nameScope = new global::Windows.UI.Xaml.NameScope();
 			global::Windows.UI.Xaml.NameScope.SetNameScope(this, nameScope);
 			this.IsParsing = true;
-			this.Content = global::Telmevan.Corporate.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8XamlApplyExtensions.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c1 =>
+			this.Content = global::Telmevan.Corporate.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8XamlApplyExtensions.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c1) =>
 			{
 				c1.IsParsing = true;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c1, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
-				c1.RowDefinitions.Add(global::Telmevan.Corporate.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8XamlApplyExtensions.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c2 =>
+				c1.RowDefinitions.Add(global::Telmevan.Corporate.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8XamlApplyExtensions.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c2) =>
 				{
 					c2.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 				}));
-				c1.RowDefinitions.Add(global::Telmevan.Corporate.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8XamlApplyExtensions.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c3 =>
+				c1.RowDefinitions.Add(global::Telmevan.Corporate.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8XamlApplyExtensions.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c3) =>
 				{
 					c3.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 				}));
-				c1.Children.Add(global::Telmevan.Corporate.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8XamlApplyExtensions.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8_XamlApply(new global::Windows.UI.Xaml.Controls.CommandBar(), c4 =>
+				c1.Children.Add(global::Telmevan.Corporate.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8XamlApplyExtensions.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8_XamlApply(new global::Windows.UI.Xaml.Controls.CommandBar(), (global::Windows.UI.Xaml.Controls.CommandBar c4) =>
 				{
 					c4.IsParsing = true;
 					c4.Content = "";
-					c4.PrimaryCommands.Add(global::Telmevan.Corporate.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8XamlApplyExtensions.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8_XamlApply(new global::Windows.UI.Xaml.Controls.AppBarButton(), c5 =>
+					c4.PrimaryCommands.Add(global::Telmevan.Corporate.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8XamlApplyExtensions.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8_XamlApply(new global::Windows.UI.Xaml.Controls.AppBarButton(), (global::Windows.UI.Xaml.Controls.AppBarButton c5) =>
 					{
 						c5.IsParsing = true;
 						global::Uno.UI.Helpers.MarkupHelper.SetXUid(c5, "Login_Close");
@@ -38,15 +38,15 @@ namespace Telmevan.Corporate.Views.Content
 					}));
 					c4.CreationComplete();
 				}));
-				c1.Children.Add(global::Telmevan.Corporate.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8XamlApplyExtensions.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8_XamlApply(new global::Windows.UI.Xaml.Controls.ScrollViewer(), c7 =>
+				c1.Children.Add(global::Telmevan.Corporate.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8XamlApplyExtensions.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8_XamlApply(new global::Windows.UI.Xaml.Controls.ScrollViewer(), (global::Windows.UI.Xaml.Controls.ScrollViewer c7) =>
 				{
 					c7.IsParsing = true;
 					global::Windows.UI.Xaml.Controls.Grid.SetRow(c7, 1);
 					c7.Padding = new global::Windows.UI.Xaml.Thickness(40d, 0d, 40d, 0d);
-					c7.Content = global::Telmevan.Corporate.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8XamlApplyExtensions.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c8 =>
+					c7.Content = global::Telmevan.Corporate.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8XamlApplyExtensions.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c8) =>
 					{
 						c8.IsParsing = true;
-						c8.Children.Add(global::Telmevan.Corporate.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8XamlApplyExtensions.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c9 =>
+						c8.Children.Add(global::Telmevan.Corporate.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8XamlApplyExtensions.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c9) =>
 						{
 							c9.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c9, "MFASetUp_Title");
@@ -55,7 +55,7 @@ namespace Telmevan.Corporate.Views.Content
 							c9.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("MFASetUp_Title/Text");
 							c9.CreationComplete();
 						}));
-						c8.Children.Add(global::Telmevan.Corporate.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8XamlApplyExtensions.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c10 =>
+						c8.Children.Add(global::Telmevan.Corporate.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8XamlApplyExtensions.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c10) =>
 						{
 							c10.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c10, "MFASetUp_Description");
@@ -63,7 +63,7 @@ namespace Telmevan.Corporate.Views.Content
 							c10.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("MFASetUp_Description/Text");
 							c10.CreationComplete();
 						}));
-						c8.Children.Add(global::Telmevan.Corporate.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8XamlApplyExtensions.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c11 =>
+						c8.Children.Add(global::Telmevan.Corporate.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8XamlApplyExtensions.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c11) =>
 						{
 							c11.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c11, "MFASetUp_MainButton");
@@ -73,7 +73,7 @@ namespace Telmevan.Corporate.Views.Content
 							c11.Content = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("MFASetUp_MainButton/Content");
 							c11.CreationComplete();
 						}));
-						c8.Children.Add(global::Telmevan.Corporate.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8XamlApplyExtensions.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c12 =>
+						c8.Children.Add(global::Telmevan.Corporate.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8XamlApplyExtensions.MFASetUpPage_87a7364d2cc360a8c2c1955bcaf95fe8_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c12) =>
 						{
 							c12.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c12, "MFASetUp_SecondaryButton");

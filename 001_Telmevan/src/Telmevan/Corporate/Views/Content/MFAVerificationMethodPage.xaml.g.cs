@@ -10,23 +10,23 @@ namespace Telmevan.Corporate.Views.Content
 			var nameScope = new global::Windows.UI.Xaml.NameScope();
 			global::Windows.UI.Xaml.NameScope.SetNameScope(this, nameScope);
 			this.IsParsing = true;
-			this.Content = global::Telmevan.Corporate.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169XamlApplyExtensions.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c1 =>
+			this.Content = global::Telmevan.Corporate.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169XamlApplyExtensions.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c1) =>
 			{
 				c1.IsParsing = true;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c1, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
-				c1.RowDefinitions.Add(global::Telmevan.Corporate.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169XamlApplyExtensions.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c2 =>
+				c1.RowDefinitions.Add(global::Telmevan.Corporate.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169XamlApplyExtensions.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c2) =>
 				{
 					c2.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 				}));
-				c1.RowDefinitions.Add(global::Telmevan.Corporate.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169XamlApplyExtensions.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c3 =>
+				c1.RowDefinitions.Add(global::Telmevan.Corporate.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169XamlApplyExtensions.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c3) =>
 				{
 					c3.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 				}));
-				c1.Children.Add(global::Telmevan.Corporate.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169XamlApplyExtensions.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169_XamlApply(new global::Windows.UI.Xaml.Controls.CommandBar(), c4 =>
+				c1.Children.Add(global::Telmevan.Corporate.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169XamlApplyExtensions.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169_XamlApply(new global::Windows.UI.Xaml.Controls.CommandBar(), (global::Windows.UI.Xaml.Controls.CommandBar c4) =>
 				{
 					c4.IsParsing = true;
 					c4.Content = "";
-					c4.PrimaryCommands.Add(global::Telmevan.Corporate.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169XamlApplyExtensions.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169_XamlApply(new global::Windows.UI.Xaml.Controls.AppBarButton(), c5 =>
+					c4.PrimaryCommands.Add(global::Telmevan.Corporate.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169XamlApplyExtensions.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169_XamlApply(new global::Windows.UI.Xaml.Controls.AppBarButton(), (global::Windows.UI.Xaml.Controls.AppBarButton c5) =>
 					{
 						c5.IsParsing = true;
 						global::Uno.UI.Helpers.MarkupHelper.SetXUid(c5, "Login_Close");
@@ -39,15 +39,15 @@ namespace Telmevan.Corporate.Views.Content
 					}));
 					c4.CreationComplete();
 				}));
-				c1.Children.Add(global::Telmevan.Corporate.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169XamlApplyExtensions.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169_XamlApply(new global::Windows.UI.Xaml.Controls.ScrollViewer(), c8 =>
+				c1.Children.Add(global::Telmevan.Corporate.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169XamlApplyExtensions.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169_XamlApply(new global::Windows.UI.Xaml.Controls.ScrollViewer(), (global::Windows.UI.Xaml.Controls.ScrollViewer c8) =>
 				{
 					c8.IsParsing = true;
 					global::Windows.UI.Xaml.Controls.Grid.SetRow(c8, 1);
 					c8.Padding = new global::Windows.UI.Xaml.Thickness(42d, 0d, 42d, 0d);
-					c8.Content = global::Telmevan.Corporate.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169XamlApplyExtensions.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c9 =>
+					c8.Content = global::Telmevan.Corporate.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169XamlApplyExtensions.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c9) =>
 					{
 						c9.IsParsing = true;
-						c9.Children.Add(global::Telmevan.Corporate.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169XamlApplyExtensions.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c10 =>
+						c9.Children.Add(global::Telmevan.Corporate.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169XamlApplyExtensions.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c10) =>
 						{
 							c10.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c10, "MFACodeReceive_Title");
@@ -57,7 +57,7 @@ namespace Telmevan.Corporate.Views.Content
 							c10.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("MFACodeReceive_Title/Text");
 							c10.CreationComplete();
 						}));
-						c9.Children.Add(global::Telmevan.Corporate.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169XamlApplyExtensions.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c12 =>
+						c9.Children.Add(global::Telmevan.Corporate.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169XamlApplyExtensions.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c12) =>
 						{
 							c12.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c12, "MFANewDevice_Title");
@@ -67,14 +67,14 @@ namespace Telmevan.Corporate.Views.Content
 							c12.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("MFANewDevice_Title/Text");
 							c12.CreationComplete();
 						}));
-						c9.Children.Add(global::Telmevan.Corporate.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169XamlApplyExtensions.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c14 =>
+						c9.Children.Add(global::Telmevan.Corporate.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169XamlApplyExtensions.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c14) =>
 						{
 							c14.IsParsing = true;
 							c14.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "PhoneNumber" });
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c14, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo95", false);
 							c14.CreationComplete();
 						}));
-						c9.Children.Add(global::Telmevan.Corporate.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169XamlApplyExtensions.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c15 =>
+						c9.Children.Add(global::Telmevan.Corporate.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169XamlApplyExtensions.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c15) =>
 						{
 							c15.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c15, "MFACodeReceive_Text");
@@ -84,7 +84,7 @@ namespace Telmevan.Corporate.Views.Content
 							c15.Content = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("MFACodeReceive_Text/Content");
 							c15.CreationComplete();
 						}));
-						c9.Children.Add(global::Telmevan.Corporate.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169XamlApplyExtensions.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c16 =>
+						c9.Children.Add(global::Telmevan.Corporate.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169XamlApplyExtensions.MFAVerificationMethodPage_af4b51b02486bbbb5411338318ac2169_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c16) =>
 						{
 							c16.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c16, "MFACodeReceive_Call");

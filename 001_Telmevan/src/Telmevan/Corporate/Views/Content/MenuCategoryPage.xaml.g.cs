@@ -14,11 +14,11 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec1 = new global::Windows.UI.Xaml.NameScope();
-				var rootc5 = global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c2 =>
+				var rootc5 = global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c2) =>
 				{
 					c2.IsParsing = true;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c2, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color06Brush", false);
-					c2.Children.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c3 =>
+					c2.Children.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c3) =>
 					{
 						c3.IsParsing = true;
 						c3.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Key.Data.Name", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("StringToUpperCaseString", out var rc4_) ? rc4_ : null) as global::Windows.UI.Xaml.Data.IValueConverter });
@@ -36,26 +36,26 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec6 = new global::Windows.UI.Xaml.NameScope();
-				var rootc19 = global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c7 =>
+				var rootc19 = global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c7) =>
 				{
 					c7.IsParsing = true;
 					c7.Padding = new global::Windows.UI.Xaml.Thickness(22d, 0d, 22d, 0d);
 					c7.MinHeight = 100d;
 					c7.BorderThickness = new global::Windows.UI.Xaml.Thickness(0d, 0d, 0d, 1d);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c7, global::Windows.UI.Xaml.Controls.Panel.BorderBrushProperty, "Color06Brush", false);
-					c7.ColumnDefinitions.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), c8 =>
+					c7.ColumnDefinitions.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), (global::Windows.UI.Xaml.Controls.ColumnDefinition c8) =>
 					{
 						c8.Width = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 					}));
-					c7.ColumnDefinitions.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), c9 =>
+					c7.ColumnDefinitions.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), (global::Windows.UI.Xaml.Controls.ColumnDefinition c9) =>
 					{
 						c9.Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 					}));
-					c7.Children.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c10 =>
+					c7.Children.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c10) =>
 					{
 						c10.IsParsing = true;
 						c10.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Center;
-						c10.Children.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c11 =>
+						c10.Children.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c11) =>
 						{
 							c11.IsParsing = true;
 							c11.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "FoodItem.Name" });
@@ -63,7 +63,7 @@ namespace Telmevan.Corporate.Views.Content
 							c11.Margin = new global::Windows.UI.Xaml.Thickness(0d, 0d, 0d, 3d);
 							c11.CreationComplete();
 						}));
-						c10.Children.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c12 =>
+						c10.Children.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c12) =>
 						{
 							c12.IsParsing = true;
 							c12.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "FoodItem.ExtraInformation" });
@@ -71,7 +71,7 @@ namespace Telmevan.Corporate.Views.Content
 							c12.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "FoodItem.ExtraInformation", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EmptyStringToCollapsed", out var rc13_) ? rc13_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Collapsed" });
 							c12.CreationComplete();
 						}));
-						c10.Children.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c14 =>
+						c10.Children.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c14) =>
 						{
 							c14.IsParsing = true;
 							c14.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "FoodItem.Price", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DoubleToFormattedPriceWithCents", out var rc15_) ? rc15_ : null) as global::Windows.UI.Xaml.Data.IValueConverter });
@@ -81,7 +81,7 @@ namespace Telmevan.Corporate.Views.Content
 						}));
 						c10.CreationComplete();
 					}));
-					c7.Children.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c17 =>
+					c7.Children.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c17) =>
 					{
 						c17.IsParsing = true;
 						global::Uno.UI.Helpers.MarkupHelper.SetXUid(c17, "MenuCategoryDetails_View");
@@ -103,11 +103,11 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec20 = new global::Windows.UI.Xaml.NameScope();
-				var rootc25 = global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c21 =>
+				var rootc25 = global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c21) =>
 				{
 					c21.IsParsing = true;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c21, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color06Brush", false);
-					c21.Children.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), c22 =>
+					c21.Children.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), (global::Windows.UI.Xaml.Controls.Image c22) =>
 					{
 						c22.IsParsing = true;
 						c22.SetBinding(global::Windows.UI.Xaml.Controls.Image.SourceProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent.Theatre.CalorieChartUrl", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EmptyStringToNull", out var rc23_) ? rc23_ : null) as global::Windows.UI.Xaml.Data.IValueConverter });
@@ -120,12 +120,12 @@ namespace Telmevan.Corporate.Views.Content
 				global::Windows.UI.Xaml.NameScope.SetNameScope(rootc25, nameScopec20);
 				return rootc25;
 			}));
-			this.Content = global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c26 =>
+			this.Content = global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c26) =>
 			{
 				c26.IsParsing = true;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c26, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
 				global::Uno.UI.Toolkit.VisibleBoundsPadding.SetPaddingMask(c26, global::Uno.UI.Toolkit.PaddingMask.Bottom);
-				c26.Children.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), c27 =>
+				c26.Children.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), (global::Windows.UI.Xaml.Controls.Image c27) =>
 				{
 					c27.IsParsing = true;
 					c27.Source = new global::Windows.UI.Xaml.Media.Imaging.BitmapImage(new global::System.Uri("ms-appx:/Assets/img_Generic375x163.png", global::System.UriKind.RelativeOrAbsolute));
@@ -134,7 +134,7 @@ namespace Telmevan.Corporate.Views.Content
 					c27.SetBinding(global::Windows.UI.Xaml.FrameworkElement.HeightProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[GetState]", Source = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("pageState", out var rc28_) ? rc28_ : null), Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("PageStateToPageHeaderImagePresenterHeight", out var rc29_) ? rc29_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "163" });
 					c27.CreationComplete();
 				}));
-				c26.Children.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), c30 =>
+				c26.Children.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), (global::Fenmerix.View.Controls.AsyncValuePresenter c30) =>
 				{
 					c30.IsParsing = true;
 					c30.SetBinding(global::Fenmerix.View.Controls.AsyncValuePresenter.DataSourceProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[CategoryMenu]" });
@@ -143,23 +143,23 @@ namespace Telmevan.Corporate.Views.Content
 					c30.ValueTemplate = new global::Windows.UI.Xaml.DataTemplate(() =>
 					{
 						var nameScopec31 = new global::Windows.UI.Xaml.NameScope();
-						var rootc47 = global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c32 =>
+						var rootc47 = global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c32) =>
 						{
 							c32.IsParsing = true;
 							global::Uno.UI.Toolkit.VisibleBoundsPadding.SetPaddingMask(c32, global::Uno.UI.Toolkit.PaddingMask.Bottom);
-							c32.RowDefinitions.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c33 =>
+							c32.RowDefinitions.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c33) =>
 							{
 								c33.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 							}));
-							c32.RowDefinitions.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c34 =>
+							c32.RowDefinitions.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c34) =>
 							{
 								c34.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 							}));
-							c32.RowDefinitions.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c35 =>
+							c32.RowDefinitions.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c35) =>
 							{
 								c35.Height = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 							}));
-							c32.Children.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Fenmerix.View.Controls.ImagePresenter(), c36 =>
+							c32.Children.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Fenmerix.View.Controls.ImagePresenter(), (global::Fenmerix.View.Controls.ImagePresenter c36) =>
 							{
 								c36.IsParsing = true;
 								c36.SetBinding(global::Fenmerix.View.Controls.ImagePresenter.ImageSourceProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[CategoryItems].LargeImageURL", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EmptyStringToNull", out var rc37_) ? rc37_ : null) as global::Windows.UI.Xaml.Data.IValueConverter });
@@ -167,7 +167,7 @@ namespace Telmevan.Corporate.Views.Content
 								c36.SetBinding(global::Windows.UI.Xaml.FrameworkElement.HeightProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[GetState]", Source = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("pageState", out var rc38_) ? rc38_ : null), Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("PageStateToPageHeaderImagePresenterHeight", out var rc39_) ? rc39_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "163" });
 								c36.CreationComplete();
 							}));
-							c32.Children.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Telmevan.Corporate.Views.Content.FoodTicketTemplate(), c40 =>
+							c32.Children.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Telmevan.Corporate.Views.Content.FoodTicketTemplate(), (global::Telmevan.Corporate.Views.Content.FoodTicketTemplate c40) =>
 							{
 								c40.IsParsing = true;
 								global::Windows.UI.Xaml.Controls.Grid.SetRow(c40, 1);
@@ -176,7 +176,7 @@ namespace Telmevan.Corporate.Views.Content
 								c40.Margin = new global::Windows.UI.Xaml.Thickness(0d, 1d, 0d, 0d);
 								c40.CreationComplete();
 							}));
-							c32.Children.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.ListView(), c42 =>
+							c32.Children.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.ListView(), (global::Windows.UI.Xaml.Controls.ListView c42) =>
 							{
 								c42.IsParsing = true;
 								global::Windows.UI.Xaml.Controls.Grid.SetRow(c42, 2);
@@ -186,7 +186,7 @@ namespace Telmevan.Corporate.Views.Content
 								c42.SetBinding(global::Windows.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Data" });
 								c42.SetBinding(global::Windows.UI.Xaml.Controls.ListViewBase.FooterProperty, new global::Windows.UI.Xaml.Data.Binding {  });
 								c42.SetValue(global::Windows.UI.Xaml.Controls.ListViewBase.FooterTemplateProperty, this.Resources["CategoryMenuFooterTemplate"]);
-								c42.GroupStyle.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.GroupStyle(), c43 =>
+								c42.GroupStyle.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.GroupStyle(), (global::Windows.UI.Xaml.Controls.GroupStyle c43) =>
 								{
 									c43.HidesIfEmpty = true;
 									c43.HeaderTemplate = (global::Windows.UI.Xaml.DataTemplate)this.Resources["SubCategoryHeaderTemplate"];
@@ -194,7 +194,7 @@ namespace Telmevan.Corporate.Views.Content
 								c42.ItemsPanel = new global::Windows.UI.Xaml.Controls.ItemsPanelTemplate(() =>
 								{
 									var nameScopec44 = new global::Windows.UI.Xaml.NameScope();
-									var rootc46 = global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.ItemsStackPanel(), c45 =>
+									var rootc46 = global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.ItemsStackPanel(), (global::Windows.UI.Xaml.Controls.ItemsStackPanel c45) =>
 									{
 										c45.IsParsing = true;
 										c45.AreStickyGroupHeadersEnabled = true;
@@ -212,20 +212,20 @@ namespace Telmevan.Corporate.Views.Content
 					});
 					c30.CreationComplete();
 				}));
-				c26.Children.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.CommandBar(), c48 =>
+				c26.Children.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.CommandBar(), (global::Windows.UI.Xaml.Controls.CommandBar c48) =>
 				{
 					c48.IsParsing = true;
 					c48.SetBinding(global::Windows.UI.Xaml.Controls.ContentControl.ContentProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[CategoryItems].CategoryName" });
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c48, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "TransparentCommandBarStyle", false);
-					c48.PrimaryCommands.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.AppBarButton(), c49 =>
+					c48.PrimaryCommands.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.AppBarButton(), (global::Windows.UI.Xaml.Controls.AppBarButton c49) =>
 					{
 						c49.IsParsing = true;
 						c49.Height = 40d;
 						c49.Width = 70d;
-						c49.Content = global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c50 =>
+						c49.Content = global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c50) =>
 						{
 							c50.IsParsing = true;
-							c50.Children.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Telmevan.Corporate.Views.Content.FoodCart(), c51 =>
+							c50.Children.Add(global::Telmevan.Corporate.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0XamlApplyExtensions.MenuCategoryPage_0587d0c87d221ab2c764c813430721a0_XamlApply(new global::Telmevan.Corporate.Views.Content.FoodCart(), (global::Telmevan.Corporate.Views.Content.FoodCart c51) =>
 							{
 								c51.IsParsing = true;
 								c51.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[OrderShowInfo]", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("NullToCollapsed", out var rc52_) ? rc52_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Collapsed" });

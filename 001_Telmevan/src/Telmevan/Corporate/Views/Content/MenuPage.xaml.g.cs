@@ -14,17 +14,17 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec1 = new global::Windows.UI.Xaml.NameScope();
-				var rootc8 = global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), c2 =>
+				var rootc8 = global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), (global::Windows.UI.Xaml.Controls.Border c2) =>
 				{
 					c2.IsParsing = true;
 					c2.Padding = new global::Windows.UI.Xaml.Thickness(22d, 11d, 22d, 11d);
 					c2.BorderThickness = new global::Windows.UI.Xaml.Thickness(0d, 0d, 0d, 1d);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c2, global::Windows.UI.Xaml.Controls.Border.BorderBrushProperty, "Color06Brush", false);
-					c2.Child = global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c3 =>
+					c2.Child = global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c3) =>
 					{
 						c3.IsParsing = true;
 						c3.Orientation = global::Windows.UI.Xaml.Controls.Orientation.Horizontal;
-						c3.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Fenmerix.View.Controls.ImagePresenter(), c4 =>
+						c3.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Fenmerix.View.Controls.ImagePresenter(), (global::Fenmerix.View.Controls.ImagePresenter c4) =>
 						{
 							c4.IsParsing = true;
 							c4.Height = 88d;
@@ -34,7 +34,7 @@ namespace Telmevan.Corporate.Views.Content
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c4, global::Windows.UI.Xaml.Controls.Control.BackgroundProperty, "Color06Brush", false);
 							c4.CreationComplete();
 						}));
-						c3.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c6 =>
+						c3.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c6) =>
 						{
 							c6.IsParsing = true;
 							c6.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Name" });
@@ -45,7 +45,7 @@ namespace Telmevan.Corporate.Views.Content
 							global::Fenmerix.View.Controls.StarStackPanel.SetSize(c6, new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star));
 							c6.CreationComplete();
 						}));
-						c3.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Fenmerix.View.Controls.PathControl(), c7 =>
+						c3.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Fenmerix.View.Controls.PathControl(), (global::Fenmerix.View.Controls.PathControl c7) =>
 						{
 							c7.IsParsing = true;
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c7, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "BigRightChevronPathControlStyle", false);
@@ -63,14 +63,14 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec9 = new global::Windows.UI.Xaml.NameScope();
-				var rootc14 = global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c10 =>
+				var rootc14 = global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c10) =>
 				{
 					c10.IsParsing = true;
 					c10.Height = 88d;
 					c10.Width = 88d;
 					c10.Margin = new global::Windows.UI.Xaml.Thickness(0d, 6d, 12d, 12d);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c10, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color01Brush", false);
-					c10.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c11 =>
+					c10.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c11) =>
 					{
 						c11.IsParsing = true;
 						c11.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "ShowStartDateTime", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DateTimeToMonthAndDay", out var rc12_) ? rc12_ : null) as global::Windows.UI.Xaml.Data.IValueConverter });
@@ -80,7 +80,7 @@ namespace Telmevan.Corporate.Views.Content
 						c11.Margin = new global::Windows.UI.Xaml.Thickness(0d, 4d, 6d, 0d);
 						c11.CreationComplete();
 					}));
-					c10.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Fenmerix.View.Controls.PathControl(), c13 =>
+					c10.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Fenmerix.View.Controls.PathControl(), (global::Fenmerix.View.Controls.PathControl c13) =>
 					{
 						c13.IsParsing = true;
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c13, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "RecentOrderPathControlStyle", false);
@@ -98,7 +98,7 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec15 = new global::Windows.UI.Xaml.NameScope();
-				var rootc17 = global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), c16 =>
+				var rootc17 = global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), (global::Windows.UI.Xaml.Controls.Border c16) =>
 				{
 					c16.IsParsing = true;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c16, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FooterBorderStyle", false);
@@ -107,12 +107,12 @@ namespace Telmevan.Corporate.Views.Content
 				global::Windows.UI.Xaml.NameScope.SetNameScope(rootc17, nameScopec15);
 				return rootc17;
 			}));
-			this.Content = global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c18 =>
+			this.Content = global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c18) =>
 			{
 				c18.IsParsing = true;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c18, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
 				global::Uno.UI.Toolkit.VisibleBoundsPadding.SetPaddingMask(c18, global::Uno.UI.Toolkit.PaddingMask.Bottom);
-				c18.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), c19 =>
+				c18.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), (global::Windows.UI.Xaml.Controls.Image c19) =>
 				{
 					c19.IsParsing = true;
 					c19.Source = new global::Windows.UI.Xaml.Media.Imaging.BitmapImage(new global::System.Uri("ms-appx:/Assets/img_Generic375x163.png", global::System.UriKind.RelativeOrAbsolute));
@@ -121,7 +121,7 @@ namespace Telmevan.Corporate.Views.Content
 					c19.SetBinding(global::Windows.UI.Xaml.FrameworkElement.HeightProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[GetState]", Source = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("pageState", out var rc20_) ? rc20_ : null), Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("PageStateToPageHeaderImagePresenterHeight", out var rc21_) ? rc21_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "163" });
 					c19.CreationComplete();
 				}));
-				c18.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), c22 =>
+				c18.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), (global::Fenmerix.View.Controls.AsyncValuePresenter c22) =>
 				{
 					c22.IsParsing = true;
 					c22.SetBinding(global::Fenmerix.View.Controls.AsyncValuePresenter.DataSourceProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[MenuCategories]" });
@@ -132,7 +132,7 @@ namespace Telmevan.Corporate.Views.Content
 					{
 						var nameScopec23 = new global::Windows.UI.Xaml.NameScope();
 						var _AnimatedHeaderControlSubject23 = new global::Windows.UI.Xaml.Data.ElementNameSubject();
-						var rootc54 = global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Fenmerix.View.Controls.AnimatedHeaderControl(), c24 =>
+						var rootc54 = global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Fenmerix.View.Controls.AnimatedHeaderControl(), (global::Fenmerix.View.Controls.AnimatedHeaderControl c24) =>
 						{
 							c24.Name = "AnimatedHeaderControl";
 							nameScopec23.RegisterName("AnimatedHeaderControl", c24);
@@ -141,18 +141,18 @@ namespace Telmevan.Corporate.Views.Content
 							c24.MastheadEnd = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("AnimatedHeaderMastheadHeight", out var rc26_) ? rc26_ : default;
 							c24.SetBinding("RelativeOffset", new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[AnimatedHeaderViewModel][RelativeOffset]", Mode = global::Windows.UI.Xaml.Data.BindingMode.TwoWay });
 							c24.SetBinding("AbsoluteOffset", new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[AnimatedHeaderViewModel][AbsoluteOffset]", Mode = global::Windows.UI.Xaml.Data.BindingMode.TwoWay });
-							c24.Content = global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.ScrollViewer(), c27 =>
+							c24.Content = global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.ScrollViewer(), (global::Windows.UI.Xaml.Controls.ScrollViewer c27) =>
 							{
 								c27.IsParsing = true;
 								c27.SetBinding(global::ApplicationFramework.Behaviors.ScrollViewerBehavior.ResetDefaultPositionProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[IsFirstLoad]" });
-								c27.Content = global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c28 =>
+								c27.Content = global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c28) =>
 								{
 									c28.IsParsing = true;
 									global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c28, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
-									c28.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c29 =>
+									c28.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c29) =>
 									{
 										c29.IsParsing = true;
-										c29.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Fenmerix.View.Controls.ImagePresenter(), c30 =>
+										c29.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Fenmerix.View.Controls.ImagePresenter(), (global::Fenmerix.View.Controls.ImagePresenter c30) =>
 										{
 											c30.IsParsing = true;
 											c30.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Top;
@@ -162,19 +162,19 @@ namespace Telmevan.Corporate.Views.Content
 											c30.SetBinding(global::Windows.UI.Xaml.FrameworkElement.HeightProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[GetState]", Source = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("pageState", out var rc32_) ? rc32_ : null), Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("PageStateToPageHeaderImagePresenterHeight", out var rc33_) ? rc33_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "163" });
 											c30.CreationComplete();
 										}));
-										c29.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c34 =>
+										c29.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c34) =>
 										{
 											c34.IsParsing = true;
 											c34.Orientation = global::Windows.UI.Xaml.Controls.Orientation.Horizontal;
 											c34.SetBinding(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[GetState]", Source = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("pageState", out var rc35_) ? rc35_ : null), Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("PageStateToPageHeaderTopMargin", out var rc36_) ? rc36_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "10,118,10,0" });
-											c34.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c37 =>
+											c34.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c37) =>
 											{
 												c37.IsParsing = true;
 												c37.Margin = new global::Windows.UI.Xaml.Thickness(12d, 12d, 12d, 12d);
 												c37.SetBinding(global::Fenmerix.View.Controls.ActiveButton.ActiveCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[ShowDirections]" });
 												global::Telmevan.Corporate.ApplicationFramework.Controls.UIElementExtensions.SetElevation(c37, 12d);
 												global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c37, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "MapPosterActiveButtonStyle", false);
-												c37.Content = global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Telmevan.Corporate.Views.Controls.MapPosterImageControl(), c38 =>
+												c37.Content = global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Telmevan.Corporate.Views.Controls.MapPosterImageControl(), (global::Telmevan.Corporate.Views.Controls.MapPosterImageControl c38) =>
 												{
 													c38.IsParsing = true;
 													c38.SetBinding(global::Telmevan.Corporate.Views.Controls.MapPosterImageControl.DistanceProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent.Theatre.Distance" });
@@ -184,13 +184,13 @@ namespace Telmevan.Corporate.Views.Content
 												});
 												c37.CreationComplete();
 											}));
-											c34.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c40 =>
+											c34.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c40) =>
 											{
 												c40.IsParsing = true;
 												c40.Margin = new global::Windows.UI.Xaml.Thickness(10d, 56d, 12d, 16d);
 												c40.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Bottom;
 												global::Fenmerix.View.Controls.StarStackPanel.SetSize(c40, new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star));
-												c40.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c41 =>
+												c40.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c41) =>
 												{
 													c41.IsParsing = true;
 													global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c41, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo07", false);
@@ -198,7 +198,7 @@ namespace Telmevan.Corporate.Views.Content
 													c41.MaxLines = 2;
 													c41.CreationComplete();
 												}));
-												c40.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c42 =>
+												c40.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c42) =>
 												{
 													c42.IsParsing = true;
 													c42.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent.Theatre.Address" });
@@ -213,7 +213,7 @@ namespace Telmevan.Corporate.Views.Content
 										}));
 										c29.CreationComplete();
 									}));
-									c28.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Telmevan.Corporate.Views.Content.FoodTicketTemplate(), c43 =>
+									c28.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Telmevan.Corporate.Views.Content.FoodTicketTemplate(), (global::Telmevan.Corporate.Views.Content.FoodTicketTemplate c43) =>
 									{
 										c43.IsParsing = true;
 										c43.Margin = new global::Windows.UI.Xaml.Thickness(0d, 18d, 0d, 2d);
@@ -221,7 +221,7 @@ namespace Telmevan.Corporate.Views.Content
 										c43.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent.Menu.IsOrderingAvailable", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TrueToVisible", out var rc44_) ? rc44_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Collapsed" });
 										c43.CreationComplete();
 									}));
-									c28.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c45 =>
+									c28.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c45) =>
 									{
 										c45.IsParsing = true;
 										global::Uno.UI.Helpers.MarkupHelper.SetXUid(c45, "MenuPage_RecentOrder");
@@ -231,7 +231,7 @@ namespace Telmevan.Corporate.Views.Content
 										c45.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("MenuPage_RecentOrder/Text");
 										c45.CreationComplete();
 									}));
-									c28.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.ListView(), c47 =>
+									c28.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.ListView(), (global::Windows.UI.Xaml.Controls.ListView c47) =>
 									{
 										c47.IsParsing = true;
 										c47.Margin = new global::Windows.UI.Xaml.Thickness(22d, 0d, 0d, 0d);
@@ -247,7 +247,7 @@ namespace Telmevan.Corporate.Views.Content
 										c47.ItemsPanel = new global::Windows.UI.Xaml.Controls.ItemsPanelTemplate(() =>
 										{
 											var nameScopec49 = new global::Windows.UI.Xaml.NameScope();
-											var rootc51 = global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c50 =>
+											var rootc51 = global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c50) =>
 											{
 												c50.IsParsing = true;
 												c50.Orientation = global::Windows.UI.Xaml.Controls.Orientation.Horizontal;
@@ -258,7 +258,7 @@ namespace Telmevan.Corporate.Views.Content
 										});
 										c47.CreationComplete();
 									}));
-									c28.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c52 =>
+									c28.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c52) =>
 									{
 										c52.IsParsing = true;
 										global::Uno.UI.Helpers.MarkupHelper.SetXUid(c52, "ConcessionMenu_SelectYourItems");
@@ -267,7 +267,7 @@ namespace Telmevan.Corporate.Views.Content
 										c52.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("ConcessionMenu_SelectYourItems/Text");
 										c52.CreationComplete();
 									}));
-									c28.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.ListView(), c53 =>
+									c28.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.ListView(), (global::Windows.UI.Xaml.Controls.ListView c53) =>
 									{
 										c53.IsParsing = true;
 										c53.IsItemClickEnabled = true;
@@ -294,24 +294,24 @@ namespace Telmevan.Corporate.Views.Content
 					});
 					c22.CreationComplete();
 				}));
-				c18.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.CommandBar(), c55 =>
+				c18.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.CommandBar(), (global::Windows.UI.Xaml.Controls.CommandBar c55) =>
 				{
 					c55.IsParsing = true;
 					c55.SetBinding(global::Windows.UI.Xaml.Controls.ContentControl.ContentProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Menu.Name" });
-					c55.Background = global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush(), c56 =>
+					c55.Background = global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush(), (global::Windows.UI.Xaml.Media.SolidColorBrush c56) =>
 					{
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c56, global::Windows.UI.Xaml.Media.SolidColorBrush.ColorProperty, "Color01", false);
 						c56.SetBinding(global::Windows.UI.Xaml.Media.Brush.OpacityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[AnimatedHeaderViewModel][RelativeOffset]", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SquareConverter", out var rc57_) ? rc57_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "0" });
 					});
-					c55.PrimaryCommands.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.AppBarButton(), c58 =>
+					c55.PrimaryCommands.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.AppBarButton(), (global::Windows.UI.Xaml.Controls.AppBarButton c58) =>
 					{
 						c58.IsParsing = true;
 						c58.Height = 40d;
 						c58.Width = 70d;
-						c58.Content = global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c59 =>
+						c58.Content = global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c59) =>
 						{
 							c59.IsParsing = true;
-							c59.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Telmevan.Corporate.Views.Content.FoodCart(), c60 =>
+							c59.Children.Add(global::Telmevan.Corporate.MenuPage_24e364105c4aa796a712063a11ed93dbXamlApplyExtensions.MenuPage_24e364105c4aa796a712063a11ed93db_XamlApply(new global::Telmevan.Corporate.Views.Content.FoodCart(), (global::Telmevan.Corporate.Views.Content.FoodCart c60) =>
 							{
 								c60.IsParsing = true;
 								c60.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[OrderShowInfoViewModel][OrderShowInfo]", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("NullToCollapsed", out var rc61_) ? rc61_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Collapsed" });

@@ -27,18 +27,18 @@ namespace Telmevan.Corporate.Views.Content
 				c3.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Windows.UI.Xaml.Controls.Panel.BorderBrushProperty, "Color07Brush", null, null));
 				return c3;
 			}))());
-			this.Content = global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c4 =>
+			this.Content = global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c4) =>
 			{
 				c4.IsParsing = true;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c4, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
-				c4.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.CommandBar(), c5 =>
+				c4.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.CommandBar(), (global::Windows.UI.Xaml.Controls.CommandBar c5) =>
 				{
 					c5.IsParsing = true;
 					global::Uno.UI.Helpers.MarkupHelper.SetXUid(c5, "MovieDetails_Title");
 					c5.Content = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("MovieDetails_Title/Content");
 					c5.CreationComplete();
 				}));
-				c4.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), c6 =>
+				c4.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), (global::Fenmerix.View.Controls.AsyncValuePresenter c6) =>
 				{
 					c6.IsParsing = true;
 					c6.SetBinding(global::Fenmerix.View.Controls.AsyncValuePresenter.DataSourceProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[Movie]" });
@@ -47,20 +47,20 @@ namespace Telmevan.Corporate.Views.Content
 					c6.ValueTemplate = new global::Windows.UI.Xaml.DataTemplate(() =>
 					{
 						var nameScopec7 = new global::Windows.UI.Xaml.NameScope();
-						var rootc46 = global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.ScrollViewer(), c8 =>
+						var rootc46 = global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.ScrollViewer(), (global::Windows.UI.Xaml.Controls.ScrollViewer c8) =>
 						{
 							c8.IsParsing = true;
 							c8.SetBinding(global::ApplicationFramework.Behaviors.ScrollViewerBehavior.ResetDefaultPositionProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[IsFirstLoad]" });
-							c8.Content = global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c9 =>
+							c8.Content = global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c9) =>
 							{
 								c9.IsParsing = true;
 								c9.Margin = new global::Windows.UI.Xaml.Thickness(22d, 4d, 22d, 24d);
-								c9.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c10 =>
+								c9.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c10) =>
 								{
 									c10.IsParsing = true;
 									c10.SetValue(global::Windows.UI.Xaml.FrameworkElement.StyleProperty, this.Resources["SeparatorStackPanelStyle"]);
 									c10.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[MovieRatingWarning]", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("NullToCollapsed", out var rc11_) ? rc11_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Collapsed" });
-									c10.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c12 =>
+									c10.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c12) =>
 									{
 										c12.IsParsing = true;
 										global::Uno.UI.Helpers.MarkupHelper.SetXUid(c12, "MovieDetails_RatingAndWarnings");
@@ -68,7 +68,7 @@ namespace Telmevan.Corporate.Views.Content
 										c12.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("MovieDetails_RatingAndWarnings/Text");
 										c12.CreationComplete();
 									}));
-									c10.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c13 =>
+									c10.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c13) =>
 									{
 										c13.IsParsing = true;
 										c13.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[MovieRatingWarning].RatingDescription" });
@@ -76,7 +76,7 @@ namespace Telmevan.Corporate.Views.Content
 										c13.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[MovieRatingWarning].RatingDescription", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EmptyStringToCollapsed", out var rc14_) ? rc14_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Collapsed" });
 										c13.CreationComplete();
 									}));
-									c10.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c15 =>
+									c10.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c15) =>
 									{
 										c15.IsParsing = true;
 										c15.Margin = new global::Windows.UI.Xaml.Thickness(0d, 20d, 0d, 0d);
@@ -87,12 +87,12 @@ namespace Telmevan.Corporate.Views.Content
 									}));
 									c10.CreationComplete();
 								}));
-								c9.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c17 =>
+								c9.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c17) =>
 								{
 									c17.IsParsing = true;
 									c17.SetValue(global::Windows.UI.Xaml.FrameworkElement.StyleProperty, this.Resources["SeparatorStackPanelStyle"]);
 									c17.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Data.Synopsis", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EmptyStringToCollapsed", out var rc18_) ? rc18_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Collapsed" });
-									c17.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c19 =>
+									c17.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c19) =>
 									{
 										c19.IsParsing = true;
 										global::Uno.UI.Helpers.MarkupHelper.SetXUid(c19, "MovieDetails_Synopsis");
@@ -100,7 +100,7 @@ namespace Telmevan.Corporate.Views.Content
 										c19.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("MovieDetails_Synopsis/Text");
 										c19.CreationComplete();
 									}));
-									c17.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c20 =>
+									c17.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c20) =>
 									{
 										c20.IsParsing = true;
 										c20.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Data.FormattedSynopsis" });
@@ -109,12 +109,12 @@ namespace Telmevan.Corporate.Views.Content
 									}));
 									c17.CreationComplete();
 								}));
-								c9.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c21 =>
+								c9.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c21) =>
 								{
 									c21.IsParsing = true;
 									c21.SetValue(global::Windows.UI.Xaml.FrameworkElement.StyleProperty, this.Resources["SeparatorStackPanelStyle"]);
 									c21.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Data.ValidGenres", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnumerableHasAnyToVisible", out var rc22_) ? rc22_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Collapsed" });
-									c21.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c23 =>
+									c21.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c23) =>
 									{
 										c23.IsParsing = true;
 										global::Uno.UI.Helpers.MarkupHelper.SetXUid(c23, "MovieDetails_Genre");
@@ -122,7 +122,7 @@ namespace Telmevan.Corporate.Views.Content
 										c23.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("MovieDetails_Genre/Text");
 										c23.CreationComplete();
 									}));
-									c21.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c24 =>
+									c21.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c24) =>
 									{
 										c24.IsParsing = true;
 										c24.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Data.ValidGenres", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnumerableToCommaSeparated", out var rc25_) ? rc25_ : null) as global::Windows.UI.Xaml.Data.IValueConverter });
@@ -131,12 +131,12 @@ namespace Telmevan.Corporate.Views.Content
 									}));
 									c21.CreationComplete();
 								}));
-								c9.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c26 =>
+								c9.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c26) =>
 								{
 									c26.IsParsing = true;
 									c26.SetValue(global::Windows.UI.Xaml.FrameworkElement.StyleProperty, this.Resources["SeparatorStackPanelStyle"]);
 									c26.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Data.ValidDirectors", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnumerableHasAnyToVisible", out var rc27_) ? rc27_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Collapsed" });
-									c26.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c28 =>
+									c26.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c28) =>
 									{
 										c28.IsParsing = true;
 										global::Uno.UI.Helpers.MarkupHelper.SetXUid(c28, "MovieDetails_Director");
@@ -144,7 +144,7 @@ namespace Telmevan.Corporate.Views.Content
 										c28.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("MovieDetails_Director/Text");
 										c28.CreationComplete();
 									}));
-									c26.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c29 =>
+									c26.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c29) =>
 									{
 										c29.IsParsing = true;
 										c29.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Data.ValidDirectors", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnumerableToCommaSeparated", out var rc30_) ? rc30_ : null) as global::Windows.UI.Xaml.Data.IValueConverter });
@@ -153,12 +153,12 @@ namespace Telmevan.Corporate.Views.Content
 									}));
 									c26.CreationComplete();
 								}));
-								c9.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c31 =>
+								c9.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c31) =>
 								{
 									c31.IsParsing = true;
 									c31.SetValue(global::Windows.UI.Xaml.FrameworkElement.StyleProperty, this.Resources["SeparatorStackPanelStyle"]);
 									c31.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Data.ValidCasts", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnumerableHasAnyToVisible", out var rc32_) ? rc32_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Collapsed" });
-									c31.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c33 =>
+									c31.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c33) =>
 									{
 										c33.IsParsing = true;
 										global::Uno.UI.Helpers.MarkupHelper.SetXUid(c33, "MovieDetails_Cast");
@@ -166,7 +166,7 @@ namespace Telmevan.Corporate.Views.Content
 										c33.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("MovieDetails_Cast/Text");
 										c33.CreationComplete();
 									}));
-									c31.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c34 =>
+									c31.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c34) =>
 									{
 										c34.IsParsing = true;
 										c34.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Data.ValidCasts", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnumerableToCommaSeparated", out var rc35_) ? rc35_ : null) as global::Windows.UI.Xaml.Data.IValueConverter });
@@ -175,12 +175,12 @@ namespace Telmevan.Corporate.Views.Content
 									}));
 									c31.CreationComplete();
 								}));
-								c9.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c36 =>
+								c9.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c36) =>
 								{
 									c36.IsParsing = true;
 									c36.SetValue(global::Windows.UI.Xaml.FrameworkElement.StyleProperty, this.Resources["SeparatorStackPanelStyle"]);
 									c36.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Data.ValidProducers", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnumerableHasAnyToVisible", out var rc37_) ? rc37_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Collapsed" });
-									c36.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c38 =>
+									c36.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c38) =>
 									{
 										c38.IsParsing = true;
 										global::Uno.UI.Helpers.MarkupHelper.SetXUid(c38, "MovieDetails_Producer");
@@ -188,7 +188,7 @@ namespace Telmevan.Corporate.Views.Content
 										c38.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("MovieDetails_Producer/Text");
 										c38.CreationComplete();
 									}));
-									c36.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c39 =>
+									c36.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c39) =>
 									{
 										c39.IsParsing = true;
 										c39.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Data.ValidProducers", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnumerableToCommaSeparated", out var rc40_) ? rc40_ : null) as global::Windows.UI.Xaml.Data.IValueConverter });
@@ -197,12 +197,12 @@ namespace Telmevan.Corporate.Views.Content
 									}));
 									c36.CreationComplete();
 								}));
-								c9.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c41 =>
+								c9.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c41) =>
 								{
 									c41.IsParsing = true;
 									c41.SetValue(global::Windows.UI.Xaml.FrameworkElement.StyleProperty, this.Resources["SeparatorStackPanelStyle"]);
 									c41.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Data.ValidWriters", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnumerableHasAnyToVisible", out var rc42_) ? rc42_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Collapsed" });
-									c41.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c43 =>
+									c41.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c43) =>
 									{
 										c43.IsParsing = true;
 										global::Uno.UI.Helpers.MarkupHelper.SetXUid(c43, "MovieDetails_Writer");
@@ -210,7 +210,7 @@ namespace Telmevan.Corporate.Views.Content
 										c43.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("MovieDetails_Writer/Text");
 										c43.CreationComplete();
 									}));
-									c41.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c44 =>
+									c41.Children.Add(global::Telmevan.Corporate.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84XamlApplyExtensions.MovieDetailsPage_e57d8910aed415a99a65316d5d591e84_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c44) =>
 									{
 										c44.IsParsing = true;
 										c44.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Data.ValidWriters", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnumerableToCommaSeparated", out var rc45_) ? rc45_ : null) as global::Windows.UI.Xaml.Data.IValueConverter });

@@ -14,7 +14,7 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec1 = new global::Windows.UI.Xaml.NameScope();
-				var rootc3 = global::Telmevan.Corporate.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489fXamlApplyExtensions.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489f_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c2 =>
+				var rootc3 = global::Telmevan.Corporate.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489fXamlApplyExtensions.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489f_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c2) =>
 				{
 					c2.IsParsing = true;
 					c2.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Name" });
@@ -29,7 +29,7 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec4 = new global::Windows.UI.Xaml.NameScope();
-				var rootc6 = global::Telmevan.Corporate.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489fXamlApplyExtensions.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489f_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c5 =>
+				var rootc6 = global::Telmevan.Corporate.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489fXamlApplyExtensions.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489f_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c5) =>
 				{
 					c5.IsParsing = true;
 					global::Uno.UI.Helpers.MarkupHelper.SetXUid(c5, "AVP_Loading");
@@ -42,30 +42,30 @@ namespace Telmevan.Corporate.Views.Content
 				global::Windows.UI.Xaml.NameScope.SetNameScope(rootc6, nameScopec4);
 				return rootc6;
 			}));
-			this.Content = global::Telmevan.Corporate.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489fXamlApplyExtensions.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489f_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c7 =>
+			this.Content = global::Telmevan.Corporate.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489fXamlApplyExtensions.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489f_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c7) =>
 			{
 				c7.IsParsing = true;
-				c7.Children.Add(global::Telmevan.Corporate.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489fXamlApplyExtensions.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489f_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c8 =>
+				c7.Children.Add(global::Telmevan.Corporate.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489fXamlApplyExtensions.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489f_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c8) =>
 				{
 					c8.IsParsing = true;
 					c8.SetBinding(global::Fenmerix.View.Controls.ActiveButton.ActiveCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[Close]" });
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c8, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "DismissButtonStyle", false);
 					c8.CreationComplete();
 				}));
-				c7.Children.Add(global::Telmevan.Corporate.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489fXamlApplyExtensions.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489f_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c9 =>
+				c7.Children.Add(global::Telmevan.Corporate.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489fXamlApplyExtensions.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489f_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c9) =>
 				{
 					c9.IsParsing = true;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c9, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "PickerGridStyle", false);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c9, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
-					c9.Children.Add(global::Telmevan.Corporate.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489fXamlApplyExtensions.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489f_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c10 =>
+					c9.Children.Add(global::Telmevan.Corporate.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489fXamlApplyExtensions.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489f_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c10) =>
 					{
 						c10.IsParsing = true;
-						c10.Children.Add(global::Telmevan.Corporate.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489fXamlApplyExtensions.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489f_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c11 =>
+						c10.Children.Add(global::Telmevan.Corporate.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489fXamlApplyExtensions.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489f_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c11) =>
 						{
 							c11.IsParsing = true;
 							c11.Orientation = global::Windows.UI.Xaml.Controls.Orientation.Horizontal;
 							c11.Height = 48d;
-							c11.Children.Add(global::Telmevan.Corporate.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489fXamlApplyExtensions.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489f_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c12 =>
+							c11.Children.Add(global::Telmevan.Corporate.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489fXamlApplyExtensions.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489f_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c12) =>
 							{
 								c12.IsParsing = true;
 								global::Uno.UI.Helpers.MarkupHelper.SetXUid(c12, "MoviePicker_Title");
@@ -77,7 +77,7 @@ namespace Telmevan.Corporate.Views.Content
 								c12.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("MoviePicker_Title/Text");
 								c12.CreationComplete();
 							}));
-							c11.Children.Add(global::Telmevan.Corporate.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489fXamlApplyExtensions.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489f_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c13 =>
+							c11.Children.Add(global::Telmevan.Corporate.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489fXamlApplyExtensions.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489f_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c13) =>
 							{
 								c13.IsParsing = true;
 								global::Uno.UI.Helpers.MarkupHelper.SetXUid(c13, "MoviePicker_Cancel");
@@ -88,13 +88,13 @@ namespace Telmevan.Corporate.Views.Content
 							}));
 							c11.CreationComplete();
 						}));
-						c10.Children.Add(global::Telmevan.Corporate.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489fXamlApplyExtensions.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489f_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle(), c14 =>
+						c10.Children.Add(global::Telmevan.Corporate.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489fXamlApplyExtensions.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489f_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle(), (global::Windows.UI.Xaml.Shapes.Rectangle c14) =>
 						{
 							c14.IsParsing = true;
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c14, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "HorizontalSeparatorRectangleStyle", false);
 							c14.CreationComplete();
 						}));
-						c10.Children.Add(global::Telmevan.Corporate.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489fXamlApplyExtensions.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489f_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), c15 =>
+						c10.Children.Add(global::Telmevan.Corporate.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489fXamlApplyExtensions.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489f_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), (global::Fenmerix.View.Controls.AsyncValuePresenter c15) =>
 						{
 							c15.IsParsing = true;
 							c15.SetBinding(global::Fenmerix.View.Controls.AsyncValuePresenter.DataSourceProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[Movies]" });
@@ -103,7 +103,7 @@ namespace Telmevan.Corporate.Views.Content
 							c15.ValueTemplate = new global::Windows.UI.Xaml.DataTemplate(() =>
 							{
 								var nameScopec16 = new global::Windows.UI.Xaml.NameScope();
-								var rootc18 = global::Telmevan.Corporate.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489fXamlApplyExtensions.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489f_XamlApply(new global::Windows.UI.Xaml.Controls.ListView(), c17 =>
+								var rootc18 = global::Telmevan.Corporate.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489fXamlApplyExtensions.MoviePickerPage_b323e4d06535eb69ca512dfa47e3489f_XamlApply(new global::Windows.UI.Xaml.Controls.ListView(), (global::Windows.UI.Xaml.Controls.ListView c17) =>
 								{
 									c17.IsParsing = true;
 									c17.SelectionMode = global::Windows.UI.Xaml.Controls.ListViewSelectionMode.Single;

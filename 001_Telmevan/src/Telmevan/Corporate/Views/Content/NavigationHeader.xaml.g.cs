@@ -27,7 +27,7 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec3 = new global::Windows.UI.Xaml.NameScope();
-				var rootc5 = global::Telmevan.Corporate.NavigationHeader_9d52eecdbfa3461160090a51524b26e3XamlApplyExtensions.NavigationHeader_9d52eecdbfa3461160090a51524b26e3_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c4 =>
+				var rootc5 = global::Telmevan.Corporate.NavigationHeader_9d52eecdbfa3461160090a51524b26e3XamlApplyExtensions.NavigationHeader_9d52eecdbfa3461160090a51524b26e3_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c4) =>
 				{
 					c4.IsParsing = true;
 					c4.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[Title]" });
@@ -43,7 +43,7 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec6 = new global::Windows.UI.Xaml.NameScope();
-				var rootc10 = global::Telmevan.Corporate.NavigationHeader_9d52eecdbfa3461160090a51524b26e3XamlApplyExtensions.NavigationHeader_9d52eecdbfa3461160090a51524b26e3_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c7 =>
+				var rootc10 = global::Telmevan.Corporate.NavigationHeader_9d52eecdbfa3461160090a51524b26e3XamlApplyExtensions.NavigationHeader_9d52eecdbfa3461160090a51524b26e3_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c7) =>
 				{
 					c7.IsParsing = true;
 					c7.SetBinding(global::Fenmerix.View.Controls.ActiveButton.ActiveCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[SetSelectedSection]" });
@@ -51,14 +51,14 @@ namespace Telmevan.Corporate.Views.Content
 					c7.SetBinding(global::Windows.UI.Xaml.Controls.Primitives.ButtonBase.CommandParameterProperty, new global::Windows.UI.Xaml.Data.Binding {  });
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c7, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "ContentActiveButtonStyle", false);
 					c7.HorizontalContentAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch;
-					c7.Content = global::Telmevan.Corporate.NavigationHeader_9d52eecdbfa3461160090a51524b26e3XamlApplyExtensions.NavigationHeader_9d52eecdbfa3461160090a51524b26e3_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), c8 =>
+					c7.Content = global::Telmevan.Corporate.NavigationHeader_9d52eecdbfa3461160090a51524b26e3XamlApplyExtensions.NavigationHeader_9d52eecdbfa3461160090a51524b26e3_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), (global::Windows.UI.Xaml.Controls.Border c8) =>
 					{
 						c8.IsParsing = true;
 						c8.Height = 64d;
 						c8.Padding = new global::Windows.UI.Xaml.Thickness(22d, 0d, 22d, 0d);
 						c8.BorderThickness = new global::Windows.UI.Xaml.Thickness(0d, 0d, 0d, 1d);
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c8, global::Windows.UI.Xaml.Controls.Border.BorderBrushProperty, "Color07Brush", false);
-						c8.Child = global::Telmevan.Corporate.NavigationHeader_9d52eecdbfa3461160090a51524b26e3XamlApplyExtensions.NavigationHeader_9d52eecdbfa3461160090a51524b26e3_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c9 =>
+						c8.Child = global::Telmevan.Corporate.NavigationHeader_9d52eecdbfa3461160090a51524b26e3XamlApplyExtensions.NavigationHeader_9d52eecdbfa3461160090a51524b26e3_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c9) =>
 						{
 							c9.IsParsing = true;
 							c9.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[Title]" });
@@ -74,20 +74,20 @@ namespace Telmevan.Corporate.Views.Content
 				global::Windows.UI.Xaml.NameScope.SetNameScope(rootc10, nameScopec6);
 				return rootc10;
 			}));
-			this.Content = global::Telmevan.Corporate.NavigationHeader_9d52eecdbfa3461160090a51524b26e3XamlApplyExtensions.NavigationHeader_9d52eecdbfa3461160090a51524b26e3_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c11 =>
+			this.Content = global::Telmevan.Corporate.NavigationHeader_9d52eecdbfa3461160090a51524b26e3XamlApplyExtensions.NavigationHeader_9d52eecdbfa3461160090a51524b26e3_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c11) =>
 			{
 				c11.IsParsing = true;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c11, global::Windows.UI.Xaml.FrameworkElement.MarginProperty, "StatusBarThickness", false);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c11, global::Windows.UI.Xaml.FrameworkElement.HeightProperty, "ApplicationBarDouble", false);
-				c11.ColumnDefinitions.Add(global::Telmevan.Corporate.NavigationHeader_9d52eecdbfa3461160090a51524b26e3XamlApplyExtensions.NavigationHeader_9d52eecdbfa3461160090a51524b26e3_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), c12 =>
+				c11.ColumnDefinitions.Add(global::Telmevan.Corporate.NavigationHeader_9d52eecdbfa3461160090a51524b26e3XamlApplyExtensions.NavigationHeader_9d52eecdbfa3461160090a51524b26e3_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), (global::Windows.UI.Xaml.Controls.ColumnDefinition c12) =>
 				{
 					c12.Width = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 				}));
-				c11.ColumnDefinitions.Add(global::Telmevan.Corporate.NavigationHeader_9d52eecdbfa3461160090a51524b26e3XamlApplyExtensions.NavigationHeader_9d52eecdbfa3461160090a51524b26e3_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), c13 =>
+				c11.ColumnDefinitions.Add(global::Telmevan.Corporate.NavigationHeader_9d52eecdbfa3461160090a51524b26e3XamlApplyExtensions.NavigationHeader_9d52eecdbfa3461160090a51524b26e3_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), (global::Windows.UI.Xaml.Controls.ColumnDefinition c13) =>
 				{
 					c13.Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 				}));
-				c11.Children.Add(global::Telmevan.Corporate.NavigationHeader_9d52eecdbfa3461160090a51524b26e3XamlApplyExtensions.NavigationHeader_9d52eecdbfa3461160090a51524b26e3_XamlApply(new global::Telmevan.Corporate.Views.Controls.DropDownListExpander(), c14 =>
+				c11.Children.Add(global::Telmevan.Corporate.NavigationHeader_9d52eecdbfa3461160090a51524b26e3XamlApplyExtensions.NavigationHeader_9d52eecdbfa3461160090a51524b26e3_XamlApply(new global::Telmevan.Corporate.Views.Controls.DropDownListExpander(), (global::Telmevan.Corporate.Views.Controls.DropDownListExpander c14) =>
 				{
 					c14.IsParsing = true;
 					c14.Name = "NavigationBar";
@@ -103,7 +103,7 @@ namespace Telmevan.Corporate.Views.Content
 					c14.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[Sections]", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnumerableHasAnyToVisible", out var rc15_) ? rc15_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Collapsed" });
 					c14.CreationComplete();
 				}));
-				c11.Children.Add(global::Telmevan.Corporate.NavigationHeader_9d52eecdbfa3461160090a51524b26e3XamlApplyExtensions.NavigationHeader_9d52eecdbfa3461160090a51524b26e3_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c16 =>
+				c11.Children.Add(global::Telmevan.Corporate.NavigationHeader_9d52eecdbfa3461160090a51524b26e3XamlApplyExtensions.NavigationHeader_9d52eecdbfa3461160090a51524b26e3_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c16) =>
 				{
 					c16.IsParsing = true;
 					global::Windows.UI.Xaml.Controls.Grid.SetColumn(c16, 1);
@@ -111,7 +111,7 @@ namespace Telmevan.Corporate.Views.Content
 					c16.SetBinding(global::Fenmerix.View.Controls.ActiveButton.ActiveCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[ShowSearch]" });
 					c16.SetValue(global::Windows.UI.Xaml.FrameworkElement.StyleProperty, this.Resources["NavigationHeaderButtonStyle"]);
 					c16.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[SupportsSearch]", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TrueToVisible", out var rc17_) ? rc17_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Collapsed" });
-					c16.Content = global::Telmevan.Corporate.NavigationHeader_9d52eecdbfa3461160090a51524b26e3XamlApplyExtensions.NavigationHeader_9d52eecdbfa3461160090a51524b26e3_XamlApply(new global::Fenmerix.View.Controls.PathControl(), c18 =>
+					c16.Content = global::Telmevan.Corporate.NavigationHeader_9d52eecdbfa3461160090a51524b26e3XamlApplyExtensions.NavigationHeader_9d52eecdbfa3461160090a51524b26e3_XamlApply(new global::Fenmerix.View.Controls.PathControl(), (global::Fenmerix.View.Controls.PathControl c18) =>
 					{
 						c18.IsParsing = true;
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c18, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "SearchIconPathControlStyle", false);

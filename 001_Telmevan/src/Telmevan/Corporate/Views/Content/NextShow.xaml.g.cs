@@ -11,10 +11,10 @@ namespace Telmevan.Corporate.Views.Content
 			global::Windows.UI.Xaml.NameScope.SetNameScope(this, nameScope);
 			this.IsParsing = true;
 			this.Resources.MergedDictionaries.Add(global::Uno.UI.ResourceResolver.RetrieveDictionaryForSource("ms-appx:///CommonTemplates/Assets/Templates.xaml"));
-			this.Content = global::Telmevan.Corporate.NextShow_30f5582d80d96a3bc2d25dbea6cda4ceXamlApplyExtensions.NextShow_30f5582d80d96a3bc2d25dbea6cda4ce_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c1 =>
+			this.Content = global::Telmevan.Corporate.NextShow_30f5582d80d96a3bc2d25dbea6cda4ceXamlApplyExtensions.NextShow_30f5582d80d96a3bc2d25dbea6cda4ce_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c1) =>
 			{
 				c1.IsParsing = true;
-				c1.Children.Add(global::Telmevan.Corporate.NextShow_30f5582d80d96a3bc2d25dbea6cda4ceXamlApplyExtensions.NextShow_30f5582d80d96a3bc2d25dbea6cda4ce_XamlApply(new global::Telmevan.Corporate.Views.Content.NextShowDetailsTemplate(), c2 =>
+				c1.Children.Add(global::Telmevan.Corporate.NextShow_30f5582d80d96a3bc2d25dbea6cda4ceXamlApplyExtensions.NextShow_30f5582d80d96a3bc2d25dbea6cda4ce_XamlApply(new global::Telmevan.Corporate.Views.Content.NextShowDetailsTemplate(), (global::Telmevan.Corporate.Views.Content.NextShowDetailsTemplate c2) =>
 				{
 					c2.IsParsing = true;
 					c2.SetBinding(global::Windows.UI.Xaml.FrameworkElement.DataContextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[NextShowDetailsViewModel]" });

@@ -14,7 +14,7 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec1 = new global::Windows.UI.Xaml.NameScope();
-				var rootc6 = global::Telmevan.Corporate.NoPassesDescriptionPage_0894ff708f3c5f811a4c9fd7caf04818XamlApplyExtensions.NoPassesDescriptionPage_0894ff708f3c5f811a4c9fd7caf04818_XamlApply(new global::Fenmerix.View.Controls.ImagePresenter(), c2 =>
+				var rootc6 = global::Telmevan.Corporate.NoPassesDescriptionPage_0894ff708f3c5f811a4c9fd7caf04818XamlApplyExtensions.NoPassesDescriptionPage_0894ff708f3c5f811a4c9fd7caf04818_XamlApply(new global::Fenmerix.View.Controls.ImagePresenter(), (global::Fenmerix.View.Controls.ImagePresenter c2) =>
 				{
 					c2.IsParsing = true;
 					c2.SetBinding(global::Fenmerix.View.Controls.ImagePresenter.ImageSourceProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[ExperienceTypeImage]", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EmptyStringToNull", out var rc3_) ? rc3_ : null) as global::Windows.UI.Xaml.Data.IValueConverter });
@@ -31,10 +31,10 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec7 = new global::Windows.UI.Xaml.NameScope();
-				var rootc11 = global::Telmevan.Corporate.NoPassesDescriptionPage_0894ff708f3c5f811a4c9fd7caf04818XamlApplyExtensions.NoPassesDescriptionPage_0894ff708f3c5f811a4c9fd7caf04818_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c8 =>
+				var rootc11 = global::Telmevan.Corporate.NoPassesDescriptionPage_0894ff708f3c5f811a4c9fd7caf04818XamlApplyExtensions.NoPassesDescriptionPage_0894ff708f3c5f811a4c9fd7caf04818_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c8) =>
 				{
 					c8.IsParsing = true;
-					c8.Children.Add(global::Telmevan.Corporate.NoPassesDescriptionPage_0894ff708f3c5f811a4c9fd7caf04818XamlApplyExtensions.NoPassesDescriptionPage_0894ff708f3c5f811a4c9fd7caf04818_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c9 =>
+					c8.Children.Add(global::Telmevan.Corporate.NoPassesDescriptionPage_0894ff708f3c5f811a4c9fd7caf04818XamlApplyExtensions.NoPassesDescriptionPage_0894ff708f3c5f811a4c9fd7caf04818_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c9) =>
 					{
 						c9.IsParsing = true;
 						global::Uno.UI.Helpers.MarkupHelper.SetXUid(c9, "NoPassesDescription_NoPasses");
@@ -45,7 +45,7 @@ namespace Telmevan.Corporate.Views.Content
 						c9.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("NoPassesDescription_NoPasses/Text");
 						c9.CreationComplete();
 					}));
-					c8.Children.Add(global::Telmevan.Corporate.NoPassesDescriptionPage_0894ff708f3c5f811a4c9fd7caf04818XamlApplyExtensions.NoPassesDescriptionPage_0894ff708f3c5f811a4c9fd7caf04818_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c10 =>
+					c8.Children.Add(global::Telmevan.Corporate.NoPassesDescriptionPage_0894ff708f3c5f811a4c9fd7caf04818XamlApplyExtensions.NoPassesDescriptionPage_0894ff708f3c5f811a4c9fd7caf04818_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c10) =>
 					{
 						c10.IsParsing = true;
 						c10.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[Description]" });
@@ -61,12 +61,12 @@ namespace Telmevan.Corporate.Views.Content
 				global::Windows.UI.Xaml.NameScope.SetNameScope(rootc11, nameScopec7);
 				return rootc11;
 			}));
-			this.Content = global::Telmevan.Corporate.NoPassesDescriptionPage_0894ff708f3c5f811a4c9fd7caf04818XamlApplyExtensions.NoPassesDescriptionPage_0894ff708f3c5f811a4c9fd7caf04818_XamlApply(new global::Fenmerix.View.Controls.AnimatedContentControl(), c12 =>
+			this.Content = global::Telmevan.Corporate.NoPassesDescriptionPage_0894ff708f3c5f811a4c9fd7caf04818XamlApplyExtensions.NoPassesDescriptionPage_0894ff708f3c5f811a4c9fd7caf04818_XamlApply(new global::Fenmerix.View.Controls.AnimatedContentControl(), (global::Fenmerix.View.Controls.AnimatedContentControl c12) =>
 			{
 				c12.IsParsing = true;
 				c12.SetBinding(global::Fenmerix.View.Controls.AnimatedContentControl.IsAnimatingProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[IsShowing]" });
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c12, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FadeInFadeOutContentStyle", false);
-				c12.Content = global::Telmevan.Corporate.NoPassesDescriptionPage_0894ff708f3c5f811a4c9fd7caf04818XamlApplyExtensions.NoPassesDescriptionPage_0894ff708f3c5f811a4c9fd7caf04818_XamlApply(new global::Telmevan.Corporate.Views.Controls.PopupPresenter(), c13 =>
+				c12.Content = global::Telmevan.Corporate.NoPassesDescriptionPage_0894ff708f3c5f811a4c9fd7caf04818XamlApplyExtensions.NoPassesDescriptionPage_0894ff708f3c5f811a4c9fd7caf04818_XamlApply(new global::Telmevan.Corporate.Views.Controls.PopupPresenter(), (global::Telmevan.Corporate.Views.Controls.PopupPresenter c13) =>
 				{
 					c13.IsParsing = true;
 					c13.SetBinding(global::Telmevan.Corporate.Views.Controls.PopupPresenter.CloseCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[Close]" });

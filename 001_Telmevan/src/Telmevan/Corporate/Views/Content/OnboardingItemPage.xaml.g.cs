@@ -13,16 +13,16 @@ namespace Telmevan.Corporate.Views.Content
 			var nameScope = new global::Windows.UI.Xaml.NameScope();
 			global::Windows.UI.Xaml.NameScope.SetNameScope(this, nameScope);
 			this.IsParsing = true;
-			this.Content = global::Telmevan.Corporate.OnboardingItemPage_1b4eff1fe0aff716f4712daf876b5676XamlApplyExtensions.OnboardingItemPage_1b4eff1fe0aff716f4712daf876b5676_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), c1 =>
+			this.Content = global::Telmevan.Corporate.OnboardingItemPage_1b4eff1fe0aff716f4712daf876b5676XamlApplyExtensions.OnboardingItemPage_1b4eff1fe0aff716f4712daf876b5676_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), (global::Windows.UI.Xaml.Controls.Border c1) =>
 			{
 				c1.IsParsing = true;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c1, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
 				global::Uno.UI.Toolkit.VisibleBoundsPadding.SetPaddingMask(c1, global::Uno.UI.Toolkit.PaddingMask.All);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c1, global::Windows.UI.Xaml.FrameworkElement.MarginProperty, "StatusBarThickness", false);
-				c1.Child = global::Telmevan.Corporate.OnboardingItemPage_1b4eff1fe0aff716f4712daf876b5676XamlApplyExtensions.OnboardingItemPage_1b4eff1fe0aff716f4712daf876b5676_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c2 =>
+				c1.Child = global::Telmevan.Corporate.OnboardingItemPage_1b4eff1fe0aff716f4712daf876b5676XamlApplyExtensions.OnboardingItemPage_1b4eff1fe0aff716f4712daf876b5676_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c2) =>
 				{
 					c2.IsParsing = true;
-					c2.Children.Add(global::Telmevan.Corporate.OnboardingItemPage_1b4eff1fe0aff716f4712daf876b5676XamlApplyExtensions.OnboardingItemPage_1b4eff1fe0aff716f4712daf876b5676_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c3 =>
+					c2.Children.Add(global::Telmevan.Corporate.OnboardingItemPage_1b4eff1fe0aff716f4712daf876b5676XamlApplyExtensions.OnboardingItemPage_1b4eff1fe0aff716f4712daf876b5676_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c3) =>
 					{
 						c3.IsParsing = true;
 						c3.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "OnboardingItem.PrimaryText" });
@@ -34,7 +34,7 @@ namespace Telmevan.Corporate.Views.Content
 						c3.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Center;
 						c3.CreationComplete();
 					}));
-					c2.Children.Add(global::Telmevan.Corporate.OnboardingItemPage_1b4eff1fe0aff716f4712daf876b5676XamlApplyExtensions.OnboardingItemPage_1b4eff1fe0aff716f4712daf876b5676_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), c4 =>
+					c2.Children.Add(global::Telmevan.Corporate.OnboardingItemPage_1b4eff1fe0aff716f4712daf876b5676XamlApplyExtensions.OnboardingItemPage_1b4eff1fe0aff716f4712daf876b5676_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), (global::Windows.UI.Xaml.Controls.Image c4) =>
 					{
 						c4.IsParsing = true;
 						c4.SetBinding(global::Windows.UI.Xaml.Controls.Image.SourceProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "OnboardingItem.ImageSource" });
@@ -43,12 +43,12 @@ namespace Telmevan.Corporate.Views.Content
 						global::Fenmerix.View.Controls.StarStackPanel.SetSize(c4, new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star));
 						c4.CreationComplete();
 					}));
-					c2.Children.Add(global::Telmevan.Corporate.OnboardingItemPage_1b4eff1fe0aff716f4712daf876b5676XamlApplyExtensions.OnboardingItemPage_1b4eff1fe0aff716f4712daf876b5676_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c5 =>
+					c2.Children.Add(global::Telmevan.Corporate.OnboardingItemPage_1b4eff1fe0aff716f4712daf876b5676XamlApplyExtensions.OnboardingItemPage_1b4eff1fe0aff716f4712daf876b5676_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c5) =>
 					{
 						c5.IsParsing = true;
 						c5.Orientation = global::Windows.UI.Xaml.Controls.Orientation.Vertical;
 						c5.Margin = new global::Windows.UI.Xaml.Thickness(25d, 0d, 25d, 70d);
-						c5.Children.Add(global::Telmevan.Corporate.OnboardingItemPage_1b4eff1fe0aff716f4712daf876b5676XamlApplyExtensions.OnboardingItemPage_1b4eff1fe0aff716f4712daf876b5676_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c6 =>
+						c5.Children.Add(global::Telmevan.Corporate.OnboardingItemPage_1b4eff1fe0aff716f4712daf876b5676XamlApplyExtensions.OnboardingItemPage_1b4eff1fe0aff716f4712daf876b5676_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c6) =>
 						{
 							c6.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c6, "OnboardingItemPage_TurnOnLocation");
@@ -63,7 +63,7 @@ namespace Telmevan.Corporate.Views.Content
 							c6.Content = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("OnboardingItemPage_TurnOnLocation/Content");
 							c6.CreationComplete();
 						}));
-						c5.Children.Add(global::Telmevan.Corporate.OnboardingItemPage_1b4eff1fe0aff716f4712daf876b5676XamlApplyExtensions.OnboardingItemPage_1b4eff1fe0aff716f4712daf876b5676_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c7 =>
+						c5.Children.Add(global::Telmevan.Corporate.OnboardingItemPage_1b4eff1fe0aff716f4712daf876b5676XamlApplyExtensions.OnboardingItemPage_1b4eff1fe0aff716f4712daf876b5676_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c7) =>
 						{
 							c7.IsParsing = true;
 							c7.SetBinding(global::Fenmerix.View.Controls.ActiveButton.ActiveCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[NoThanks]" });
@@ -71,7 +71,7 @@ namespace Telmevan.Corporate.Views.Content
 							c7.SetBinding(global::Windows.UI.Xaml.FrameworkElement.IsEnabledProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Command.IsExecuting", ElementName = _SetupButtonSubject, Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("FromNullableBoolToReverseBoolConverter", out var rc8_) ? rc8_ : null) as global::Windows.UI.Xaml.Data.IValueConverter });
 							c7.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Center;
 							c7.Margin = new global::Windows.UI.Xaml.Thickness(0d, 12d, 0d, 0d);
-							c7.Content = global::Telmevan.Corporate.OnboardingItemPage_1b4eff1fe0aff716f4712daf876b5676XamlApplyExtensions.OnboardingItemPage_1b4eff1fe0aff716f4712daf876b5676_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c9 =>
+							c7.Content = global::Telmevan.Corporate.OnboardingItemPage_1b4eff1fe0aff716f4712daf876b5676XamlApplyExtensions.OnboardingItemPage_1b4eff1fe0aff716f4712daf876b5676_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c9) =>
 							{
 								c9.IsParsing = true;
 								global::Uno.UI.Helpers.MarkupHelper.SetXUid(c9, "OnboardingItem_ButtonContent_NoThanks");

@@ -14,7 +14,7 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec1 = new global::Windows.UI.Xaml.NameScope();
-				var rootc3 = global::Telmevan.Corporate.PresentationTypeDescriptionPage_eba075b5bc884d33f913541182334d22XamlApplyExtensions.PresentationTypeDescriptionPage_eba075b5bc884d33f913541182334d22_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c2 =>
+				var rootc3 = global::Telmevan.Corporate.PresentationTypeDescriptionPage_eba075b5bc884d33f913541182334d22XamlApplyExtensions.PresentationTypeDescriptionPage_eba075b5bc884d33f913541182334d22_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c2) =>
 				{
 					c2.IsParsing = true;
 					c2.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Center;
@@ -26,12 +26,12 @@ namespace Telmevan.Corporate.Views.Content
 				global::Windows.UI.Xaml.NameScope.SetNameScope(rootc3, nameScopec1);
 				return rootc3;
 			}));
-			this.Content = global::Telmevan.Corporate.PresentationTypeDescriptionPage_eba075b5bc884d33f913541182334d22XamlApplyExtensions.PresentationTypeDescriptionPage_eba075b5bc884d33f913541182334d22_XamlApply(new global::Fenmerix.View.Controls.AnimatedContentControl(), c4 =>
+			this.Content = global::Telmevan.Corporate.PresentationTypeDescriptionPage_eba075b5bc884d33f913541182334d22XamlApplyExtensions.PresentationTypeDescriptionPage_eba075b5bc884d33f913541182334d22_XamlApply(new global::Fenmerix.View.Controls.AnimatedContentControl(), (global::Fenmerix.View.Controls.AnimatedContentControl c4) =>
 			{
 				c4.IsParsing = true;
 				c4.SetBinding(global::Fenmerix.View.Controls.AnimatedContentControl.IsAnimatingProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[IsShowing]" });
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c4, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FadeInFadeOutContentStyle", false);
-				c4.Content = global::Telmevan.Corporate.PresentationTypeDescriptionPage_eba075b5bc884d33f913541182334d22XamlApplyExtensions.PresentationTypeDescriptionPage_eba075b5bc884d33f913541182334d22_XamlApply(new global::Telmevan.Corporate.Views.Controls.PopupPresenter(), c5 =>
+				c4.Content = global::Telmevan.Corporate.PresentationTypeDescriptionPage_eba075b5bc884d33f913541182334d22XamlApplyExtensions.PresentationTypeDescriptionPage_eba075b5bc884d33f913541182334d22_XamlApply(new global::Telmevan.Corporate.Views.Controls.PopupPresenter(), (global::Telmevan.Corporate.Views.Controls.PopupPresenter c5) =>
 				{
 					c5.IsParsing = true;
 					c5.SetBinding(global::Telmevan.Corporate.Views.Controls.PopupPresenter.TitleProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "PresentationType" });

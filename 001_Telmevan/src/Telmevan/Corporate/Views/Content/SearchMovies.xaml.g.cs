@@ -12,23 +12,23 @@ namespace Telmevan.Corporate.Views.Content
 			this.IsParsing = true;
 			this.Resources.MergedDictionaries.Add(global::Uno.UI.ResourceResolver.RetrieveDictionaryForSource("ms-appx:///Views/Content/MoviesListTemplates.xaml"));
 			this.Resources.MergedDictionaries.Add(global::Uno.UI.ResourceResolver.RetrieveDictionaryForSource("ms-appx:///Views/Content/SearchTemplates.xaml"));
-			this.Content = global::Telmevan.Corporate.SearchMovies_56b6dbd70ba16e8604545236ceef8ed5XamlApplyExtensions.SearchMovies_56b6dbd70ba16e8604545236ceef8ed5_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c1 =>
+			this.Content = global::Telmevan.Corporate.SearchMovies_56b6dbd70ba16e8604545236ceef8ed5XamlApplyExtensions.SearchMovies_56b6dbd70ba16e8604545236ceef8ed5_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c1) =>
 			{
 				c1.IsParsing = true;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c1, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
-				c1.RowDefinitions.Add(global::Telmevan.Corporate.SearchMovies_56b6dbd70ba16e8604545236ceef8ed5XamlApplyExtensions.SearchMovies_56b6dbd70ba16e8604545236ceef8ed5_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c2 =>
+				c1.RowDefinitions.Add(global::Telmevan.Corporate.SearchMovies_56b6dbd70ba16e8604545236ceef8ed5XamlApplyExtensions.SearchMovies_56b6dbd70ba16e8604545236ceef8ed5_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c2) =>
 				{
 					c2.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 				}));
-				c1.RowDefinitions.Add(global::Telmevan.Corporate.SearchMovies_56b6dbd70ba16e8604545236ceef8ed5XamlApplyExtensions.SearchMovies_56b6dbd70ba16e8604545236ceef8ed5_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c3 =>
+				c1.RowDefinitions.Add(global::Telmevan.Corporate.SearchMovies_56b6dbd70ba16e8604545236ceef8ed5XamlApplyExtensions.SearchMovies_56b6dbd70ba16e8604545236ceef8ed5_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c3) =>
 				{
 					c3.Height = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 				}));
-				c1.Children.Add(global::Telmevan.Corporate.SearchMovies_56b6dbd70ba16e8604545236ceef8ed5XamlApplyExtensions.SearchMovies_56b6dbd70ba16e8604545236ceef8ed5_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c4 =>
+				c1.Children.Add(global::Telmevan.Corporate.SearchMovies_56b6dbd70ba16e8604545236ceef8ed5XamlApplyExtensions.SearchMovies_56b6dbd70ba16e8604545236ceef8ed5_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c4) =>
 				{
 					c4.IsParsing = true;
 					c4.Margin = new global::Windows.UI.Xaml.Thickness(22d, 0d, 2d, 0d);
-					c4.Children.Add(global::Telmevan.Corporate.SearchMovies_56b6dbd70ba16e8604545236ceef8ed5XamlApplyExtensions.SearchMovies_56b6dbd70ba16e8604545236ceef8ed5_XamlApply(new global::Windows.UI.Xaml.Controls.TextBox(), c5 =>
+					c4.Children.Add(global::Telmevan.Corporate.SearchMovies_56b6dbd70ba16e8604545236ceef8ed5XamlApplyExtensions.SearchMovies_56b6dbd70ba16e8604545236ceef8ed5_XamlApply(new global::Windows.UI.Xaml.Controls.TextBox(), (global::Windows.UI.Xaml.Controls.TextBox c5) =>
 					{
 						c5.IsParsing = true;
 						global::Uno.UI.Helpers.MarkupHelper.SetXUid(c5, "SearchMovies_SearchWhatsOn");
@@ -42,7 +42,7 @@ namespace Telmevan.Corporate.Views.Content
 						c5.PlaceholderText = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("SearchMovies_SearchWhatsOn/PlaceholderText");
 						c5.CreationComplete();
 					}));
-					c4.Children.Add(global::Telmevan.Corporate.SearchMovies_56b6dbd70ba16e8604545236ceef8ed5XamlApplyExtensions.SearchMovies_56b6dbd70ba16e8604545236ceef8ed5_XamlApply(new global::Fenmerix.View.Controls.PathControl(), c6 =>
+					c4.Children.Add(global::Telmevan.Corporate.SearchMovies_56b6dbd70ba16e8604545236ceef8ed5XamlApplyExtensions.SearchMovies_56b6dbd70ba16e8604545236ceef8ed5_XamlApply(new global::Fenmerix.View.Controls.PathControl(), (global::Fenmerix.View.Controls.PathControl c6) =>
 					{
 						c6.IsParsing = true;
 						c6.IsHitTestVisible = false;
@@ -55,7 +55,7 @@ namespace Telmevan.Corporate.Views.Content
 					}));
 					c4.CreationComplete();
 				}));
-				c1.Children.Add(global::Telmevan.Corporate.SearchMovies_56b6dbd70ba16e8604545236ceef8ed5XamlApplyExtensions.SearchMovies_56b6dbd70ba16e8604545236ceef8ed5_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), c7 =>
+				c1.Children.Add(global::Telmevan.Corporate.SearchMovies_56b6dbd70ba16e8604545236ceef8ed5XamlApplyExtensions.SearchMovies_56b6dbd70ba16e8604545236ceef8ed5_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), (global::Fenmerix.View.Controls.AsyncValuePresenter c7) =>
 				{
 					c7.IsParsing = true;
 					global::Windows.UI.Xaml.Controls.Grid.SetRow(c7, 1);
@@ -65,7 +65,7 @@ namespace Telmevan.Corporate.Views.Content
 					c7.ValueTemplate = new global::Windows.UI.Xaml.DataTemplate(() =>
 					{
 						var nameScopec8 = new global::Windows.UI.Xaml.NameScope();
-						var rootc10 = global::Telmevan.Corporate.SearchMovies_56b6dbd70ba16e8604545236ceef8ed5XamlApplyExtensions.SearchMovies_56b6dbd70ba16e8604545236ceef8ed5_XamlApply(new global::Windows.UI.Xaml.Controls.ListView(), c9 =>
+						var rootc10 = global::Telmevan.Corporate.SearchMovies_56b6dbd70ba16e8604545236ceef8ed5XamlApplyExtensions.SearchMovies_56b6dbd70ba16e8604545236ceef8ed5_XamlApply(new global::Windows.UI.Xaml.Controls.ListView(), (global::Windows.UI.Xaml.Controls.ListView c9) =>
 						{
 							c9.IsParsing = true;
 							c9.SetBinding(global::Windows.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Data" });

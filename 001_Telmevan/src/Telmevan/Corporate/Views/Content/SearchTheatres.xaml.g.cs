@@ -15,12 +15,12 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec1 = new global::Windows.UI.Xaml.NameScope();
-				var rootc5 = global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), c2 =>
+				var rootc5 = global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), (global::Windows.UI.Xaml.Controls.Border c2) =>
 				{
 					c2.IsParsing = true;
 					c2.Height = 40d;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c2, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
-					c2.Child = global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c3 =>
+					c2.Child = global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c3) =>
 					{
 						c3.IsParsing = true;
 						c3.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Center;
@@ -38,24 +38,24 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec6 = new global::Windows.UI.Xaml.NameScope();
-				var rootc17 = global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c7 =>
+				var rootc17 = global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c7) =>
 				{
 					c7.IsParsing = true;
 					c7.MinHeight = 80d;
 					c7.BorderThickness = new global::Windows.UI.Xaml.Thickness(0d, 0d, 0d, 1d);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c7, global::Windows.UI.Xaml.Controls.Panel.BorderBrushProperty, "Color06Brush", false);
-					c7.Children.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c8 =>
+					c7.Children.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c8) =>
 					{
 						c8.IsParsing = true;
 						c8.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Center;
 						c8.Margin = new global::Windows.UI.Xaml.Thickness(22d, 12d, 22d, 12d);
-						c8.Children.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c9 =>
+						c8.Children.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c9) =>
 						{
 							c9.IsParsing = true;
 							c9.Margin = new global::Windows.UI.Xaml.Thickness(0d, 0d, 42d, 0d);
 							c9.Orientation = global::Windows.UI.Xaml.Controls.Orientation.Horizontal;
 							c9.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Left;
-							c9.Children.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c10 =>
+							c9.Children.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c10) =>
 							{
 								c10.IsParsing = true;
 								c10.MaxLines = 2;
@@ -65,7 +65,7 @@ namespace Telmevan.Corporate.Views.Content
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c10, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo10", false);
 								c10.CreationComplete();
 							}));
-							c9.Children.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Fenmerix.View.Controls.PathControl(), c11 =>
+							c9.Children.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Fenmerix.View.Controls.PathControl(), (global::Fenmerix.View.Controls.PathControl c11) =>
 							{
 								c11.IsParsing = true;
 								c11.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Top;
@@ -80,7 +80,7 @@ namespace Telmevan.Corporate.Views.Content
 							}));
 							c9.CreationComplete();
 						}));
-						c8.Children.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c13 =>
+						c8.Children.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c13) =>
 						{
 							c13.IsParsing = true;
 							c13.MaxLines = 2;
@@ -89,7 +89,7 @@ namespace Telmevan.Corporate.Views.Content
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c13, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo29", false);
 							c13.CreationComplete();
 						}));
-						c8.Children.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c14 =>
+						c8.Children.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c14) =>
 						{
 							c14.IsParsing = true;
 							c14.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Distance", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DistanceToString", out var rc15_) ? rc15_ : null) as global::Windows.UI.Xaml.Data.IValueConverter });
@@ -98,7 +98,7 @@ namespace Telmevan.Corporate.Views.Content
 						}));
 						c8.CreationComplete();
 					}));
-					c7.Children.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Fenmerix.View.Controls.PathControl(), c16 =>
+					c7.Children.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Fenmerix.View.Controls.PathControl(), (global::Fenmerix.View.Controls.PathControl c16) =>
 					{
 						c16.IsParsing = true;
 						c16.Margin = new global::Windows.UI.Xaml.Thickness(0d, 0d, 22d, 0d);
@@ -115,7 +115,7 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec18 = new global::Windows.UI.Xaml.NameScope();
-				var rootc20 = global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c19 =>
+				var rootc20 = global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c19) =>
 				{
 					c19.IsParsing = true;
 					global::Uno.UI.Helpers.MarkupHelper.SetXUid(c19, "Search_EmptyResult");
@@ -129,27 +129,27 @@ namespace Telmevan.Corporate.Views.Content
 				global::Windows.UI.Xaml.NameScope.SetNameScope(rootc20, nameScopec18);
 				return rootc20;
 			}));
-			this.Content = global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c21 =>
+			this.Content = global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c21) =>
 			{
 				c21.IsParsing = true;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c21, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
-				c21.RowDefinitions.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c22 =>
+				c21.RowDefinitions.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c22) =>
 				{
 					c22.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 				}));
-				c21.RowDefinitions.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c23 =>
+				c21.RowDefinitions.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c23) =>
 				{
 					c23.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 				}));
-				c21.RowDefinitions.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c24 =>
+				c21.RowDefinitions.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c24) =>
 				{
 					c24.Height = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 				}));
-				c21.Children.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c25 =>
+				c21.Children.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c25) =>
 				{
 					c25.IsParsing = true;
 					c25.Margin = new global::Windows.UI.Xaml.Thickness(22d, 0d, 2d, 0d);
-					c25.Children.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.TextBox(), c26 =>
+					c25.Children.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.TextBox(), (global::Windows.UI.Xaml.Controls.TextBox c26) =>
 					{
 						c26.IsParsing = true;
 						global::Uno.UI.Helpers.MarkupHelper.SetXUid(c26, "SearchTheatres_SearchTheatresOrCities");
@@ -160,16 +160,16 @@ namespace Telmevan.Corporate.Views.Content
 						global::Fenmerix.View.Extensions.TextBoxBehavior.SetDismissKeyboardOnEnter(c26, true);
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c26, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "IconTextBoxStyle", false);
 						c26.PlaceholderText = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("SearchTheatres_SearchTheatresOrCities/PlaceholderText");
-						c26.InputScope = global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Input.InputScope(), c27 =>
+						c26.InputScope = global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Input.InputScope(), (global::Windows.UI.Xaml.Input.InputScope c27) =>
 						{
-							c27.Names.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Input.InputScopeName(), c28 =>
+							c27.Names.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Input.InputScopeName(), (global::Windows.UI.Xaml.Input.InputScopeName c28) =>
 							{
 								c28.NameValue = global::Windows.UI.Xaml.Input.InputScopeNameValue.Search;
 							}));
 						});
 						c26.CreationComplete();
 					}));
-					c25.Children.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Fenmerix.View.Controls.PathControl(), c29 =>
+					c25.Children.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Fenmerix.View.Controls.PathControl(), (global::Fenmerix.View.Controls.PathControl c29) =>
 					{
 						c29.IsParsing = true;
 						c29.IsHitTestVisible = false;
@@ -183,7 +183,7 @@ namespace Telmevan.Corporate.Views.Content
 					}));
 					c25.CreationComplete();
 				}));
-				c21.Children.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c30 =>
+				c21.Children.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c30) =>
 				{
 					c30.IsParsing = true;
 					global::Windows.UI.Xaml.Controls.Grid.SetRow(c30, 1);
@@ -193,21 +193,21 @@ namespace Telmevan.Corporate.Views.Content
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c30, global::Windows.UI.Xaml.Controls.Control.BackgroundProperty, "TransparentColorBrush", false);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c30, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "ContentActiveButtonStyle", false);
 					c30.SetBinding(global::Fenmerix.View.Controls.ActiveButton.ActiveCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[PickExperience]" });
-					c30.Content = global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c31 =>
+					c30.Content = global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c31) =>
 					{
 						c31.IsParsing = true;
 						c31.BorderThickness = new global::Windows.UI.Xaml.Thickness(1d, 1d, 1d, 1d);
 						c31.Height = 45d;
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c31, global::Windows.UI.Xaml.Controls.Panel.BorderBrushProperty, "Color08Brush", false);
-						c31.ColumnDefinitions.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), c32 =>
+						c31.ColumnDefinitions.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), (global::Windows.UI.Xaml.Controls.ColumnDefinition c32) =>
 						{
 							c32.Width = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 						}));
-						c31.ColumnDefinitions.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), c33 =>
+						c31.ColumnDefinitions.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), (global::Windows.UI.Xaml.Controls.ColumnDefinition c33) =>
 						{
 							c33.Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 						}));
-						c31.Children.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c34 =>
+						c31.Children.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c34) =>
 						{
 							c34.IsParsing = true;
 							c34.Margin = new global::Windows.UI.Xaml.Thickness(22d, 0d, 12d, 0d);
@@ -216,7 +216,7 @@ namespace Telmevan.Corporate.Views.Content
 							c34.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[SelectedExperience].Title" });
 							c34.CreationComplete();
 						}));
-						c31.Children.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Fenmerix.View.Controls.PathControl(), c35 =>
+						c31.Children.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Fenmerix.View.Controls.PathControl(), (global::Fenmerix.View.Controls.PathControl c35) =>
 						{
 							c35.IsParsing = true;
 							global::Windows.UI.Xaml.Controls.Grid.SetColumn(c35, 1);
@@ -231,7 +231,7 @@ namespace Telmevan.Corporate.Views.Content
 					});
 					c30.CreationComplete();
 				}));
-				c21.Children.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), c36 =>
+				c21.Children.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), (global::Fenmerix.View.Controls.AsyncValuePresenter c36) =>
 				{
 					c36.IsParsing = true;
 					global::Windows.UI.Xaml.Controls.Grid.SetRow(c36, 2);
@@ -243,7 +243,7 @@ namespace Telmevan.Corporate.Views.Content
 					c36.ValueTemplate = new global::Windows.UI.Xaml.DataTemplate(() =>
 					{
 						var nameScopec38 = new global::Windows.UI.Xaml.NameScope();
-						var rootc40 = global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.ListView(), c39 =>
+						var rootc40 = global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.ListView(), (global::Windows.UI.Xaml.Controls.ListView c39) =>
 						{
 							c39.IsParsing = true;
 							c39.SelectionMode = global::Windows.UI.Xaml.Controls.ListViewSelectionMode.None;
@@ -259,7 +259,7 @@ namespace Telmevan.Corporate.Views.Content
 					});
 					c36.CreationComplete();
 				}));
-				c21.Children.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), c41 =>
+				c21.Children.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), (global::Fenmerix.View.Controls.AsyncValuePresenter c41) =>
 				{
 					c41.IsParsing = true;
 					global::Windows.UI.Xaml.Controls.Grid.SetRow(c41, 2);
@@ -270,7 +270,7 @@ namespace Telmevan.Corporate.Views.Content
 					c41.ValueTemplate = new global::Windows.UI.Xaml.DataTemplate(() =>
 					{
 						var nameScopec43 = new global::Windows.UI.Xaml.NameScope();
-						var rootc49 = global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.ListView(), c44 =>
+						var rootc49 = global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.ListView(), (global::Windows.UI.Xaml.Controls.ListView c44) =>
 						{
 							c44.IsParsing = true;
 							c44.SelectionMode = global::Windows.UI.Xaml.Controls.ListViewSelectionMode.None;
@@ -282,7 +282,7 @@ namespace Telmevan.Corporate.Views.Content
 							c44.ItemsPanel = new global::Windows.UI.Xaml.Controls.ItemsPanelTemplate(() =>
 							{
 								var nameScopec45 = new global::Windows.UI.Xaml.NameScope();
-								var rootc47 = global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.ItemsStackPanel(), c46 =>
+								var rootc47 = global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.ItemsStackPanel(), (global::Windows.UI.Xaml.Controls.ItemsStackPanel c46) =>
 								{
 									c46.IsParsing = true;
 									c46.AreStickyGroupHeadersEnabled = true;
@@ -291,7 +291,7 @@ namespace Telmevan.Corporate.Views.Content
 								global::Windows.UI.Xaml.NameScope.SetNameScope(rootc47, nameScopec45);
 								return rootc47;
 							});
-							c44.GroupStyle.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.GroupStyle(), c48 =>
+							c44.GroupStyle.Add(global::Telmevan.Corporate.SearchTheatres_ea1e56dbf188919192a21ed31721947fXamlApplyExtensions.SearchTheatres_ea1e56dbf188919192a21ed31721947f_XamlApply(new global::Windows.UI.Xaml.Controls.GroupStyle(), (global::Windows.UI.Xaml.Controls.GroupStyle c48) =>
 							{
 								c48.HidesIfEmpty = true;
 								c48.HeaderTemplate = (global::Windows.UI.Xaml.DataTemplate)this.Resources["ResultGroupHeaderTemplate"];

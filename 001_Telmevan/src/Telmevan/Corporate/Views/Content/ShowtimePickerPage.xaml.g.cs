@@ -14,7 +14,7 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec1 = new global::Windows.UI.Xaml.NameScope();
-				var rootc4 = global::Telmevan.Corporate.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3cccXamlApplyExtensions.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3ccc_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c2 =>
+				var rootc4 = global::Telmevan.Corporate.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3cccXamlApplyExtensions.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3ccc_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c2) =>
 				{
 					c2.IsParsing = true;
 					c2.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "ShowStartDateTime", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DateTimeToShortTime", out var rc3_) ? rc3_ : null) as global::Windows.UI.Xaml.Data.IValueConverter });
@@ -23,42 +23,42 @@ namespace Telmevan.Corporate.Views.Content
 				global::Windows.UI.Xaml.NameScope.SetNameScope(rootc4, nameScopec1);
 				return rootc4;
 			}));
-			this.Content = global::Telmevan.Corporate.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3cccXamlApplyExtensions.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3ccc_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c5 =>
+			this.Content = global::Telmevan.Corporate.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3cccXamlApplyExtensions.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3ccc_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c5) =>
 			{
 				c5.IsParsing = true;
-				c5.Children.Add(global::Telmevan.Corporate.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3cccXamlApplyExtensions.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3ccc_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c6 =>
+				c5.Children.Add(global::Telmevan.Corporate.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3cccXamlApplyExtensions.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3ccc_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c6) =>
 				{
 					c6.IsParsing = true;
 					c6.SetBinding(global::Fenmerix.View.Controls.ActiveButton.ActiveCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[Close]" });
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c6, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "DismissButtonStyle", false);
 					c6.CreationComplete();
 				}));
-				c5.Children.Add(global::Telmevan.Corporate.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3cccXamlApplyExtensions.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3ccc_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c7 =>
+				c5.Children.Add(global::Telmevan.Corporate.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3cccXamlApplyExtensions.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3ccc_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c7) =>
 				{
 					c7.IsParsing = true;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c7, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "PickerGridStyle", false);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c7, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
-					c7.RowDefinitions.Add(global::Telmevan.Corporate.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3cccXamlApplyExtensions.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3ccc_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c8 =>
+					c7.RowDefinitions.Add(global::Telmevan.Corporate.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3cccXamlApplyExtensions.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3ccc_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c8) =>
 					{
 						c8.Height = new global::Windows.UI.Xaml.GridLength(48d, global::Windows.UI.Xaml.GridUnitType.Pixel);
 					}));
-					c7.RowDefinitions.Add(global::Telmevan.Corporate.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3cccXamlApplyExtensions.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3ccc_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c9 =>
+					c7.RowDefinitions.Add(global::Telmevan.Corporate.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3cccXamlApplyExtensions.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3ccc_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c9) =>
 					{
 						c9.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 					}));
-					c7.RowDefinitions.Add(global::Telmevan.Corporate.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3cccXamlApplyExtensions.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3ccc_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c10 =>
+					c7.RowDefinitions.Add(global::Telmevan.Corporate.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3cccXamlApplyExtensions.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3ccc_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c10) =>
 					{
 						c10.Height = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 					}));
-					c7.ColumnDefinitions.Add(global::Telmevan.Corporate.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3cccXamlApplyExtensions.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3ccc_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), c11 =>
+					c7.ColumnDefinitions.Add(global::Telmevan.Corporate.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3cccXamlApplyExtensions.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3ccc_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), (global::Windows.UI.Xaml.Controls.ColumnDefinition c11) =>
 					{
 						c11.Width = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 					}));
-					c7.ColumnDefinitions.Add(global::Telmevan.Corporate.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3cccXamlApplyExtensions.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3ccc_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), c12 =>
+					c7.ColumnDefinitions.Add(global::Telmevan.Corporate.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3cccXamlApplyExtensions.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3ccc_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), (global::Windows.UI.Xaml.Controls.ColumnDefinition c12) =>
 					{
 						c12.Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 					}));
-					c7.Children.Add(global::Telmevan.Corporate.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3cccXamlApplyExtensions.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3ccc_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c13 =>
+					c7.Children.Add(global::Telmevan.Corporate.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3cccXamlApplyExtensions.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3ccc_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c13) =>
 					{
 						c13.IsParsing = true;
 						global::Uno.UI.Helpers.MarkupHelper.SetXUid(c13, "ShowtimePicker_Title");
@@ -68,7 +68,7 @@ namespace Telmevan.Corporate.Views.Content
 						c13.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("ShowtimePicker_Title/Text");
 						c13.CreationComplete();
 					}));
-					c7.Children.Add(global::Telmevan.Corporate.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3cccXamlApplyExtensions.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3ccc_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c14 =>
+					c7.Children.Add(global::Telmevan.Corporate.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3cccXamlApplyExtensions.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3ccc_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c14) =>
 					{
 						c14.IsParsing = true;
 						global::Uno.UI.Helpers.MarkupHelper.SetXUid(c14, "ShowtimePicker_Cancel");
@@ -78,7 +78,7 @@ namespace Telmevan.Corporate.Views.Content
 						c14.Content = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("ShowtimePicker_Cancel/Content");
 						c14.CreationComplete();
 					}));
-					c7.Children.Add(global::Telmevan.Corporate.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3cccXamlApplyExtensions.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3ccc_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle(), c15 =>
+					c7.Children.Add(global::Telmevan.Corporate.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3cccXamlApplyExtensions.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3ccc_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle(), (global::Windows.UI.Xaml.Shapes.Rectangle c15) =>
 					{
 						c15.IsParsing = true;
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c15, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "HorizontalSeparatorRectangleStyle", false);
@@ -86,7 +86,7 @@ namespace Telmevan.Corporate.Views.Content
 						global::Windows.UI.Xaml.Controls.Grid.SetColumnSpan(c15, 2);
 						c15.CreationComplete();
 					}));
-					c7.Children.Add(global::Telmevan.Corporate.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3cccXamlApplyExtensions.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3ccc_XamlApply(new global::Windows.UI.Xaml.Controls.ListView(), c16 =>
+					c7.Children.Add(global::Telmevan.Corporate.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3cccXamlApplyExtensions.ShowtimePickerPage_3c45e49a57e824d3853d52145bff3ccc_XamlApply(new global::Windows.UI.Xaml.Controls.ListView(), (global::Windows.UI.Xaml.Controls.ListView c16) =>
 					{
 						c16.IsParsing = true;
 						c16.SelectionMode = global::Windows.UI.Xaml.Controls.ListViewSelectionMode.Single;

@@ -14,7 +14,7 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec1 = new global::Windows.UI.Xaml.NameScope();
-				var rootc4 = global::Telmevan.Corporate.TheatreAlertsPage_d7ebf77d7c25bace4e700f250e2ba3e8XamlApplyExtensions.TheatreAlertsPage_d7ebf77d7c25bace4e700f250e2ba3e8_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c2 =>
+				var rootc4 = global::Telmevan.Corporate.TheatreAlertsPage_d7ebf77d7c25bace4e700f250e2ba3e8XamlApplyExtensions.TheatreAlertsPage_d7ebf77d7c25bace4e700f250e2ba3e8_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c2) =>
 				{
 					c2.IsParsing = true;
 					c2.Margin = new global::Windows.UI.Xaml.Thickness(22d, 20d, 22d, 10d);
@@ -29,7 +29,7 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec5 = new global::Windows.UI.Xaml.NameScope();
-				var rootc7 = global::Telmevan.Corporate.TheatreAlertsPage_d7ebf77d7c25bace4e700f250e2ba3e8XamlApplyExtensions.TheatreAlertsPage_d7ebf77d7c25bace4e700f250e2ba3e8_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c6 =>
+				var rootc7 = global::Telmevan.Corporate.TheatreAlertsPage_d7ebf77d7c25bace4e700f250e2ba3e8XamlApplyExtensions.TheatreAlertsPage_d7ebf77d7c25bace4e700f250e2ba3e8_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c6) =>
 				{
 					c6.IsParsing = true;
 					c6.Margin = new global::Windows.UI.Xaml.Thickness(22d, 0d, 22d, 25d);
@@ -40,18 +40,18 @@ namespace Telmevan.Corporate.Views.Content
 				global::Windows.UI.Xaml.NameScope.SetNameScope(rootc7, nameScopec5);
 				return rootc7;
 			}));
-			this.Content = global::Telmevan.Corporate.TheatreAlertsPage_d7ebf77d7c25bace4e700f250e2ba3e8XamlApplyExtensions.TheatreAlertsPage_d7ebf77d7c25bace4e700f250e2ba3e8_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c8 =>
+			this.Content = global::Telmevan.Corporate.TheatreAlertsPage_d7ebf77d7c25bace4e700f250e2ba3e8XamlApplyExtensions.TheatreAlertsPage_d7ebf77d7c25bace4e700f250e2ba3e8_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c8) =>
 			{
 				c8.IsParsing = true;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c8, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
-				c8.Children.Add(global::Telmevan.Corporate.TheatreAlertsPage_d7ebf77d7c25bace4e700f250e2ba3e8XamlApplyExtensions.TheatreAlertsPage_d7ebf77d7c25bace4e700f250e2ba3e8_XamlApply(new global::Windows.UI.Xaml.Controls.CommandBar(), c9 =>
+				c8.Children.Add(global::Telmevan.Corporate.TheatreAlertsPage_d7ebf77d7c25bace4e700f250e2ba3e8XamlApplyExtensions.TheatreAlertsPage_d7ebf77d7c25bace4e700f250e2ba3e8_XamlApply(new global::Windows.UI.Xaml.Controls.CommandBar(), (global::Windows.UI.Xaml.Controls.CommandBar c9) =>
 				{
 					c9.IsParsing = true;
 					global::Uno.UI.Helpers.MarkupHelper.SetXUid(c9, "TheatreAlerts_Title");
 					c9.Content = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("TheatreAlerts_Title/Content");
 					c9.CreationComplete();
 				}));
-				c8.Children.Add(global::Telmevan.Corporate.TheatreAlertsPage_d7ebf77d7c25bace4e700f250e2ba3e8XamlApplyExtensions.TheatreAlertsPage_d7ebf77d7c25bace4e700f250e2ba3e8_XamlApply(new global::Windows.UI.Xaml.Controls.ListView(), c10 =>
+				c8.Children.Add(global::Telmevan.Corporate.TheatreAlertsPage_d7ebf77d7c25bace4e700f250e2ba3e8XamlApplyExtensions.TheatreAlertsPage_d7ebf77d7c25bace4e700f250e2ba3e8_XamlApply(new global::Windows.UI.Xaml.Controls.ListView(), (global::Windows.UI.Xaml.Controls.ListView c10) =>
 				{
 					c10.IsParsing = true;
 					c10.IsItemClickEnabled = false;

@@ -14,11 +14,11 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec1 = new global::Windows.UI.Xaml.NameScope();
-				var rootc6 = global::Telmevan.Corporate.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132XamlApplyExtensions.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c2 =>
+				var rootc6 = global::Telmevan.Corporate.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132XamlApplyExtensions.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c2) =>
 				{
 					c2.IsParsing = true;
 					c2.Orientation = global::Windows.UI.Xaml.Controls.Orientation.Horizontal;
-					c2.Children.Add(global::Telmevan.Corporate.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132XamlApplyExtensions.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c3 =>
+					c2.Children.Add(global::Telmevan.Corporate.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132XamlApplyExtensions.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c3) =>
 					{
 						c3.IsParsing = true;
 						c3.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Name" });
@@ -28,7 +28,7 @@ namespace Telmevan.Corporate.Views.Content
 						global::Fenmerix.View.Controls.StarStackPanel.SetPriority(c3, 1);
 						c3.CreationComplete();
 					}));
-					c2.Children.Add(global::Telmevan.Corporate.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132XamlApplyExtensions.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132_XamlApply(new global::Fenmerix.View.Controls.PathControl(), c4 =>
+					c2.Children.Add(global::Telmevan.Corporate.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132XamlApplyExtensions.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132_XamlApply(new global::Fenmerix.View.Controls.PathControl(), (global::Fenmerix.View.Controls.PathControl c4) =>
 					{
 						c4.IsParsing = true;
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c4, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FavouriteTheatrePathControlStyle", false);
@@ -49,7 +49,7 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec7 = new global::Windows.UI.Xaml.NameScope();
-				var rootc10 = global::Telmevan.Corporate.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132XamlApplyExtensions.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c8 =>
+				var rootc10 = global::Telmevan.Corporate.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132XamlApplyExtensions.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c8) =>
 				{
 					c8.IsParsing = true;
 					c8.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DateToPrefixDateFormatter", out var rc9_) ? rc9_ : null) as global::Windows.UI.Xaml.Data.IValueConverter });
@@ -58,42 +58,42 @@ namespace Telmevan.Corporate.Views.Content
 				global::Windows.UI.Xaml.NameScope.SetNameScope(rootc10, nameScopec7);
 				return rootc10;
 			}));
-			this.Content = global::Telmevan.Corporate.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132XamlApplyExtensions.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c11 =>
+			this.Content = global::Telmevan.Corporate.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132XamlApplyExtensions.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c11) =>
 			{
 				c11.IsParsing = true;
-				c11.Children.Add(global::Telmevan.Corporate.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132XamlApplyExtensions.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c12 =>
+				c11.Children.Add(global::Telmevan.Corporate.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132XamlApplyExtensions.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c12) =>
 				{
 					c12.IsParsing = true;
 					c12.SetBinding(global::Fenmerix.View.Controls.ActiveButton.ActiveCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[Close]" });
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c12, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "DismissButtonStyle", false);
 					c12.CreationComplete();
 				}));
-				c11.Children.Add(global::Telmevan.Corporate.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132XamlApplyExtensions.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c13 =>
+				c11.Children.Add(global::Telmevan.Corporate.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132XamlApplyExtensions.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c13) =>
 				{
 					c13.IsParsing = true;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c13, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "PickerGridStyle", false);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c13, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
-					c13.RowDefinitions.Add(global::Telmevan.Corporate.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132XamlApplyExtensions.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c14 =>
+					c13.RowDefinitions.Add(global::Telmevan.Corporate.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132XamlApplyExtensions.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c14) =>
 					{
 						c14.Height = new global::Windows.UI.Xaml.GridLength(48d, global::Windows.UI.Xaml.GridUnitType.Pixel);
 					}));
-					c13.RowDefinitions.Add(global::Telmevan.Corporate.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132XamlApplyExtensions.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c15 =>
+					c13.RowDefinitions.Add(global::Telmevan.Corporate.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132XamlApplyExtensions.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c15) =>
 					{
 						c15.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 					}));
-					c13.RowDefinitions.Add(global::Telmevan.Corporate.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132XamlApplyExtensions.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c16 =>
+					c13.RowDefinitions.Add(global::Telmevan.Corporate.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132XamlApplyExtensions.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c16) =>
 					{
 						c16.Height = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 					}));
-					c13.ColumnDefinitions.Add(global::Telmevan.Corporate.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132XamlApplyExtensions.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), c17 =>
+					c13.ColumnDefinitions.Add(global::Telmevan.Corporate.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132XamlApplyExtensions.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), (global::Windows.UI.Xaml.Controls.ColumnDefinition c17) =>
 					{
 						c17.Width = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 					}));
-					c13.ColumnDefinitions.Add(global::Telmevan.Corporate.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132XamlApplyExtensions.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), c18 =>
+					c13.ColumnDefinitions.Add(global::Telmevan.Corporate.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132XamlApplyExtensions.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), (global::Windows.UI.Xaml.Controls.ColumnDefinition c18) =>
 					{
 						c18.Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 					}));
-					c13.Children.Add(global::Telmevan.Corporate.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132XamlApplyExtensions.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c19 =>
+					c13.Children.Add(global::Telmevan.Corporate.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132XamlApplyExtensions.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c19) =>
 					{
 						c19.IsParsing = true;
 						global::Uno.UI.Helpers.MarkupHelper.SetXUid(c19, "TheatrePicker_Theatres_Title");
@@ -105,7 +105,7 @@ namespace Telmevan.Corporate.Views.Content
 						c19.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("TheatrePicker_Theatres_Title/Text");
 						c19.CreationComplete();
 					}));
-					c13.Children.Add(global::Telmevan.Corporate.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132XamlApplyExtensions.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c21 =>
+					c13.Children.Add(global::Telmevan.Corporate.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132XamlApplyExtensions.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c21) =>
 					{
 						c21.IsParsing = true;
 						global::Uno.UI.Helpers.MarkupHelper.SetXUid(c21, "TheatrePicker_Dates_Title");
@@ -117,7 +117,7 @@ namespace Telmevan.Corporate.Views.Content
 						c21.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("TheatrePicker_Dates_Title/Text");
 						c21.CreationComplete();
 					}));
-					c13.Children.Add(global::Telmevan.Corporate.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132XamlApplyExtensions.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c23 =>
+					c13.Children.Add(global::Telmevan.Corporate.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132XamlApplyExtensions.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c23) =>
 					{
 						c23.IsParsing = true;
 						global::Uno.UI.Helpers.MarkupHelper.SetXUid(c23, "TheatrePicker_Cancel");
@@ -127,7 +127,7 @@ namespace Telmevan.Corporate.Views.Content
 						c23.Content = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("TheatrePicker_Cancel/Content");
 						c23.CreationComplete();
 					}));
-					c13.Children.Add(global::Telmevan.Corporate.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132XamlApplyExtensions.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle(), c24 =>
+					c13.Children.Add(global::Telmevan.Corporate.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132XamlApplyExtensions.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle(), (global::Windows.UI.Xaml.Shapes.Rectangle c24) =>
 					{
 						c24.IsParsing = true;
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c24, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "HorizontalSeparatorRectangleStyle", false);
@@ -135,7 +135,7 @@ namespace Telmevan.Corporate.Views.Content
 						global::Windows.UI.Xaml.Controls.Grid.SetColumnSpan(c24, 2);
 						c24.CreationComplete();
 					}));
-					c13.Children.Add(global::Telmevan.Corporate.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132XamlApplyExtensions.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132_XamlApply(new global::Windows.UI.Xaml.Controls.ListView(), c25 =>
+					c13.Children.Add(global::Telmevan.Corporate.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132XamlApplyExtensions.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132_XamlApply(new global::Windows.UI.Xaml.Controls.ListView(), (global::Windows.UI.Xaml.Controls.ListView c25) =>
 					{
 						c25.IsParsing = true;
 						c25.SelectionMode = global::Windows.UI.Xaml.Controls.ListViewSelectionMode.Single;
@@ -149,7 +149,7 @@ namespace Telmevan.Corporate.Views.Content
 						global::Windows.UI.Xaml.Controls.Grid.SetColumnSpan(c25, 2);
 						c25.CreationComplete();
 					}));
-					c13.Children.Add(global::Telmevan.Corporate.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132XamlApplyExtensions.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132_XamlApply(new global::Windows.UI.Xaml.Controls.ListView(), c27 =>
+					c13.Children.Add(global::Telmevan.Corporate.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132XamlApplyExtensions.TheatreDatesPickerPage_7eba9bb5a82e5a226ebe06b7ed99b132_XamlApply(new global::Windows.UI.Xaml.Controls.ListView(), (global::Windows.UI.Xaml.Controls.ListView c27) =>
 					{
 						c27.IsParsing = true;
 						c27.SelectionMode = global::Windows.UI.Xaml.Controls.ListViewSelectionMode.Single;

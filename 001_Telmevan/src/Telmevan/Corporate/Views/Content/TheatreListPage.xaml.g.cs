@@ -12,10 +12,10 @@ namespace Telmevan.Corporate.Views.Content
 			this.IsParsing = true;
 			this.Resources.MergedDictionaries.Add(global::Uno.UI.ResourceResolver.RetrieveDictionaryForSource("ms-appx:///Views/CommonTemplates.xaml"));
 			this.Resources["MessageCountToVisibility"] = new global::Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(() =>
-			global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Fenmerix.View.Converters.PartitionConverter(), c1 =>
+			global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Fenmerix.View.Converters.PartitionConverter(), (global::Fenmerix.View.Converters.PartitionConverter c1) =>
 			{
 				c1.DefaultValue = "Collapsed";
-				c1.Partitions.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Fenmerix.View.Converters.IntervalPartition(), c2 =>
+				c1.Partitions.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Fenmerix.View.Converters.IntervalPartition(), (global::Fenmerix.View.Converters.IntervalPartition c2) =>
 				{
 					c2.LowerBound = 1d;
 					c2.InRangeValue = "Visible";
@@ -25,18 +25,18 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec3 = new global::Windows.UI.Xaml.NameScope();
-				var rootc9 = global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c4 =>
+				var rootc9 = global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c4) =>
 				{
 					c4.IsParsing = true;
-					c4.RowDefinitions.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c5 =>
+					c4.RowDefinitions.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c5) =>
 					{
 						c5.Height = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 					}));
-					c4.RowDefinitions.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c6 =>
+					c4.RowDefinitions.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c6) =>
 					{
 						c6.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 					}));
-					c4.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Telmevan.Corporate.Views.Controls.AVPStatePresenter(), c7 =>
+					c4.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Telmevan.Corporate.Views.Controls.AVPStatePresenter(), (global::Telmevan.Corporate.Views.Controls.AVPStatePresenter c7) =>
 					{
 						c7.IsParsing = true;
 						global::Uno.UI.Helpers.MarkupHelper.SetXUid(c7, "TheatreList_Empty");
@@ -47,7 +47,7 @@ namespace Telmevan.Corporate.Views.Content
 						c7.StateTitle = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("TheatreList_Empty/StateTitle");
 						c7.CreationComplete();
 					}));
-					c4.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.ContentControl(), c8 =>
+					c4.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.ContentControl(), (global::Windows.UI.Xaml.Controls.ContentControl c8) =>
 					{
 						c8.IsParsing = true;
 						global::Windows.UI.Xaml.Controls.Grid.SetRow(c8, 1);
@@ -63,7 +63,7 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec10 = new global::Windows.UI.Xaml.NameScope();
-				var rootc29 = global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c11 =>
+				var rootc29 = global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c11) =>
 				{
 					c11.IsParsing = true;
 					c11.Padding = new global::Windows.UI.Xaml.Thickness(20d, 5d, 20d, 5d);
@@ -71,34 +71,34 @@ namespace Telmevan.Corporate.Views.Content
 					c11.Height = 90d;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c11, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c11, global::Windows.UI.Xaml.Controls.Panel.BorderBrushProperty, "Color39Brush", false);
-					c11.ColumnDefinitions.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), c12 =>
+					c11.ColumnDefinitions.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), (global::Windows.UI.Xaml.Controls.ColumnDefinition c12) =>
 					{
 						c12.Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 					}));
-					c11.ColumnDefinitions.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), c13 =>
+					c11.ColumnDefinitions.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), (global::Windows.UI.Xaml.Controls.ColumnDefinition c13) =>
 					{
 						c13.Width = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 					}));
-					c11.ColumnDefinitions.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), c14 =>
+					c11.ColumnDefinitions.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), (global::Windows.UI.Xaml.Controls.ColumnDefinition c14) =>
 					{
 						c14.Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 					}));
-					c11.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c15 =>
+					c11.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c15) =>
 					{
 						c15.IsParsing = true;
 						c15.Orientation = global::Windows.UI.Xaml.Controls.Orientation.Vertical;
 						c15.Width = 50d;
 						c15.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Center;
-						c15.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c16 =>
+						c15.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c16) =>
 						{
 							c16.IsParsing = true;
 							c16.SetBinding(global::Fenmerix.View.Controls.ActiveButton.ActiveCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[ToggleFavouriteTheatre]" });
 							c16.SetBinding(global::Windows.UI.Xaml.Controls.Primitives.ButtonBase.CommandParameterProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Theatre" });
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c16, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "ContentActiveButtonStyle", false);
-							c16.Content = global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c17 =>
+							c16.Content = global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c17) =>
 							{
 								c17.IsParsing = true;
-								c17.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Fenmerix.View.Controls.PathControl(), c18 =>
+								c17.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Fenmerix.View.Controls.PathControl(), (global::Fenmerix.View.Controls.PathControl c18) =>
 								{
 									c18.IsParsing = true;
 									c18.Width = 24d;
@@ -108,7 +108,7 @@ namespace Telmevan.Corporate.Views.Content
 									c18.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Theatre.IsFavourite", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TrueToVisible", out var rc19_) ? rc19_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Collapsed" });
 									c18.CreationComplete();
 								}));
-								c17.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Fenmerix.View.Controls.PathControl(), c20 =>
+								c17.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Fenmerix.View.Controls.PathControl(), (global::Fenmerix.View.Controls.PathControl c20) =>
 								{
 									c20.IsParsing = true;
 									c20.Width = 24d;
@@ -122,7 +122,7 @@ namespace Telmevan.Corporate.Views.Content
 							});
 							c16.CreationComplete();
 						}));
-						c15.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c22 =>
+						c15.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c22) =>
 						{
 							c22.IsParsing = true;
 							c22.Margin = new global::Windows.UI.Xaml.Thickness(0d, 5d, 0d, 0d);
@@ -132,14 +132,14 @@ namespace Telmevan.Corporate.Views.Content
 						}));
 						c15.CreationComplete();
 					}));
-					c11.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c24 =>
+					c11.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c24) =>
 					{
 						c24.IsParsing = true;
 						global::Windows.UI.Xaml.Controls.Grid.SetColumn(c24, 1);
 						c24.Orientation = global::Windows.UI.Xaml.Controls.Orientation.Vertical;
 						c24.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Center;
 						c24.Padding = new global::Windows.UI.Xaml.Thickness(10d, 0d, 20d, 0d);
-						c24.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c25 =>
+						c24.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c25) =>
 						{
 							c25.IsParsing = true;
 							c25.MaxLines = 2;
@@ -148,7 +148,7 @@ namespace Telmevan.Corporate.Views.Content
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c25, global::Windows.UI.Xaml.Controls.TextBlock.ForegroundProperty, "Color38Brush", false);
 							c25.CreationComplete();
 						}));
-						c24.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c26 =>
+						c24.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c26) =>
 						{
 							c26.IsParsing = true;
 							c26.MaxLines = 2;
@@ -160,7 +160,7 @@ namespace Telmevan.Corporate.Views.Content
 						}));
 						c24.CreationComplete();
 					}));
-					c11.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c27 =>
+					c11.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c27) =>
 					{
 						c27.IsParsing = true;
 						global::Windows.UI.Xaml.Controls.Grid.SetColumn(c27, 2);
@@ -168,7 +168,7 @@ namespace Telmevan.Corporate.Views.Content
 						c27.SetBinding(global::Fenmerix.View.Controls.ActiveButton.ActiveCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[ShowShowtimes]" });
 						c27.SetBinding(global::Windows.UI.Xaml.Controls.Primitives.ButtonBase.CommandParameterProperty, new global::Windows.UI.Xaml.Data.Binding {  });
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c27, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "ContentActiveButtonStyle", false);
-						c27.Content = global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Fenmerix.View.Controls.PathControl(), c28 =>
+						c27.Content = global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Fenmerix.View.Controls.PathControl(), (global::Fenmerix.View.Controls.PathControl c28) =>
 						{
 							c28.IsParsing = true;
 							c28.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Center;
@@ -186,12 +186,12 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec30 = new global::Windows.UI.Xaml.NameScope();
-				var rootc33 = global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c31 =>
+				var rootc33 = global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c31) =>
 				{
 					c31.IsParsing = true;
 					c31.Height = 105d;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c31, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color37Brush", false);
-					c31.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Telmevan.Corporate.Views.Controls.AdsBanner(), c32 =>
+					c31.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Telmevan.Corporate.Views.Controls.AdsBanner(), (global::Telmevan.Corporate.Views.Controls.AdsBanner c32) =>
 					{
 						c32.IsParsing = true;
 						c32.Width = 320d;
@@ -218,36 +218,36 @@ namespace Telmevan.Corporate.Views.Content
 				c34.Setters.Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.FrameworkElement.VerticalAlignmentProperty, global::Windows.UI.Xaml.VerticalAlignment.Center));
 				return c34;
 			}))());
-			this.Content = global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c36 =>
+			this.Content = global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c36) =>
 			{
 				c36.IsParsing = true;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c36, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
-				c36.RowDefinitions.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c37 =>
+				c36.RowDefinitions.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c37) =>
 				{
 					c37.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 				}));
-				c36.RowDefinitions.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c38 =>
+				c36.RowDefinitions.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c38) =>
 				{
 					c38.Height = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 				}));
-				c36.RowDefinitions.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c39 =>
+				c36.RowDefinitions.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c39) =>
 				{
 					c39.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 				}));
-				c36.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c40 =>
+				c36.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c40) =>
 				{
 					c40.IsParsing = true;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c40, global::Windows.UI.Xaml.FrameworkElement.MarginProperty, "StatusBarThickness", false);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c40, global::Windows.UI.Xaml.FrameworkElement.HeightProperty, "ApplicationBarDouble", false);
-					c40.ColumnDefinitions.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), c41 =>
+					c40.ColumnDefinitions.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), (global::Windows.UI.Xaml.Controls.ColumnDefinition c41) =>
 					{
 						c41.Width = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 					}));
-					c40.ColumnDefinitions.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), c42 =>
+					c40.ColumnDefinitions.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), (global::Windows.UI.Xaml.Controls.ColumnDefinition c42) =>
 					{
 						c42.Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 					}));
-					c40.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c43 =>
+					c40.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c43) =>
 					{
 						c43.IsParsing = true;
 						global::Uno.UI.Helpers.MarkupHelper.SetXUid(c43, "TheatreListSection_Title");
@@ -259,7 +259,7 @@ namespace Telmevan.Corporate.Views.Content
 						c43.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("TheatreListSection_Title/Text");
 						c43.CreationComplete();
 					}));
-					c40.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c44 =>
+					c40.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c44) =>
 					{
 						c44.IsParsing = true;
 						global::Windows.UI.Xaml.Controls.Grid.SetColumn(c44, 1);
@@ -270,7 +270,7 @@ namespace Telmevan.Corporate.Views.Content
 						c44.MinWidth = 64d;
 						c44.SetBinding(global::Fenmerix.View.Controls.ActiveButton.ActiveCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[ShowSearch]" });
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c44, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "IconButtonStyle", false);
-						c44.Content = global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Fenmerix.View.Controls.PathControl(), c45 =>
+						c44.Content = global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Fenmerix.View.Controls.PathControl(), (global::Fenmerix.View.Controls.PathControl c45) =>
 						{
 							c45.IsParsing = true;
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c45, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "SearchIconPathControlStyle", false);
@@ -280,7 +280,7 @@ namespace Telmevan.Corporate.Views.Content
 					}));
 					c40.CreationComplete();
 				}));
-				c36.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), c46 =>
+				c36.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), (global::Fenmerix.View.Controls.AsyncValuePresenter c46) =>
 				{
 					c46.IsParsing = true;
 					global::Windows.UI.Xaml.Controls.Grid.SetRow(c46, 1);
@@ -291,7 +291,7 @@ namespace Telmevan.Corporate.Views.Content
 					{
 						var nameScopec47 = new global::Windows.UI.Xaml.NameScope();
 						var _SwipeRefreshTheatresSubject47 = new global::Windows.UI.Xaml.Data.ElementNameSubject();
-						var rootc53 = global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Fenmerix.View.Controls.SwipeRefresh(), c48 =>
+						var rootc53 = global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Fenmerix.View.Controls.SwipeRefresh(), (global::Fenmerix.View.Controls.SwipeRefresh c48) =>
 						{
 							c48.IsParsing = true;
 							c48.Name = "SwipeRefreshTheatres";
@@ -300,11 +300,11 @@ namespace Telmevan.Corporate.Views.Content
 							c48.Margin = new global::Windows.UI.Xaml.Thickness(0d, 20d, 0d, 0d);
 							c48.SetBinding(global::Fenmerix.View.Controls.SwipeRefresh.RefreshCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[ForceRefreshCommand]", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ActiveCommandToCommand", out var rc49_) ? rc49_ : null) as global::Windows.UI.Xaml.Data.IValueConverter });
 							c48.SetBinding(global::Fenmerix.View.Controls.SwipeRefresh.IsRefreshingProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "RefreshCommand.IsExecuting", ElementName = _SwipeRefreshTheatresSubject47 });
-							c48.Content = global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c50 =>
+							c48.Content = global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c50) =>
 							{
 								c50.IsParsing = true;
 								global::Uno.UI.Toolkit.VisibleBoundsPadding.SetPaddingMask(c50, global::Uno.UI.Toolkit.PaddingMask.Bottom);
-								c50.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.ListView(), c51 =>
+								c50.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Windows.UI.Xaml.Controls.ListView(), (global::Windows.UI.Xaml.Controls.ListView c51) =>
 								{
 									c51.IsParsing = true;
 									global::Windows.UI.Xaml.Controls.Grid.SetRow(c51, 0);
@@ -321,7 +321,7 @@ namespace Telmevan.Corporate.Views.Content
 									c51.SetBinding(global::Fenmerix.View.Extensions.ActiveListViewBaseBehavior.CommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[ShowShowtimes]" });
 									c51.CreationComplete();
 								}));
-								c50.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Telmevan.Corporate.Views.Content.NoNetworkBannerTemplate(), c52 =>
+								c50.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Telmevan.Corporate.Views.Content.NoNetworkBannerTemplate(), (global::Telmevan.Corporate.Views.Content.NoNetworkBannerTemplate c52) =>
 								{
 									c52.IsParsing = true;
 									global::Windows.UI.Xaml.Controls.Grid.SetRow(c52, 0);
@@ -339,7 +339,7 @@ namespace Telmevan.Corporate.Views.Content
 					});
 					c46.CreationComplete();
 				}));
-				c36.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Telmevan.Corporate.Views.Content.BottomBar(), c54 =>
+				c36.Children.Add(global::Telmevan.Corporate.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3cXamlApplyExtensions.TheatreListPage_12013e54ee0a6a1ee9b7e28a78ff3c3c_XamlApply(new global::Telmevan.Corporate.Views.Content.BottomBar(), (global::Telmevan.Corporate.Views.Content.BottomBar c54) =>
 				{
 					c54.IsParsing = true;
 					global::Windows.UI.Xaml.Controls.Grid.SetRow(c54, 2);

@@ -11,36 +11,36 @@ namespace Telmevan.Corporate.Views.Content
 			global::Windows.UI.Xaml.NameScope.SetNameScope(this, nameScope);
 			this.IsParsing = true;
 			this.Resources["SelectedMovieToPickerValue"] = new global::Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(() =>
-			global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Telmevan.Corporate.Views.Converters.SelectedMovieToPickerValueConverter(), c1 =>
+			global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Telmevan.Corporate.Views.Converters.SelectedMovieToPickerValueConverter(), (global::Telmevan.Corporate.Views.Converters.SelectedMovieToPickerValueConverter c1) =>
 			{
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c1, "TicketInfo_SelectMovie");
 			}));
 			this.Resources["SelectedShowtimeToPickerValue"] = new global::Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(() =>
-			global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Telmevan.Corporate.Views.Converters.SelectedShowtimeToPickerValueConverter(), c2 =>
+			global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Telmevan.Corporate.Views.Converters.SelectedShowtimeToPickerValueConverter(), (global::Telmevan.Corporate.Views.Converters.SelectedShowtimeToPickerValueConverter c2) =>
 			{
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c2, "TicketInfo_SelectShowtime");
 			}));
-			this.Content = global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c3 =>
+			this.Content = global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c3) =>
 			{
 				c3.IsParsing = true;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c3, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
-				c3.RowDefinitions.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c4 =>
+				c3.RowDefinitions.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c4) =>
 				{
 					c4.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 				}));
-				c3.RowDefinitions.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c5 =>
+				c3.RowDefinitions.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c5) =>
 				{
 					c5.Height = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 				}));
-				c3.Children.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), c6 =>
+				c3.Children.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), (global::Windows.UI.Xaml.Controls.Border c6) =>
 				{
 					c6.IsParsing = true;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c6, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "CommandBarBorderStyle", false);
-					c6.Child = global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c7 =>
+					c6.Child = global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c7) =>
 					{
 						c7.IsParsing = true;
 						c7.Orientation = global::Windows.UI.Xaml.Controls.Orientation.Horizontal;
-						c7.Children.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c8 =>
+						c7.Children.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c8) =>
 						{
 							c8.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c8, "TicketInfo_Title");
@@ -51,7 +51,7 @@ namespace Telmevan.Corporate.Views.Content
 							c8.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("TicketInfo_Title/Text");
 							c8.CreationComplete();
 						}));
-						c7.Children.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c9 =>
+						c7.Children.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c9) =>
 						{
 							c9.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c9, "TicketInfo_Cancel");
@@ -64,15 +64,15 @@ namespace Telmevan.Corporate.Views.Content
 					});
 					c6.CreationComplete();
 				}));
-				c3.Children.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.ScrollViewer(), c10 =>
+				c3.Children.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.ScrollViewer(), (global::Windows.UI.Xaml.Controls.ScrollViewer c10) =>
 				{
 					c10.IsParsing = true;
 					global::Windows.UI.Xaml.Controls.Grid.SetRow(c10, 1);
 					c10.Padding = new global::Windows.UI.Xaml.Thickness(22d, 0d, 2d, 0d);
-					c10.Content = global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c11 =>
+					c10.Content = global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c11) =>
 					{
 						c11.IsParsing = true;
-						c11.Children.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), c12 =>
+						c11.Children.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), (global::Windows.UI.Xaml.Controls.Image c12) =>
 						{
 							c12.IsParsing = true;
 							c12.Width = 162d;
@@ -81,7 +81,7 @@ namespace Telmevan.Corporate.Views.Content
 							c12.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Center;
 							c12.CreationComplete();
 						}));
-						c11.Children.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c13 =>
+						c11.Children.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c13) =>
 						{
 							c13.IsParsing = true;
 							global::Uno.UI.Helpers.MarkupHelper.SetXUid(c13, "TicketInfo_EarnAndRedeem");
@@ -92,39 +92,39 @@ namespace Telmevan.Corporate.Views.Content
 							c13.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("TicketInfo_EarnAndRedeem/Text");
 							c13.CreationComplete();
 						}));
-						c11.Children.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c14 =>
+						c11.Children.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c14) =>
 						{
 							c14.IsParsing = true;
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c14, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo25", false);
 							c14.Margin = new global::Windows.UI.Xaml.Thickness(0d, 0d, 20d, 0d);
 							c14.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Center;
 							c14.TextAlignment = global::Windows.UI.Xaml.TextAlignment.Center;
-							c14.Inlines.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), c15 =>
+							c14.Inlines.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), (global::Windows.UI.Xaml.Documents.Run c15) =>
 							{
 								c15.SetBinding(global::Windows.UI.Xaml.Documents.Run.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Theatre.Name" });
 							}));
-							c14.Inlines.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), c16 =>
+							c14.Inlines.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), (global::Windows.UI.Xaml.Documents.Run c16) =>
 							{
 								c16.Text = "\n";
 							}));
-							c14.Inlines.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), c17 =>
+							c14.Inlines.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), (global::Windows.UI.Xaml.Documents.Run c17) =>
 							{
 								c17.Text = " ";
 							}));
-							c14.Inlines.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), c18 =>
+							c14.Inlines.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), (global::Windows.UI.Xaml.Documents.Run c18) =>
 							{
 								c18.SetBinding(global::Windows.UI.Xaml.Documents.Run.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[Date]", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DateToPrefixDateFormatter", out var rc19_) ? rc19_ : null) as global::Windows.UI.Xaml.Data.IValueConverter });
 							}));
 							c14.CreationComplete();
 						}));
-						c11.Children.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle(), c20 =>
+						c11.Children.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle(), (global::Windows.UI.Xaml.Shapes.Rectangle c20) =>
 						{
 							c20.IsParsing = true;
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c20, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "HorizontalSeparatorRectangleStyle", false);
 							c20.Margin = new global::Windows.UI.Xaml.Thickness(0d, 20d, 20d, 28d);
 							c20.CreationComplete();
 						}));
-						c11.Children.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), c21 =>
+						c11.Children.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), (global::Fenmerix.View.Controls.AsyncValuePresenter c21) =>
 						{
 							c21.IsParsing = true;
 							c21.SetBinding(global::Fenmerix.View.Controls.AsyncValuePresenter.DataSourceProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[InitOrderShowInfo]" });
@@ -134,10 +134,10 @@ namespace Telmevan.Corporate.Views.Content
 							{
 								var nameScopec22 = new global::Windows.UI.Xaml.NameScope();
 								var _SeatNumberTextBoxSubject22 = new global::Windows.UI.Xaml.Data.ElementNameSubject();
-								var rootc40 = global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c23 =>
+								var rootc40 = global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c23) =>
 								{
 									c23.IsParsing = true;
-									c23.Children.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c24 =>
+									c23.Children.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c24) =>
 									{
 										c24.IsParsing = true;
 										c24.Margin = new global::Windows.UI.Xaml.Thickness(0d, 0d, 20d, 0d);
@@ -146,7 +146,7 @@ namespace Telmevan.Corporate.Views.Content
 										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c24, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "PickerActiveButtonStyle", false);
 										c24.CreationComplete();
 									}));
-									c23.Children.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c25 =>
+									c23.Children.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c25) =>
 									{
 										c25.IsParsing = true;
 										c25.Margin = new global::Windows.UI.Xaml.Thickness(0d, 12d, 20d, 0d);
@@ -156,27 +156,27 @@ namespace Telmevan.Corporate.Views.Content
 										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c25, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "PickerActiveButtonStyle", false);
 										c25.CreationComplete();
 									}));
-									c23.Children.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c26 =>
+									c23.Children.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c26) =>
 									{
 										c26.IsParsing = true;
 										c26.Margin = new global::Windows.UI.Xaml.Thickness(0d, 23d, 0d, 0d);
-										c26.RowDefinitions.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c27 =>
+										c26.RowDefinitions.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c27) =>
 										{
 											c27.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 										}));
-										c26.RowDefinitions.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c28 =>
+										c26.RowDefinitions.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c28) =>
 										{
 											c28.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 										}));
-										c26.ColumnDefinitions.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), c29 =>
+										c26.ColumnDefinitions.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), (global::Windows.UI.Xaml.Controls.ColumnDefinition c29) =>
 										{
 											c29.Width = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 										}));
-										c26.ColumnDefinitions.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), c30 =>
+										c26.ColumnDefinitions.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), (global::Windows.UI.Xaml.Controls.ColumnDefinition c30) =>
 										{
 											c30.Width = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 										}));
-										c26.Children.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c31 =>
+										c26.Children.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c31) =>
 										{
 											c31.IsParsing = true;
 											global::Uno.UI.Helpers.MarkupHelper.SetXUid(c31, "TicketInfo_SeatRow");
@@ -184,7 +184,7 @@ namespace Telmevan.Corporate.Views.Content
 											c31.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("TicketInfo_SeatRow/Text");
 											c31.CreationComplete();
 										}));
-										c26.Children.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.TextBox(), c32 =>
+										c26.Children.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.TextBox(), (global::Windows.UI.Xaml.Controls.TextBox c32) =>
 										{
 											c32.IsParsing = true;
 											global::Uno.UI.Helpers.MarkupHelper.SetXUid(c32, "TicketInfo_SeatRowPlaceholder");
@@ -206,7 +206,7 @@ namespace Telmevan.Corporate.Views.Content
 											c32.PlaceholderText = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("TicketInfo_SeatRowPlaceholder/PlaceholderText");
 											c32.CreationComplete();
 										}));
-										c26.Children.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c34 =>
+										c26.Children.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c34) =>
 										{
 											c34.IsParsing = true;
 											global::Uno.UI.Helpers.MarkupHelper.SetXUid(c34, "TicketInfo_SeatNumber");
@@ -216,7 +216,7 @@ namespace Telmevan.Corporate.Views.Content
 											c34.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("TicketInfo_SeatNumber/Text");
 											c34.CreationComplete();
 										}));
-										c26.Children.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.TextBox(), c35 =>
+										c26.Children.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Windows.UI.Xaml.Controls.TextBox(), (global::Windows.UI.Xaml.Controls.TextBox c35) =>
 										{
 											c35.IsParsing = true;
 											global::Uno.UI.Helpers.MarkupHelper.SetXUid(c35, "TicketInfo_SeatNumberPlaceholder");
@@ -243,7 +243,7 @@ namespace Telmevan.Corporate.Views.Content
 											c35.PlaceholderText = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("TicketInfo_SeatNumberPlaceholder/PlaceholderText");
 											c35.CreationComplete();
 										}));
-										c26.Children.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c38 =>
+										c26.Children.Add(global::Telmevan.Corporate.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234XamlApplyExtensions.TicketInfoPage_d1ef0f8522aeec5ff978aa7a6302f234_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c38) =>
 										{
 											c38.IsParsing = true;
 											global::Uno.UI.Helpers.MarkupHelper.SetXUid(c38, "TicketInfo_SaveButton");

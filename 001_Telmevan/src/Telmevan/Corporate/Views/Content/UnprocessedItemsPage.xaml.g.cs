@@ -14,7 +14,7 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec1 = new global::Windows.UI.Xaml.NameScope();
-				var rootc3 = global::Telmevan.Corporate.UnprocessedItemsPage_cb40e2d500a1a7bd8d35f3e9aa457f06XamlApplyExtensions.UnprocessedItemsPage_cb40e2d500a1a7bd8d35f3e9aa457f06_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c2 =>
+				var rootc3 = global::Telmevan.Corporate.UnprocessedItemsPage_cb40e2d500a1a7bd8d35f3e9aa457f06XamlApplyExtensions.UnprocessedItemsPage_cb40e2d500a1a7bd8d35f3e9aa457f06_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c2) =>
 				{
 					c2.IsParsing = true;
 					global::Uno.UI.Helpers.MarkupHelper.SetXUid(c2, "UnprocessedItems_Title");
@@ -33,7 +33,7 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec4 = new global::Windows.UI.Xaml.NameScope();
-				var rootc6 = global::Telmevan.Corporate.UnprocessedItemsPage_cb40e2d500a1a7bd8d35f3e9aa457f06XamlApplyExtensions.UnprocessedItemsPage_cb40e2d500a1a7bd8d35f3e9aa457f06_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c5 =>
+				var rootc6 = global::Telmevan.Corporate.UnprocessedItemsPage_cb40e2d500a1a7bd8d35f3e9aa457f06XamlApplyExtensions.UnprocessedItemsPage_cb40e2d500a1a7bd8d35f3e9aa457f06_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c5) =>
 				{
 					c5.IsParsing = true;
 					c5.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Name" });
@@ -47,16 +47,16 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec7 = new global::Windows.UI.Xaml.NameScope();
-				var rootc12 = global::Telmevan.Corporate.UnprocessedItemsPage_cb40e2d500a1a7bd8d35f3e9aa457f06XamlApplyExtensions.UnprocessedItemsPage_cb40e2d500a1a7bd8d35f3e9aa457f06_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c8 =>
+				var rootc12 = global::Telmevan.Corporate.UnprocessedItemsPage_cb40e2d500a1a7bd8d35f3e9aa457f06XamlApplyExtensions.UnprocessedItemsPage_cb40e2d500a1a7bd8d35f3e9aa457f06_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c8) =>
 				{
 					c8.IsParsing = true;
-					c8.Children.Add(global::Telmevan.Corporate.UnprocessedItemsPage_cb40e2d500a1a7bd8d35f3e9aa457f06XamlApplyExtensions.UnprocessedItemsPage_cb40e2d500a1a7bd8d35f3e9aa457f06_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle(), c9 =>
+					c8.Children.Add(global::Telmevan.Corporate.UnprocessedItemsPage_cb40e2d500a1a7bd8d35f3e9aa457f06XamlApplyExtensions.UnprocessedItemsPage_cb40e2d500a1a7bd8d35f3e9aa457f06_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle(), (global::Windows.UI.Xaml.Shapes.Rectangle c9) =>
 					{
 						c9.IsParsing = true;
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c9, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "HorizontalWaitingSeparatorRectangleStyle", false);
 						c9.CreationComplete();
 					}));
-					c8.Children.Add(global::Telmevan.Corporate.UnprocessedItemsPage_cb40e2d500a1a7bd8d35f3e9aa457f06XamlApplyExtensions.UnprocessedItemsPage_cb40e2d500a1a7bd8d35f3e9aa457f06_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c10 =>
+					c8.Children.Add(global::Telmevan.Corporate.UnprocessedItemsPage_cb40e2d500a1a7bd8d35f3e9aa457f06XamlApplyExtensions.UnprocessedItemsPage_cb40e2d500a1a7bd8d35f3e9aa457f06_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c10) =>
 					{
 						c10.IsParsing = true;
 						c10.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Name" });
@@ -64,7 +64,7 @@ namespace Telmevan.Corporate.Views.Content
 						c10.Margin = new global::Windows.UI.Xaml.Thickness(24d, 12d, 24d, 2d);
 						c10.CreationComplete();
 					}));
-					c8.Children.Add(global::Telmevan.Corporate.UnprocessedItemsPage_cb40e2d500a1a7bd8d35f3e9aa457f06XamlApplyExtensions.UnprocessedItemsPage_cb40e2d500a1a7bd8d35f3e9aa457f06_XamlApply(new global::Windows.UI.Xaml.Controls.ItemsControl(), c11 =>
+					c8.Children.Add(global::Telmevan.Corporate.UnprocessedItemsPage_cb40e2d500a1a7bd8d35f3e9aa457f06XamlApplyExtensions.UnprocessedItemsPage_cb40e2d500a1a7bd8d35f3e9aa457f06_XamlApply(new global::Windows.UI.Xaml.Controls.ItemsControl(), (global::Windows.UI.Xaml.Controls.ItemsControl c11) =>
 					{
 						c11.IsParsing = true;
 						c11.SetBinding(global::Windows.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "OrderExtraModifiers" });
@@ -81,7 +81,7 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec13 = new global::Windows.UI.Xaml.NameScope();
-				var rootc15 = global::Telmevan.Corporate.UnprocessedItemsPage_cb40e2d500a1a7bd8d35f3e9aa457f06XamlApplyExtensions.UnprocessedItemsPage_cb40e2d500a1a7bd8d35f3e9aa457f06_XamlApply(new global::Windows.UI.Xaml.Controls.ListView(), c14 =>
+				var rootc15 = global::Telmevan.Corporate.UnprocessedItemsPage_cb40e2d500a1a7bd8d35f3e9aa457f06XamlApplyExtensions.UnprocessedItemsPage_cb40e2d500a1a7bd8d35f3e9aa457f06_XamlApply(new global::Windows.UI.Xaml.Controls.ListView(), (global::Windows.UI.Xaml.Controls.ListView c14) =>
 				{
 					c14.IsParsing = true;
 					c14.SetBinding(global::Windows.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "UnprocessedItems" });
@@ -94,12 +94,12 @@ namespace Telmevan.Corporate.Views.Content
 				global::Windows.UI.Xaml.NameScope.SetNameScope(rootc15, nameScopec13);
 				return rootc15;
 			}));
-			this.Content = global::Telmevan.Corporate.UnprocessedItemsPage_cb40e2d500a1a7bd8d35f3e9aa457f06XamlApplyExtensions.UnprocessedItemsPage_cb40e2d500a1a7bd8d35f3e9aa457f06_XamlApply(new global::Fenmerix.View.Controls.AnimatedContentControl(), c16 =>
+			this.Content = global::Telmevan.Corporate.UnprocessedItemsPage_cb40e2d500a1a7bd8d35f3e9aa457f06XamlApplyExtensions.UnprocessedItemsPage_cb40e2d500a1a7bd8d35f3e9aa457f06_XamlApply(new global::Fenmerix.View.Controls.AnimatedContentControl(), (global::Fenmerix.View.Controls.AnimatedContentControl c16) =>
 			{
 				c16.IsParsing = true;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c16, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FadeInFadeOutContentStyle", false);
 				c16.SetBinding(global::Fenmerix.View.Controls.AnimatedContentControl.IsAnimatingProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[IsShowing]" });
-				c16.Content = global::Telmevan.Corporate.UnprocessedItemsPage_cb40e2d500a1a7bd8d35f3e9aa457f06XamlApplyExtensions.UnprocessedItemsPage_cb40e2d500a1a7bd8d35f3e9aa457f06_XamlApply(new global::Telmevan.Corporate.Views.Controls.PopupPresenter(), c17 =>
+				c16.Content = global::Telmevan.Corporate.UnprocessedItemsPage_cb40e2d500a1a7bd8d35f3e9aa457f06XamlApplyExtensions.UnprocessedItemsPage_cb40e2d500a1a7bd8d35f3e9aa457f06_XamlApply(new global::Telmevan.Corporate.Views.Controls.PopupPresenter(), (global::Telmevan.Corporate.Views.Controls.PopupPresenter c17) =>
 				{
 					c17.IsParsing = true;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c17, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "ContentHeaderPopupPresenterStyle", false);

@@ -10,16 +10,16 @@ namespace Telmevan.Corporate.Views.Content
 			var nameScope = new global::Windows.UI.Xaml.NameScope();
 			global::Windows.UI.Xaml.NameScope.SetNameScope(this, nameScope);
 			this.IsParsing = true;
-			this.Content = global::Telmevan.Corporate.UpcomingShowTicketsPage_4bbe3b646ed5e8e80ed31cda8a69305aXamlApplyExtensions.UpcomingShowTicketsPage_4bbe3b646ed5e8e80ed31cda8a69305a_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c1 =>
+			this.Content = global::Telmevan.Corporate.UpcomingShowTicketsPage_4bbe3b646ed5e8e80ed31cda8a69305aXamlApplyExtensions.UpcomingShowTicketsPage_4bbe3b646ed5e8e80ed31cda8a69305a_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c1) =>
 			{
 				c1.IsParsing = true;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c1, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
-				c1.Children.Add(global::Telmevan.Corporate.UpcomingShowTicketsPage_4bbe3b646ed5e8e80ed31cda8a69305aXamlApplyExtensions.UpcomingShowTicketsPage_4bbe3b646ed5e8e80ed31cda8a69305a_XamlApply(new global::Windows.UI.Xaml.Controls.CommandBar(), c2 =>
+				c1.Children.Add(global::Telmevan.Corporate.UpcomingShowTicketsPage_4bbe3b646ed5e8e80ed31cda8a69305aXamlApplyExtensions.UpcomingShowTicketsPage_4bbe3b646ed5e8e80ed31cda8a69305a_XamlApply(new global::Windows.UI.Xaml.Controls.CommandBar(), (global::Windows.UI.Xaml.Controls.CommandBar c2) =>
 				{
 					c2.IsParsing = true;
 					global::Uno.UI.Helpers.MarkupHelper.SetXUid(c2, "UpcomingShowTickets_Title");
 					c2.Content = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("UpcomingShowTickets_Title/Content");
-					c2.PrimaryCommands.Add(global::Telmevan.Corporate.UpcomingShowTicketsPage_4bbe3b646ed5e8e80ed31cda8a69305aXamlApplyExtensions.UpcomingShowTicketsPage_4bbe3b646ed5e8e80ed31cda8a69305a_XamlApply(new global::Windows.UI.Xaml.Controls.AppBarButton(), c3 =>
+					c2.PrimaryCommands.Add(global::Telmevan.Corporate.UpcomingShowTicketsPage_4bbe3b646ed5e8e80ed31cda8a69305aXamlApplyExtensions.UpcomingShowTicketsPage_4bbe3b646ed5e8e80ed31cda8a69305a_XamlApply(new global::Windows.UI.Xaml.Controls.AppBarButton(), (global::Windows.UI.Xaml.Controls.AppBarButton c3) =>
 					{
 						c3.IsParsing = true;
 						global::Uno.UI.Helpers.MarkupHelper.SetXUid(c3, "UpcomingShowTicketsPage_Close");
@@ -30,14 +30,14 @@ namespace Telmevan.Corporate.Views.Content
 					}));
 					c2.CreationComplete();
 				}));
-				c1.Children.Add(global::Telmevan.Corporate.UpcomingShowTicketsPage_4bbe3b646ed5e8e80ed31cda8a69305aXamlApplyExtensions.UpcomingShowTicketsPage_4bbe3b646ed5e8e80ed31cda8a69305a_XamlApply(new global::Telmevan.Corporate.Views.Content.NextShowDetailsTemplate(), c5 =>
+				c1.Children.Add(global::Telmevan.Corporate.UpcomingShowTicketsPage_4bbe3b646ed5e8e80ed31cda8a69305aXamlApplyExtensions.UpcomingShowTicketsPage_4bbe3b646ed5e8e80ed31cda8a69305a_XamlApply(new global::Telmevan.Corporate.Views.Content.NextShowDetailsTemplate(), (global::Telmevan.Corporate.Views.Content.NextShowDetailsTemplate c5) =>
 				{
 					c5.IsParsing = true;
 					c5.SetBinding(global::Windows.UI.Xaml.FrameworkElement.DataContextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[NextShowDetailsViewModel]" });
 					global::Fenmerix.View.Controls.StarStackPanel.SetSize(c5, new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star));
 					c5.CreationComplete();
 				}));
-				c1.Children.Add(global::Telmevan.Corporate.UpcomingShowTicketsPage_4bbe3b646ed5e8e80ed31cda8a69305aXamlApplyExtensions.UpcomingShowTicketsPage_4bbe3b646ed5e8e80ed31cda8a69305a_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), c6 =>
+				c1.Children.Add(global::Telmevan.Corporate.UpcomingShowTicketsPage_4bbe3b646ed5e8e80ed31cda8a69305aXamlApplyExtensions.UpcomingShowTicketsPage_4bbe3b646ed5e8e80ed31cda8a69305a_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), (global::Windows.UI.Xaml.Controls.Border c6) =>
 				{
 					c6.IsParsing = true;
 					global::Uno.UI.Toolkit.VisibleBoundsPadding.SetPaddingMask(c6, global::Uno.UI.Toolkit.PaddingMask.Bottom);

@@ -15,18 +15,18 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec1 = new global::Windows.UI.Xaml.NameScope();
-				var rootc7 = global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c2 =>
+				var rootc7 = global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c2) =>
 				{
 					c2.IsParsing = true;
-					c2.RowDefinitions.Add(global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c3 =>
+					c2.RowDefinitions.Add(global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c3) =>
 					{
 						c3.Height = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 					}));
-					c2.RowDefinitions.Add(global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c4 =>
+					c2.RowDefinitions.Add(global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c4) =>
 					{
 						c4.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 					}));
-					c2.Children.Add(global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Telmevan.Corporate.Views.Controls.AVPStatePresenter(), c5 =>
+					c2.Children.Add(global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Telmevan.Corporate.Views.Controls.AVPStatePresenter(), (global::Telmevan.Corporate.Views.Controls.AVPStatePresenter c5) =>
 					{
 						c5.IsParsing = true;
 						global::Uno.UI.Helpers.MarkupHelper.SetXUid(c5, "NoUpcomingShows");
@@ -37,7 +37,7 @@ namespace Telmevan.Corporate.Views.Content
 						c5.StateTitle = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("NoUpcomingShows/StateTitle");
 						c5.CreationComplete();
 					}));
-					c2.Children.Add(global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Windows.UI.Xaml.Controls.ContentControl(), c6 =>
+					c2.Children.Add(global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Windows.UI.Xaml.Controls.ContentControl(), (global::Windows.UI.Xaml.Controls.ContentControl c6) =>
 					{
 						c6.IsParsing = true;
 						global::Windows.UI.Xaml.Controls.Grid.SetRow(c6, 1);
@@ -53,26 +53,26 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec8 = new global::Windows.UI.Xaml.NameScope();
-				var rootc26 = global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c9 =>
+				var rootc26 = global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c9) =>
 				{
 					c9.IsParsing = true;
 					c9.SetBinding(global::Fenmerix.View.Controls.ActiveButton.ActiveCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[ShowTicketsDetail]" });
 					c9.SetBinding(global::Windows.UI.Xaml.Controls.Primitives.ButtonBase.CommandParameterProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "OrderHistory" });
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c9, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "LighterCardTemplateActiveButtonStyle", false);
-					c9.Content = global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c10 =>
+					c9.Content = global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c10) =>
 					{
 						c10.IsParsing = true;
 						c10.BorderThickness = new global::Windows.UI.Xaml.Thickness(0d, 0d, 0d, 1d);
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c10, global::Windows.UI.Xaml.Controls.Panel.BorderBrushProperty, "Color06Brush", false);
-						c10.ColumnDefinitions.Add(global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), c11 =>
+						c10.ColumnDefinitions.Add(global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), (global::Windows.UI.Xaml.Controls.ColumnDefinition c11) =>
 						{
 							c11.Width = new global::Windows.UI.Xaml.GridLength(122d, global::Windows.UI.Xaml.GridUnitType.Pixel);
 						}));
-						c10.ColumnDefinitions.Add(global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), c12 =>
+						c10.ColumnDefinitions.Add(global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), (global::Windows.UI.Xaml.Controls.ColumnDefinition c12) =>
 						{
 							c12.Width = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 						}));
-						c10.Children.Add(global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), c13 =>
+						c10.Children.Add(global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), (global::Windows.UI.Xaml.Controls.Border c13) =>
 						{
 							c13.IsParsing = true;
 							c13.Margin = new global::Windows.UI.Xaml.Thickness(22d, 24d, 20d, 0d);
@@ -80,7 +80,7 @@ namespace Telmevan.Corporate.Views.Content
 							c13.Width = 80d;
 							c13.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Top;
 							global::Telmevan.Corporate.ApplicationFramework.Controls.UIElementExtensions.SetElevation(c13, 12d);
-							c13.Child = global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Fenmerix.View.Controls.ImagePresenter(), c14 =>
+							c13.Child = global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Fenmerix.View.Controls.ImagePresenter(), (global::Fenmerix.View.Controls.ImagePresenter c14) =>
 							{
 								c14.IsParsing = true;
 								c14.PlaceholderContent = "ms-appx:/Assets/img_Generic80x120.png";
@@ -89,11 +89,11 @@ namespace Telmevan.Corporate.Views.Content
 							});
 							c13.CreationComplete();
 						}));
-						c10.Children.Add(global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c16 =>
+						c10.Children.Add(global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c16) =>
 						{
 							c16.IsParsing = true;
 							global::Windows.UI.Xaml.Controls.Grid.SetColumn(c16, 1);
-							c16.Children.Add(global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c17 =>
+							c16.Children.Add(global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c17) =>
 							{
 								c17.IsParsing = true;
 								c17.Margin = new global::Windows.UI.Xaml.Thickness(0d, 30d, 20d, 0d);
@@ -101,7 +101,7 @@ namespace Telmevan.Corporate.Views.Content
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c17, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo19", false);
 								c17.CreationComplete();
 							}));
-							c16.Children.Add(global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c18 =>
+							c16.Children.Add(global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c18) =>
 							{
 								c18.IsParsing = true;
 								c18.Margin = new global::Windows.UI.Xaml.Thickness(0d, 16d, 20d, 0d);
@@ -109,7 +109,7 @@ namespace Telmevan.Corporate.Views.Content
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c18, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo29", false);
 								c18.CreationComplete();
 							}));
-							c16.Children.Add(global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c19 =>
+							c16.Children.Add(global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c19) =>
 							{
 								c19.IsParsing = true;
 								c19.Margin = new global::Windows.UI.Xaml.Thickness(0d, 4d, 20d, 0d);
@@ -117,27 +117,27 @@ namespace Telmevan.Corporate.Views.Content
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c19, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo62", false);
 								c19.CreationComplete();
 							}));
-							c16.Children.Add(global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c21 =>
+							c16.Children.Add(global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c21) =>
 							{
 								c21.IsParsing = true;
 								c21.Margin = new global::Windows.UI.Xaml.Thickness(0d, 20d, 20d, 0d);
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c21, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo29", false);
-								c21.Inlines.Add(global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), c22 =>
+								c21.Inlines.Add(global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), (global::Windows.UI.Xaml.Documents.Run c22) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.SetXUid(c22, "UpcomingShows_TicketsNumber");
 									c22.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("UpcomingShows_TicketsNumber/Text");
 								}));
-								c21.Inlines.Add(global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), c23 =>
+								c21.Inlines.Add(global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), (global::Windows.UI.Xaml.Documents.Run c23) =>
 								{
 									c23.Text = " ";
 								}));
-								c21.Inlines.Add(global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), c24 =>
+								c21.Inlines.Add(global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), (global::Windows.UI.Xaml.Documents.Run c24) =>
 								{
 									c24.SetBinding(global::Windows.UI.Xaml.Documents.Run.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "OrderHistory.NumberOfTickets" });
 								}));
 								c21.CreationComplete();
 							}));
-							c16.Children.Add(global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c25 =>
+							c16.Children.Add(global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c25) =>
 							{
 								c25.IsParsing = true;
 								global::Uno.UI.Helpers.MarkupHelper.SetXUid(c25, "UpcomingShows_ViewTickets");
@@ -164,7 +164,7 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec27 = new global::Windows.UI.Xaml.NameScope();
-				var rootc29 = global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle(), c28 =>
+				var rootc29 = global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle(), (global::Windows.UI.Xaml.Shapes.Rectangle c28) =>
 				{
 					c28.IsParsing = true;
 					c28.Height = 50d;
@@ -174,7 +174,7 @@ namespace Telmevan.Corporate.Views.Content
 				global::Windows.UI.Xaml.NameScope.SetNameScope(rootc29, nameScopec27);
 				return rootc29;
 			}));
-			this.Content = global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), c30 =>
+			this.Content = global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), (global::Fenmerix.View.Controls.AsyncValuePresenter c30) =>
 			{
 				c30.IsParsing = true;
 				c30.SetBinding(global::Fenmerix.View.Controls.AsyncValuePresenter.DataSourceProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[UpcomingShows]" });
@@ -184,7 +184,7 @@ namespace Telmevan.Corporate.Views.Content
 				{
 					var nameScopec31 = new global::Windows.UI.Xaml.NameScope();
 					var _SwipeRefreshUpcomingShowsSubject31 = new global::Windows.UI.Xaml.Data.ElementNameSubject();
-					var rootc35 = global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Fenmerix.View.Controls.SwipeRefresh(), c32 =>
+					var rootc35 = global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Fenmerix.View.Controls.SwipeRefresh(), (global::Fenmerix.View.Controls.SwipeRefresh c32) =>
 					{
 						c32.IsParsing = true;
 						c32.Name = "SwipeRefreshUpcomingShows";
@@ -192,7 +192,7 @@ namespace Telmevan.Corporate.Views.Content
 						_SwipeRefreshUpcomingShowsSubject31.ElementInstance = c32;
 						c32.SetBinding(global::Fenmerix.View.Controls.SwipeRefresh.RefreshCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[ForceRefreshCommand]", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ActiveCommandToCommand", out var rc33_) ? rc33_ : null) as global::Windows.UI.Xaml.Data.IValueConverter });
 						c32.SetBinding(global::Fenmerix.View.Controls.SwipeRefresh.IsRefreshingProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "RefreshCommand.IsExecuting", ElementName = _SwipeRefreshUpcomingShowsSubject31 });
-						c32.Content = global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Windows.UI.Xaml.Controls.ListView(), c34 =>
+						c32.Content = global::Telmevan.Corporate.UpcomingShows_1d6900095865a141c6d87512b55e0363XamlApplyExtensions.UpcomingShows_1d6900095865a141c6d87512b55e0363_XamlApply(new global::Windows.UI.Xaml.Controls.ListView(), (global::Windows.UI.Xaml.Controls.ListView c34) =>
 						{
 							c34.IsParsing = true;
 							c34.SelectionMode = global::Windows.UI.Xaml.Controls.ListViewSelectionMode.None;

@@ -10,18 +10,18 @@ namespace Telmevan.Corporate.Views.Content
 			var nameScope = new global::Windows.UI.Xaml.NameScope();
 			global::Windows.UI.Xaml.NameScope.SetNameScope(this, nameScope);
 			this.IsParsing = true;
-			this.Content = global::Telmevan.Corporate.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374cXamlApplyExtensions.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374c_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c1 =>
+			this.Content = global::Telmevan.Corporate.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374cXamlApplyExtensions.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374c_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c1) =>
 			{
 				c1.IsParsing = true;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c1, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
-				c1.Children.Add(global::Telmevan.Corporate.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374cXamlApplyExtensions.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374c_XamlApply(new global::Windows.UI.Xaml.Controls.CommandBar(), c2 =>
+				c1.Children.Add(global::Telmevan.Corporate.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374cXamlApplyExtensions.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374c_XamlApply(new global::Windows.UI.Xaml.Controls.CommandBar(), (global::Windows.UI.Xaml.Controls.CommandBar c2) =>
 				{
 					c2.IsParsing = true;
 					global::Uno.UI.Helpers.MarkupHelper.SetXUid(c2, "UserAgreement_TermsAndPrivacyPolicyTitle");
 					c2.Content = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("UserAgreement_TermsAndPrivacyPolicyTitle/Content");
 					c2.CreationComplete();
 				}));
-				c1.Children.Add(global::Telmevan.Corporate.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374cXamlApplyExtensions.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374c_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), c3 =>
+				c1.Children.Add(global::Telmevan.Corporate.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374cXamlApplyExtensions.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374c_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), (global::Fenmerix.View.Controls.AsyncValuePresenter c3) =>
 				{
 					c3.IsParsing = true;
 					global::Fenmerix.View.Controls.StarStackPanel.SetSize(c3, new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star));
@@ -29,25 +29,25 @@ namespace Telmevan.Corporate.Views.Content
 					c3.ValueTemplate = new global::Windows.UI.Xaml.DataTemplate(() =>
 					{
 						var nameScopec4 = new global::Windows.UI.Xaml.NameScope();
-						var rootc19 = global::Telmevan.Corporate.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374cXamlApplyExtensions.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374c_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c5 =>
+						var rootc19 = global::Telmevan.Corporate.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374cXamlApplyExtensions.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374c_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c5) =>
 						{
 							c5.IsParsing = true;
-							c5.RowDefinitions.Add(global::Telmevan.Corporate.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374cXamlApplyExtensions.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374c_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c6 =>
+							c5.RowDefinitions.Add(global::Telmevan.Corporate.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374cXamlApplyExtensions.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374c_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c6) =>
 							{
 								c6.Height = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 							}));
-							c5.RowDefinitions.Add(global::Telmevan.Corporate.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374cXamlApplyExtensions.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374c_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c7 =>
+							c5.RowDefinitions.Add(global::Telmevan.Corporate.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374cXamlApplyExtensions.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374c_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c7) =>
 							{
 								c7.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 							}));
-							c5.Children.Add(global::Telmevan.Corporate.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374cXamlApplyExtensions.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374c_XamlApply(new global::Windows.UI.Xaml.Controls.ScrollViewer(), c8 =>
+							c5.Children.Add(global::Telmevan.Corporate.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374cXamlApplyExtensions.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374c_XamlApply(new global::Windows.UI.Xaml.Controls.ScrollViewer(), (global::Windows.UI.Xaml.Controls.ScrollViewer c8) =>
 							{
 								c8.IsParsing = true;
 								global::ApplicationFramework.Behaviors.ScrollViewerBehavior.SetResetDefaultPosition(c8, true);
-								c8.Content = global::Telmevan.Corporate.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374cXamlApplyExtensions.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374c_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c9 =>
+								c8.Content = global::Telmevan.Corporate.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374cXamlApplyExtensions.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374c_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c9) =>
 								{
 									c9.IsParsing = true;
-									c9.Children.Add(global::Telmevan.Corporate.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374cXamlApplyExtensions.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374c_XamlApply(new global::ApplicationFramework.Controls.LongTextBlock(), c10 =>
+									c9.Children.Add(global::Telmevan.Corporate.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374cXamlApplyExtensions.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374c_XamlApply(new global::ApplicationFramework.Controls.LongTextBlock(), (global::ApplicationFramework.Controls.LongTextBlock c10) =>
 									{
 										c10.IsParsing = true;
 										global::Uno.UI.Helpers.MarkupHelper.SetXUid(c10, "UserAgreement_TermsAndPrivacyPolicy");
@@ -57,7 +57,7 @@ namespace Telmevan.Corporate.Views.Content
 										c10.HeaderTemplate = new global::Windows.UI.Xaml.DataTemplate(() =>
 										{
 											var nameScopec11 = new global::Windows.UI.Xaml.NameScope();
-											var rootc13 = global::Telmevan.Corporate.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374cXamlApplyExtensions.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374c_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c12 =>
+											var rootc13 = global::Telmevan.Corporate.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374cXamlApplyExtensions.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374c_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c12) =>
 											{
 												c12.IsParsing = true;
 												c12.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding {  });
@@ -70,7 +70,7 @@ namespace Telmevan.Corporate.Views.Content
 										c10.ParagraphTemplate = new global::Windows.UI.Xaml.DataTemplate(() =>
 										{
 											var nameScopec14 = new global::Windows.UI.Xaml.NameScope();
-											var rootc16 = global::Telmevan.Corporate.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374cXamlApplyExtensions.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374c_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c15 =>
+											var rootc16 = global::Telmevan.Corporate.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374cXamlApplyExtensions.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374c_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c15) =>
 											{
 												c15.IsParsing = true;
 												c15.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding {  });
@@ -87,12 +87,12 @@ namespace Telmevan.Corporate.Views.Content
 								});
 								c8.CreationComplete();
 							}));
-							c5.Children.Add(global::Telmevan.Corporate.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374cXamlApplyExtensions.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374c_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), c17 =>
+							c5.Children.Add(global::Telmevan.Corporate.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374cXamlApplyExtensions.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374c_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), (global::Windows.UI.Xaml.Controls.Border c17) =>
 							{
 								c17.IsParsing = true;
 								global::Windows.UI.Xaml.Controls.Grid.SetRow(c17, 1);
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c17, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "FooterBorderStyle", false);
-								c17.Child = global::Telmevan.Corporate.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374cXamlApplyExtensions.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374c_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c18 =>
+								c17.Child = global::Telmevan.Corporate.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374cXamlApplyExtensions.UserAgreementPage_26398c878aa3d2dacd14e51bc5de374c_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c18) =>
 								{
 									c18.IsParsing = true;
 									global::Uno.UI.Helpers.MarkupHelper.SetXUid(c18, "UserAgreementPage_AgreeButton");

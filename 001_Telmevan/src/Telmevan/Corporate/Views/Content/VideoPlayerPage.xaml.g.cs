@@ -13,11 +13,11 @@ namespace Telmevan.Corporate.Views.Content
 			var nameScope = new global::Windows.UI.Xaml.NameScope();
 			global::Windows.UI.Xaml.NameScope.SetNameScope(this, nameScope);
 			this.IsParsing = true;
-			this.Content = global::Telmevan.Corporate.VideoPlayerPage_cc6fcc3b84a814fef38f3adca1ace1b1XamlApplyExtensions.VideoPlayerPage_cc6fcc3b84a814fef38f3adca1ace1b1_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c1 =>
+			this.Content = global::Telmevan.Corporate.VideoPlayerPage_cc6fcc3b84a814fef38f3adca1ace1b1XamlApplyExtensions.VideoPlayerPage_cc6fcc3b84a814fef38f3adca1ace1b1_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c1) =>
 			{
 				c1.IsParsing = true;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c1, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color02Brush", false);
-				c1.Children.Add(global::Telmevan.Corporate.VideoPlayerPage_cc6fcc3b84a814fef38f3adca1ace1b1XamlApplyExtensions.VideoPlayerPage_cc6fcc3b84a814fef38f3adca1ace1b1_XamlApply(new global::velneNex.Fenmerix.Components.Media.MediaPlayerControl(), c2 =>
+				c1.Children.Add(global::Telmevan.Corporate.VideoPlayerPage_cc6fcc3b84a814fef38f3adca1ace1b1XamlApplyExtensions.VideoPlayerPage_cc6fcc3b84a814fef38f3adca1ace1b1_XamlApply(new global::velneNex.Fenmerix.Components.Media.MediaPlayerControl(), (global::velneNex.Fenmerix.Components.Media.MediaPlayerControl c2) =>
 				{
 					c2.IsParsing = true;
 					c2.Name = "MediaPlayer";

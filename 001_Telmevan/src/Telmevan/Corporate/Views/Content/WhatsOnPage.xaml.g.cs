@@ -13,13 +13,13 @@ namespace Telmevan.Corporate.Views.Content
 			this.Resources.MergedDictionaries.Add(global::Uno.UI.ResourceResolver.RetrieveDictionaryForSource("ms-appx:///Views/Content/MoviesListTemplates.xaml"));
 			this.Resources.MergedDictionaries.Add(global::Uno.UI.ResourceResolver.RetrieveDictionaryForSource("ms-appx:///Views/Content/ItemTemplates/CommonTemplates.xaml"));
 			this.Resources["WhatsOnNavigationContainerStyle"] = new global::Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(() =>
-			global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Telmevan.Corporate.Views.TemplateSelectors.WhatsOnSelectionTemplateSelector(), c1 =>
+			global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Telmevan.Corporate.Views.TemplateSelectors.WhatsOnSelectionTemplateSelector(), (global::Telmevan.Corporate.Views.TemplateSelectors.WhatsOnSelectionTemplateSelector c1) =>
 			{
 				c1.DefaultTemplate = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("StretchComboBoxItemStyle", out var rc2_) ? (global::Windows.UI.Xaml.Style)rc2_ : default;
 				c1.SeperatorTemplate = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("StretchSeperatorComboBoxItemStyle", out var rc3_) ? (global::Windows.UI.Xaml.Style)rc3_ : default;
 			}));
 			this.Resources["WhatsOnContentTemplate"] = new global::Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(() =>
-			global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Telmevan.Corporate.Views.TemplateSelectors.WhatsOnTemplateSelector(), c4 =>
+			global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Telmevan.Corporate.Views.TemplateSelectors.WhatsOnTemplateSelector(), (global::Telmevan.Corporate.Views.TemplateSelectors.WhatsOnTemplateSelector c4) =>
 			{
 				c4.EventsTemplate = (global::Windows.UI.Xaml.DataTemplate)this.Resources["EventsTemplate"];
 				c4.ComingSoonTemplate = (global::Windows.UI.Xaml.DataTemplate)this.Resources["ComingSoonTemplate"];
@@ -29,7 +29,7 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec5 = new global::Windows.UI.Xaml.NameScope();
-				var rootc7 = global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), c6 =>
+				var rootc7 = global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), (global::Fenmerix.View.Controls.AsyncValuePresenter c6) =>
 				{
 					c6.IsParsing = true;
 					c6.UseRefreshingState = true;
@@ -47,7 +47,7 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec8 = new global::Windows.UI.Xaml.NameScope();
-				var rootc10 = global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), c9 =>
+				var rootc10 = global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), (global::Fenmerix.View.Controls.AsyncValuePresenter c9) =>
 				{
 					c9.IsParsing = true;
 					c9.UseRefreshingState = true;
@@ -65,7 +65,7 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec11 = new global::Windows.UI.Xaml.NameScope();
-				var rootc13 = global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), c12 =>
+				var rootc13 = global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Fenmerix.View.Controls.AsyncValuePresenter(), (global::Fenmerix.View.Controls.AsyncValuePresenter c12) =>
 				{
 					c12.IsParsing = true;
 					c12.UseRefreshingState = true;
@@ -85,7 +85,7 @@ namespace Telmevan.Corporate.Views.Content
 				var nameScopec14 = new global::Windows.UI.Xaml.NameScope();
 				var _SwipeRefreshSubject14 = new global::Windows.UI.Xaml.Data.ElementNameSubject();
 				var _GridViewSubject14 = new global::Windows.UI.Xaml.Data.ElementNameSubject();
-				var rootc23 = global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Fenmerix.View.Controls.SwipeRefresh(), c15 =>
+				var rootc23 = global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Fenmerix.View.Controls.SwipeRefresh(), (global::Fenmerix.View.Controls.SwipeRefresh c15) =>
 				{
 					c15.IsParsing = true;
 					c15.Name = "SwipeRefresh";
@@ -94,11 +94,11 @@ namespace Telmevan.Corporate.Views.Content
 					c15.Margin = new global::Windows.UI.Xaml.Thickness(0d, 20d, 0d, 0d);
 					c15.SetBinding(global::Fenmerix.View.Controls.SwipeRefresh.RefreshCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent.Parent[ForceRefreshCommand]", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ActiveCommandToCommand", out var rc16_) ? rc16_ : null) as global::Windows.UI.Xaml.Data.IValueConverter });
 					c15.SetBinding(global::Fenmerix.View.Controls.SwipeRefresh.IsRefreshingProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "RefreshCommand.IsExecuting", ElementName = _SwipeRefreshSubject14 });
-					c15.Content = global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c17 =>
+					c15.Content = global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c17) =>
 					{
 						c17.IsParsing = true;
 						global::Uno.UI.Toolkit.VisibleBoundsPadding.SetPaddingMask(c17, global::Uno.UI.Toolkit.PaddingMask.Bottom);
-						c17.Children.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.GridView(), c18 =>
+						c17.Children.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.GridView(), (global::Windows.UI.Xaml.Controls.GridView c18) =>
 						{
 							c18.IsParsing = true;
 							c18.Name = "GridView";
@@ -119,7 +119,7 @@ namespace Telmevan.Corporate.Views.Content
 							c18.ItemsPanel = new global::Windows.UI.Xaml.Controls.ItemsPanelTemplate(() =>
 							{
 								var nameScopec19 = new global::Windows.UI.Xaml.NameScope();
-								var rootc21 = global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.ItemsWrapGrid(), c20 =>
+								var rootc21 = global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.ItemsWrapGrid(), (global::Windows.UI.Xaml.Controls.ItemsWrapGrid c20) =>
 								{
 									c20.IsParsing = true;
 									c20.Orientation = global::Windows.UI.Xaml.Controls.Orientation.Horizontal;
@@ -130,7 +130,7 @@ namespace Telmevan.Corporate.Views.Content
 							});
 							c18.CreationComplete();
 						}));
-						c17.Children.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Telmevan.Corporate.Views.Content.NoNetworkBannerTemplate(), c22 =>
+						c17.Children.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Telmevan.Corporate.Views.Content.NoNetworkBannerTemplate(), (global::Telmevan.Corporate.Views.Content.NoNetworkBannerTemplate c22) =>
 						{
 							c22.IsParsing = true;
 							global::Windows.UI.Xaml.Controls.Grid.SetRow(c22, 0);
@@ -150,11 +150,11 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec24 = new global::Windows.UI.Xaml.NameScope();
-				var rootc27 = global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c25 =>
+				var rootc27 = global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c25) =>
 				{
 					c25.IsParsing = true;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c25, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", false);
-					c25.Children.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c26 =>
+					c25.Children.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c26) =>
 					{
 						c26.IsParsing = true;
 						global::Uno.UI.Helpers.MarkupHelper.SetXUid(c26, "FoodPage_NoTheatreFound");
@@ -173,12 +173,12 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec28 = new global::Windows.UI.Xaml.NameScope();
-				var rootc32 = global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), c29 =>
+				var rootc32 = global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), (global::Windows.UI.Xaml.Controls.Border c29) =>
 				{
 					c29.IsParsing = true;
 					c29.Padding = new global::Windows.UI.Xaml.Thickness(8d, 2d, 0d, 2d);
 					c29.MinHeight = 25d;
-					c29.Child = global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c30 =>
+					c29.Child = global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c30) =>
 					{
 						c30.IsParsing = true;
 						c30.FontSize = 17d;
@@ -195,17 +195,17 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec33 = new global::Windows.UI.Xaml.NameScope();
-				var rootc41 = global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), c34 =>
+				var rootc41 = global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), (global::Windows.UI.Xaml.Controls.Border c34) =>
 				{
 					c34.IsParsing = true;
 					c34.Padding = new global::Windows.UI.Xaml.Thickness(8d, 2d, 0d, 2d);
 					c34.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch;
 					c34.MinHeight = 25d;
-					c34.Child = global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c35 =>
+					c34.Child = global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c35) =>
 					{
 						c35.IsParsing = true;
 						c35.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch;
-						c35.Children.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle(), c36 =>
+						c35.Children.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle(), (global::Windows.UI.Xaml.Shapes.Rectangle c36) =>
 						{
 							c36.IsParsing = true;
 							c36.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Center;
@@ -214,7 +214,7 @@ namespace Telmevan.Corporate.Views.Content
 							c36.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "DisplayName", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EmptyStringToVisible", out var rc37_) ? rc37_ : null) as global::Windows.UI.Xaml.Data.IValueConverter });
 							c36.CreationComplete();
 						}));
-						c35.Children.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c38 =>
+						c35.Children.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c38) =>
 						{
 							c38.IsParsing = true;
 							c38.FontSize = 17d;
@@ -233,18 +233,18 @@ namespace Telmevan.Corporate.Views.Content
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec42 = new global::Windows.UI.Xaml.NameScope();
-				var rootc48 = global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c43 =>
+				var rootc48 = global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c43) =>
 				{
 					c43.IsParsing = true;
-					c43.RowDefinitions.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c44 =>
+					c43.RowDefinitions.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c44) =>
 					{
 						c44.Height = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 					}));
-					c43.RowDefinitions.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c45 =>
+					c43.RowDefinitions.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c45) =>
 					{
 						c45.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 					}));
-					c43.Children.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Telmevan.Corporate.Views.Controls.AVPStatePresenter(), c46 =>
+					c43.Children.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Telmevan.Corporate.Views.Controls.AVPStatePresenter(), (global::Telmevan.Corporate.Views.Controls.AVPStatePresenter c46) =>
 					{
 						c46.IsParsing = true;
 						global::Uno.UI.Helpers.MarkupHelper.SetXUid(c46, "NowPlaying_Empty_RadiusOff");
@@ -256,7 +256,7 @@ namespace Telmevan.Corporate.Views.Content
 						c46.StateTitle = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("NowPlaying_Empty_RadiusOff/StateTitle");
 						c46.CreationComplete();
 					}));
-					c43.Children.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.ContentControl(), c47 =>
+					c43.Children.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.ContentControl(), (global::Windows.UI.Xaml.Controls.ContentControl c47) =>
 					{
 						c47.IsParsing = true;
 						global::Windows.UI.Xaml.Controls.Grid.SetRow(c47, 1);
@@ -269,35 +269,35 @@ namespace Telmevan.Corporate.Views.Content
 				global::Windows.UI.Xaml.NameScope.SetNameScope(rootc48, nameScopec42);
 				return rootc48;
 			}));
-			this.Content = global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c49 =>
+			this.Content = global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c49) =>
 			{
 				c49.IsParsing = true;
-				c49.RowDefinitions.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c50 =>
+				c49.RowDefinitions.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c50) =>
 				{
 					c50.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 				}));
-				c49.RowDefinitions.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c51 =>
+				c49.RowDefinitions.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c51) =>
 				{
 					c51.Height = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 				}));
-				c49.Children.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), c52 =>
+				c49.Children.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), (global::Windows.UI.Xaml.Controls.Border c52) =>
 				{
 					c52.IsParsing = true;
 					c52.Padding = new global::Windows.UI.Xaml.Thickness(0d, 0d, 0d, 0d);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c52, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "CommandBarBorderStyle", false);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c52, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color02Brush", false);
-					c52.Child = global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c53 =>
+					c52.Child = global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c53) =>
 					{
 						c53.IsParsing = true;
-						c53.ColumnDefinitions.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), c54 =>
+						c53.ColumnDefinitions.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), (global::Windows.UI.Xaml.Controls.ColumnDefinition c54) =>
 						{
 							c54.Width = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 						}));
-						c53.ColumnDefinitions.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), c55 =>
+						c53.ColumnDefinitions.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), (global::Windows.UI.Xaml.Controls.ColumnDefinition c55) =>
 						{
 							c55.Width = new global::Windows.UI.Xaml.GridLength(50d, global::Windows.UI.Xaml.GridUnitType.Pixel);
 						}));
-						c53.Children.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.ComboBox(), c56 =>
+						c53.Children.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.ComboBox(), (global::Windows.UI.Xaml.Controls.ComboBox c56) =>
 						{
 							c56.IsParsing = true;
 							global::Windows.UI.Xaml.Controls.Grid.SetColumnSpan(c56, 2);
@@ -312,7 +312,7 @@ namespace Telmevan.Corporate.Views.Content
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c56, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "WhatsOnComboBoxStyle", false);
 							c56.CreationComplete();
 						}));
-						c53.Children.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c57 =>
+						c53.Children.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c57) =>
 						{
 							c57.IsParsing = true;
 							global::Windows.UI.Xaml.Controls.Grid.SetColumn(c57, 1);
@@ -323,7 +323,7 @@ namespace Telmevan.Corporate.Views.Content
 							c57.MinWidth = 64d;
 							c57.SetBinding(global::Fenmerix.View.Controls.ActiveButton.ActiveCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[ShowSearch]" });
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c57, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "IconButtonStyle", false);
-							c57.Content = global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Fenmerix.View.Controls.PathControl(), c58 =>
+							c57.Content = global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Fenmerix.View.Controls.PathControl(), (global::Fenmerix.View.Controls.PathControl c58) =>
 							{
 								c58.IsParsing = true;
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c58, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "SearchIconPathControlStyle", false);
@@ -335,7 +335,7 @@ namespace Telmevan.Corporate.Views.Content
 					});
 					c52.CreationComplete();
 				}));
-				c49.Children.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.ContentControl(), c59 =>
+				c49.Children.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Controls.ContentControl(), (global::Windows.UI.Xaml.Controls.ContentControl c59) =>
 				{
 					c59.IsParsing = true;
 					global::Windows.UI.Xaml.Controls.Grid.SetRow(c59, 1);
@@ -347,7 +347,7 @@ namespace Telmevan.Corporate.Views.Content
 					c59.SetValue(global::Windows.UI.Xaml.Controls.ContentControl.ContentTemplateSelectorProperty, this.Resources["WhatsOnContentTemplate"]);
 					c59.CreationComplete();
 				}));
-				c49.Children.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle(), c60 =>
+				c49.Children.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle(), (global::Windows.UI.Xaml.Shapes.Rectangle c60) =>
 				{
 					c60.IsParsing = true;
 					global::Windows.UI.Xaml.Controls.Grid.SetRow(c60, 1);
@@ -356,7 +356,7 @@ namespace Telmevan.Corporate.Views.Content
 					c60.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[DisplayDimmingBackground]", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TrueToVisible", out var rc61_) ? rc61_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Collapsed" });
 					c60.CreationComplete();
 				}));
-				c49.Children.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Telmevan.Corporate.Views.Content.BottomBar(), c62 =>
+				c49.Children.Add(global::Telmevan.Corporate.WhatsOnPage_e7bc472126b3925cc2362d27128878faXamlApplyExtensions.WhatsOnPage_e7bc472126b3925cc2362d27128878fa_XamlApply(new global::Telmevan.Corporate.Views.Content.BottomBar(), (global::Telmevan.Corporate.Views.Content.BottomBar c62) =>
 				{
 					c62.IsParsing = true;
 					global::Windows.UI.Xaml.Controls.Grid.SetRow(c62, 1);

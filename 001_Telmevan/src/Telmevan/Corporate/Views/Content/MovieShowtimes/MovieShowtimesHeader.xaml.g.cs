@@ -16,35 +16,35 @@ namespace Telmevan.Corporate.Views.Content.MovieShowtimes
 			global::Windows.UI.Xaml.NameScope.SetNameScope(this, nameScope);
 			this.IsParsing = true;
 			this.Resources["EmptyStringToMovieInfoMargin"] = new global::Windows.UI.Xaml.ResourceDictionary.ResourceInitializer(() =>
-			global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Fenmerix.View.Converters.FromEmptyStringToCustomValueConverter(), c1 =>
+			global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Fenmerix.View.Converters.FromEmptyStringToCustomValueConverter(), (global::Fenmerix.View.Converters.FromEmptyStringToCustomValueConverter c1) =>
 			{
 				c1.ValueIfNotEmpty = "25,0,12,0";
 				c1.ValueIfEmpty = "0,0,12,0";
 			}));
-			this.Content = global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c2 =>
+			this.Content = global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c2) =>
 			{
 				c2.IsParsing = true;
-				c2.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c3 =>
+				c2.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c3) =>
 				{
 					c3.IsParsing = true;
 					c3.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Top;
-					c3.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), c4 =>
+					c3.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), (global::Windows.UI.Xaml.Controls.Border c4) =>
 					{
 						c4.IsParsing = true;
 						c4.Background = new global::Windows.UI.Xaml.Media.SolidColorBrush(global::Windows.UI.Colors.Black);
 						c4.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Top;
 						c4.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch;
-						c4.Child = global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c5 =>
+						c4.Child = global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c5) =>
 						{
 							c5.IsParsing = true;
-							c5.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Fenmerix.View.Controls.IfDataContext(), c6 =>
+							c5.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Fenmerix.View.Controls.IfDataContext(), (global::Fenmerix.View.Controls.IfDataContext c6) =>
 							{
 								c6.IsParsing = true;
 								c6.SetBinding(global::Windows.UI.Xaml.FrameworkElement.DataContextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[Movie]" });
 								c6.WaitingTemplate = new global::Windows.UI.Xaml.DataTemplate(() =>
 								{
 									var nameScopec7 = new global::Windows.UI.Xaml.NameScope();
-									var rootc11 = global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Fenmerix.View.Controls.ImagePresenter(), c8 =>
+									var rootc11 = global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Fenmerix.View.Controls.ImagePresenter(), (global::Fenmerix.View.Controls.ImagePresenter c8) =>
 									{
 										c8.IsParsing = true;
 										c8.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch;
@@ -59,7 +59,7 @@ namespace Telmevan.Corporate.Views.Content.MovieShowtimes
 									global::Windows.UI.Xaml.NameScope.SetNameScope(rootc11, nameScopec7);
 									return rootc11;
 								});
-								c6.Content = global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Fenmerix.View.Controls.ImagePresenter(), c12 =>
+								c6.Content = global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Fenmerix.View.Controls.ImagePresenter(), (global::Fenmerix.View.Controls.ImagePresenter c12) =>
 								{
 									c12.IsParsing = true;
 									c12.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch;
@@ -74,7 +74,7 @@ namespace Telmevan.Corporate.Views.Content.MovieShowtimes
 								});
 								c6.CreationComplete();
 							}));
-							c5.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c16 =>
+							c5.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c16) =>
 							{
 								c16.IsParsing = true;
 								c16.Name = "ShowTrailerButton";
@@ -90,7 +90,7 @@ namespace Telmevan.Corporate.Views.Content.MovieShowtimes
 								c16.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[Movie].HasTrailer", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TrueToVisible", out var rc17_) ? rc17_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Collapsed" });
 								c16.CreationComplete();
 							}));
-							c5.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c18 =>
+							c5.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c18) =>
 							{
 								c18.IsParsing = true;
 								global::Uno.UI.Helpers.MarkupHelper.SetXUid(c18, "TheatreShowtimesHeader_Trailer");
@@ -107,7 +107,7 @@ namespace Telmevan.Corporate.Views.Content.MovieShowtimes
 						});
 						c4.CreationComplete();
 					}));
-					c3.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.ProgressRing(), c20 =>
+					c3.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.ProgressRing(), (global::Windows.UI.Xaml.Controls.ProgressRing c20) =>
 					{
 						c20.IsParsing = true;
 						c20.Name = "LoadingIndicator";
@@ -123,16 +123,16 @@ namespace Telmevan.Corporate.Views.Content.MovieShowtimes
 						c20.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Command.IsExecuting", ElementName = _ShowTrailerButtonSubject, Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TrueToVisible", out var rc21_) ? rc21_ : null) as global::Windows.UI.Xaml.Data.IValueConverter });
 						c20.CreationComplete();
 					}));
-					c3.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c22 =>
+					c3.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c22) =>
 					{
 						c22.IsParsing = true;
 						c22.SetBinding(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[GetState]", Source = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("pageState", out var rc23_) ? rc23_ : null), Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MoviePageStateToPageHeaderTopMargin", out var rc24_) ? rc24_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "10,230,10,0" });
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c22, global::Windows.UI.Xaml.Controls.Panel.PaddingProperty, "StatusBarThickness", false);
-						c22.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c25 =>
+						c22.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c25) =>
 						{
 							c25.IsParsing = true;
 							c25.Margin = new global::Windows.UI.Xaml.Thickness(10d, 0d, 10d, 0d);
-							c25.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Fenmerix.View.Controls.IfDataContext(), c26 =>
+							c25.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Fenmerix.View.Controls.IfDataContext(), (global::Fenmerix.View.Controls.IfDataContext c26) =>
 							{
 								c26.IsParsing = true;
 								c26.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch;
@@ -141,11 +141,11 @@ namespace Telmevan.Corporate.Views.Content.MovieShowtimes
 								c26.WaitingTemplate = new global::Windows.UI.Xaml.DataTemplate(() =>
 								{
 									var nameScopec27 = new global::Windows.UI.Xaml.NameScope();
-									var rootc31 = global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c28 =>
+									var rootc31 = global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c28) =>
 									{
 										c28.IsParsing = true;
 										c28.Margin = new global::Windows.UI.Xaml.Thickness(0d, 20d, 0d, 4d);
-										c28.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle(), c29 =>
+										c28.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle(), (global::Windows.UI.Xaml.Shapes.Rectangle c29) =>
 										{
 											c29.IsParsing = true;
 											c29.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch;
@@ -154,7 +154,7 @@ namespace Telmevan.Corporate.Views.Content.MovieShowtimes
 											global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c29, global::Windows.UI.Xaml.Shapes.Shape.FillProperty, "Color06Brush", false);
 											c29.CreationComplete();
 										}));
-										c28.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle(), c30 =>
+										c28.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle(), (global::Windows.UI.Xaml.Shapes.Rectangle c30) =>
 										{
 											c30.IsParsing = true;
 											c30.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch;
@@ -168,7 +168,7 @@ namespace Telmevan.Corporate.Views.Content.MovieShowtimes
 									global::Windows.UI.Xaml.NameScope.SetNameScope(rootc31, nameScopec27);
 									return rootc31;
 								});
-								c26.Content = global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c32 =>
+								c26.Content = global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c32) =>
 								{
 									c32.IsParsing = true;
 									c32.MaxLines = 2;
@@ -178,23 +178,23 @@ namespace Telmevan.Corporate.Views.Content.MovieShowtimes
 								});
 								c26.CreationComplete();
 							}));
-							c25.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c33 =>
+							c25.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c33) =>
 							{
 								c33.IsParsing = true;
-								c33.ColumnDefinitions.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), c34 =>
+								c33.ColumnDefinitions.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), (global::Windows.UI.Xaml.Controls.ColumnDefinition c34) =>
 								{
 									c34.Width = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 								}));
-								c33.ColumnDefinitions.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), c35 =>
+								c33.ColumnDefinitions.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.ColumnDefinition(), (global::Windows.UI.Xaml.Controls.ColumnDefinition c35) =>
 								{
 									c35.Width = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 								}));
-								c33.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c36 =>
+								c33.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c36) =>
 								{
 									c36.IsParsing = true;
 									c36.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Center;
 									c36.SetBinding(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[MovieRatingWarning].ImageUrl", Converter = this.Resources["EmptyStringToMovieInfoMargin"] as global::Windows.UI.Xaml.Data.IValueConverter });
-									c36.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c37 =>
+									c36.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c37) =>
 									{
 										c37.IsParsing = true;
 										c37.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Center;
@@ -205,7 +205,7 @@ namespace Telmevan.Corporate.Views.Content.MovieShowtimes
 									}));
 									c36.CreationComplete();
 								}));
-								c33.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c39 =>
+								c33.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c39) =>
 								{
 									c39.IsParsing = true;
 									c39.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Center;
@@ -214,7 +214,7 @@ namespace Telmevan.Corporate.Views.Content.MovieShowtimes
 									c39.SetBinding(global::Fenmerix.View.Controls.ActiveButton.ActiveCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[ShowMovieRatingWarning]" });
 									global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c39, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "NoVisualStatesButtonStyle", false);
 									c39.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[MovieRatingWarning].ImageUrl", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EmptyStringToCollapsed", out var rc40_) ? rc40_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Collapsed" });
-									c39.Content = global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), c41 =>
+									c39.Content = global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), (global::Windows.UI.Xaml.Controls.Image c41) =>
 									{
 										c41.IsParsing = true;
 										c41.Height = 20d;
@@ -224,7 +224,7 @@ namespace Telmevan.Corporate.Views.Content.MovieShowtimes
 									});
 									c39.CreationComplete();
 								}));
-								c33.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c42 =>
+								c33.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c42) =>
 								{
 									c42.IsParsing = true;
 									global::Windows.UI.Xaml.Controls.Grid.SetColumn(c42, 1);
@@ -233,17 +233,17 @@ namespace Telmevan.Corporate.Views.Content.MovieShowtimes
 									c42.Orientation = global::Windows.UI.Xaml.Controls.Orientation.Horizontal;
 									c42.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Left;
 									c42.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Center;
-									c42.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c43 =>
+									c42.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c43) =>
 									{
 										c43.IsParsing = true;
 										c43.SetBinding(global::Fenmerix.View.Controls.ActiveButton.ActiveCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[ShowImdbRating]" });
 										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c43, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "IconActiveButtonStyle", false);
 										c43.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[Movie].ImdbRating", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EmptyStringToCollapsed", out var rc44_) ? rc44_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Collapsed" });
-										c43.Content = global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c45 =>
+										c43.Content = global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c45) =>
 										{
 											c45.IsParsing = true;
 											c45.Orientation = global::Windows.UI.Xaml.Controls.Orientation.Horizontal;
-											c45.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), c46 =>
+											c45.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), (global::Windows.UI.Xaml.Controls.Image c46) =>
 											{
 												c46.IsParsing = true;
 												c46.Height = 18d;
@@ -251,7 +251,7 @@ namespace Telmevan.Corporate.Views.Content.MovieShowtimes
 												c46.Source = new global::Windows.UI.Xaml.Media.Imaging.BitmapImage(new global::System.Uri("ms-appx:/Assets/logo_IMDB.png", global::System.UriKind.RelativeOrAbsolute));
 												c46.CreationComplete();
 											}));
-											c45.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c47 =>
+											c45.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c47) =>
 											{
 												c47.IsParsing = true;
 												c47.Margin = new global::Windows.UI.Xaml.Thickness(10d, 0d, 0d, 0d);
@@ -264,7 +264,7 @@ namespace Telmevan.Corporate.Views.Content.MovieShowtimes
 										});
 										c43.CreationComplete();
 									}));
-									c42.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle(), c48 =>
+									c42.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle(), (global::Windows.UI.Xaml.Shapes.Rectangle c48) =>
 									{
 										c48.IsParsing = true;
 										c48.Height = 14d;
@@ -274,17 +274,17 @@ namespace Telmevan.Corporate.Views.Content.MovieShowtimes
 										c48.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[Movie].HasAllMovieRatings", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TrueToVisible", out var rc49_) ? rc49_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Collapsed" });
 										c48.CreationComplete();
 									}));
-									c42.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c50 =>
+									c42.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c50) =>
 									{
 										c50.IsParsing = true;
 										c50.SetBinding(global::Fenmerix.View.Controls.ActiveButton.ActiveCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[ShowMetacriticRating]" });
 										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c50, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "IconActiveButtonStyle", false);
 										c50.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[Movie].MetacriticRating", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("NullToCollapsed", out var rc51_) ? rc51_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Collapsed" });
-										c50.Content = global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c52 =>
+										c50.Content = global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c52) =>
 										{
 											c52.IsParsing = true;
 											c52.Orientation = global::Windows.UI.Xaml.Controls.Orientation.Horizontal;
-											c52.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), c53 =>
+											c52.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), (global::Windows.UI.Xaml.Controls.Image c53) =>
 											{
 												c53.IsParsing = true;
 												c53.Height = 18d;
@@ -293,7 +293,7 @@ namespace Telmevan.Corporate.Views.Content.MovieShowtimes
 												c53.Source = new global::Windows.UI.Xaml.Media.Imaging.BitmapImage(new global::System.Uri("ms-appx:/Assets/logo_metacritic.png", global::System.UriKind.RelativeOrAbsolute));
 												c53.CreationComplete();
 											}));
-											c52.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c54 =>
+											c52.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c54) =>
 											{
 												c54.IsParsing = true;
 												c54.Margin = new global::Windows.UI.Xaml.Thickness(10d, 0d, 0d, 0d);
@@ -316,50 +316,50 @@ namespace Telmevan.Corporate.Views.Content.MovieShowtimes
 					}));
 					c3.CreationComplete();
 				}));
-				c2.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c55 =>
+				c2.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c55) =>
 				{
 					c55.IsParsing = true;
-					c55.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), c56 =>
+					c55.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel(), (global::Windows.UI.Xaml.Controls.StackPanel c56) =>
 					{
 						c56.IsParsing = true;
 						c56.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Left;
 						c56.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Center;
 						c56.Margin = new global::Windows.UI.Xaml.Thickness(20d, 0d, 20d, 7d);
-						c56.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c57 =>
+						c56.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c57) =>
 						{
 							c57.IsParsing = true;
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c57, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo77", false);
 							c57.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[Movie].IsMovieOpened", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("FalseToVisible", out var rc58_) ? rc58_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Collapsed" });
-							c57.Inlines.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), c59 =>
+							c57.Inlines.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), (global::Windows.UI.Xaml.Documents.Run c59) =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.SetXUid(c59, "MovieTemplate_Opening");
 								c59.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("MovieTemplate_Opening/Text");
 							}));
-							c57.Inlines.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), c60 =>
+							c57.Inlines.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), (global::Windows.UI.Xaml.Documents.Run c60) =>
 							{
 								c60.Text = " ";
 							}));
-							c57.Inlines.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), c61 =>
+							c57.Inlines.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), (global::Windows.UI.Xaml.Documents.Run c61) =>
 							{
 								c61.SetBinding(global::Windows.UI.Xaml.Documents.Run.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[Movie].ReleaseDate", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DateToPrefixDateAndMonthFormatter", out var rc62_) ? rc62_ : null) as global::Windows.UI.Xaml.Data.IValueConverter });
 							}));
 							c57.CreationComplete();
 						}));
-						c56.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c63 =>
+						c56.Children.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c63) =>
 						{
 							c63.IsParsing = true;
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c63, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo77", false);
 							c63.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[Movie].IsMovieOpened", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TrueToVisible", out var rc64_) ? rc64_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Collapsed" });
-							c63.Inlines.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), c65 =>
+							c63.Inlines.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), (global::Windows.UI.Xaml.Documents.Run c65) =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.SetXUid(c65, "MovieTemplate_Opened");
 								c65.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("MovieTemplate_Opened/Text");
 							}));
-							c63.Inlines.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), c66 =>
+							c63.Inlines.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), (global::Windows.UI.Xaml.Documents.Run c66) =>
 							{
 								c66.Text = " ";
 							}));
-							c63.Inlines.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), c67 =>
+							c63.Inlines.Add(global::Telmevan.Corporate.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45XamlApplyExtensions.MovieShowtimesHeader_f41efbd6234fd521301c4f27ed958b45_XamlApply(new global::Windows.UI.Xaml.Documents.Run(), (global::Windows.UI.Xaml.Documents.Run c67) =>
 							{
 								c67.SetBinding(global::Windows.UI.Xaml.Documents.Run.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[Movie].ReleaseDate", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DateToPrefixDateAndMonthFormatter", out var rc68_) ? rc68_ : null) as global::Windows.UI.Xaml.Data.IValueConverter });
 							}));

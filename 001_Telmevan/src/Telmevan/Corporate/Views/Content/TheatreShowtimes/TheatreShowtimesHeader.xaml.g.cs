@@ -15,7 +15,7 @@ namespace Telmevan.Corporate.Views.Content.TheatreShowtimes
 			new global::Windows.UI.Xaml.DataTemplate(() =>
 			{
 				var nameScopec1 = new global::Windows.UI.Xaml.NameScope();
-				var rootc5 = global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c2 =>
+				var rootc5 = global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c2) =>
 				{
 					c2.IsParsing = true;
 					c2.Margin = new global::Windows.UI.Xaml.Thickness(5d, 0d, 0d, 0d);
@@ -23,7 +23,7 @@ namespace Telmevan.Corporate.Views.Content.TheatreShowtimes
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c2, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "ContentActiveButtonStyle", false);
 					c2.SetBinding(global::Fenmerix.View.Controls.ActiveButton.ActiveCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[ShowDescription]" });
 					c2.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[ExperienceIcon]", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EmptyStringToCollapsed", out var rc3_) ? rc3_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Collapsed" });
-					c2.Content = global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), c4 =>
+					c2.Content = global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Windows.UI.Xaml.Controls.Image(), (global::Windows.UI.Xaml.Controls.Image c4) =>
 					{
 						c4.IsParsing = true;
 						c4.Height = 18d;
@@ -37,28 +37,28 @@ namespace Telmevan.Corporate.Views.Content.TheatreShowtimes
 				global::Windows.UI.Xaml.NameScope.SetNameScope(rootc5, nameScopec1);
 				return rootc5;
 			}));
-			this.Content = global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c6 =>
+			this.Content = global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c6) =>
 			{
 				c6.IsParsing = true;
-				c6.Children.Add(global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), c7 =>
+				c6.Children.Add(global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Windows.UI.Xaml.Controls.Grid(), (global::Windows.UI.Xaml.Controls.Grid c7) =>
 				{
 					c7.IsParsing = true;
 					c7.SetBinding(global::Windows.UI.Xaml.FrameworkElement.HeightProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[GetState]", Source = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("pageState", out var rc8_) ? rc8_ : null), Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BiggerPageStateToPageHeaderImagePresenterHeight", out var rc9_) ? rc9_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "210" });
-					c7.RowDefinitions.Add(global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c10 =>
+					c7.RowDefinitions.Add(global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c10) =>
 					{
 						c10.Height = new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star);
 					}));
-					c7.RowDefinitions.Add(global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), c11 =>
+					c7.RowDefinitions.Add(global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Windows.UI.Xaml.Controls.RowDefinition(), (global::Windows.UI.Xaml.Controls.RowDefinition c11) =>
 					{
 						c11.Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto);
 					}));
-					c7.Children.Add(global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), c12 =>
+					c7.Children.Add(global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Windows.UI.Xaml.Controls.Border(), (global::Windows.UI.Xaml.Controls.Border c12) =>
 					{
 						c12.IsParsing = true;
 						c12.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Top;
 						c12.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch;
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c12, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color02Brush", false);
-						c12.Child = global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Fenmerix.View.Controls.ImagePresenter(), c13 =>
+						c12.Child = global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Fenmerix.View.Controls.ImagePresenter(), (global::Fenmerix.View.Controls.ImagePresenter c13) =>
 						{
 							c13.IsParsing = true;
 							c13.ImageSource = new global::Windows.UI.Xaml.Media.Imaging.BitmapImage(new global::System.Uri("ms-appx:/Assets/theaterdetailimage.png", global::System.UriKind.RelativeOrAbsolute));
@@ -73,7 +73,7 @@ namespace Telmevan.Corporate.Views.Content.TheatreShowtimes
 						});
 						c12.CreationComplete();
 					}));
-					c7.Children.Add(global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c16 =>
+					c7.Children.Add(global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c16) =>
 					{
 						c16.IsParsing = true;
 						c16.Orientation = global::Windows.UI.Xaml.Controls.Orientation.Vertical;
@@ -82,7 +82,7 @@ namespace Telmevan.Corporate.Views.Content.TheatreShowtimes
 						c16.Padding = new global::Windows.UI.Xaml.Thickness(22d, 0d, 22d, 0d);
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c16, global::Windows.UI.Xaml.FrameworkElement.MarginProperty, "StatusBarThickness", false);
 						global::Fenmerix.View.Controls.StarStackPanel.SetSize(c16, new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star));
-						c16.Children.Add(global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c17 =>
+						c16.Children.Add(global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c17) =>
 						{
 							c17.IsParsing = true;
 							c17.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch;
@@ -93,13 +93,13 @@ namespace Telmevan.Corporate.Views.Content.TheatreShowtimes
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c17, global::Windows.UI.Xaml.Controls.TextBlock.ForegroundProperty, "Color05Brush", false);
 							c17.CreationComplete();
 						}));
-						c16.Children.Add(global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c18 =>
+						c16.Children.Add(global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c18) =>
 						{
 							c18.IsParsing = true;
 							c18.Orientation = global::Windows.UI.Xaml.Controls.Orientation.Horizontal;
 							c18.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Left;
 							c18.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Center;
-							c18.Children.Add(global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c19 =>
+							c18.Children.Add(global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c19) =>
 							{
 								c19.IsParsing = true;
 								c19.HorizontalContentAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Left;
@@ -108,7 +108,7 @@ namespace Telmevan.Corporate.Views.Content.TheatreShowtimes
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c19, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "IconActiveButtonStyle", false);
 								c19.SetBinding(global::Fenmerix.View.Controls.ActiveButton.ActiveCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[ShowDirections]" });
 								global::Fenmerix.View.Controls.StarStackPanel.SetSize(c19, new global::Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star));
-								c19.Content = global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c20 =>
+								c19.Content = global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c20) =>
 								{
 									c20.IsParsing = true;
 									c20.MaxLines = 1;
@@ -120,7 +120,7 @@ namespace Telmevan.Corporate.Views.Content.TheatreShowtimes
 								});
 								c19.CreationComplete();
 							}));
-							c18.Children.Add(global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Fenmerix.View.Controls.PathControl(), c21 =>
+							c18.Children.Add(global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Fenmerix.View.Controls.PathControl(), (global::Fenmerix.View.Controls.PathControl c21) =>
 							{
 								c21.IsParsing = true;
 								c21.Margin = new global::Windows.UI.Xaml.Thickness(12d, 7d, 0d, 0d);
@@ -131,7 +131,7 @@ namespace Telmevan.Corporate.Views.Content.TheatreShowtimes
 							}));
 							c18.CreationComplete();
 						}));
-						c16.Children.Add(global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c22 =>
+						c16.Children.Add(global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c22) =>
 						{
 							c22.IsParsing = true;
 							c22.FontSize = 12d;
@@ -145,7 +145,7 @@ namespace Telmevan.Corporate.Views.Content.TheatreShowtimes
 						}));
 						c16.CreationComplete();
 					}));
-					c7.Children.Add(global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c24 =>
+					c7.Children.Add(global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c24) =>
 					{
 						c24.IsParsing = true;
 						c24.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Left;
@@ -154,11 +154,11 @@ namespace Telmevan.Corporate.Views.Content.TheatreShowtimes
 						c24.Margin = new global::Windows.UI.Xaml.Thickness(22d, 0d, 22d, 0d);
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c24, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "IconButtonStyle", false);
 						c24.SetBinding(global::Fenmerix.View.Controls.ActiveButton.ActiveCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[ShowTheatreDetails]" });
-						c24.Content = global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), c25 =>
+						c24.Content = global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Fenmerix.View.Controls.StarStackPanel(), (global::Fenmerix.View.Controls.StarStackPanel c25) =>
 						{
 							c25.IsParsing = true;
 							c25.Orientation = global::Windows.UI.Xaml.Controls.Orientation.Horizontal;
-							c25.Children.Add(global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), c26 =>
+							c25.Children.Add(global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Windows.UI.Xaml.Controls.TextBlock(), (global::Windows.UI.Xaml.Controls.TextBlock c26) =>
 							{
 								c26.IsParsing = true;
 								global::Uno.UI.Helpers.MarkupHelper.SetXUid(c26, "TheatreShowtimesHeader_MoreTheatreInformation");
@@ -167,7 +167,7 @@ namespace Telmevan.Corporate.Views.Content.TheatreShowtimes
 								c26.Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("TheatreShowtimesHeader_MoreTheatreInformation/Text");
 								c26.CreationComplete();
 							}));
-							c25.Children.Add(global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Fenmerix.View.Controls.PathControl(), c27 =>
+							c25.Children.Add(global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Fenmerix.View.Controls.PathControl(), (global::Fenmerix.View.Controls.PathControl c27) =>
 							{
 								c27.IsParsing = true;
 								c27.Margin = new global::Windows.UI.Xaml.Thickness(12d, 3d, 0d, 0d);
@@ -179,7 +179,7 @@ namespace Telmevan.Corporate.Views.Content.TheatreShowtimes
 						});
 						c24.CreationComplete();
 					}));
-					c7.Children.Add(global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), c28 =>
+					c7.Children.Add(global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Fenmerix.View.Controls.ActiveButton(), (global::Fenmerix.View.Controls.ActiveButton c28) =>
 					{
 						c28.IsParsing = true;
 						c28.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Bottom;
@@ -192,7 +192,7 @@ namespace Telmevan.Corporate.Views.Content.TheatreShowtimes
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c28, global::Windows.UI.Xaml.Controls.Control.ForegroundProperty, "Color05Brush", false);
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c28, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "IconActiveButtonStyle", false);
 						c28.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[Theatre].Messages", Converter = (global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnumerableHasAnyToVisible", out var rc29_) ? rc29_ : null) as global::Windows.UI.Xaml.Data.IValueConverter, FallbackValue = "Collapsed" });
-						c28.Content = global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Telmevan.Corporate.Views.Controls.NotificationsControl(), c30 =>
+						c28.Content = global::Telmevan.Corporate.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74XamlApplyExtensions.TheatreShowtimesHeader_75d044e050c8d63195689ec5d1277f74_XamlApply(new global::Telmevan.Corporate.Views.Controls.NotificationsControl(), (global::Telmevan.Corporate.Views.Controls.NotificationsControl c30) =>
 						{
 							c30.IsParsing = true;
 							c30.SetBinding(global::Windows.UI.Xaml.Controls.ContentControl.ContentProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[Theatre].MessagesCount" });
