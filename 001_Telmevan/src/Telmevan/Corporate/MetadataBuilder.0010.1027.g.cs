@@ -7,7 +7,6 @@ using Windows.UI.Xaml.Data;
 using Windows.UI.Xaml.Input;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Media.Animation;
-using Telmevan.Corporate.Converters;
 
 namespace Telmevan.Corporate
 {

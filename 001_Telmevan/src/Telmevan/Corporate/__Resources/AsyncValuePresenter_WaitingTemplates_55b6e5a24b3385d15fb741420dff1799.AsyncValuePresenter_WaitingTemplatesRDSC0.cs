@@ -1,9 +1,3 @@
-using Telmevan.Corporate.Controls;
-using Telmevan.Corporate.Controls.TextControlBlock;
-using Telmevan.Corporate.Controls.Cards;
-using Telmevan.Corporate.Controls.Carousel;
-using Telmevan.Corporate.Controls.BusyFlip;
-using Telmevan.Corporate.Controls.BusyDot;
 using Uno.UI;
 using Uno.UI.Extensions;
 using Uno.UI.FluentTheme;

@@ -49,7 +49,7 @@ namespace Telmevan.Corporate.__Resources {
 ((global::Windows.UI.Xaml.FrameworkElement)c178).CreationComplete();}),
 					
 						},
-			}, (c179)=> {global::Fenmerix.View.Controls.StarStackPanel.SetSize((object)c179, new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star));
+			}, (c179)=> {global::Fenmerix.View.Controls.StarStackPanel.SetSize(c179, new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star));
 ((global::Windows.UI.Xaml.FrameworkElement)c179).CreationComplete();}),
 					
 					global::Telmevan.Corporate.__Resources.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle  {
@@ -77,7 +77,7 @@ namespace Telmevan.Corporate.__Resources {
 ((global::Windows.UI.Xaml.FrameworkElement)c182).CreationComplete();}),
 					
 						},
-			}, (c183)=> {global::Fenmerix.View.Controls.StarStackPanel.SetSize((object)c183, new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star));
+			}, (c183)=> {global::Fenmerix.View.Controls.StarStackPanel.SetSize(c183, new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star));
 ((global::Windows.UI.Xaml.FrameworkElement)c183).CreationComplete();}),
 					
 						},
@@ -122,7 +122,7 @@ namespace Telmevan.Corporate.__Resources {
 ((global::Windows.UI.Xaml.FrameworkElement)c188).CreationComplete();}),
 					
 						},
-			}, (c189)=> {global::Fenmerix.View.Controls.StarStackPanel.SetSize((object)c189, new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star));
+			}, (c189)=> {global::Fenmerix.View.Controls.StarStackPanel.SetSize(c189, new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star));
 ((global::Windows.UI.Xaml.FrameworkElement)c189).CreationComplete();}),
 					
 					global::Telmevan.Corporate.__Resources.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799XamlApplyExtensions.AsyncValuePresenter_WaitingTemplates_55b6e5a24b3385d15fb741420dff1799_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle  {
@@ -157,7 +157,7 @@ namespace Telmevan.Corporate.__Resources {
 ((global::Windows.UI.Xaml.FrameworkElement)c193).CreationComplete();}),
 					
 						},
-			}, (c194)=> {global::Fenmerix.View.Controls.StarStackPanel.SetSize((object)c194, new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star));
+			}, (c194)=> {global::Fenmerix.View.Controls.StarStackPanel.SetSize(c194, new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star));
 ((global::Windows.UI.Xaml.FrameworkElement)c194).CreationComplete();}),
 					
 						},

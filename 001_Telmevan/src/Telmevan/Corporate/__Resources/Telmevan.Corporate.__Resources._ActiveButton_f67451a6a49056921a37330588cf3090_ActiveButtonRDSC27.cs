@@ -240,7 +240,7 @@ Windows.UI.Xaml.DependencyObject dependencyObject0 = __rootInstance as Windows.U
 			/// </summary>
 			private static void ApplyResource(global::Windows.UI.Xaml.DependencyObject owner, global::Windows.UI.Xaml.DependencyProperty property, string resourceKey)
 			{
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(owner, property, resourceKey, false, GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(owner, property, resourceKey, false, global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_);
 			}
 
 			/// <summary>
@@ -250,7 +250,7 @@ Windows.UI.Xaml.DependencyObject dependencyObject0 = __rootInstance as Windows.U
 			private static global::Windows.UI.Xaml.Data.IValueConverter ResolveConverter(string resourceKey)
 			{
 				object resource;
-				if (!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(resourceKey, out resource, GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_))
+				if (!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(resourceKey, out resource, global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_))
 				{
 					return null;
 				}

@@ -44,7 +44,7 @@ namespace Telmevan.Corporate.__Resources {
         /// Every resource lookup below resolves against this shared parse context. A style or brush
         /// key is only found if it is defined where this context can reach it.
         /// </summary>
-        private static object __ParseContext => GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_;
+        private static global::Uno.UI.Xaml.XamlParseContext __ParseContext => global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__14.Instance.__ParseContext_;
         
         /// <summary>
         /// Returns a new, independent view tree on each call, so each waiting presenter gets its

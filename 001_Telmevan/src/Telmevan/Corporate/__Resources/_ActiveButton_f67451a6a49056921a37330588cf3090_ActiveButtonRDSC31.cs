@@ -211,7 +211,7 @@ namespace Telmevan.Corporate.__Resources
 					Name = "Pressed",
 					Setters = 
 					{
-						new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_RootSubject, "Background"), (global::System.Func<object>)(() => { object resource_2; return global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("Color03Brush", out resource_2, GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_) ? resource_2 : null; })())
+						new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_RootSubject, "Background"), ((global::System.Func<object>)(() => { object resource_2; return global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("Color03Brush", out resource_2, GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_) ? resource_2 : null; }))())
 					}
 				}, delegate(global::Windows.UI.Xaml.VisualState pressedState){
 					__nameScopeRenamed.RegisterName(@"Pressed", pressedState);
@@ -222,7 +222,7 @@ namespace Telmevan.Corporate.__Resources
 					Name = "Disabled",
 					Setters = 
 					{
-						new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_RootSubject, "Background"), (global::System.Func<object>)(() => { object resource_3; return global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("Color08Brush", out resource_3, GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_) ? resource_3 : null; })())
+						new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_RootSubject, "Background"), ((global::System.Func<object>)(() => { object resource_3; return global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("Color08Brush", out resource_3, GlobalStaticResources.ResourceDictionarySingleton__5.Instance.__ParseContext_) ? resource_3 : null; }))())
 					}
 				}, delegate(global::Windows.UI.Xaml.VisualState disabledState){
 					__nameScopeRenamed.RegisterName(@"Disabled", disabledState);

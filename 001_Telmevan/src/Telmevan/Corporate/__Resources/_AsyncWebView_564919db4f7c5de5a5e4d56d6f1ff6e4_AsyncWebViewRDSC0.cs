@@ -128,8 +128,8 @@ namespace Telmevan.Corporate.__Resources
 							{
 								// The style is looked up by key in the shared resource dictionary.
 								// If the key is renamed there, this lookup no longer matches it.
-								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "DelayedAppearingAnimatedContentControlStyle", false, GlobalStaticResources.ResourceDictionarySingleton__15.Instance.__ParseContext_);
-								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_, global::Windows.UI.Xaml.Controls.ContentControl.ContentTemplateProperty, "WaitingTemplate", false, GlobalStaticResources.ResourceDictionarySingleton__15.Instance.__ParseContext_);
+								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "DelayedAppearingAnimatedContentControlStyle", false, global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__15.Instance.__ParseContext_);
+								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_, global::Windows.UI.Xaml.Controls.ContentControl.ContentTemplateProperty, "WaitingTemplate", false, global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__15.Instance.__ParseContext_);
 								_.CreationComplete();
 							})
 						}
@@ -139,7 +139,7 @@ namespace Telmevan.Corporate.__Resources
 					{
 						// The opaque Color06Brush background hides the page behind the loading
 						// animation while LoadingGrid is visible.
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color06Brush", false, GlobalStaticResources.ResourceDictionarySingleton__15.Instance.__ParseContext_);
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color06Brush", false, global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__15.Instance.__ParseContext_);
 						_.CreationComplete();
 					})
 				);
@@ -167,7 +167,7 @@ namespace Telmevan.Corporate.__Resources
 							.Apply(_ => global::Uno.UI.Helpers.MarkupHelper.SetXUid(_,"AsyncValuePresenter_Error"))
 							.Apply(_ =>
 							{
-								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_, global::Telmevan.Corporate.Views.Controls.AVPStatePresenter.IconPathStyleProperty, "DefaultErrorPathControlStyle", false, GlobalStaticResources.ResourceDictionarySingleton__15.Instance.__ParseContext_);
+								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_, global::Telmevan.Corporate.Views.Controls.AVPStatePresenter.IconPathStyleProperty, "DefaultErrorPathControlStyle", false, global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__15.Instance.__ParseContext_);
 								// The retry button runs the templated parent's RefreshCommand. If
 								// the parent exposes no such property, the button has no command.
 								_.SetBinding(
@@ -180,7 +180,7 @@ namespace Telmevan.Corporate.__Resources
 								// The style is applied after IconPathStyle and the command
 								// binding. Every value is therefore in place before
 								// CreationComplete.
-								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "AVPStatePresenterWithButtonStyle", false, GlobalStaticResources.ResourceDictionarySingleton__15.Instance.__ParseContext_);
+								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "AVPStatePresenterWithButtonStyle", false, global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__15.Instance.__ParseContext_);
 								_.CreationComplete();
 							})
 					}

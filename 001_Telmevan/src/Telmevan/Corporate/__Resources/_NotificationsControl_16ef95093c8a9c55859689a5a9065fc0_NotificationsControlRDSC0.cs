@@ -52,7 +52,7 @@ namespace Telmevan.Corporate.__Resources {
 							global::Windows.UI.Xaml.FrameworkElement.StyleProperty,
 							@"AlertPathControlStyle",
 							false,
-							GlobalStaticResources.ResourceDictionarySingleton__89.Instance.__ParseContext_
+							global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__89.Instance.__ParseContext_
 							);
 						c_ms_0_cb.CreationComplete();
 					}),
@@ -83,7 +83,7 @@ namespace Telmevan.Corporate.__Resources {
 									global::Windows.UI.Xaml.Shapes.Shape.FillProperty,
 									@"Color04Brush",
 									false,
-									GlobalStaticResources.ResourceDictionarySingleton__89.Instance.__ParseContext_
+									global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__89.Instance.__ParseContext_
 									);
 								c_ms_1_cb.CreationComplete();
 							}),
@@ -136,7 +136,7 @@ namespace Telmevan.Corporate.__Resources {
 									global::Windows.UI.Xaml.Controls.ContentPresenter.ForegroundProperty,
 									@"Color05Brush",
 									false,
-									GlobalStaticResources.ResourceDictionarySingleton__89.Instance.__ParseContext_
+									global::Telmevan.Corporate.GlobalStaticResources.ResourceDictionarySingleton__89.Instance.__ParseContext_
 									);
 								c_ms_2_cb.SetBinding(
 									global::Windows.UI.Xaml.Controls.ContentPresenter.FontWeightProperty,

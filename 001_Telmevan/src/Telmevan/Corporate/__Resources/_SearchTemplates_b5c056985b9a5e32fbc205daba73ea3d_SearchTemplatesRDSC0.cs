@@ -18,21 +18,13 @@ using System.Net.Http.Headers;
 using System.Reactive;
 using System.Reactive.Linq;
 using System.Text;
-using Fenmerix.Extensions;
-using Fenmerix.Foundation;
-using Fenmerix.Navigation.Abstractions;
 using Fenmerix.Presentation;
-using Fenmerix.Presentation.Extensions;
 using Fenmerix.Reactive;
-using Fenmerix.Serialization;
-using Fenmerix.Serialization.Abstractions;
 using Fenmerix.View.Extensions;
-using FenmerixApp.Modules.Views;
 using Uno.UI;
 using Uno.UI.Converters;
 using Uno.UI.Xaml;
 using Uno.Xaml;
-using Fenmerix.Extensions.XamlExtensions;
 
 namespace Telmevan.Corporate.__Resources
 {

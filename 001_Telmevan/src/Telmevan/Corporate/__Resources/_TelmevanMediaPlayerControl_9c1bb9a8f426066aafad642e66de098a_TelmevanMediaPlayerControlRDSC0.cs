@@ -97,7 +97,7 @@ namespace Telmevan.Corporate.__Resources
             // root grid takes the control's outer alignment further down.
             mediaPlayer.SetBinding(global::Windows.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, new global::Windows.UI.Xaml.Data.Binding() { Path = "HorizontalContentAlignment", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
             mediaPlayer.SetBinding(global::Windows.UI.Xaml.FrameworkElement.VerticalAlignmentProperty, new global::Windows.UI.Xaml.Data.Binding() { Path = "VerticalContentAlignment", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
-            mediaPlayer.ControlsForeground = (global::Windows.UI.Xaml.Media.Brush)GlobalStaticResources.Color09Brush;
+            mediaPlayer.ControlsForeground = (global::Windows.UI.Xaml.Media.Brush)global::Telmevan.Corporate.GlobalStaticResources.Color09Brush;
             contentGrid.Children.Add(mediaPlayer);
             rootChildren.Add(contentGrid);
             // This is the same root collection as rootChildren; the close button is added after
@@ -115,14 +115,14 @@ namespace Telmevan.Corporate.__Resources
             closeButton.Padding = new global::Windows.UI.Xaml.Thickness(30, 25, 30, 25);
             closeButton.Visibility = global::Windows.UI.Xaml.Visibility.Visible;
             global::Fenmerix.View.Controls.PathControl closeIcon = new global::Fenmerix.View.Controls.PathControl();
-            closeIcon.Style = GlobalStaticResources.CloseVideoPlayerPathControlStyle;
-            closeIcon.Foreground = (global::Windows.UI.Xaml.Media.Brush)GlobalStaticResources.Color05Brush;
+            closeIcon.Style = global::Telmevan.Corporate.GlobalStaticResources.CloseVideoPlayerPathControlStyle;
+            closeIcon.Foreground = (global::Windows.UI.Xaml.Media.Brush)global::Telmevan.Corporate.GlobalStaticResources.Color05Brush;
             closeButton.Content = closeIcon;
             nameScope.RegisterName(@"PART_ClosePlayer", closeButton);
             PART_ClosePlayer = closeButton;
             // A transparent background still takes hits across the padded area, so taps on the
             // padding count as presses.
-            closeButton.Background = (global::Windows.UI.Xaml.Media.Brush)GlobalStaticResources.TransparentColorBrush;
+            closeButton.Background = (global::Windows.UI.Xaml.Media.Brush)global::Telmevan.Corporate.GlobalStaticResources.TransparentColorBrush;
             overlayChildren.Add(closeButton);
             // Alignment, background and border all come from the templated control, so callers
             // style the player through the control's own properties.
