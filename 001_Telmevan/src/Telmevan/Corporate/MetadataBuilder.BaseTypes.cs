@@ -571,4 +571,109 @@ namespace Telmevan.Corporate
 			return bindableType;
 		}
 	}
+
+	/// <summary>
+	/// The bindable metadata of ListBox's base type, Selector: the members that the Selector
+	/// builder registers, on the instance of the ListBox builder.
+	/// </summary>
+	internal static class MetadataBuilder_078
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build() => Build(null);
+
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			if (parent == null)
+			{
+				return MetadataBuilder_077.Build(null);
+			}
+			MetadataBuilder_077.Build(parent);
+			return parent;
+		}
+	}
+
+	/// <summary>
+	/// The bindable metadata of Geometry, the base type that the StreamGeometry builder builds
+	/// on: its own dependency property.
+	/// </summary>
+	internal static class MetadataBuilder_176
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build() => Build(null);
+
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(176, typeof(global::Windows.UI.Xaml.Media.Geometry));
+			bindableType.AddProperty(global::Windows.UI.Xaml.Media.Geometry.TransformProperty);
+			return bindableType;
+		}
+	}
+
+	/// <summary>
+	/// The bindable metadata of AdapterView, the base of the native list views: a view group
+	/// with no dependency properties of its own.
+	/// </summary>
+	internal static class MetadataBuilder_202
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build() => Build(null);
+
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(202, typeof(global::Android.Widget.AdapterView));
+			MetadataBuilder_010.Build(bindableType);
+			return bindableType;
+		}
+	}
+
+	/// <summary>
+	/// The bindable metadata of DependencyObjectCollection, the base of the key frame
+	/// collections: it declares no dependency properties; the collection builders add Count and
+	/// IsReadOnly themselves.
+	/// </summary>
+	internal static class MetadataBuilder_245
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build() => Build(null);
+
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(245, typeof(global::Windows.UI.Xaml.DependencyObjectCollection));
+			if (parent == null)
+			{
+				bindableType.AddActivator(() => new global::Windows.UI.Xaml.DependencyObjectCollection());
+			}
+			return bindableType;
+		}
+	}
+
+	/// <summary>
+	/// The bindable metadata of MediaPlayerPresenter's base type, FrameworkElement: the members
+	/// that the FrameworkElement builder registers, on the instance of the presenter's builder.
+	/// </summary>
+	internal static class MetadataBuilder_361
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build() => Build(null);
+
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			if (parent == null)
+			{
+				return MetadataBuilder_006.Build(null);
+			}
+			MetadataBuilder_006.Build(parent);
+			return parent;
+		}
+	}
+
+	/// <summary>
+	/// The bindable metadata of the base of StreetsideExperience, a dependency object with no
+	/// dependency properties of its own.
+	/// </summary>
+	internal static class MetadataBuilder_544
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build() => Build(null);
+
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(544, typeof(global::Windows.UI.Xaml.DependencyObjectBase));
+			return bindableType;
+		}
+	}
 }
