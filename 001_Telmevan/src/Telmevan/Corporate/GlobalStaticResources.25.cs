@@ -354,7 +354,7 @@ namespace Telmevan.Corporate
 				// The bottom-only padding mask keeps the footer's content clear of the area at the
 				// bottom of the screen outside the visible bounds, while it still stretches across
 				// the full width.
-				__rootInstance.Setters.Add(new global::Windows.UI.Xaml.Setter(global::Telmevan.Corporate.ApplicationFramework.Controls.VisibleBoundsPadding.PaddingMaskProperty, global::Telmevan.Corporate.ApplicationFramework.Controls.VisibleBoundsPadding.PaddingMask.Bottom));
+				__rootInstance.Setters.Add(new global::Windows.UI.Xaml.Setter(global::Uno.UI.Toolkit.VisibleBoundsPadding.PaddingMaskProperty, global::Uno.UI.Toolkit.PaddingMask.Bottom));
 				return __rootInstance;
 			}
 			internal Windows.UI.Xaml.ResourceDictionary Border_3eb5c4312f02c5cf612d85726a8f7b14_ResourceDictionary

@@ -26,7 +26,7 @@ namespace Telmevan.Corporate
                                     setter: null);
 
 
-            ownerType.AddProperty("Subscriptions", typeof(global::Uno.Disposables.CompositeDisposable),
+            ownerType.AddProperty("Subscriptions", typeof(global::System.Reactive.Disposables.CompositeDisposable),
                                     new global::Uno.UI.DataBinding.PropertyGetterHandler(GetSubscriptions),
                                     setter: null);
 

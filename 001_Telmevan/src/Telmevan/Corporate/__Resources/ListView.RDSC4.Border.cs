@@ -1,4 +1,5 @@
 using System;
+using Uno.Extensions;
 using Uno.Extensions.Specialized;
 using Android.Views;
 using System.Collections.Immutable;

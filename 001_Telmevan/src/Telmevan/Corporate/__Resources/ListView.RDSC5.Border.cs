@@ -1,3 +1,4 @@
+using Uno.Extensions;
 using Uno.Extensions.Specialized;
 using Android.Views;
 using System.Collections.Immutable;

@@ -12,7 +12,7 @@ namespace Telmevan.Corporate.__Resources
             // never collide with names in another.
             global::Windows.UI.Xaml.NameScope __scope = new global::Windows.UI.Xaml.NameScope();
             
-            global::Windows.UI.Xaml.Shapes.Path __rootInstance = global::Uno.UI.XamlConfiguration.PathControl_dbdb3df4d9ff36297cd4d94183519f95XamlApplyExtensions.PathControl_dbdb3df4d9ff36297cd4d94183519f95_XamlApply(new global::Windows.UI.Xaml.Shapes.Path()
+            global::Windows.UI.Xaml.Shapes.Path __rootInstance = global::Telmevan.Corporate.__Resources.PathControl_dbdb3df4d9ff36297cd4d94183519f95XamlApplyExtensions.PathControl_dbdb3df4d9ff36297cd4d94183519f95_XamlApply(new global::Windows.UI.Xaml.Shapes.Path()
 			{
 			    // IsParsing is set in the initializer, before Data and the bindings are applied.
 			    // CreationComplete later closes this phase, so the order of these steps must stay
@@ -40,7 +40,7 @@ c.BezierTo(new global::Windows.Foundation.Point(25, 0.8), new global::Windows.Fo
 c.SetClosedState(true);
 			    })
 			},
-			new global::Uno.UI.XamlConfiguration.PathControl_dbdb3df4d9ff36297cd4d94183519f95XamlApplyExtensions.XamlApplyHandler0(c73 => 
+			new global::Telmevan.Corporate.__Resources.PathControl_dbdb3df4d9ff36297cd4d94183519f95XamlApplyExtensions.XamlApplyHandler0(c73 => 
 			{
 			    ((global::Uno.UI.Controls.BindableView)c73).SetBinding(global::Windows.UI.Xaml.Shapes.Shape.StretchProperty, new global::Windows.UI.Xaml.Data.Binding()
 			    {
@@ -139,8 +139,8 @@ c.SetClosedState(true);
 			
 			// The bindings are applied after Stretch is set. Width and Height change only the box
 			// the icon is fitted into, not the fixed Uniform mode.
-			__rootInstance = global::Uno.UI.XamlConfiguration.PathControl_dbdb3df4d9ff36297cd4d94183519f95XamlApplyExtensions.PathControl_dbdb3df4d9ff36297cd4d94183519f95_XamlApply(__rootInstance,
-			new global::Uno.UI.XamlConfiguration.PathControl_dbdb3df4d9ff36297cd4d94183519f95XamlApplyExtensions.XamlApplyHandler0(c74 => 
+			__rootInstance = global::Telmevan.Corporate.__Resources.PathControl_dbdb3df4d9ff36297cd4d94183519f95XamlApplyExtensions.PathControl_dbdb3df4d9ff36297cd4d94183519f95_XamlApply(__rootInstance,
+			new global::Telmevan.Corporate.__Resources.PathControl_dbdb3df4d9ff36297cd4d94183519f95XamlApplyExtensions.XamlApplyHandler0(c74 => 
 			{
 			    ((global::Uno.UI.Controls.BindableView)c74).SetBinding(global::Windows.UI.Xaml.FrameworkElement.WidthProperty, new global::Windows.UI.Xaml.Data.Binding()
 			    {
@@ -311,8 +311,8 @@ c.SetClosedState(true);
 			
 			// The bindings go on after Stretch, so a parent's Width and Height size the box that
 			// the seat is fitted into.
-			__rootInstance = global::Uno.UI.XamlConfiguration.PathControl_dbdb3df4d9ff36297cd4d94183519f95XamlApplyExtensions.PathControl_dbdb3df4d9ff36297cd4d94183519f95_XamlApply(__rootInstance,
-			new global::Uno.UI.XamlConfiguration.PathControl_dbdb3df4d9ff36297cd4d94183519f95XamlApplyExtensions.XamlApplyHandler0(c75 => 
+			__rootInstance = global::Telmevan.Corporate.__Resources.PathControl_dbdb3df4d9ff36297cd4d94183519f95XamlApplyExtensions.PathControl_dbdb3df4d9ff36297cd4d94183519f95_XamlApply(__rootInstance,
+			new global::Telmevan.Corporate.__Resources.PathControl_dbdb3df4d9ff36297cd4d94183519f95XamlApplyExtensions.XamlApplyHandler0(c75 => 
 			{
 			    ((global::Uno.UI.Controls.BindableView)c75).SetBinding(global::Windows.UI.Xaml.FrameworkElement.WidthProperty, new global::Windows.UI.Xaml.Data.Binding()
 			    {

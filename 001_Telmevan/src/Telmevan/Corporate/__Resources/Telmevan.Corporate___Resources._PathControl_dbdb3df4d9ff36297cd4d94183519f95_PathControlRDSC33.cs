@@ -22,7 +22,6 @@ using Windows.UI.Xaml.Input;
 
 using Windows.System;
 
-using Resource = Telmevan.Corporate.Strings.en.Resources;
 
 namespace Telmevan.Corporate.__Resources
 {

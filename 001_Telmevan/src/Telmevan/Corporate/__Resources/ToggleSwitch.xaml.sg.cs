@@ -20,7 +20,7 @@ namespace Telmevan.Corporate.__Resources
 		{
 			global::Windows.UI.Xaml.NameScope __nameScope = new global::Windows.UI.Xaml.NameScope();
 
-			global::Uno.UI.Controls.BindableSwitchCompat ____Views_local = global::Telmevan.Corporate.Styles.ToggleSwitch_05e568ea591151c18e01ce5609b9f445XamlApplyExtensions.ToggleSwitch_05e568ea591151c18e01ce5609b9f445_XamlApply(new global::Uno.UI.Controls.BindableSwitchCompat(), c0 =>
+			global::Uno.UI.Controls.BindableSwitchCompat ____Views_local = global::Telmevan.Corporate.__Resources.ToggleSwitch_05e568ea591151c18e01ce5609b9f445XamlApplyExtensions.ToggleSwitch_05e568ea591151c18e01ce5609b9f445_XamlApply(new global::Uno.UI.Controls.BindableSwitchCompat(), c0 =>
 			{
 				// Binding Checked (Mode=TwoWay, RelativeSource={RelativeSource TemplatedParent}, Path=IsOn)
 				c0.SetBinding("Checked", new global::Windows.UI.Xaml.Data.Binding()

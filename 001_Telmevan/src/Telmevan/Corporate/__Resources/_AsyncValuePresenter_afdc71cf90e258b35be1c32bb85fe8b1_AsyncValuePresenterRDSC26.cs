@@ -25,7 +25,7 @@ namespace Telmevan.Corporate.__Resources
 			{
 				// Binding Margin to the templated parent's Padding makes the control's padding
 				// inset every presenter, since the Grid is the root.
-				_that.SetBinding(global::Windows.UI.Xaml.Controls.FrameworkElement.MarginProperty, new global::Windows.UI.Xaml.Data.Binding()
+				_that.SetBinding(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, new global::Windows.UI.Xaml.Data.Binding()
 				{
 					Path = new global::Windows.UI.Xaml.PropertyPath("Padding"),
 					RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),

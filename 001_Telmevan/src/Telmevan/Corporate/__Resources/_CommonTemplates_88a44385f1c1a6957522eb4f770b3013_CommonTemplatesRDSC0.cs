@@ -53,9 +53,9 @@ namespace Telmevan.Corporate.__Resources
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(outerBorder, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color05Brush", isThemeResourceExtension: false, context: GlobalStaticResources.ResourceDictionarySingleton__29.Instance.__ParseContext_);
 				// Only the bottom edge is padded to the visible bounds, so the bar stays clear of
 				// the screen's lower edge while the top and sides are left alone.
-				global::Telmevan.Corporate.ApplicationFramework.Controls.VisibleBoundsPadding.SetPaddingMask(
+				global::Uno.UI.Toolkit.VisibleBoundsPadding.SetPaddingMask(
 				outerBorder,
-				global::Telmevan.Corporate.ApplicationFramework.Controls.VisibleBoundsPadding.PaddingMask.Bottom);
+				global::Uno.UI.Toolkit.PaddingMask.Bottom);
 				outerBorder.CreationComplete();
 			}
 			));
