@@ -238,6 +238,29 @@ namespace Telmevan.Corporate.Presentation
 
             this.GetDeviceLanguage = _feeds.GetFeed((that => _feeds.FeedFromValue(that._languageProvider().GetCurrentLanguage(LanguageType.English))));
 
+#if false // other version: finds a movie of the loyalty program through members that exist nowhere (IMovieService.CompleteListAllMovies, CommonMovieProperties, MovieStatus, ContentException, URLConstants, Feed.GetOrThrowException); the loyalty website is opened below as the other versions of the page open it
+            this.ShowSceneWebsite = _feeds.GetIntent(
+                this,
+                (that => _feeds.IntentFromAsync(async ct =>
+                {
+                    var movieByScene = await that._movieService().CompleteListAllMovies
+                        .Where(movie => movie.CanBookOnline)
+                        .GetOrThrowException(ct);
+
+                    // Give priority to common coming soon movies first
+                    var telmevanComingSoonExpectedMovie = movieByScene.Where(movie => CommonMovieProperties.IsTelmevanComingSoon(movie.MovieFormat, movie.VistaEventCode)).FirstOrDefault();
+                    var expectedMovie = telmevanComingSoonExpectedMovie ??
+                        movieByScene.Where(movie => movie.Status == MovieStatus.ComingSoon && movie.Theatres.Any()).FirstOrDefault();
+
+                    if (expectedMovie == null)
+                    {
+                        throw ContentException.NotFound;
+                    }
+
+                    await that._browserService().NavigateToAsync(ct, new Uri($"{URLConstants.Scene.HomepageURL}{(await that.GetDeviceLanguage.GetOrThrowException(ct) == LanguageType.English ? string.Empty : URLConstants.Scene.FrenchUrlSuffix)}"),
+                        DesiredViewSize.FullScreen);
+                })));
+#else
             this.ShowSceneWebsite = _feeds.GetIntent((that => _feeds.IntentFromAsync(async ct =>
                 {
                     // The loyalty website opens in the device language; every language other than
@@ -248,6 +271,7 @@ namespace Telmevan.Corporate.Presentation
 
                     await that._browserService().NavigateToAsync(ct, new Uri(url), DesiredViewSize.FullScreen);
                 })));
+#endif
 
             this.Ctor(movieId, initalDate);
         }
