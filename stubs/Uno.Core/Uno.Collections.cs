@@ -27,6 +27,18 @@ namespace Uno.Collections
 			Lock = new SynchronizableLock<IDictionary<TKey, TValue>>(_inner);
 		}
 
+		/// <summary>
+		/// A dictionary that starts with the entries of <paramref name="entries"/>.
+		/// </summary>
+		public SynchronizedDictionary(IDictionary<TKey, TValue> entries)
+			: this(EqualityComparer<TKey>.Default)
+		{
+			foreach (var entry in entries)
+			{
+				_inner.Add(entry.Key, entry.Value);
+			}
+		}
+
 		public IDictionary<TKey, TValue> Target => _inner;
 
 		public SynchronizableLock<IDictionary<TKey, TValue>> Lock { get; }

@@ -78,6 +78,18 @@ namespace Uno.Extensions
 		public static string EscapeDataString(this string value) => Uri.EscapeDataString(value);
 
 		/// <summary>
+		/// The string without <paramref name="prefix"/> at its start, when it starts with it.
+		/// </summary>
+		public static string TrimStart(this string value, string prefix, StringComparison comparison = StringComparison.Ordinal)
+			=> !string.IsNullOrEmpty(prefix) && value != null && value.StartsWith(prefix, comparison) ? value.Substring(prefix.Length) : value;
+
+		/// <summary>
+		/// The string without <paramref name="suffix"/> at its end, when it ends with it.
+		/// </summary>
+		public static string TrimEnd(this string value, string suffix, StringComparison comparison = StringComparison.Ordinal)
+			=> !string.IsNullOrEmpty(suffix) && value != null && value.EndsWith(suffix, comparison) ? value.Substring(0, value.Length - suffix.Length) : value;
+
+		/// <summary>
 		/// The value written with the invariant culture.
 		/// </summary>
 		public static string ToStringInvariant<T>(this T value) where T : IFormattable
@@ -100,6 +112,18 @@ namespace Uno.Extensions
 		/// The sequence followed by the item.
 		/// </summary>
 		public static IEnumerable<T> Concat<T>(this IEnumerable<T> source, T item) => source.Safe().Append(item);
+
+		/// <summary>
+		/// The sequence without the item (each occurrence of it).
+		/// </summary>
+		public static IEnumerable<T> Except<T>(this IEnumerable<T> source, T item)
+			=> Except(source, EqualityComparer<T>.Default, item);
+
+		/// <summary>
+		/// The sequence without the items equal to <paramref name="item"/> by <paramref name="comparer"/>.
+		/// </summary>
+		public static IEnumerable<T> Except<T>(this IEnumerable<T> source, IEqualityComparer<T> comparer, T item)
+			=> source.Where(value => !comparer.Equals(value, item));
 
 		/// <summary>
 		/// Adds the item when the collection does not hold it yet; true when it was added.

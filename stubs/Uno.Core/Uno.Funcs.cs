@@ -25,6 +25,11 @@ namespace Uno
 		public static readonly Action Null = () => { };
 
 		public static ActionAsync CreateAsync(ActionAsync action) => action;
+
+		/// <summary>
+		/// A disposable that runs the action when disposed (once).
+		/// </summary>
+		public static IDisposable ToDisposable(Action action) => System.Reactive.Disposables.Disposable.Create(action);
 	}
 
 	public static class Actions<T>

@@ -586,5 +586,18 @@ namespace Windows.UI.Xaml
 			}
 			return null;
 		}
+
+		/// <summary>The element itself or its nearest parent of type T that matches, or null.</summary>
+		public static T FindFirstParent<T>(this Android.Views.IViewParent element, Func<T, bool> predicate) where T : class
+		{
+			for (var current = element; current != null; current = (current as Android.Views.View)?.Parent)
+			{
+				if (current is T match && predicate(match))
+				{
+					return match;
+				}
+			}
+			return null;
+		}
 	}
 }
