@@ -219,7 +219,7 @@ namespace Telmevan.Corporate
                     await multiNavigationController.SetActiveController<TicketsPageViewModel>(ct2, false);
 
                     await multiNavigationController
-                        .NavigateToAsync(ct2, () => new UpcomingShowTicketsPageViewModel(new Business.OrderHistory(acceptTicketResponse.Order), isTicketSuccessfullyAccepted: false));
+                        .NavigateToAsync(ct2, () => new UpcomingShowTicketsPageViewModel(new Business.OrderHistory(acceptTicketResponse.Order), shouldShowUpsales: false));
                 }
                 catch (Exception ex)
                 {

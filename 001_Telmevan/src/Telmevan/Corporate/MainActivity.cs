@@ -20,6 +20,7 @@ using System.Reactive.Concurrency;
 using System.Threading.Tasks;
 using Fenmerix;
 using Fenmerix.Navigation.Presentation.Multi;
+using Fenmerix.Navigation.Presentation;
 using Uno.UI;
 
 namespace Telmevan.Corporate

@@ -38,7 +38,7 @@ namespace Telmevan.Corporate
 
             // ServiceLocator and Name are the only writable properties. The setter casts directly,
             // so a value of the wrong type throws InvalidCastException.
-            ownerType.AddProperty("ServiceLocator", typeof(global::CommonServiceLocator.IServiceLocator),
+            ownerType.AddProperty("ServiceLocator", typeof(global::Microsoft.Practices.ServiceLocation.IServiceLocator),
                                     new global::Uno.UI.DataBinding.PropertyGetterHandler(GetServiceLocator),
                                     new global::Uno.UI.DataBinding.PropertySetterHandler(SetServiceLocator));
 
@@ -75,7 +75,7 @@ namespace Telmevan.Corporate
 			static object GetCancellationToken(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) => (instance as global::velneNex.Fenmerix.Presentation.Light.ViewModelBase).CancellationToken;
 			static object GetServiceLocator(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) => (instance as global::velneNex.Fenmerix.Presentation.Light.ViewModelBase).ServiceLocator;
 			// A null value is passed through unchanged, because a reference cast of null succeeds.
-			static void SetServiceLocator(object instance, object value, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) => (instance as global::velneNex.Fenmerix.Presentation.Light.ViewModelBase).ServiceLocator = (global::CommonServiceLocator.IServiceLocator)value;
+			static void SetServiceLocator(object instance, object value, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) => (instance as global::velneNex.Fenmerix.Presentation.Light.ViewModelBase).ServiceLocator = (global::Microsoft.Practices.ServiceLocation.IServiceLocator)value;
 			static object GetThreadPoolScheduler(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) => (instance as global::velneNex.Fenmerix.Presentation.Light.ViewModelBase).ThreadPoolScheduler;
 			static object GetName(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) => (instance as global::velneNex.Fenmerix.Presentation.Light.ViewModelBase).Name;
 			static void SetName(object instance, object value, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) => (instance as global::velneNex.Fenmerix.Presentation.Light.ViewModelBase).Name = (string)value;

@@ -23,7 +23,7 @@ namespace Telmevan.Corporate
 				var nameScope = new global::Windows.UI.Xaml.NameScope();
 				Telmevan.Corporate.Views.Controls.TicketControl nextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d_c5512_c028e7eab4bcf4a945cd17f3a7df2edd =
 				NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7dXamlApplyExtensions.NextShowItemResources_a6a0c9aa6bff6b785d1e2d26c9b88d7d_XamlApply(
-				new global::Telmevan.Corporate.Views.Controls.TicketControl(), c32 =>
+				new global::Telmevan.Corporate.Views.Controls.TicketControl(), (global::Telmevan.Corporate.Views.Controls.TicketControl c32) =>
 				{
 					((global::Uno.UI.Controls.BindableView)c32).SetBinding(global::Telmevan.Corporate.Views.Controls.TicketControl.MoviePosterImageUrlProperty, 
 					new global::Windows.UI.Xaml.Data.Binding { Path = "TicketOrder.PosterImageUrl" });

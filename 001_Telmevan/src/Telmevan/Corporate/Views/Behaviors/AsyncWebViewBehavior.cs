@@ -8,7 +8,7 @@ using Fenmerix.Views.Extensions;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using velneNex.Fenmerix.Views.Extensions;
-using Fenmerix.Web.WebView;
+using AsyncWebView = Fenmerix.Web.WebView.AsyncWebView;
 using Uno.UI;
 
 namespace Telmevan.Corporate.Views.Behaviors
