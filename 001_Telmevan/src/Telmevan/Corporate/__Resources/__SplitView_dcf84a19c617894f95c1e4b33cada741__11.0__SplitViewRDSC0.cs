@@ -1,5 +1,4 @@
 using Fenmerix;
-using Fenmerix.PlayServices;
 using Fenmerix.Reactive;
 using Fenmerix.ActiveCommands;
 using Fenmerix.ViewExtensions;
@@ -8,9 +7,6 @@ using Fenmerix.View.Legacy;
 using Fenmerix.View.Controls;
 using System.Reactive.Linq;
 using FenmerixApp;
-using FenmerixApp.Views;
-using FenmerixApp.Views.Bindings;
-using FenmerixApp.Views.CustomComponents;
 using FenmerixApp.Modules;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml;
