@@ -464,6 +464,14 @@ namespace Android.Views
 
 namespace Android.Views.InputMethods
 {
+	// The action of a text field's enter key.
+	public enum ImeAction
+	{
+		Unspecified = 0,
+		Next = 5,
+		Done = 6,
+	}
+
 	[Flags]
 	public enum HideSoftInputFlags
 	{

@@ -48,6 +48,14 @@ namespace Uno.Serialization
 	}
 
 	/// <summary>
+	/// Keeps a property or field out of what is written and read.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, Inherited = true)]
+	public sealed class SerializationIgnoreAttribute : Attribute
+	{
+	}
+
+	/// <summary>
 	/// Gives the name under which a property or field is written and read.
 	/// </summary>
 	[AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, Inherited = true)]

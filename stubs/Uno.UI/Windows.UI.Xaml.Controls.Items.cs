@@ -1032,6 +1032,10 @@ namespace Windows.UI.Xaml.Controls
 		public static DependencyProperty DescriptionProperty { get; } = DependencyProperty.Register("Description", typeof(object), typeof(TextBox), new FrameworkPropertyMetadata(null));
 		public static DependencyProperty IsColorFontEnabledProperty { get; } = DependencyProperty.Register("IsColorFontEnabled", typeof(bool), typeof(TextBox), new FrameworkPropertyMetadata(true));
 		public static DependencyProperty SelectionFlyoutProperty { get; } = DependencyProperty.Register("SelectionFlyout", typeof(FlyoutBase), typeof(TextBox), new FrameworkPropertyMetadata(null));
+		// The action of the keyboard's enter key (Android's IME option).
+		public static DependencyProperty ImeOptionsProperty { get; } = DependencyProperty.Register("ImeOptions", typeof(Android.Views.InputMethods.ImeAction), typeof(TextBox), new FrameworkPropertyMetadata(Android.Views.InputMethods.ImeAction.Unspecified));
+
+		public Android.Views.InputMethods.ImeAction ImeOptions { get => (Android.Views.InputMethods.ImeAction)GetValue(ImeOptionsProperty); set => SetValue(ImeOptionsProperty, value); }
 
 		public string Text { get => (string)GetValue(TextProperty); set => SetValue(TextProperty, value); }
 		public string PlaceholderText { get => (string)GetValue(PlaceholderTextProperty); set => SetValue(PlaceholderTextProperty, value); }

@@ -140,6 +140,9 @@ namespace Windows.UI.Xaml.Documents
 
 	public sealed partial class InlineCollection : DependencyObjectCollection<Inline> { }
 
+	// A line break between the runs of a text block.
+	public sealed partial class LineBreak : Inline { }
+
 	public partial class Run : Inline
 	{
 		public static DependencyProperty TextProperty { get; } = DependencyProperty.Register("Text", typeof(string), typeof(Run), new FrameworkPropertyMetadata(""));

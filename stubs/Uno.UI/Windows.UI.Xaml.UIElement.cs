@@ -328,6 +328,26 @@ namespace Windows.UI.Xaml
 
 		public FrameworkElement(Android.Content.Context context) : base(context) { }
 
+		// The layout helpers a panel uses on its children: a child that is a UIElement is
+		// measured and arranged the XAML way; a plain native view has no size here.
+		protected Size MeasureElement(Android.Views.View element, Size availableSize)
+		{
+			if (element is UIElement child)
+			{
+				child.Measure(availableSize);
+				return child.DesiredSize;
+			}
+			return new Size(0, 0);
+		}
+
+		protected void ArrangeElement(Android.Views.View element, Rect finalRect)
+		{
+			(element as UIElement)?.Arrange(finalRect);
+		}
+
+		protected Size GetElementDesiredSize(Android.Views.View element)
+			=> element is UIElement child ? child.DesiredSize : new Size(0, 0);
+
 		protected FrameworkElement(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
 		public static DependencyProperty DataContextProperty { get; } = DependencyProperty.Register(
