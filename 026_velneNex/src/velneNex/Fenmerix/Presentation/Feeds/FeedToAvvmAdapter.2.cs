@@ -107,18 +107,18 @@ namespace velneNex.Fenmerix.Presentation.Feeds
 					context.Apply();
 
 					// Captured per subscription, so it resets only if the feed is observed again;
-					// every branch below reads it to choose between WaitingInitial and
-					// WaitingRefresh.
+					// every branch below reads it to choose between Waiting and
+					// Refreshing.
 					var isWaitingForFirstValue = true;
 
 					return Observable
 						.Select(_feed.GetAndObserveNotifications(), notif =>
 						{
-							var isInitial = notif.Status.HasFlag(FeedNotificationStatus.Initial);
+							var isInitial = notif.Status.HasFlag(FeedNotificationStatus._Initial);
 							var isTransient = notif.IsTransient();
-							var hasValue = notif.Status.HasFlag(FeedNotificationStatus.HasData);
-							var isNone = notif.Status.HasFlag(FeedNotificationStatus.None);
-							var isError = notif.Status.HasFlag(FeedNotificationStatus.Error);
+							var hasValue = notif.Status.HasFlag(FeedNotificationStatus._Some);
+							var isNone = notif.Status.HasFlag(FeedNotificationStatus._None);
+							var isError = notif.Status.HasFlag(FeedNotificationStatus._Error);
 
 							AsyncValueDataState state;
 							ValueContext valueContext;
@@ -144,7 +144,7 @@ namespace velneNex.Fenmerix.Presentation.Feeds
 									{
 										this.Log().Debug($"Notification received from '{Name}' is initial and we are waiting for the first value.");
 									}
-									state = AsyncValueDataState.WaitingInitial;
+									state = AsyncValueDataState.Waiting;
 								}
 								else
 								{
@@ -152,7 +152,7 @@ namespace velneNex.Fenmerix.Presentation.Feeds
 									{
 										this.Log().Debug($"Notification received from '{Name}' is initial and we already have a value.");
 									}
-									state = AsyncValueDataState.WaitingRefresh;
+									state = AsyncValueDataState.Refreshing;
 								}
 
 								valueContext = null;
@@ -170,7 +170,7 @@ namespace velneNex.Fenmerix.Presentation.Feeds
 										{
 											this.Log().Debug($"Notification received from '{Name}' is transient, in error and we are waiting for the first value.");
 										}
-										state = AsyncValueDataState.WaitingInitial;
+										state = AsyncValueDataState.Waiting;
 									}
 									else
 									{
@@ -178,7 +178,7 @@ namespace velneNex.Fenmerix.Presentation.Feeds
 										{
 											this.Log().Debug($"Notification received from '{Name}' is transient, in error and we already have a value.");
 										}
-										state = AsyncValueDataState.WaitingRefresh;
+										state = AsyncValueDataState.Refreshing;
 									}
 								}
 								else
@@ -190,14 +190,14 @@ namespace velneNex.Fenmerix.Presentation.Feeds
 									}
 									state = AsyncValueDataState.Error;
 									// A non-transient error counts as the first result, so later
-									// Initial or transient notifications report WaitingRefresh.
+									// Initial or transient notifications report Refreshing.
 									isWaitingForFirstValue = false;
 								}
 
 								// Error states keep the data when the notification has a value or
 								// is None; for None this is the default value of SomeOrDefault,
 								// otherwise the context is null.
-								valueContext = hasValue | isNone ? new ValueContext(notif.Data.SomeOrDefault(), CachePolicy.None) : null;
+								valueContext = hasValue | isNone ? new ValueContext(notif.Data.SomeOrDefault(), CachePolicy.NoCache) : null;
 								error = notif.Error;
 							}
 							else
@@ -214,7 +214,7 @@ namespace velneNex.Fenmerix.Presentation.Feeds
 										{
 											this.Log().Debug($"Notification received from '{Name}' is transient and we are waiting for the first value.");
 										}
-										state = AsyncValueDataState.WaitingInitial;
+										state = AsyncValueDataState.Waiting;
 									}
 									else
 									{
@@ -222,7 +222,7 @@ namespace velneNex.Fenmerix.Presentation.Feeds
 										{
 											this.Log().Debug($"Notification received from '{Name}' is transient and we already have a value.");
 										}
-										state = AsyncValueDataState.WaitingRefresh;
+										state = AsyncValueDataState.Refreshing;
 									}
 								}
 								else
@@ -233,7 +233,7 @@ namespace velneNex.Fenmerix.Presentation.Feeds
 										{
 											this.Log().Debug($"Notification received from '{Name}' has a value.");
 										}
-										state = AsyncValueDataState.HasValue;
+										state = AsyncValueDataState.ValuePresent;
 									}
 									else
 									{
@@ -246,7 +246,7 @@ namespace velneNex.Fenmerix.Presentation.Feeds
 									isWaitingForFirstValue = false;
 								}
 
-								valueContext = hasValue ? new ValueContext(value, CachePolicy.None) : null;
+								valueContext = hasValue ? new ValueContext(value, CachePolicy.NoCache) : null;
 								error = notif.Error;
 							}
 
