@@ -1,5 +1,6 @@
 namespace Fenmerix.Modules.Serialization
 {
+	using Uno.Serialization.Json;
 	#pragma warning disable 1591
 
 	/// <summary>

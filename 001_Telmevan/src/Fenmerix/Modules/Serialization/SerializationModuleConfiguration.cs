@@ -89,7 +89,7 @@ namespace Fenmerix.Modules.Serialization
 
     private static IObjectSerializer GetSerializer(Func<IObjectSerializer> fallbackSerializer = null)
     {
-      return new JsonStaticSerializer(fallbackSerializer: fallbackSerializer?.Invoke());
+      return new JsonStaticSerializer(fallbackObjectSerializer: fallbackSerializer?.Invoke());
     }
   }
 }

@@ -1,5 +1,6 @@
 namespace Fenmerix.Modules.Serialization
 {
+	using Uno.Serialization.Json;
 	/// <summary>
 	/// Generated serializer for MovieData. The JSON names written by SerializeCore and the keys in
 	/// _propertyMap must stay matched one-to-one, or a value written by one side is skipped by the

@@ -1,4 +1,5 @@
 using System;
+using Uno.Serialization.Json;
 
 namespace Fenmerix.Modules.Serialization
 {

@@ -37,7 +37,7 @@ namespace Telmevan.Corporate.Business
 		/// <value>The authentication info.</value>
 		public AuthenticationInfo AuthenticationInfo
 		{
-			get => Get<AuthenticationInfo>(null);
+			get => Get<AuthenticationInfo>();
 			set => Set(value);
 		}
 
@@ -50,7 +50,7 @@ namespace Telmevan.Corporate.Business
 
 		public byte[] EncryptedLoginRequest
 		{
-			get => Get<byte[]>(null);
+			get => Get<byte[]>();
 			set => Set(value);
 		}
 
