@@ -9,6 +9,7 @@ using velneNex.Fenmerix.Binding;
 using velneNex.Fenmerix.Collections;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Presentation.Light;
+using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using velneNex.Fenmerix.Extensions;
 using Fenmerix.Feeds;
 using Fenmerix.Navigation.Presentation;

@@ -11,6 +11,7 @@ using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Presentation;
 using velneNex.Fenmerix.Presentation.Feeds;
 using velneNex.Fenmerix.Presentation.Light;
+using Uno.Extensions;
 using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Sources;
@@ -126,8 +127,8 @@ namespace Telmevan.Corporate.Presentation
 
 			this.Build(b => b
 				.Children(cb => cb
-				.Add(name: "AnimatedHeaderViewModel", factory: () => new AnimatedHeaderViewModel())
-				.Add(name: "OrderShowInfoViewModel", factory: () => new OrderShowInfoViewModel(this.Theatre, this.OrderShowInfo, this, true, false))
+				.Add(propertyName: "AnimatedHeaderViewModel", instanceFactory: () => new AnimatedHeaderViewModel())
+				.Add(propertyName: "OrderShowInfoViewModel", instanceFactory: () => new OrderShowInfoViewModel(this.Theatre, this.OrderShowInfo, this, true, false))
 				)
 				.Services(sb => sb
 					.Resolve(out _navigationController)

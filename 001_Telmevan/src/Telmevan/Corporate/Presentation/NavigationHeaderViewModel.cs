@@ -10,6 +10,7 @@ using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
 using Fenmerix.Patterns.Laziness;
 using velneNex.Fenmerix.Presentation.Light;
+using Uno.Extensions;
 using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using System.Reactive;
 using System.Reactive.Concurrency;

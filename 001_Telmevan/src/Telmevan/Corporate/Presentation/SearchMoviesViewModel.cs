@@ -1,6 +1,7 @@
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Presentation.Light;
+using Uno.Extensions;
 using System;
 using System.Linq;
 using System.Reactive;

@@ -7,6 +7,7 @@ using System.Threading.Tasks;
 using Fenmerix.Navigation.Presentation.Multi;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Presentation.Light;
+using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using Uno;
 using Fenmerix.Feeds;
 
@@ -31,10 +32,9 @@ namespace Telmevan.Corporate.Presentation
 			Build(
 				b =>
 					b.Children(cb => cb.Add(
-							name: nameof(NavigationHeaderViewModel),
-							factory: () => new NavigationHeaderViewModel(getSections: () => _sections.Value,
-								sectionPicker: SelectedSection,
-								enableCollapse: false)))
+							propertyName: nameof(NavigationHeaderViewModel),
+							instanceFactory: () => new NavigationHeaderViewModel(sections: () => _sections.Value,
+								selectedSection: SelectedSection)))
 						.Services(sb => sb.Resolve(out _navigationController))
 						.ActiveCommands(
 							acb =>

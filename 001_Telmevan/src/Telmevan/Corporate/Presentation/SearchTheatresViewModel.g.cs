@@ -6,6 +6,7 @@ using System.Linq;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Presentation.Light;
+using Uno.Extensions;
 using Fenmerix.Navigation.Presentation;
 using Uno.Logging;
 

@@ -14,6 +14,7 @@ using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Sources;
 using velneNex.Fenmerix.Presentation.Light;
+using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using Fenmerix;
 using Fenmerix.Feeds;
 using Fenmerix.Navigation.Feeds;

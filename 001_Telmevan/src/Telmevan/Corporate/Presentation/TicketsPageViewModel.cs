@@ -7,6 +7,7 @@ using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Logging;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Presentation.Light;
+using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using Fenmerix.Navigation.Presentation;
 using Uno;
 using Uno.Extensions;
