@@ -1,5 +1,6 @@
 // Stand-in for System.Device.Location (the .NET Framework's location types): a coordinate with
-// its accuracies, speed and course, a timestamped position, and the position status.
+// its accuracies, speed and course, a timestamped position, the position status, and the contract
+// of an object placed by its coordinates.
 using System;
 using System.Globalization;
 
@@ -168,5 +169,16 @@ namespace System.Device.Location
 	{
 		Default = 0,
 		High = 1,
+	}
+}
+
+namespace System.Device.Location
+{
+	/// <summary>
+	/// An object placed by its coordinates (what a map shows as a pin).
+	/// </summary>
+	public interface IGeoLocated
+	{
+		GeoCoordinate Coordinates { get; }
 	}
 }

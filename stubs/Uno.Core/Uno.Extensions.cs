@@ -250,9 +250,24 @@ namespace Uno.Extensions
 		public static IEnumerable<T> Trim<T>(this IEnumerable<T> source) where T : class => source.Where(item => item != null);
 
 		/// <summary>
+		/// The values of the items that have one.
+		/// </summary>
+		public static IEnumerable<T> Trim<T>(this IEnumerable<T?> source) where T : struct => source.Where(item => item.HasValue).Select(item => item.Value);
+
+		/// <summary>
 		/// True when the sequence has no item.
 		/// </summary>
 		public static bool None<T>(this IEnumerable<T> source) => !source.Any();
+
+		/// <summary>
+		/// True when no item of the sequence matches <paramref name="predicate"/>.
+		/// </summary>
+		public static bool None<T>(this IEnumerable<T> source, Func<T, bool> predicate) => !source.Any(predicate);
+
+		/// <summary>
+		/// True when the sequence has no item.
+		/// </summary>
+		public static bool Empty<T>(this IEnumerable<T> source) => !source.Any();
 
 		/// <summary>
 		/// A sequence of the one item.
@@ -268,6 +283,42 @@ namespace Uno.Extensions
 			{
 				action(item);
 			}
+		}
+
+		/// <summary>
+		/// Runs through the sequence (for what computing its items does).
+		/// </summary>
+		public static void ForEach<T>(this IEnumerable<T> source)
+		{
+			foreach (var _ in source)
+			{
+			}
+		}
+
+		/// <summary>
+		/// Removes the items that match <paramref name="predicate"/>; gives the count removed.
+		/// </summary>
+		public static int Remove<T>(this ICollection<T> collection, Func<T, bool> predicate)
+		{
+			var removed = collection.Where(predicate).ToList();
+			foreach (var item in removed)
+			{
+				collection.Remove(item);
+			}
+			return removed.Count;
+		}
+
+		/// <summary>
+		/// Removes the entries that match <paramref name="predicate"/>; gives the count removed.
+		/// </summary>
+		public static int Remove<TKey, TValue>(this IDictionary<TKey, TValue> dictionary, Func<KeyValuePair<TKey, TValue>, bool> predicate)
+		{
+			var removed = dictionary.Where(predicate).ToList();
+			foreach (var entry in removed)
+			{
+				dictionary.Remove(entry.Key);
+			}
+			return removed.Count;
 		}
 
 		public static string JoinBy<T>(this IEnumerable<T> source, string delimiter) => string.Join(delimiter, source);
@@ -434,11 +485,25 @@ namespace Uno.Extensions
 		public static bool SafeEquals(this object left, object right) => Equals(left, right);
 
 		/// <summary>
+		/// True when the value equals one of <paramref name="values"/>.
+		/// </summary>
+		public static bool IsOneOf<T>(this T value, params T[] values) => values.Contains(value);
+
+		/// <summary>
 		/// Runs <paramref name="apply"/> on the instance and gives the instance back.
 		/// </summary>
 		public static T Apply<T>(this T instance, Action<T> apply)
 		{
 			apply(instance);
+			return instance;
+		}
+
+		/// <summary>
+		/// Runs <paramref name="action"/> on the instance and gives the instance back.
+		/// </summary>
+		public static T With<T>(this T instance, Action<T> action)
+		{
+			action(instance);
 			return instance;
 		}
 
@@ -595,6 +660,17 @@ namespace Uno.Extensions
 			var observable = task.ToObservable();
 			return context == null ? observable : observable.ObserveOn(context);
 		}
+
+		/// <summary>
+		/// The completion of the task as an observable of one <see cref="System.Reactive.Unit"/>, notified
+		/// on the synchronization context current at the call (when there is one).
+		/// </summary>
+		public static IObservable<System.Reactive.Unit> ToObservableWithCurrentSynchronizationContext(this Task task)
+		{
+			var context = SynchronizationContext.Current;
+			var observable = task.ToObservable();
+			return context == null ? observable : observable.ObserveOn(context);
+		}
 	}
 
 	public static class FuncExtensions
@@ -631,6 +707,25 @@ namespace Uno.Extensions
 					if (!values.TryGetValue(argument, out var value))
 					{
 						values[argument] = value = source(argument);
+					}
+					return value;
+				}
+			};
+		}
+
+		/// <summary>
+		/// As <see cref="AsLockedMemoized{T,TResult}"/>, for a function of two arguments.
+		/// </summary>
+		public static Func<T1, T2, TResult> AsLockedMemoized<T1, T2, TResult>(this Func<T1, T2, TResult> source)
+		{
+			var values = new Dictionary<(T1, T2), TResult>();
+			return (first, second) =>
+			{
+				lock (values)
+				{
+					if (!values.TryGetValue((first, second), out var value))
+					{
+						values[(first, second)] = value = source(first, second);
 					}
 					return value;
 				}

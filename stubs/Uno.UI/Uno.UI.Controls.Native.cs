@@ -99,9 +99,10 @@ namespace Uno.UI.Controls
 
 		public void SetBinding(DependencyProperty property, BindingBase binding) => Store.SetBinding(property, binding);
 
-		public int Value { get => Progress; set => Progress = value; }
-		public int Minimum { get => Min; set => Min = value; }
-		public int Maximum { get => Max; set => Max = value; }
+		// The seek bar's positions are whole steps; the bound values are floats.
+		public float Value { get => Progress; set => Progress = (int)Math.Round(value); }
+		public float Minimum { get => Min; set => Min = (int)Math.Round(value); }
+		public float Maximum { get => Max; set => Max = (int)Math.Round(value); }
 	}
 
 	public partial class BindableSwitchCompat : AndroidX.AppCompat.Widget.SwitchCompat, DependencyObject, IDependencyObjectStoreProvider

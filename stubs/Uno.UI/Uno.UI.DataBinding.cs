@@ -264,13 +264,16 @@ namespace Uno.UI.DataBinding
 		public void AddProperty(string name, Type type, PropertyGetterHandler getter, PropertySetterHandler setter = null)
 			=> _properties[name] = new BindableProperty(name, type, getter, setter);
 
-		public void AddProperty(DependencyProperty property)
-			=> _properties[property.Name] = new BindableProperty(
+		public BindableType AddProperty(DependencyProperty property)
+		{
+			_properties[property.Name] = new BindableProperty(
 				property.Name,
 				property.Type,
 				(instance, precedence) => DependencyObjectExtensions.GetStore(instance).GetValue(property, precedence),
 				(instance, value, precedence) => DependencyObjectExtensions.GetStore(instance).SetValue(property, value, precedence ?? DependencyPropertyValuePrecedences.Local),
 				property);
+			return this;
+		}
 
 		public void AddIndexer(PropertyGetterHandler getter, PropertySetterHandler setter)
 			=> _indexer = new BindableProperty("Item", typeof(object), getter, setter);

@@ -114,6 +114,11 @@ namespace Uno.UI
 		public static Thickness ComboBoxHeaderThemeMargin => FindResource(nameof(ComboBoxHeaderThemeMargin)) is Thickness m ? m : default;
 		public static Windows.UI.Text.FontWeight ComboBoxHeaderThemeFontWeight => FindResource(nameof(ComboBoxHeaderThemeFontWeight)) is Windows.UI.Text.FontWeight w ? w : default;
 		public static Style ListViewBaseScrollViewerStyle => FindResource(nameof(ListViewBaseScrollViewerStyle)) as Style;
+		public static Thickness ComboBoxDropdownContentMargin => FindResource(nameof(ComboBoxDropdownContentMargin)) is Thickness c ? c : default;
+		public static Thickness ComboBoxDropdownBorderThickness => FindResource(nameof(ComboBoxDropdownBorderThickness)) is Thickness b ? b : default;
+		public static Windows.UI.Xaml.Media.Brush ButtonBackgroundThemeBrush => Brush(nameof(ButtonBackgroundThemeBrush));
+		public static Windows.UI.Xaml.Media.Brush ButtonForegroundThemeBrush => Brush(nameof(ButtonForegroundThemeBrush));
+		public static Windows.UI.Xaml.Media.Brush ButtonBorderThemeBrush => Brush(nameof(ButtonBorderThemeBrush));
 	}
 
 	/// <summary>Keeps the layout above the keyboard (Android's adjust-resize workaround); here there is no keyboard.</summary>

@@ -781,6 +781,10 @@ namespace Uno.UI
 
 		public void ApplyResource(DependencyObject owner, DependencyProperty property, object resourceKey, bool isThemeResourceExtension)
 			=> ResourceResolver.ApplyResource(owner, property, resourceKey, isThemeResourceExtension, null);
+
+		/// <summary>Looks the resource up in <paramref name="parentLocalResourceDictionaryOverride"/> (the dictionary the element stands in) first.</summary>
+		public void ApplyResource(DependencyObject owner, DependencyProperty property, object resourceKey, bool isThemeResourceExtension, ResourceDictionarySource parentLocalResourceDictionaryOverride, object context = null)
+			=> ResourceResolver.ApplyResource(owner, property, resourceKey, isThemeResourceExtension, parentLocalResourceDictionaryOverride ?? context);
 	}
 }
 
@@ -792,6 +796,16 @@ namespace Uno.UI.Xaml
 		public XamlParseContext() { }
 
 		public string AssemblyName { get; set; }
+	}
+
+	/// <summary>The apply step of the generated XAML code: runs the handler on the instance and gives the instance back.</summary>
+	public static partial class GenericXamlApplyExtensions
+	{
+		public static T XamlApply<T>(this T instance, Action<T> apply)
+		{
+			apply(instance);
+			return instance;
+		}
 	}
 
 	public static partial class BindingHelper

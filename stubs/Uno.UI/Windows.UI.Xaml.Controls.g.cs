@@ -1879,6 +1879,10 @@ namespace Windows.UI.Xaml.Controls
 	}
 	public partial class MediaTransportControls : Control
 	{
+		public MediaTransportControls() { }
+
+		protected MediaTransportControls(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
 		public static global::Windows.UI.Xaml.DependencyProperty IsCompactProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("IsCompact", typeof(bool), typeof(MediaTransportControls), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
 		public bool IsCompact { get => (bool)GetValue(IsCompactProperty); set => SetValue(IsCompactProperty, value); }
 		public static global::Windows.UI.Xaml.DependencyProperty IsCompactOverlayButtonVisibleProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("IsCompactOverlayButtonVisible", typeof(bool), typeof(MediaTransportControls), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));

@@ -106,6 +106,8 @@ namespace Windows.UI.Xaml.Data
 
 		public Binding(PropertyPath path) { Path = path; }
 
+		public Binding(string path, IValueConverter converter) : this(path) { Converter = converter; }
+
 		public PropertyPath Path { get; set; }
 		public BindingMode Mode { get; set; } = BindingMode.OneWay;
 		public object Source { get; set; }

@@ -683,6 +683,10 @@ namespace Uno.Media
 			return geometry;
 		}
 
+		// isInitial: the geometry the element is created with (there is nothing drawn to update here).
+		public static Windows.UI.Xaml.Media.Geometry Build(Action<StreamGeometryContext> builder, bool isInitial)
+			=> Build(builder);
+
 		public static Windows.UI.Xaml.Media.Geometry Build(Action<StreamGeometryContext> builder, Windows.UI.Xaml.Media.FillRule fillRule)
 		{
 			var geometry = (StreamGeometry)Build(builder);

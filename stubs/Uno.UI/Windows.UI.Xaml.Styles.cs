@@ -195,13 +195,13 @@ namespace Windows.UI.Xaml
 		}
 
 		/// <summary>Registers the default style of a type: the entry of the provider's dictionary keyed by the type.</summary>
-		public static void RegisterDefaultStyleForType(Type type, Uno.UI.IXamlResourceDictionaryProvider dictionaryProvider, bool isNativeStyle)
+		public static void RegisterDefaultStyleForType(Type type, Uno.UI.IXamlResourceDictionaryProvider dictionaryProvider, bool isDefault)
 		{
 			RegisterDefaultStyleForType(type, () =>
 			{
 				var dictionary = dictionaryProvider.GetResourceDictionary();
 				return dictionary != null && dictionary.TryGetValue(type, out var value) ? value as Style : null;
-			}, isNativeStyle);
+			}, isDefault);
 		}
 
 		public static void RegisterDefaultStyleForType(Type type, Uno.UI.IXamlResourceDictionaryProvider dictionaryProvider)
@@ -210,7 +210,7 @@ namespace Windows.UI.Xaml
 		public static void RegisterDefaultStyleForType(Type type, Func<Style> styleProvider)
 			=> RegisterDefaultStyleForType(type, styleProvider, false);
 
-		public static void RegisterDefaultStyleForType(Type type, Func<Style> styleProvider, bool isNativeStyle)
+		public static void RegisterDefaultStyleForType(Type type, Func<Style> styleProvider, bool isDefault)
 		{
 			lock (_defaultStyles)
 			{
