@@ -65,6 +65,14 @@ namespace velneNex.Fenmerix.Extensions
 		)
 			where T : class, IKeyEquatable<T>
 			=> ToCollectionFeed<T, T[]>(feed, name, fileName, lineNumber);
+
+		public static CollectionFeed<T> ToCollectionFeed<T>(this Feed<IEnumerable<T>> feed,
+			[global::System.Runtime.CompilerServices.CallerMemberName] string name = null,
+			[global::System.Runtime.CompilerServices.CallerFilePath] string fileName = null,
+			[global::System.Runtime.CompilerServices.CallerLineNumber] int lineNumber = 0
+		)
+			where T : class, IKeyEquatable<T>
+			=> ToCollectionFeed<T, IEnumerable<T>>(feed, name, fileName, lineNumber);
 		#endregion
 
 		#region ToCollectionFeed (Closure)
@@ -83,6 +91,15 @@ namespace velneNex.Fenmerix.Extensions
 					.Select(items => DelegateHolder<TOutItem>.EnumerableToCollection(items))
 			));
 		}
+
+		public static CollectionFeed<TIn, TOutItem> ToCollectionFeed<TIn, TOutItem>(
+			this Feed<TIn, IEnumerable<TOutItem>> feed,
+			[global::System.Runtime.CompilerServices.CallerMemberName] string name = null,
+			[global::System.Runtime.CompilerServices.CallerFilePath] string fileName = null,
+			[global::System.Runtime.CompilerServices.CallerLineNumber] int lineNumber = 0
+		)
+			where TOutItem : class, IKeyEquatable<TOutItem>
+			=> ToCollectionFeed<TIn, TOutItem, IEnumerable<TOutItem>>(feed, name, fileName, lineNumber);
 		#endregion
 
 		#region GetItem

@@ -46,7 +46,7 @@ namespace velneNex.Fenmerix.Extensions
 				=> _property
 					.Value
 					.Select(value => Notification.Create(value))
-					.StartWith(() => Notification.CreateInitial(isRefreshing: true), Scheduler);
+					.StartWith(() => Notification.CreateInitial(transient: true), Scheduler);
 		}
 	}
 }

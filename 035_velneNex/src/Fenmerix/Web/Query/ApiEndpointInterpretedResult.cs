@@ -14,6 +14,6 @@ namespace Fenmerix.Web.Query
         /// <summary>
         /// Missing means the interpreter set no TTL, which is kept distinct from a zero TimeSpan.
         /// </summary>
-        public Option<TimeSpan> Ttl { get; set; } = Option<TimeSpan>.Missing;
+        public Option<TimeSpan> Ttl { get; set; } = Option<TimeSpan>.None();
     }
 }

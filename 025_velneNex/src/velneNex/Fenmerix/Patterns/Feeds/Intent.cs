@@ -125,9 +125,9 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 		/// <param name="name"></param>
 		/// <param name="fileName"></param>
 		/// <param name="lineNumber"></param>
-		public void Bind(Feed<Unit> signal, [CallerMemberName] string name = null, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
+		public IDisposable Bind(Feed<Unit> signal, [CallerMemberName] string name = null, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
 		{
-			((IIntentSubscription)((IIntent<TResult>) this).GetSubscription(signal, name, fileName, lineNumber)).Connect();
+			return ((IIntentSubscription)((IIntent<TResult>) this).GetSubscription(signal, name, fileName, lineNumber)).Connect();
 		}
 
 		/// <summary>
@@ -339,9 +339,9 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 		/// <param name="name">The local name of the Bind member or the file line</param>
 		/// <param name="fileName">Name of the file where the call has been made</param>
 		/// <param name="lineNumber">The line in file where the call occurs</param>
-		public void Bind(Feed<TParam> parameter, [CallerMemberName] string name = null, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
+		public IDisposable Bind(Feed<TParam> parameter, [CallerMemberName] string name = null, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
 		{
-			((IIntentSubscription)((IIntent<TParam, TResult>) this).GetSubscription(parameter, name, fileName, lineNumber)).Connect();
+			return ((IIntentSubscription)((IIntent<TParam, TResult>) this).GetSubscription(parameter, name, fileName, lineNumber)).Connect();
 		}
 
 		/// <summary>

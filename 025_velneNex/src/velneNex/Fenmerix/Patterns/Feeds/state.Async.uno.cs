@@ -242,6 +242,25 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 			=> GetValue(ct);
 
 		/// <summary>
+		/// Updates the value of this state from its current value and the given parameter; the
+		/// result reads the value this update stored.
+		/// </summary>
+		public Task<Func<Option<T>>> Update<TParam>(CancellationToken ct, TParam param, FuncAsync<Option<T>, TParam, Option<T>> updateSelector)
+			=> Update<TParam>(ct, null, param, updateSelector);
+
+		/// <summary>
+		/// Same as the asynchronous overload, with a synchronous selector.
+		/// </summary>
+		public Task<Func<Option<T>>> Update<TParam>(CancellationToken ct, TParam param, Func<Option<T>, TParam, Option<T>> updateSelector)
+			=> Update<TParam>(ct, null, param, updateSelector);
+
+		/// <summary>
+		/// Replaces the value of this state with the given one, as <see cref="Set"/> does.
+		/// </summary>
+		public Task<Func<Option<T>>> Update(CancellationToken ct, T value)
+			=> Update<T>(ct, null, value, (_, newValue) => (Option<T>)newValue);
+
+		/// <summary>
 		/// A method which update the value of this state.
 		/// This method is only invoked by SetIntent and FormBinder.
 		/// </summary>

@@ -24,7 +24,7 @@ namespace velneNex.Fenmerix.Presentation.Light
 		/// </summary>
 		public static IDynamicPropertiesViewModelBuilder Attach<T>(this IDynamicPropertiesViewModelBuilder builder, Feed<T> feed)
 			=> builder.Attach(((IProgressReporter)feed).Name, () =>
-				feed.ToObservable(onError: error =>
+				feed.ToObservable(errorHandler: error =>
 				{
 					if (builder.Log().IsEnabled(LogLevel.Error))
 					{
@@ -34,7 +34,7 @@ namespace velneNex.Fenmerix.Presentation.Light
 
 		public static IDynamicPropertiesViewModelBuilder Attach<T>(this IDynamicPropertiesViewModelBuilder builder, string name, Feed<T> feed)
 			=> builder.Attach(name, () =>
-				feed.ToObservable(onError: error =>
+				feed.ToObservable(errorHandler: error =>
 				{
 					if (builder.Log().IsEnabled(LogLevel.Error))
 					{

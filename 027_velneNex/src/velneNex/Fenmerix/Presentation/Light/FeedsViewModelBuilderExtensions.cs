@@ -38,7 +38,7 @@ namespace velneNex.Fenmerix.Presentation.Light
 
 			// Deferred so feeds are subscribed only when the parent view model is built, after all
 			// AddFeed calls.
-			builder.RegisterBuildDependency(feedsBuilder.Build);
+			builder.RegisterBuildDependency(feedsBuilder.Build, false);
 
 			return feedsBuilder;
 		}

@@ -1,5 +1,6 @@
 using System;
 using System.Reactive;
+using System.Runtime.CompilerServices;
 using velneNex.Fenmerix.Patterns.Feeds.Tuples;
 
 namespace velneNex.Fenmerix.Patterns.Feeds.Intents
@@ -19,7 +20,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Intents
 		/// Executes the intent each time the signal produces a value, until the returned
 		/// disposable is disposed.
 		/// </summary>
-		IDisposable Bind(Feed<Unit> signal, string name, string fileName, int lineNumber);
+		IDisposable Bind(Feed<Unit> signal, [CallerMemberName] string name = null, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0);
 
 		IIntentSubscription<TResult> GetSubscription(Feed<Unit> signal, string name, string fileName, int lineNumber);
 	}
@@ -32,7 +33,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Intents
 	{
 		OpenedFeed<TParam> Parameter { get; }
 
-		IDisposable Bind(Feed<TParam> parameter, string name, string fileName, int lineNumber);
+		IDisposable Bind(Feed<TParam> parameter, [CallerMemberName] string name = null, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0);
 
 		IIntentSubscription<TResult> GetSubscription(Feed<TParam> parameter, string name, string fileName, int lineNumber);
 	}
