@@ -9,6 +9,7 @@ namespace velneNex.Fenmerix.Presentation.Light
 	using velneNex.Fenmerix.Patterns.Feeds.Intents;
 	using velneNex.Fenmerix.Presentation.Feeds.Commands;
 	using Uno;
+	using Uno.Extensions;
 	using Uno.Logging;
 
 	public static class ActiveCommandsViewModelBuilderExtensions

@@ -4,6 +4,7 @@ using Microsoft.Practices.ServiceLocation;
 using velneNex.Fenmerix.Concurrency;
 using velneNex.Fenmerix.Presentation.Light.Extensions;
 using Uno.Disposables;
+using Uno.Extensions;
 
 namespace velneNex.Fenmerix.Presentation.Light
 {

@@ -32,7 +32,7 @@ namespace velneNex.Fenmerix.Presentation.Feeds.Commands
 
 			return new FeedToActiveCommandAdapter<Unit>(
 				feed.Name,
-				adapter => new FeedRefreshStrategy(feed, adapter, onExecutedWithBoxedResult),
+				adapter => new FeedToActiveCommandAdapter<Unit>.FeedRefreshStrategy(feed, adapter, onExecutedWithBoxedResult),
 				onExecuting,
 				onExecuted,
 				feed.Scheduler,
@@ -46,7 +46,7 @@ namespace velneNex.Fenmerix.Presentation.Feeds.Commands
 		{
 			return new FeedToActiveCommandAdapter<Unit>(
 				feed.Name,
-				adapter => new FeedRefreshStrategy(feed, adapter, onExecutedWithResult),
+				adapter => new FeedToActiveCommandAdapter<Unit>.FeedRefreshStrategy(feed, adapter, onExecutedWithResult),
 				onExecuting,
 				onExecuted,
 				feed.Scheduler,
@@ -59,7 +59,7 @@ namespace velneNex.Fenmerix.Presentation.Feeds.Commands
 		{
 			return new FeedToActiveCommandAdapter<Unit>(
 				intent.Name,
-				adapter => new IntentStrategy<TResult>(intent, adapter, onExecutedWithResult, fileName, lineNumber),
+				adapter => new FeedToActiveCommandAdapter<Unit>.IntentStrategy<TResult>(intent, adapter, onExecutedWithResult, fileName, lineNumber),
 				onExecuting,
 				onExecuted,
 				intent.Scheduler,
@@ -303,8 +303,8 @@ namespace velneNex.Fenmerix.Presentation.Feeds.Commands
 
 			private async Task<Option> GetResult(CancellationToken ct, PropagationTracker tracker)
 			{
-				// This constant stands in for using the enum member inside the lambda.
-				const FeedProgress completed = FeedProgress.Completed; // Workaround for https://bugzilla.xamarin.com/show_bug.cgi?id=57972
+				// This local stands in for using the static member inside the lambda.
+				var completed = FeedProgress.Completed; // Workaround for https://bugzilla.xamarin.com/show_bug.cgi?id=57972
 
 				// Only notifications correlated to this run's tracker are considered. The
 				// completed notification is kept, so its Data is the refreshed value.

@@ -32,7 +32,7 @@ namespace velneNex.Fenmerix.Presentation.Light.Extensions
 		where TSource : class
 	{
 		static readonly IEventProvider _trace = Tracing.Get(TraceProvider.Id);
-		static readonly ILogger _log = LogExtensionPoint.Log(typeof(AsyncValueViewModel<TSource,TResult>));
+		static readonly ILogger _log = Uno.Extensions.LogExtensionPoint.Log(typeof(AsyncValueViewModel<TSource,TResult>));
 		public static class TraceProvider
 		{
 			public static readonly Guid Id = Guid.Parse("{057B5119-5434-4FCB-BEA5-AF5B8672DC71}");

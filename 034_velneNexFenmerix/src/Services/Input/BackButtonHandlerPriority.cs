@@ -12,7 +12,7 @@ namespace velneNex.Fenmerix.Services.Input
 		/// <see cref="velneNex.Fenmerix.Views.IViewActivitiesController.GoBackActivity"/>
 		public static BackButtonHandlerPriority ViewActivitiesController { get; } = new BackButtonHandlerPriority(1_000);
 
-		private static readonly BackButtonHandlerPriority Default = new BackButtonHandlerPriority(500);
+		public static BackButtonHandlerPriority Normal { get; } = new BackButtonHandlerPriority(500);
 
 		private readonly int _value;
 

@@ -191,10 +191,10 @@ namespace Fenmerix.View.Controls
 					case ActiveCommandResult.Canceled:
 						return Canceled;
 
-					case ActiveCommandResult.Success:
+					case ActiveCommandResult.Successful:
 						return Successful;
 
-					case ActiveCommandResult.Failure:
+					case ActiveCommandResult.Unsuccessful:
 						return Unsuccessful;
 
 					// Unknown results fall back to None rather than throwing.
@@ -202,6 +202,13 @@ namespace Fenmerix.View.Controls
 						return None;
 				}
 			}
+		}
+
+		private static class ActivityState
+		{
+			public const string Idle = "Idle";
+			public const string Executing = "Executing";
+			public const string Disabled = "Disabled";
 		}
 
 		private readonly CompositeDisposable _activeButtonSubscriptions = new CompositeDisposable();

@@ -4,7 +4,7 @@ using velneNex.Fenmerix.Views.Services.ViewPresenters;
 
 namespace velneNex.Fenmerix.Extensions
 {
-	public static class ViewPresenterExtensions
+	public static partial class ViewPresenterExtensions
 	{
 		/// <summary>
 		/// Wraps the presenter in a new SingleViewLayout on every call; the name may be null.

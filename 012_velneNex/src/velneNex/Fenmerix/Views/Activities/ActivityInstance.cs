@@ -15,6 +15,7 @@ using System.Reactive.Linq;
 using System.Reactive.Threading.Tasks;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
+using velneNex.Fenmerix.Disposables;
 using velneNex.Fenmerix.Async;
 using velneNex.Fenmerix.Concurrency;
 using velneNex.Fenmerix.Diagnostics.Eventing;

@@ -33,7 +33,7 @@ namespace velneNex.Fenmerix.Views.Activities
 	/// Owns one bag of instances per activity of the group and serializes launch requests so that
 	/// validation and creation never interleave.
 	/// </summary>
-	internal class GroupInstance : IViewActivitiesGroupInstance
+	internal class GroupInstance : IViewActivitiesGroupInstance, IExtensibleDisposable
 	{
 		public static class TraceProvider
 		{

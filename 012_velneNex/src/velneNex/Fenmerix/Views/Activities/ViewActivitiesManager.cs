@@ -151,7 +151,7 @@ namespace velneNex.Fenmerix.Views.Activities
 
 					// Instances a declining group wants deactivated are collected and destroyed in
 					// the finally block, even if a later group throws or the token is cancelled.
-					removed.AddRange(result.SomeOrDefault(null)?.ToDeactivate ?? Enumerable.Empty<IViewActivityInstance>());
+					removed.AddRange(result.SomeOrDefault(null)?.ToDeactivate ?? Enumerable.Empty<ActivityInstance>());
 				}
 
 				// Here null means every existing group declined (or the bag was empty); a None

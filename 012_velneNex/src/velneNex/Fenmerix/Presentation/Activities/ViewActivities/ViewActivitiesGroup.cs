@@ -1,4 +1,7 @@
 using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+using velneNex.Fenmerix.Presentation.Light;
 
 namespace velneNex.Fenmerix.Presentation.Activities.ViewActivities
 {
@@ -20,5 +23,25 @@ namespace velneNex.Fenmerix.Presentation.Activities.ViewActivities
 		public IEnumerable<ViewActivitiesGroupItem> Activities { get; }
 
 		public ActivityMultiplicity Multiplicity { get; }
+
+		/// <summary>
+		/// The activity alone in its group gets nothing from the group.
+		/// </summary>
+		public void Build(IViewModelBuilder builder, ActivityInstance instance)
+		{
+		}
+
+		/// <summary>
+		/// With one activity alone, no other instance of the group can conflict: every instance is valid.
+		/// </summary>
+		public Task<InstanceValidationResult> ValidateInstance(
+			CancellationToken ct,
+			ViewActivityRequest request,
+			IViewActivityInstance instance,
+			InstanceLaunchMode launchMode,
+			IEnumerable<IViewActivityInstance> instances)
+		{
+			return Task.FromResult(new InstanceValidationResult(InstanceValidity.Valid));
+		}
 	}
 }

@@ -3,6 +3,7 @@ using System.Linq;
 using Uno.Extensions;
 using Uno.Logging;
 using Windows.UI.Xaml;
+using velneNex.Fenmerix.Disposables;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Presentation.Activities.ViewActivities;
 using velneNex.Fenmerix.Presentation.Light;
