@@ -1,0 +1,85 @@
+using System;
+using System.Reactive.Concurrency;
+using System.Reactive.Linq;
+using System.Threading.Tasks;
+using velneNex.Fenmerix.Concurrency;
+using velneNex.Fenmerix.Presentation.ActiveCommands;
+using Windows.UI.Core;
+using Xunit;
+
+namespace Telmevan.Corporate.Tests
+{
+	public class PresentationFrameworkTests
+	{
+		static PresentationFrameworkTests()
+		{
+			// What the program's schedulers module does at start.
+			if (Schedulers.Provider == null)
+			{
+				Schedulers.Provider = new DefaultSchedulersProvider(Scheduler.Default);
+			}
+		}
+
+		// Commands are started from the views, on the UI thread.
+		private static Task<T> OnUiThread<T>(Func<T> work)
+		{
+			var done = new TaskCompletionSource<T>(TaskCreationOptions.RunContinuationsAsynchronously);
+			_ = CoreDispatcher.Main.RunAsync(CoreDispatcherPriority.Normal, () =>
+			{
+				try
+				{
+					done.SetResult(work());
+				}
+				catch (Exception error)
+				{
+					done.SetException(error);
+				}
+			});
+			return done.Task;
+		}
+
+		[Fact]
+		public async Task An_active_command_runs_its_action_reports_success_and_then_stops_when_it_repeats_until_successful()
+		{
+			var runs = 0;
+			var command = new ActiveCommand(
+				Scheduler.Default,
+				RepeatPermission.UntilSuccessful,
+				(ct, parameter, status) =>
+				{
+					runs++;
+					return Task.CompletedTask;
+				});
+
+			Assert.True(await (await OnUiThread(() => command.GetAndObserveCanExecute(null))).FirstAsync());
+
+			var result = await (await OnUiThread(() => command.StartExecute(null))).ExecutionTask;
+
+			Assert.Equal(ActiveCommandResult.Successful, result);
+			Assert.Equal(1, runs);
+			Assert.False(await (await OnUiThread(() => command.GetAndObserveCanExecute(null))).FirstAsync());
+		}
+
+		[Fact]
+		public async Task A_failing_active_command_reports_unsuccessful_hands_the_error_on_and_may_run_again_until_successful()
+		{
+			var failure = new InvalidOperationException("no seats");
+			var handled = new TaskCompletionSource<Exception>();
+			var command = new ActiveCommand(
+				Scheduler.Default,
+				RepeatPermission.UntilSuccessful,
+				(ct, parameter, status) => throw failure,
+				(ct, error) =>
+				{
+					handled.TrySetResult(error);
+					return Task.CompletedTask;
+				});
+
+			var result = await (await OnUiThread(() => command.StartExecute(null))).ExecutionTask;
+
+			Assert.Equal(ActiveCommandResult.Unsuccessful, result);
+			Assert.Same(failure, await handled.Task.WaitAsync(TimeSpan.FromSeconds(5)));
+			Assert.True(await (await OnUiThread(() => command.GetAndObserveCanExecute(null))).FirstAsync());
+		}
+	}
+}
