@@ -1,3 +1,4 @@
+using Uno.Extensions;
 using ApplicationFramework.Contracts;
 using ApplicationFramework.Entities;
 using ApplicationFramework.Extensions;

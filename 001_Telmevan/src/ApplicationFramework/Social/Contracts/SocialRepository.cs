@@ -1,3 +1,4 @@
+using Uno.Extensions;
 using System;
 using velneNex.Fenmerix.Web.Query;
 using CommonServiceLocator;

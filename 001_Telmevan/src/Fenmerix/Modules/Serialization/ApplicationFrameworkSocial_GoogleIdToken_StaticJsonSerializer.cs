@@ -7,6 +7,7 @@
 
 namespace Fenmerix.Modules.Serialization
 {
+	using Uno.Extensions;
 	using Uno.Serialization.Json;
 	/// <summary>
 	/// Static serializer for the <see cref="ApplicationFramework.Social.GoogleIdToken"/> type.

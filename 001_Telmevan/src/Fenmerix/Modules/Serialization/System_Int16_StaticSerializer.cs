@@ -7,6 +7,7 @@
 
 namespace Fenmerix.Modules.Serialization
 {
+	using Uno.Serialization.Json;
 	/// <summary>
 	/// Static serializer for the <see cref="System.Int16"/> type.
 	/// </summary>

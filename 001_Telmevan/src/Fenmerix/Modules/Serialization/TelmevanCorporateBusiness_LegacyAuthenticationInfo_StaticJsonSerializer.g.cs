@@ -5,7 +5,6 @@ using Uno.Extensions;
 using Telmevan.Corporate.Business;
 using System.Device.Location;
 using System;
-using Fenmerix.Location.Core.Models;
 namespace Fenmerix.Modules.Serialization
 {
 		[GeneratedCode("StaticSerializerGenerator", "0.0.0.0")]

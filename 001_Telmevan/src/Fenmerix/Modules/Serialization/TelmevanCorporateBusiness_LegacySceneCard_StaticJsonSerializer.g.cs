@@ -6,7 +6,6 @@ using Telmevan.Corporate.Business;
 using System.Device.Location;
 using System.Globalization;
 using System;
-using Fenmerix.Location.Core.Models;
 namespace Fenmerix.Modules.Serialization
 {
 		[GeneratedCode("StaticSerializerGenerator", "0.0.0.0")]

@@ -1,3 +1,4 @@
+using Uno.Extensions;
 using Uno.Serialization.Json;
 
 namespace Fenmerix.Modules.Serialization

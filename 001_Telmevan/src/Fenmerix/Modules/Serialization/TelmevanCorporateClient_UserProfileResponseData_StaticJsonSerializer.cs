@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Uno.Serialization.Json;
 using Uno.Extensions;
 using Telmevan.Corporate.Client;
-using Fenmerix.Extensions;
 namespace Fenmerix.Modules.Serialization
 {
 	/// <summary>

@@ -1,3 +1,4 @@
+using Uno.Extensions;
 using System;
 using Uno.Serialization.Json;
 

@@ -1,3 +1,4 @@
+using Uno;
 using velneNex.Fenmerix;
 
 namespace Telmevan.Corporate.Business

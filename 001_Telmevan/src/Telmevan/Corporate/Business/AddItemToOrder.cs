@@ -1,3 +1,4 @@
+using Uno.Extensions;
 using System;
 using System.Linq;
 using Uno.Equality;

@@ -1,3 +1,4 @@
+using Uno.Extensions;
 using Telmevan.Corporate.Client;
 using System;
 using System.Collections.Generic;

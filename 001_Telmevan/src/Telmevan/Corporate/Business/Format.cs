@@ -1,3 +1,4 @@
+using Uno.Extensions;
 using System.Collections.Immutable;
 using Telmevan.Corporate.Client;
 using velneNex.Fenmerix.Binding;

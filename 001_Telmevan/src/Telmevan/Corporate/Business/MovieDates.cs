@@ -1,3 +1,4 @@
+using Uno.Extensions;
 using System;
 using velneNex.Fenmerix.Binding;
 using Telmevan.Corporate.Client;

@@ -1,3 +1,4 @@
+using Uno.Extensions;
 using velneNex.Fenmerix.Binding;
 using System.Collections.Immutable;
 using Telmevan.Corporate.Client;

@@ -1,3 +1,4 @@
+using Uno.Extensions;
 using Telmevan.Corporate.Client;
 using velneNex.Fenmerix.Binding;
 using velneNex.Fenmerix.Extensions;

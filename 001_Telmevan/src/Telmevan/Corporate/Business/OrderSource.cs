@@ -9,8 +9,8 @@ using Uno.Equality;
 
 namespace Telmevan.Corporate.Business
 {
-    [Immutable]
-    [InternalsWriteableFrom("Fenmerix.Modules.Serialization")]
+    [Uno.Immutable]
+    [Uno.InternalsWriteableFrom("Fenmerix.Modules.Serialization")]
     [GeneratedEquality]
     public partial class FoodOrderServiceContent
     {
@@ -86,8 +86,8 @@ namespace Telmevan.Corporate.Business
     }
 
 
-    [Immutable]
-    [InternalsWriteableFrom("Fenmerix.Modules.Serialization")]
+    [Uno.Immutable]
+    [Uno.InternalsWriteableFrom("Fenmerix.Modules.Serialization")]
     [Bindable]
     [GeneratedEquality]
     public partial class OrderInfo

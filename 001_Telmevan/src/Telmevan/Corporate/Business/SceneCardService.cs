@@ -20,6 +20,7 @@
 
 namespace Telmevan.Corporate.Business
 {
+    using Uno.Extensions;
     using global::Telmevan.Corporate.Client;
     using global::velneNex.Fenmerix.Extensions;
     using global::velneNex.Fenmerix.Patterns.Feeds;

@@ -1,3 +1,4 @@
+using Uno.Extensions;
 using System.Collections.Immutable;
 using System.Linq;
 using Telmevan.Corporate.Client;

@@ -1,3 +1,4 @@
+using Uno.Extensions;
 using ApplicationFramework.Extensions;
 using velneNex.Fenmerix.Concurrency;
 using velneNex.Fenmerix.Extensions;

@@ -11,7 +11,7 @@ namespace Telmevan.Corporate.Business
 	{
 		public enum TipType
 		{
-			[FallbackValue]
+			[Uno.FallbackValue]
 			None = 0,
 			FixedPercentage,
 			Percentage,

@@ -1,3 +1,4 @@
+using velneNex.Fenmerix.Extensions;
 using Uno;
 using System;
 using Uno.Serialization;

@@ -1,3 +1,4 @@
+using velneNex.Fenmerix.Extensions;
 using Fenmerix.Web.Serialization;
 using System;
 using System.Linq;

@@ -1,5 +1,6 @@
 namespace Telmevan.Corporate.Client
 {
+	using Uno.Extensions;
 	using System;
 	using System.Linq;
 	using velneNex.Fenmerix;

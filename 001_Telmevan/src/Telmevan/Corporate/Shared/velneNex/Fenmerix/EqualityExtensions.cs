@@ -31,6 +31,13 @@ namespace velneNex.Fenmerix.Extensions
 			return fields(value).SequenceEqual(fields(typed), FieldComparer.Instance);
 		}
 
+		/// <summary>
+		/// The same comparison written from the other side: <paramref name="value"/> against the
+		/// value that <paramref name="other"/> extends.
+		/// </summary>
+		public static bool Equal<T>(this T value, EqualityExtensionPoint<T> other, Func<T, object[]> fields)
+			=> other.Equal(value, fields);
+
 		private sealed class FieldComparer : System.Collections.Generic.IEqualityComparer<object>
 		{
 			public static readonly FieldComparer Instance = new FieldComparer();
