@@ -1,6 +1,10 @@
 using System;
 using System.Linq;
+using System.Text;
+using Fenmerix.Modules.Serialization;
 using Telmevan.Corporate.Business;
+using Telmevan.Corporate.Client;
+using Uno.Serialization.Json;
 using Xunit;
 
 namespace Telmevan.Corporate.Tests
@@ -24,6 +28,46 @@ namespace Telmevan.Corporate.Tests
 			Assert.Equal(7, days.Length);
 			Assert.Equal(from.ToLocalTime(), days.First());
 			Assert.Equal(from.AddDays(6).ToLocalTime(), days.Last());
+		}
+	
+		private static SideData ReadSide(string json)
+		{
+			var reader = new StringJsonReader(json);
+			return TelmevanCorporateClient_SideData_StaticJsonSerializer.Instance.Deserialize(reader, reader.ReadNonWhiteSpaceChar(), out _);
+		}
+
+		private static string Write(SideData side)
+		{
+			var text = new StringBuilder();
+			TelmevanCorporateClient_SideData_StaticJsonSerializer.Instance.Serialize(new StringJsonWriter(text), side);
+			return text.ToString();
+		}
+
+		[Fact]
+		public void A_menu_side_read_by_its_generated_serializer_is_written_back_and_read_again_equal()
+		{
+			var side = ReadSide("{\"name\": \"Fries\", \"id\": 12, \"sortOrder\": 2, \"price\": 3.5, \"isIncluded\": false, \"isAvailable\": true, \"calories\": 380}");
+
+			Assert.Equal("Fries", side.Name);
+			Assert.Equal(12, side.Id);
+			Assert.Equal(3.5, side.Price);
+			Assert.True(side.IsAvailable);
+
+			var again = ReadSide(Write(side));
+
+			Assert.Equal(side, again);
+			Assert.Equal(side.GetHashCode(), again.GetHashCode());
+		}
+
+		[Fact]
+		public void Two_sides_of_one_id_that_differ_in_price_are_not_equal_though_their_hash_is_the_same()
+		{
+			var side = ReadSide("{\"Name\":\"Fries\",\"Id\":12,\"Price\":3.5,\"IsAvailable\":true}");
+			var dearer = ReadSide("{\"Name\":\"Fries\",\"Id\":12,\"Price\":4.0,\"IsAvailable\":true}");
+
+			Assert.NotEqual(side, dearer);
+			Assert.Equal(side.GetHashCode(), dearer.GetHashCode());
+			Assert.False(side.Equals(null));
 		}
 	}
 }
