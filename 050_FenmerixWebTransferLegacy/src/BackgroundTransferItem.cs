@@ -84,9 +84,9 @@ namespace Fenmerix.Web.Transfer.Legacy
                 case DownloadStatus.Pending:
                     return BackgroundTransferState.CreateWaiting(WaitingReason.WaitingForBeingEnqueue);
                 case DownloadStatus.Running:
-                    return BackgroundTransferState.CreateDownload(progress:item.GetProgress());
+                    return BackgroundTransferState.CreateDownload(statusCode: null, downloadPercentage: item.GetProgress());
                 case DownloadStatus.Successful:
-                    return BackgroundTransferState.CreateComplete();
+                    return BackgroundTransferState.CreateComplete(statusCode: null);
                 case DownloadStatus.Failed:
                     var error = GetErrorReason(item);
                     return BackgroundTransferState.CreateError(error);

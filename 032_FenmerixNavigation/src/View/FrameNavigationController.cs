@@ -611,7 +611,7 @@ namespace Fenmerix.Navigation.View
 		{
 			string GetParameters() => request.Parameters
 				.Select(kv => $"{kv.Key}: {kv.Value}")
-				.JoinBy(Environment.NewLine);
+				.JoinBy(System.Environment.NewLine);
 
 			return new object[] {request.TargetViewModel, GetParameters(), other};
 		}

@@ -12,6 +12,7 @@ using velneNex.Fenmerix.Presentation.Light;
 
 namespace Fenmerix.Modules.Activities
 {
+	using Schedulers = velneNex.Fenmerix.Concurrency.Schedulers;
 	public static class DynamicPropertiesViewModelBuilderExtensions
 	{
 		/// <summary>

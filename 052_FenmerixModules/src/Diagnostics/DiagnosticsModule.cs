@@ -62,15 +62,15 @@ namespace Fenmerix.Modules.Diagnostics
 		public string Message
 		{
 			get { return GetValue<string>(); }
-			set { SetValue(value); }
+			set { SetValue(nameof(Message), value); }
 		}
 
 		private ICommand ClearCache
 		{
 			get
 			{
-				return this.CommandProvider().GetAsync("ClearCache", builder =>
-							builder.Execute(async ct =>
+				return this.CommandProvider().GetAsync<Unit>("ClearCache", builder =>
+							builder.Execute(async (_, ct) =>
 								await _cacheService.ClearAsync().ToTask(ct))
                                    .Error(e => this.Log().Error("Failed to execute command", e)));
 			}
@@ -80,7 +80,7 @@ namespace Fenmerix.Modules.Diagnostics
 		{
 			get
 			{
-				return this.CommandProvider().GetAsync("ScavengeCache", builder =>
+				return this.CommandProvider().GetAsync<Unit>("ScavengeCache", builder =>
 							builder.Execute(async (_, ct) =>
 							{
 								Stopwatch watch = null;
@@ -97,7 +97,7 @@ namespace Fenmerix.Modules.Diagnostics
 		{
 			get
 			{
-				return this.CommandProvider().GetAsync("TestPerformance", builder =>
+				return this.CommandProvider().GetAsync<Unit>("TestPerformance", builder =>
 							builder.Execute(async (_, ct) =>
 							{
 								var watch = Stopwatch.StartNew();

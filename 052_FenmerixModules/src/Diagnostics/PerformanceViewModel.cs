@@ -11,6 +11,8 @@ using Windows.UI.Xaml.Data;
 
 namespace Fenmerix.Modules.Diagnostics
 {
+	using Schedulers = velneNex.Fenmerix.Concurrency.Schedulers;
+	using AsyncValue = velneNex.Fenmerix.AsyncValue;
 	[Bindable]
 	public class PerformanceViewModel : ViewModelBase, IInjectable
 	{
@@ -58,7 +60,7 @@ namespace Fenmerix.Modules.Diagnostics
 		public CounterReport[] Events
 		{
 			get { return GetValue<CounterReport[]>(); }
-			set { SetValue(value); }
+			set { SetValue(nameof(Events), value); }
 		}
 
 		public bool IsEnabled
@@ -66,7 +68,7 @@ namespace Fenmerix.Modules.Diagnostics
 			get { return GetValue<bool>(); }
 			set
 			{
-				SetValue(value);
+				SetValue(nameof(IsEnabled), value);
 				// Sets the service flag after the stored value, so the flag follows every
 				// assignment, including the one from loading.
 				_perfService().IsEnabled = value;

@@ -16,9 +16,8 @@ namespace Fenmerix.Modules.Network
 			// The factory runs on resolve; the service probes this address to judge connectivity.
 			container.Register<INetworkService>(c =>
 				new NetworkService(
-					enableDebugLog: true,
-					allowedFailedProbeLatency: null, 
-					addressToProbe: "http://www.google.com")
+					timeoutDuration: null,
+					urlToPing: "http://www.google.com")
 			);
 		}
 

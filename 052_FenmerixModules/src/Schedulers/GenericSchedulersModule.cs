@@ -12,6 +12,7 @@ using velneNex.Fenmerix.Concurrency;
 
 namespace Fenmerix.Modules.Schedulers
 {
+	using Schedulers = velneNex.Fenmerix.Concurrency.Schedulers;
 	[Module(Phase = ModulePhase.Core, Position = (ModulePhasePosition)1)]
 	public static class GenericSchedulersModule
 	{

@@ -100,7 +100,7 @@ namespace Fenmerix.Modules.ViewModel
 			// when the cancellation is wrapped in another exception.
 			if (error.IsOrContainsExceptionType<OperationCanceledException>())
 			{
-				LogExtensionPoint.Log(vm.GetType()).Warn(() => "Unhandled operation canceled exception.", error);
+				Uno.Extensions.LogExtensionPoint.Log(vm.GetType()).Warn(() => "Unhandled operation canceled exception.", error);
 				return;
 			}
 
@@ -130,7 +130,7 @@ namespace Fenmerix.Modules.ViewModel
 
 		private static async Task LogErrorMessage(this ViewModelBase vm, CancellationToken ct, Exception error, string resourceKey, Message message, FuncAsync<string, string> resourceProvider, Dictionary<string, string> externalTrackerErrorMessage = null)
 		{
-			var logger = LogExtensionPoint.Log(vm.GetType());
+			var logger = Uno.Extensions.LogExtensionPoint.Log(vm.GetType());
 
 			// Log resources are looked up only when error logging is enabled, saving the resource
 			// calls otherwise.

@@ -10,6 +10,7 @@ using IViewModelFactory = Fenmerix.Navigation.Presentation.IViewModelFactory;
 
 namespace Fenmerix.Modules.ViewModel
 {
+	using Schedulers = velneNex.Fenmerix.Concurrency.Schedulers;
 	/// <summary>
 	/// The properties every page's view model gets, whatever the page: the navigation's view
 	/// model factory attaches them when it binds a view model to its page.

@@ -9,7 +9,6 @@ using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Media;
 using velneNex.Fenmerix.Patterns.IoC;
 using velneNex.Fenmerix.Views.Messaging;
-using velneNex.Fenmerix.Views.Messaging.Strategies;
 using Fenmerix.Environment.ActivityTracker;
 
 namespace Fenmerix.Modules.AsyncMessaging

@@ -65,7 +65,7 @@ namespace Fenmerix.Modules.Navigation
 
 			// Software, hardware and mouse back all go through this one manager.
 			container.Register<IBackButtonManager>(
-				c => new BackButtonManager(BackTriggers.Software | BackTriggers.Hardware | BackTriggers.MouseBack, c.Resolve<OnCanvasBackButtonProvider>())
+				c => new BackButtonManager(BackTriggers.System | BackTriggers.Mouse, c.Resolve<OnCanvasBackButtonProvider>())
 			);
 		}
 

@@ -1,4 +1,5 @@
 using System;
+using Fenmerix.Environment.ApplicationViewState;
 
 namespace Fenmerix.Modules.ViewState
 {

@@ -114,6 +114,7 @@ using Windows.ApplicationModel.Activation;
 
 namespace Fenmerix.Modules.Application
 {
+	using Schedulers = velneNex.Fenmerix.Concurrency.Schedulers;
 	public static partial class ApplicationModuleConfiguration
 	{
 		/// <summary>

@@ -1,4 +1,5 @@
 using ApplicationFramework.Contracts;
+using ApplicationFramework.Services;
 using Telmevan.Corporate.Business;
 using Telmevan.Corporate.Presentation;
 using velneNex.Fenmerix.Concurrency;
@@ -34,9 +35,11 @@ using Fenmerix.Navigation.Presentation;
 using Fenmerix.Navigation.Presentation.Multi;
 using FenmerixApp.Modules.Linker;
 using Windows.UI.Xaml.Controls;
+using Uno.Extensions;
 
 namespace Fenmerix.Modules.Application
 {
+  using Schedulers = velneNex.Fenmerix.Concurrency.Schedulers;
   public static class ApplicationViewModuleConfiguration
   {
     private static void RegisterTabbedNavigationController(velneNex.Fenmerix.Patterns.IoC.Container container)
@@ -48,6 +51,7 @@ namespace Fenmerix.Modules.Application
         var multiNavigationController = new MultiNavigationController(
           c.Resolve<IViewModelFactory>(),
           Schedulers.Default,
+          requestMapper: null,
           rootPanel: c.Resolve<IRootPanelProvider>().Panel)
         {
           DisableModalTransitions = true
@@ -118,8 +122,8 @@ namespace Fenmerix.Modules.Application
       backButtonManager.RegisterHandler(
         BackButtonHandlerPriority.ViewActivitiesController,
         shouldHandleBackButton,
-        executeAsync: repository.GoBackAsync,
-        scheduler: container.ResolveNamed<IScheduler>("DispatcherHigh"));
+        handle: repository.GoBackAsync,
+        dispatcher: container.ResolveNamed<IScheduler>("DispatcherHigh"));
     }
 
     /// <summary>

@@ -23,9 +23,9 @@ namespace Fenmerix.Modules.Picker
 						// runs.
 						var service = new StatePickerService((InPlacePickerService)c.Resolve<IPickerService>());
 						// The input pairs the theatre dates to choose from with a flag passed on
-						// as excludeClosedTheatres.
+						// as pickDate (pick the date of the theatre, not the theatre).
 						service.Register<TheatreDate, (ImmutableList<TheatreDates>, bool), TheatreDatePickerPageViewModel>(
-							(state, input) => new TheatreDatePickerPageViewModel(state, input.Item1, excludeClosedTheatres: input.Item2));
+							(state, input) => new TheatreDatePickerPageViewModel(state, input.Item1, pickDate: input.Item2));
 
 						// Each remaining registration maps a selected type and its list of choices
 						// to the page view model built from them.

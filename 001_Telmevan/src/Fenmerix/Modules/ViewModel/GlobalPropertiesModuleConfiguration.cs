@@ -3,6 +3,7 @@ using velneNex.Fenmerix;
 using velneNex.Fenmerix.Presentation.Light;
 using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using System;
+using Uno;
 using Fenmerix.Environment.Hardware;
 using Fenmerix.Modules.ViewModel;
 
