@@ -4,8 +4,16 @@ using System.Reactive.Concurrency;
 using System.Reactive.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using System.Reactive.Subjects;
+using System.Reactive.Threading.Tasks;
+using Android.App;
+using Android.Content.Res;
+using Fenmerix.Environment.ActivityTracker;
+using Fenmerix.Environment.ApplicationViewState;
 using Fenmerix.Modules.Core;
 using Fenmerix.Modules.ErrorHandler;
+using Fenmerix.Modules.ViewState;
+using Uno.UI;
 using Fenmerix.View.MessageDialog;
 using velneNex.Fenmerix.Patterns.IoC;
 using velneNex.Fenmerix.Patterns.Persistence;
@@ -117,6 +125,55 @@ namespace Telmevan.Corporate.Tests
 			}
 
 			Assert.Equal(new[] { "Settings_LogoutConfirmation_Title", "MessageDialog_Cancel_Label", "Settings_LogoutConfirmation_Accept" }, askedResources);
+		}
+
+		[Fact]
+		public void View_state_module_gives_the_state_of_the_width_the_current_activity_reports()
+		{
+			if (Android.App.Application.Context == null)
+			{
+				new Android.App.Application();
+			}
+			var dispatcher = new HistoricalScheduler();
+			var activities = new Subject<Activity>();
+			var container = new Container();
+			container.Register<IActivityTracker>(new ActivityTrackerDouble(activities));
+			container.Register<IScheduler>("DispatcherHigh", dispatcher);
+
+			ApplicationViewStateModule.Initialize(container);
+			var service = container.Resolve<IApplicationViewStateService>();
+
+			var states = new List<string>();
+			using (service.ObserveCurrentViewState().Subscribe(state => states.Add(state.Name)))
+			{
+				dispatcher.Start();
+				var activity = new BaseActivity();
+				activities.OnNext(activity);
+				dispatcher.Start();
+
+				// A width on the bound of two states takes the later registered one.
+				foreach (var width in new[] { 1024, 610, 609 })
+				{
+					activity.PerformConfigurationChanged(new Configuration { ScreenWidthDp = width });
+					dispatcher.Start();
+				}
+			}
+
+			var deviceWidthState = Android.App.Application.Context.Resources.Configuration.ScreenWidthDp < 610 ? "Narrow" : "Medium";
+			Assert.Equal(new[] { deviceWidthState, deviceWidthState, "Wide", "Medium", "Narrow" }, states);
+		}
+
+		private class ActivityTrackerDouble : IActivityTracker
+		{
+			private readonly IObservable<Activity> _current;
+
+			public ActivityTrackerDouble(IObservable<Activity> current) => _current = current;
+
+			public Task<Activity> GetCurrent(CancellationToken ct) => _current.FirstAsync().ToTask(ct);
+
+			public IObservable<Activity> GetAndObserveCurrentActivity() => _current;
+
+			public IObservable<Activity> ObservePause() => Observable.Never<Activity>();
 		}
 	}
 }

@@ -20,7 +20,6 @@ using ApplicationFramework.Social.Contracts;
 using ApplicationFramework.Social.Services;
 using Telmevan.Corporate.Business;
 using Telmevan.Corporate.Client;
-using Telmevan.Corporate.Client.Contracts;
 using Telmevan.Corporate.Presentation;
 using Com.Nostra13.Universalimageloader.Cache.Disc;
 using Com.Nostra13.Universalimageloader.Cache.Disc.Impl;
@@ -94,8 +93,9 @@ using Fenmerix.Social.Review;
 using Fenmerix.Social.Share;
 using Fenmerix.Web.Query._ApiEndpoints_.Interpreters;
 using Microsoft.Extensions.Logging;
-using Telmevan.Corporate.Extensions;
 using Uno;
+using Uno.Extensions;
+using Uno.Logging;
 using Uno.Serialization;
 using Uno.UI;
 using Uno.UI.Helpers;
@@ -197,7 +197,8 @@ namespace Fenmerix.Modules.Application
 
 			container.Register<IConnectEndpoint>(c => new ConnectEndpoint(
 				 c.Resolve<IConfigurationService>().ConnectEndpointConfiguration,
-				 c.Resolve<InterpreterBuilder>(),
+				 c.Resolve<ILanguageProvider>,
+				 c.Resolve<ITelmevanAnalyticsService>,
 				 c.Resolve<InterpreterBuilder>("ConnectEndpointInterpreters")));
 
 			container.Register<ISubscriptionEndpoint>(c => new SubscriptionEndpoint(
@@ -244,7 +245,7 @@ namespace Fenmerix.Modules.Application
 				c.ResolveNamed<IRepository>("GoogleAccountsRepository"),
 				c.ResolveNamed<IScheduler>("DispatcherNormal"),
 				c.Resolve<ISettingsService<string>>(),
-				"YOUR_GOOGLE_CLIENT_ID", "YOUR_GOOGLE_CLIENT_SECRET", null, "email"));
+				"YOUR_GOOGLE_CLIENT_ID", "YOUR_GOOGLE_CLIENT_SECRET", null, new[] { "email" }));
 		}
 
 		private static void ConfigureImageLoaderPartial(Container container)
@@ -275,7 +276,7 @@ namespace Fenmerix.Modules.Application
 				c.ResolveNamed<IScheduler>("DispatcherIdle"),
 				() => c.Resolve<IApplicationStateService>().ApplicationVisibility,
 				c.Resolve<IPermissionsService>(),
-				locationObsoleteTimeout: BusinessConstants.Location.GetValidLocationTimeout));
+				validLocationTimeout: BusinessConstants.Location.GetValidLocationTimeout));
 
 			container.Register<IDeviceSettingsService>(c => new DeviceSettingsService(
 				async ct => ContextHelper.Current
@@ -413,8 +414,9 @@ namespace Fenmerix.Modules.Application
 			// it from there.
 			container.Register<IReferenceTimeSchedulerProvider<Option<DateTimeOffset>>>(c =>
 				new ReferenceTimeSchedulerProvider<Option<DateTimeOffset>>(
-					async (ct, referenceDate) => (DateTimeOffset)referenceDate,
-					c.Resolve<IStopwatchProvider>));
+					() => Schedulers.Default,
+					c.Resolve<IStopwatchProvider>,
+					async (ct, referenceDate) => (DateTimeOffset)referenceDate));
 
 			container.Register<ILocationPermissionManagerService>(c => new LocationPermissionManagerService(
 				c.Resolve<ILocationServiceEx>,
@@ -423,6 +425,16 @@ namespace Fenmerix.Modules.Application
 				c.Resolve<IDeviceSettingsService>
 				));
 		}
+
+		/// <summary>
+		/// Every dependency is a factory, so nothing is resolved until the scene card feeds run.
+		/// </summary>
+		private static ISceneCardService CreateSceneCardService(Container c)
+			=> new SceneCardService(
+				c.Resolve<IConnectEndpoint>,
+				c.Resolve<IUserSettingsService>,
+				c.Resolve<IAuthenticationService>,
+				() => c.ResolveNamed<IScheduler>("DispatcherIdle"));
 
 		private static void RegisterPresentation(Container container)
 		{
@@ -450,7 +462,7 @@ namespace Fenmerix.Modules.Application
 		{
 			container.Register<IDataPersister2<LegacySettings>>("LegacySettingsDataPersister",
 				c => new LegacySettingsDataPersister(
-					c.Resolve<ISettingsService<string>>()));
+					c.Resolve<ISettingsService<string>>));
 
 			container.Register<ISettingsStorage>(c => new KeyStoreSettingsStorage(
 				objectSerializer: c.Resolve<IObjectSerializer>(),
@@ -504,11 +516,11 @@ namespace Fenmerix.Modules.Application
 			{
 				IResourcesService resources = c.Resolve<IResourcesService>();
 				return new ReviewService(
-					schedulerUI: c.ResolveNamed<IScheduler>("DispatcherNormal"),
-					schedulerBackground: c.ResolveNamed<IScheduler>("GenericBackgroundProcessing"),
+					dispatcherScheduler: c.ResolveNamed<IScheduler>("DispatcherNormal"),
+					backgroundScheduler: c.ResolveNamed<IScheduler>("GenericBackgroundProcessing"),
 
-					getDataAsync: ct => GetData(ct, container),
-					saveDataAsync: (ct, data) => SaveData(ct, data, container),
+					loadData: ct => GetData(ct, container),
+					saveData: (ct, data) => SaveData(ct, data, container),
 
 					new ReviewRequestInfo
 					{
@@ -525,7 +537,7 @@ namespace Fenmerix.Modules.Application
 						ReviewServiceHelpers.ReviewRequestLastDeferredAtLeast(TimeSpan.FromDays(1)),
 						ReviewServiceHelpers.ActionCompletedAtLeast(1)
 					},
-					createUI: null
+					requestReviewOverride: null
 					);
 			});
 		}

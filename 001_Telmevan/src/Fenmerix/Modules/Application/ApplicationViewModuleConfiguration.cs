@@ -36,6 +36,7 @@ using Fenmerix.Navigation.Presentation.Multi;
 using FenmerixApp.Modules.Linker;
 using Windows.UI.Xaml.Controls;
 using Uno.Extensions;
+using Uno.Logging;
 
 namespace Fenmerix.Modules.Application
 {
@@ -95,7 +96,8 @@ namespace Fenmerix.Modules.Application
 
     private static void RegisterStatusBarColorService(Container container)
     {
-      container.Register<IStatusBarColorService>(c => new StatusBarColorService(() => c.ResolveNamed<IScheduler>("DispatcherNormal")));
+      // Pages not in the map keep white, the colour the app gives the status bar at launch.
+      container.Register<IStatusBarColorService>(c => new StatusBarColorService(c.Resolve<IMultiNavigationController>, () => c.ResolveNamed<IScheduler>("DispatcherNormal"), Windows.UI.Colors.White, Telmevan.Corporate.Views.ViewConstants.StatusBarMatchingColors));
     }
 
 	  private static void RegisterBackButtonHandler(
