@@ -6,7 +6,6 @@ using System.Threading;
 using Windows.UI.Xaml;
 using Uno;
 using Microsoft.Practices.ServiceLocation;
-using Fenmerix.Navigation.Feeds;
 
 namespace Fenmerix.Navigation.Presentation
 {

@@ -48,6 +48,11 @@ namespace Fenmerix.View.MessageDialog
 		Primary,
 		Secondary,
 		Tertiary,
+
+		/// <summary>
+		/// The location permission manager reads the accept command under this name.
+		/// </summary>
+		Accepted = Accept,
 	}
 
 	/// <summary>
