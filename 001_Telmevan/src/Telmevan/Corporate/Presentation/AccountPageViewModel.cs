@@ -9,6 +9,7 @@ using velneNex.Fenmerix;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Presentation.Light;
+using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using velneNex.Fenmerix.Presentation.Light.Extensions;
 using Fenmerix.Environment.ApplicationLauncher;
 using Fenmerix.Modules.Navigation;
@@ -58,6 +59,7 @@ namespace Telmevan.Corporate.Presentation
         public AccountPageViewModel()
         {
             Build(b => b
+                 .Children(cb => cb.Add("BottomBarViewModel", () => new BottomBarViewModel()))
                  .Services(sb => sb
                      .Resolve<IMultiNavigationController>(out _navigationController)
                      .Resolve<IAuthenticationService>(out _authenticationService)

@@ -8,6 +8,7 @@ using System.Threading.Tasks;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Presentation.Light;
+using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using velneNex.Fenmerix.Presentation.Light.Extensions;
 using Telmevan.Corporate.Business;
 using velneNex.Fenmerix.Presentation;
@@ -39,6 +40,7 @@ namespace Telmevan.Corporate.Presentation
 		{
 			Build(
 				b => b
+					.Children(cb => cb.Add("BottomBarViewModel", () => new BottomBarViewModel()))
 					.Services(sb => sb
 						.Resolve(out _navigationController)
 						.Resolve(out _authenticationService)

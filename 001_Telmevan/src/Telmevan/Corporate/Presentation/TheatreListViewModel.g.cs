@@ -7,6 +7,7 @@ using System.Threading.Tasks;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Presentation.Light;
+using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using Fenmerix.Navigation.Presentation;
 using Fenmerix.View.MessageDialog;
 using Uno.Extensions;
@@ -179,6 +180,7 @@ namespace Telmevan.Corporate.Presentation
 		public TheatreListViewModel()
 		{
 			Build(b => b
+				.Children(cb => cb.Add("BottomBarViewModel", () => new BottomBarViewModel()))
 				.Services(sb => sb
 					.Resolve(out _theatreService)
 					.Resolve(out _navigationController)

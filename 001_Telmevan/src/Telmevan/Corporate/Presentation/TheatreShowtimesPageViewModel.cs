@@ -90,7 +90,8 @@ namespace Telmevan.Corporate.Presentation
                     .Resolve(out _languageProvider)
                     .Resolve(out _messageDialogService)
                 )
-                .Properties(bp => bp.Attach("IsModalPromptOpen", () => false).Attach("Movie", () => (Movie)null).Attach("ModalPromptModel", () => (ModalPromptItemViewModel)null))
+                .Properties(bp => bp.Attach("IsModalPromptOpen", () => false).Attach("Movie", () => (Movie)null).Attach("ModalPromptModel", () => (ModalPromptItemViewModel)null)
+                    .Attach("Theatre", _theatre).Attach(IsAuthenticated).Attach(Dates).Attach(SelectedDate).Attach<IFeed>("MovieShowtimes", () => MovieShowtimesItems.Source()))
                 .ActiveCommands(CreateCommands)
                 .Loaded(OnLoaded)
             );

@@ -210,6 +210,7 @@ namespace Telmevan.Corporate.Presentation
 			base.Build(b => b
 				.Children(cb => cb
 					.Add("NavigationHeaderViewModel", () => _navigationHeaderViewModel)
+					.Add("BottomBarViewModel", () => new BottomBarViewModel())
 				)
 				.Services(sb => sb
 					.Resolve<global::Fenmerix.Navigation.Presentation.Multi.IMultiNavigationController>(out _navigationController)

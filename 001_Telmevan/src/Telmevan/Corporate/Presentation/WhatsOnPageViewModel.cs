@@ -14,6 +14,7 @@ using velneNex.Fenmerix.Patterns;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Sources;
 using velneNex.Fenmerix.Presentation.Light;
+using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using velneNex.Fenmerix.Presentation.Light.Extensions;
 using velneNex.Fenmerix.Concurrency;
 using Fenmerix.Feeds;
@@ -207,6 +208,7 @@ namespace Telmevan.Corporate.Presentation
             // Only the navigation, resources and region services are resolved here. The other
             // services are looked up lazily through ServiceLocator below.
             Build(b => b
+                .Children(cb => cb.Add("BottomBarViewModel", () => new BottomBarViewModel()))
                 .Services(sb => sb
                     .Resolve(out _navigationController)
                     .Resolve(out _resourcesService)
