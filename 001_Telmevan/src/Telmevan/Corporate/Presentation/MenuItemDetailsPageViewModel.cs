@@ -4,6 +4,7 @@ using velneNex.Fenmerix.Collections;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Presentation.Light;
+using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using System;
 using System.Collections.Immutable;
 using System.Linq;
@@ -52,8 +53,8 @@ namespace Telmevan.Corporate.Presentation
             // popup instead, and it runs only in an authenticated context.
             Build(b => b
             .Children(cb => cb
-                .Add(() => new AnimatedHeaderViewModel())
-                .Add(() => _orderShowInfoViewModel)
+                .Add("AnimatedHeaderViewModel", () => new AnimatedHeaderViewModel())
+                .Add("OrderShowInfoViewModel", () => _orderShowInfoViewModel)
             )
             .Services(sb => sb
                 .Resolve(out _navigationController)
