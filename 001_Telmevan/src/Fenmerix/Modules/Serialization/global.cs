@@ -1,4 +1,6 @@
+using Uno.Extensions;
 using System;
+using Uno.Serialization.Json;
 
 namespace Fenmerix.Modules.Serialization
 {

@@ -7,6 +7,7 @@ using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Logging;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Presentation.Light;
+using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using Fenmerix.Navigation.Presentation;
 using Uno;
 using Uno.Extensions;
@@ -209,6 +210,7 @@ namespace Telmevan.Corporate.Presentation
 			base.Build(b => b
 				.Children(cb => cb
 					.Add("NavigationHeaderViewModel", () => _navigationHeaderViewModel)
+					.Add("BottomBarViewModel", () => new BottomBarViewModel())
 				)
 				.Services(sb => sb
 					.Resolve<global::Fenmerix.Navigation.Presentation.Multi.IMultiNavigationController>(out _navigationController)
