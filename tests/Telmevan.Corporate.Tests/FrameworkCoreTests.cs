@@ -1,6 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Reactive.Concurrency;
+using System.Threading;
+using System.Threading.Tasks;
+using velneNex.Fenmerix.Extensions;
+using velneNex.Fenmerix.Patterns.Feeds;
+using velneNex.Fenmerix.Patterns.Feeds.Building;
 using velneNex.Fenmerix.Observables;
 using velneNex.Fenmerix.Web.Cache;
 using velneNex.Fenmerix.Web.Query.Cache;
@@ -35,6 +40,59 @@ namespace Telmevan.Corporate.Tests
 			Assert.Equal(TimeSpan.FromSeconds(60), metadata.GetItemHttpMaxAge());
 			Assert.Equal(new DateTimeOffset(1994, 11, 6, 8, 49, 37, TimeSpan.Zero), metadata.GetItemHttpDate());
 			Assert.Null(metadata.GetItemHttpExpires());
+		}
+
+		private static T Build<T>(string name, Func<IFeedStore, T> factory)
+		{
+			// What the generated Get[Feed|State|Intent] do: the property being built is the context.
+			using (FeedPropertyInfo.Dynamic(name, typeof(FrameworkCoreTests), null, 0, TaskPoolScheduler.Default))
+			{
+				return factory(null);
+			}
+		}
+
+		[Fact]
+		public async Task A_feed_loads_and_loads_again_when_an_intent_that_refreshes_it_runs()
+		{
+			var loads = 0;
+			var feed = Build("Count", store => store.FeedFromAsync(async ct => ++loads));
+			var refresh = Build("Refresh", store => store.IntentFromAsync(async ct => { }));
+			var refreshed = feed.RefreshedBy(refresh.AsSignal());
+
+			var values = new List<int>();
+			var received = new SemaphoreSlim(0);
+			using var subscription = ((IFeed<int>)refreshed).GetAndObserveNotifications().Subscribe(notification =>
+			{
+				if (!notification.IsTransient() && notification.Data != null && notification.Data.MatchSome(out var value))
+				{
+					lock (values)
+					{
+						values.Add(value);
+					}
+					received.Release();
+				}
+			});
+
+			using var cts = new CancellationTokenSource(TimeSpan.FromSeconds(10));
+			Assert.True(await received.WaitAsync(TimeSpan.FromSeconds(10)));
+			await refresh.Execute(cts.Token);
+			Assert.True(await received.WaitAsync(TimeSpan.FromSeconds(10)));
+
+			Assert.Equal(new[] { 1, 2 }, values);
+		}
+
+		[Fact]
+		public async Task A_state_takes_the_value_an_update_gives_and_reads_it_back()
+		{
+			var state = Build("IsCodeSent", store => store.StateFromValue(false));
+			using var cts = new CancellationTokenSource(TimeSpan.FromSeconds(10));
+
+			await state.Update(cts.Token, true);
+			Assert.True(await state.Get.ToTask(cts.Token).GetAsync());
+
+			var read = await state.Update(cts.Token, 5, (previous, param) => !previous.SomeOrDefault());
+			Assert.False(read().SomeOrDefault(true));
+			Assert.False(await state.Get.ToTask(cts.Token).GetAsync(true));
 		}
 	}
 }

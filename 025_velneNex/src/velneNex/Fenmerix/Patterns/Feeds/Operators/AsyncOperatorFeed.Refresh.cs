@@ -1,0 +1,36 @@
+using System;
+using System.Reactive;
+using System.Reactive.Disposables;
+using Uno;
+using Uno.Extensions;
+
+namespace velneNex.Fenmerix.Patterns.Feeds.Operators
+{
+	partial class AsyncOperatorFeed<TSource, TResult> : IRefreshableFeed
+	{
+		/// <summary>
+		/// Each notification of the signal goes to the refresh subject, which every subscription
+		/// combines with the source to run the strategy again. As for the other refreshable feeds,
+		/// a registration is never removed: it ends when this feed is disposed.
+		/// </summary>
+		public bool RegisterRefresh(Feed<Unit> signal)
+		{
+			var isAdded = false;
+			Transactional.Update(ref _signals, signal, (signals, s) =>
+			{
+				isAdded = !signals.Contains(s);
+				return isAdded ? signals.Add(s) : signals;
+			});
+
+			if (isAdded)
+			{
+				signal
+					.GetAndObserveNotifications(this)
+					.Subscribe(_refresh.OnNext)
+					.DisposeWith(Subscriptions);
+			}
+
+			return isAdded;
+		}
+	}
+}
