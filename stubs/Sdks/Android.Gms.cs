@@ -187,6 +187,8 @@ namespace Android.Gms.Common.Apis
 				return this;
 			}
 
+			public Builder AddConnectionCallbacks(Action onConnected) => AddConnectionCallbacks(_ => onConnected());
+
 			public Builder AddConnectionCallbacks(Action<Bundle> onConnected, Action<int> onConnectionSuspended = null)
 			{
 				_connected.Add(onConnected);

@@ -640,5 +640,17 @@ namespace Windows.UI.Xaml.Controls
 		public static void SetRowSpan(DependencyObject element, int value) => DependencyObjectExtensions.GetStore(element).SetValue(RowSpanProperty, value);
 		public static int GetColumnSpan(DependencyObject element) => (int)DependencyObjectExtensions.GetStore(element).GetValue(ColumnSpanProperty);
 		public static void SetColumnSpan(DependencyObject element, int value) => DependencyObjectExtensions.GetStore(element).SetValue(ColumnSpanProperty, value);
+
+		// The forms over a native view (what the generated code casts a child to); a view that is
+		// not a DependencyObject has nowhere to keep the value. The UIElement forms settle which
+		// of the two an element (both a view and a DependencyObject) takes.
+		public static void SetRow(Android.Views.View view, int value) { if (view is DependencyObject element) SetRow(element, value); }
+		public static void SetColumn(Android.Views.View view, int value) { if (view is DependencyObject element) SetColumn(element, value); }
+		public static void SetRowSpan(Android.Views.View view, int value) { if (view is DependencyObject element) SetRowSpan(element, value); }
+		public static void SetColumnSpan(Android.Views.View view, int value) { if (view is DependencyObject element) SetColumnSpan(element, value); }
+		public static void SetRow(UIElement element, int value) => SetRow((DependencyObject)element, value);
+		public static void SetColumn(UIElement element, int value) => SetColumn((DependencyObject)element, value);
+		public static void SetRowSpan(UIElement element, int value) => SetRowSpan((DependencyObject)element, value);
+		public static void SetColumnSpan(UIElement element, int value) => SetColumnSpan((DependencyObject)element, value);
 	}
 }
