@@ -1,4 +1,5 @@
 using ApplicationFramework.Contracts;
+using ApplicationFramework.Services;
 using Telmevan.Corporate.Business;
 using Telmevan.Corporate.Presentation;
 using velneNex.Fenmerix.Concurrency;
@@ -34,9 +35,12 @@ using Fenmerix.Navigation.Presentation;
 using Fenmerix.Navigation.Presentation.Multi;
 using FenmerixApp.Modules.Linker;
 using Windows.UI.Xaml.Controls;
+using Uno.Extensions;
+using Uno.Logging;
 
 namespace Fenmerix.Modules.Application
 {
+  using Schedulers = velneNex.Fenmerix.Concurrency.Schedulers;
   public static class ApplicationViewModuleConfiguration
   {
     private static void RegisterTabbedNavigationController(velneNex.Fenmerix.Patterns.IoC.Container container)
@@ -48,6 +52,7 @@ namespace Fenmerix.Modules.Application
         var multiNavigationController = new MultiNavigationController(
           c.Resolve<IViewModelFactory>(),
           Schedulers.Default,
+          requestMapper: null,
           rootPanel: c.Resolve<IRootPanelProvider>().Panel)
         {
           DisableModalTransitions = true
@@ -91,7 +96,8 @@ namespace Fenmerix.Modules.Application
 
     private static void RegisterStatusBarColorService(Container container)
     {
-      container.Register<IStatusBarColorService>(c => new StatusBarColorService(() => c.ResolveNamed<IScheduler>("DispatcherNormal")));
+      // Pages not in the map keep white, the colour the app gives the status bar at launch.
+      container.Register<IStatusBarColorService>(c => new StatusBarColorService(c.Resolve<IMultiNavigationController>, () => c.ResolveNamed<IScheduler>("DispatcherNormal"), Windows.UI.Colors.White, Telmevan.Corporate.Views.ViewConstants.StatusBarMatchingColors));
     }
 
 	  private static void RegisterBackButtonHandler(
@@ -118,8 +124,8 @@ namespace Fenmerix.Modules.Application
       backButtonManager.RegisterHandler(
         BackButtonHandlerPriority.ViewActivitiesController,
         shouldHandleBackButton,
-        executeAsync: repository.GoBackAsync,
-        scheduler: container.ResolveNamed<IScheduler>("DispatcherHigh"));
+        handle: repository.GoBackAsync,
+        dispatcher: container.ResolveNamed<IScheduler>("DispatcherHigh"));
     }
 
     /// <summary>

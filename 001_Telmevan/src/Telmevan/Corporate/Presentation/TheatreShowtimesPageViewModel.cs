@@ -14,6 +14,7 @@ using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Sources;
 using velneNex.Fenmerix.Presentation.Light;
+using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using Fenmerix;
 using Fenmerix.Feeds;
 using Fenmerix.Navigation.Feeds;
@@ -89,7 +90,8 @@ namespace Telmevan.Corporate.Presentation
                     .Resolve(out _languageProvider)
                     .Resolve(out _messageDialogService)
                 )
-                .Properties(bp => bp.Attach("IsModalPromptOpen", () => false).Attach("Movie", () => (Movie)null).Attach("ModalPromptModel", () => (ModalPromptItemViewModel)null))
+                .Properties(bp => bp.Attach("IsModalPromptOpen", () => false).Attach("Movie", () => (Movie)null).Attach("ModalPromptModel", () => (ModalPromptItemViewModel)null)
+                    .Attach("Theatre", _theatre).Attach(IsAuthenticated).Attach(Dates).Attach(SelectedDate).Attach<IFeed>("MovieShowtimes", () => MovieShowtimesItems.Source()))
                 .ActiveCommands(CreateCommands)
                 .Loaded(OnLoaded)
             );
