@@ -1,9 +1,13 @@
 using System;
 using System.Reactive.Concurrency;
 using System.Reactive.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using velneNex.Fenmerix.Concurrency;
+using velneNex.Fenmerix.Patterns.IoC;
 using velneNex.Fenmerix.Presentation.ActiveCommands;
+using velneNex.Fenmerix.Presentation.Light;
+using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using Windows.UI.Core;
 using Xunit;
 
@@ -13,11 +17,12 @@ namespace Telmevan.Corporate.Tests
 	{
 		static PresentationFrameworkTests()
 		{
-			// What the program's schedulers module does at start.
+			// What the program's schedulers and view model modules do at start.
 			if (Schedulers.Provider == null)
 			{
 				Schedulers.Provider = new DefaultSchedulersProvider(Scheduler.Default);
 			}
+			DynamicPropertiesConfiguration.DefaultDynamicPropertyBehavior = default(DynamicPropertyBehavior);
 		}
 
 		// Commands are started from the views, on the UI thread.
@@ -36,6 +41,40 @@ namespace Telmevan.Corporate.Tests
 				}
 			});
 			return done.Task;
+		}
+
+		private sealed class GreetingViewModel : ViewModelBase
+		{
+			public GreetingViewModel()
+			{
+				Build(b => b
+					.Properties(pb => pb
+						.Attach("Greeting", () => Observable.Return("Hello"))));
+			}
+		}
+
+		[Fact]
+		public void A_view_model_builds_its_properties_once_its_services_are_given_and_shows_their_values()
+		{
+			var viewModel = new GreetingViewModel();
+			Assert.False(viewModel.IsReady);
+
+			viewModel.ServiceLocator = new Container();
+
+			Assert.True(viewModel.IsReady);
+			Assert.Equal("Hello", WaitFor(() => viewModel["Greeting"]));
+		}
+
+		private static object WaitFor(Func<object> read)
+		{
+			var value = read();
+			for (var i = 0; value == null && i < 100; i++)
+			{
+				Thread.Sleep(20);
+				value = read();
+			}
+
+			return value;
 		}
 
 		[Fact]

@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using Fenmerix.View.Controls;
 using Fenmerix.View.Converters;
 using Fenmerix.View.Legacy.Converters;
+using Windows.Foundation;
 using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Data;
 using Xunit;
 
@@ -99,6 +101,43 @@ namespace Telmevan.Corporate.Tests
 			slideshow.SelectedIndex = 2;
 			slideshow.ItemsSource = new[] { "g", "h", "i" };
 			Assert.Equal(2, slideshow.SelectedIndex);
+		}
+
+		private sealed class Showing : IOverflow
+		{
+			public Showing(double from, double length)
+			{
+				FromPosition = from;
+				DurationLength = length;
+			}
+
+			public object Parent => null;
+			public DateTimeOffset From => default;
+			public DateTimeOffset To => default;
+			public double FromPosition { get; }
+			public double ToPosition => FromPosition + DurationLength;
+			public double DurationLength { get; }
+			public IEnumerable<object> OverflowingItems => Array.Empty<object>();
+		}
+
+		[Fact]
+		public void An_overflow_panel_lays_each_entry_out_along_its_time_and_hides_what_has_no_time()
+		{
+			var early = new ContentControl { Content = new Showing(100, 20) };
+			var late = new ContentControl { Content = new Showing(200, 100) };
+			var other = new ContentControl { Content = "no time" };
+			var panel = new OverflowPanel();
+			panel.Children.Add(early);
+			panel.Children.Add(late);
+			panel.Children.Add(other);
+
+			panel.Measure(new Size(50, 1000));
+			panel.Arrange(new Rect(0, 0, 50, 1000));
+
+			Assert.Equal(new Size(50, 300), panel.DesiredSize);
+			Assert.Equal(new Size(50, 20), early.RenderSize);
+			Assert.Equal(new Size(50, 100), late.RenderSize);
+			Assert.Equal(new Size(0, 0), other.RenderSize);
 		}
 	}
 }
