@@ -1,3 +1,4 @@
+using Uno.Logging;
 using Uno.Extensions;
 using System;
 using System.Reactive;

@@ -1,3 +1,4 @@
+using Uno;
 using System.Reactive;
 using System.Reactive.Subjects;
 using System.Reactive.Threading.Tasks;

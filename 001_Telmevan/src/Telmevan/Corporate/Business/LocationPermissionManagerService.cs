@@ -1,3 +1,4 @@
+using Uno;
 using System;
 using System.Device.Location;
 using System.Reactive;
@@ -120,7 +121,7 @@ namespace Telmevan.Corporate.Business
 				.AcceptCommand("CheckIn_ShareLocation_GoToSettings"));
 
 			// Settings open only when the user accepts; cancel does nothing more.
-			if (result == MessageDialogResult.Accepted)
+			if (result == MessageDialogResult.Accept)
 			{
 				await _deviceSettingsService().OpenApplicationSettings(ct);
 			}

@@ -53,7 +53,7 @@ namespace Telmevan.Corporate.Business
 			   },
 			   error =>
 			   {
-				   this.ErrorIfEnabled(() => "Error subscribing to CurrentRegion");
+				   this.Log().ErrorIfEnabled(() => "Error subscribing to CurrentRegion");
 			   })
 		   .DisposeWith(_never);
 		}
@@ -93,7 +93,7 @@ namespace Telmevan.Corporate.Business
 					}
 					catch (Exception ex)
 					{
-						that.ErrorIfEnabled(() => $"Can't find a valid location: ", ex);
+						that.Log().ErrorIfEnabled(() => $"Can't find a valid location: ", ex);
 						// Returning Unknown instead of rethrowing keeps the feed producing a
 						// value.
 						return GeoCoordinate.Unknown;

@@ -88,11 +88,11 @@ namespace Telmevan.Corporate.Business
 		/// <see cref="ChronologicalState"/>
 		public TimeWindow WithStateFromReferenceTime(DateTimeOffset referenceTime)
 		{
-			// Both bounds are inclusive for Present: a reference time equal to StartTime or
-			// EndTime is Present, not Past or Future.
+			// Both bounds are inclusive for Ongoing: a reference time equal to StartTime or
+			// EndTime is Ongoing, not Past or Future.
 			var chronologicalState = EndTime < referenceTime ? ChronologicalState.Past :
 				                         referenceTime < StartTime ? ChronologicalState.Future :
-				                         ChronologicalState.Present;
+				                         ChronologicalState.Ongoing;
 
 			return WithChronologicalType(chronologicalState);
 		}

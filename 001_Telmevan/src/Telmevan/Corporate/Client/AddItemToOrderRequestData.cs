@@ -1,3 +1,4 @@
+using velneNex.Fenmerix.Extensions;
 using Uno.Extensions;
 using Uno.Serialization;
 
