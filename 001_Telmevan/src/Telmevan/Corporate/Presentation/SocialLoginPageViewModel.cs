@@ -16,6 +16,7 @@ using Fenmerix.Navigation.Presentation;
 using Fenmerix.View.MessageDialog;
 using Uno;
 using Uno.Threading;
+using Uno.Extensions;
 
 namespace Telmevan.Corporate.Presentation
 {

@@ -45,7 +45,7 @@ public partial class UpcomingShowTicketsPageViewModel : ViewModelBase
            // ticket and two vouchers yields three items.
            nextShowItems.AddRange(orderHistory.VoucherOrder.Select(voucherOrder => new NextShowItem(voucherOrder, orderHistory)));
            return nextShowItems;
-       }).ToCollectionFeed());
+       }).ToCollectionFeed<NextShowItem, List<NextShowItem>>());
 
     public UpcomingShowTicketsPageViewModel(Feed<OrderHistory> orderHistory, bool shouldShowUpsales, bool isDoneButtonVisible)
     {

@@ -19,6 +19,7 @@ using Fenmerix.Navigation.Presentation;
 using Fenmerix.Navigation.Presentation.Multi;
 using Fenmerix.View.MessageDialog;
 using Uno.UI;
+using Uno.Extensions;
 
 namespace Telmevan.Corporate.Presentation
 {
