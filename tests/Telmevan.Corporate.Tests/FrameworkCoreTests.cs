@@ -1,8 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Immutable;
+using System.Collections.Specialized;
 using System.Reactive.Concurrency;
 using System.Threading;
 using System.Threading.Tasks;
+using velneNex.Fenmerix.Collections;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
@@ -93,6 +96,49 @@ namespace Telmevan.Corporate.Tests
 			var read = await state.Update(cts.Token, 5, (previous, param) => !previous.SomeOrDefault());
 			Assert.False(read().SomeOrDefault(true));
 			Assert.False(await state.Get.ToTask(cts.Token).GetAsync(true));
+		}
+
+		private sealed class Showtime
+		{
+			public Showtime(int id, string time)
+			{
+				Id = id;
+				Time = time;
+			}
+
+			public int Id { get; }
+
+			public string Time { get; }
+		}
+
+		private sealed class SameId : IEqualityComparer<Showtime>
+		{
+			public bool Equals(Showtime x, Showtime y) => x?.Id == y?.Id;
+
+			public int GetHashCode(Showtime obj) => obj.Id;
+		}
+
+		[Fact]
+		public void A_bindable_collection_replaces_in_place_the_items_of_the_same_key_and_resets_otherwise()
+		{
+			var collection = BindableCollection.Create<Showtime>(null, new SameId(), EqualityComparer<Showtime>.Default, null, 5);
+			var view = collection.GetForCurrentThread();
+			var first = new Showtime(1, "19:00");
+			var second = new Showtime(2, "21:30");
+			collection.Switch(new FeedCollection<Showtime>(ImmutableList.Create(first, second)));
+
+			var changes = new List<NotifyCollectionChangedAction>();
+			((INotifyCollectionChanged)view).CollectionChanged += (_, e) => changes.Add(e.Action);
+
+			var moved = new Showtime(1, "19:15");
+			collection.Switch(new FeedCollection<Showtime>(ImmutableList.Create(moved, second)));
+			Assert.Equal(new[] { NotifyCollectionChangedAction.Replace }, changes);
+			Assert.Same(moved, view[0]);
+
+			changes.Clear();
+			collection.Switch(new FeedCollection<Showtime>(ImmutableList.Create(second)));
+			Assert.Equal(NotifyCollectionChangedAction.Reset, changes[0]);
+			Assert.Equal(new object[] { second }, view);
 		}
 	}
 }
