@@ -37,6 +37,17 @@ namespace Uno.Extensions
 		}
 
 		/// <summary>
+		/// Puts each entry of <paramref name="entries"/> in the dictionary, in place of any entry of the same key.
+		/// </summary>
+		public static void Merge<TKey, TValue>(this IDictionary<TKey, TValue> dictionary, IEnumerable<KeyValuePair<TKey, TValue>> entries)
+		{
+			foreach (var entry in entries)
+			{
+				dictionary[entry.Key] = entry.Value;
+			}
+		}
+
+		/// <summary>
 		/// The value of the key, adding the one made by <paramref name="factory"/> when the key is
 		/// missing; both under the lock of the dictionary.
 		/// </summary>
@@ -48,6 +59,16 @@ namespace Uno.Extensions
 				d => d[key] = value = factory());
 			return value;
 		}
+	}
+
+	/// <summary>
+	/// The names and values of an enum type, in the order of their values.
+	/// </summary>
+	public static class EnumHelper
+	{
+		public static string[] GetNames<T>() => Enum.GetNames(typeof(T));
+
+		public static T[] GetValues<T>() => Enum.GetValues(typeof(T)).Cast<T>().ToArray();
 	}
 
 	public static class StringExtensions
