@@ -45,7 +45,7 @@ namespace Fenmerix.View.Legacy.Controls
         => BuilderContext.GetOrCreateBuilder(ownerBuilder, $"{_searchQueryBuilderPropertyName}{type}", () =>
         {
             var searchbuilder = new SearchQueryBuilder<TOwner, TResult>(ownerBuilder, type);
-            ownerBuilder.AppendBuild(searchbuilder.Build);
+            ownerBuilder.AppendBuild(((IBuilder)searchbuilder).Build);
             onCreate?.Invoke(searchbuilder);
             return searchbuilder;
         });

@@ -7,6 +7,7 @@ using velneNex.Fenmerix.Presentation.Light;
 using Uno;
 using Uno.Builder;
 using Uno.Disposables;
+using Uno.Extensions;
 
 namespace Fenmerix.View.Legacy.Controls
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reactive;
 using System.Reactive.Concurrency;
 using System.Reactive.Linq;
 using System.Security.Cryptography;
@@ -38,7 +39,7 @@ public class ViewActivitiesControllerViewModel : ViewModelBase
 				.Attach(
 					"ActivitesRegistry",
 					() => ServiceLocator.GetInstance<IViewActivitiesController>().ActivityRegistry)
-				.AttachCommand(
+				.AttachCommand<ViewActivityInfos, IViewActivityInstance>(
 					"Start",
 					b => b
 						.Execute((infos, ct) => ServiceLocator
@@ -107,7 +108,7 @@ public class ViewActivitiesControllerViewModel : ViewModelBase
 		{
 			Build(vmb => vmb
 				.Properties(pb => pb
-					.AttachCommand(
+					.AttachCommand<object, Unit>(
 						"Back",
 						b => b
 							.CanExecute(_ => id is not null)
@@ -130,25 +131,25 @@ public class ViewActivitiesControllerViewModel : ViewModelBase
 			Instance = instance;
 			Build(vmb => vmb
 				.Properties(pb => pb
-					.AttachCommand(
+					.AttachCommand<object, Unit>(
 						"Stop",
 						b => b
 							.Execute(async (_, ct) => await instance.Stop(ct))
 							.Error(async e => this.Log().Error("Stop failed", e))
 						)
-					.AttachCommand(
+					.AttachCommand<object, Unit>(
 						"ForceStop",
 						b => b
 							.Execute(async (_, ct) => await ForceStop(ct))
 							.Error(async e => this.Log().Error("ForceStop failed", e))
 						)
-					.AttachCommand(
+					.AttachCommand<object, Unit>(
 						"AbortContext",
 						b => b
 							.Execute(async (_, ct) => await instance.Context.Abort(ct))
 							.Error(async e => this.Log().Error("AbortContext failed", e))
 						)
-					.AttachCommand(
+					.AttachCommand<object, Unit>(
 						"CompleteContext",
 						b => b
 							.Execute(async (_, ct) => await instance.Context.Complete(ct))
@@ -209,7 +210,7 @@ public class ViewActivitiesControllerViewModel : ViewModelBase
 		{
 			// This casts to the concrete ActivityInstance type, so it throws if the instance is
 			// some other IViewActivityInstance implementation.
-			await ((ActivityInstance)Instance).RequestStop(ct, ActivityInstance.StopOptions.ForCondition);
+			await ((global::velneNex.Fenmerix.Views.Activities.ActivityInstance)Instance).RequestStop(ct, global::velneNex.Fenmerix.Views.Activities.ActivityInstance.StopOptions.ForCondition);
 		}
 
 		public IViewActivityInstance Instance { get; }
