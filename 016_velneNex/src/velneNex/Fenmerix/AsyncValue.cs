@@ -20,6 +20,12 @@ namespace velneNex.Fenmerix
 			=> Observable.Empty<T>(scheduler).AsAsyncValue();
 
 		/// <summary>
+		/// A value that produces <paramref name="value"/> on the given scheduler, then completes.
+		/// </summary>
+		public static IAsyncValue<T> Return<T>(T value, IScheduler scheduler)
+			=> Observable.Return(value, scheduler).AsAsyncValue();
+
+		/// <summary>
 		/// Runs the selector on the scheduler when subscribed and produces its result.
 		/// </summary>
 		public static IAsyncValue<T> DeferredStart<T>(Func<T> selector, IScheduler scheduler)
