@@ -77,6 +77,22 @@ namespace Fenmerix.Activities
 			RegisterImplicitStylesResources_ActivityButton_c5b89b672a729cf3fdaaf489ce8295eb();
 		}
 
+		/// <summary>
+		/// The default style of the activity button is registered by <see cref="Initialize"/>
+		/// (which the static constructor runs); this makes sure it ran.
+		/// </summary>
+		public static void RegisterDefaultStyles()
+		{
+			Initialize();
+		}
+
+		/// <summary>
+		/// The library's resources live in code: it has no resource dictionary with a source to register.
+		/// </summary>
+		public static void RegisterResourceDictionariesBySource()
+		{
+		}
+
 		private static void RegisterResources__DiagnosticStyles_6e2d647681f88518e1f910c4b7354537()
 		{
 			// Maps each diagnostic key to its style property. Keys are case-sensitive, and any

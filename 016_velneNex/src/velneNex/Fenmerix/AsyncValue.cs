@@ -2,6 +2,7 @@ using System;
 using System.Reactive;
 using System.Reactive.Concurrency;
 using System.Reactive.Linq;
+using System.Reactive.Threading.Tasks;
 using System.Threading;
 using System.Threading.Tasks;
 
@@ -60,6 +61,13 @@ namespace velneNex.Fenmerix
 		/// </summary>
 		public static IAsyncValue<T> AsAsyncValue<T>(this IObservable<T> source)
 			=> source as IAsyncValue<T> ?? new ObservableAsyncValue<T>(source);
+
+		/// <summary>
+		/// Completes when the value completes, whatever it produced; its error is thrown, and the
+		/// token stops the waiting.
+		/// </summary>
+		public static Task WaitForCompletedAsync<T>(this IAsyncValue<T> source, CancellationToken ct)
+			=> source.LastOrDefaultAsync().ToTask(ct);
 
 		private sealed class ObservableAsyncValue<T> : IAsyncValue<T>
 		{

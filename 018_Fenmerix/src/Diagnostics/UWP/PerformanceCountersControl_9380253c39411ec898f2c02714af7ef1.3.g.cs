@@ -36,6 +36,22 @@ namespace Fenmerix.Diagnostics.UWP
             }
         }
 
+        /// <summary>
+        /// The default styles of this library's controls are registered by <see cref="Initialize"/>
+        /// (which the static constructor runs); this makes sure it ran.
+        /// </summary>
+        public static void RegisterDefaultStyles()
+        {
+            Initialize();
+        }
+
+        /// <summary>
+        /// The library's resources live in code: it has no resource dictionary with a source to register.
+        /// </summary>
+        public static void RegisterResourceDictionariesBySource()
+        {
+        }
+
         private static void RegisterResources_PerformanceCountersControl_9380253c39411ec898f2c02714af7ef1()
         {
             AddResolver(name =>

@@ -1,4 +1,5 @@
 using System;
+using System.Reactive;
 using System.Threading.Tasks;
 using System.Threading;
 
@@ -14,6 +15,16 @@ namespace velneNex.Fenmerix.Client.Commands
 		{
 			builder.CanExecutePredicate = canExecute;
 			builder.RaiseCanExecute = null;
+			builder.CanExecuteProperty = null;
+			return builder;
+		}
+		/// <summary>
+		/// The predicate is evaluated again each time <paramref name="raiseCanExecute"/> notifies.
+		/// </summary>
+		public static IAsyncCommandBuilder2<TParam, TResult> CanExecute<TParam, TResult>(this IAsyncCommandBuilder2<TParam, TResult> builder, IObservable<Unit> raiseCanExecute, Func<TParam, bool> canExecute)
+		{
+			builder.CanExecutePredicate = canExecute;
+			builder.RaiseCanExecute = raiseCanExecute;
 			builder.CanExecuteProperty = null;
 			return builder;
 		}

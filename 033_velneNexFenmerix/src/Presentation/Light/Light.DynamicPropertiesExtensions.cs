@@ -54,6 +54,11 @@ namespace velneNex.Fenmerix.Presentation.Light
 				});
 			}
 
+			public void AddResolver(Func<IOnDemandDynamicPropertyProvider> resolver)
+			{
+				_inner.AddResolver(resolver);
+			}
+
 			public IViewModelBuilder ParentBuilder
 			{
 				get { return _inner.ParentBuilder; }
@@ -166,6 +171,11 @@ namespace velneNex.Fenmerix.Presentation.Light
 			public void AddProperty(Action<IDynamicPropertyBuilder> propertyBuilder)
 			{
 				_propertyBuilders.Add(propertyBuilder);
+			}
+
+			public void AddResolver(Func<IOnDemandDynamicPropertyProvider> resolver)
+			{
+				_onDemandResolvers.Add(resolver);
 			}
 
             public IScheduler PropertyBuilderScheduler

@@ -50,6 +50,22 @@ namespace Fenmerix.ActiveCommands.UWP
 			}
 		}
 
+		/// <summary>
+		/// The default styles of this library's controls are registered by <see cref="Initialize"/>
+		/// (which the static constructor runs); this makes sure it ran.
+		/// </summary>
+		public static void RegisterDefaultStyles()
+		{
+			Initialize();
+		}
+
+		/// <summary>
+		/// The library's resources live in code: it has no resource dictionary with a source to register.
+		/// </summary>
+		public static void RegisterResourceDictionariesBySource()
+		{
+		}
+
 		private static void RegisterResources_ActiveButton_51229f35766d25d7cb984839b1b13a2b ()
 		{
 			AddResolver(name =>

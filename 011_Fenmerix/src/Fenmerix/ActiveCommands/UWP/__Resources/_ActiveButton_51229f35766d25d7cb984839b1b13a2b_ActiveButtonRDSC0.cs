@@ -47,7 +47,7 @@ namespace Fenmerix.ActiveCommands.UWP.__Resources
             // Storyboard.SetTargetName. Renaming an element on one side only leaves its animations
             // without a resolvable target.
             var nameScope = new Windows.UI.Xaml.NameScope();
-            var rootGrid = global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+            var rootGrid = global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
         new global::Windows.UI.Xaml.Controls.Grid()
         {
                         // Children are drawn in list order, so ContentPresenter is at the bottom,
@@ -56,7 +56,7 @@ namespace Fenmerix.ActiveCommands.UWP.__Resources
                         // content.
                         Name = "RootGrid",
                         Children = {
-                            global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                            global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                     new global::Windows.UI.Xaml.Controls.ContentPresenter()
                     {
                                         Name = "ContentPresenter",
@@ -81,7 +81,7 @@ namespace Fenmerix.ActiveCommands.UWP.__Resources
                 global::Windows.UI.Xaml.Automation.AutomationProperties.SetAccessibilityView(instance, global::Windows.UI.Xaml.Automation.Peers.AccessibilityView.Raw);
             }
             ),
-                            global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                            global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                     new global::Windows.UI.Xaml.Shapes.Rectangle()
                     {
                                         // Starts fully transparent and only becomes visible
@@ -98,7 +98,7 @@ namespace Fenmerix.ActiveCommands.UWP.__Resources
                 ErrorLayer = instance;
             }
             ),
-                            global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                            global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                     new global::Windows.UI.Xaml.Controls.ProgressRing()
                     {
                                         // Starts inactive and invisible. The ActivityStates group
@@ -131,12 +131,12 @@ namespace Fenmerix.ActiveCommands.UWP.__Resources
                 // up groups on the template root.
                 global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(instance, new global::Windows.UI.Xaml.VisualStateGroup[]
                 {
-                    global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                    global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                     new global::Windows.UI.Xaml.VisualStateGroup()
                     {
                         Name = "CommonStates",
                         States = {
-                            global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                            global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                             new global::Windows.UI.Xaml.VisualState()
                             {
                                 // The empty storyboard is intentional. Entering Normal stops
@@ -149,18 +149,18 @@ namespace Fenmerix.ActiveCommands.UWP.__Resources
                                 nameScope.RegisterName("Normal", state);
                                 Normal = state;
                             }),
-                            global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                            global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                             new global::Windows.UI.Xaml.VisualState()
                             {
                                 Name = "PointerOver",
                                 Storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard()
                                 {
                                     Children = {
-                                        global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                                        global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                                         new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames()
                                         {
                                             KeyFrames = {
-                                                global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                                                global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                                                 new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame()
                                                 {
                                                     // A zero KeyTime with a discrete frame applies the
@@ -180,11 +180,11 @@ namespace Fenmerix.ActiveCommands.UWP.__Resources
                                             // binding value returns when the state is left.
                                             global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "BorderBrush");
                                         }),
-                                        global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                                        global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                                         new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames()
                                         {
                                             KeyFrames = {
-                                                global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                                                global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                                                 new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame()
                                                 {
                                                     KeyTime = global::System.TimeSpan.FromTicks(0),
@@ -206,7 +206,7 @@ namespace Fenmerix.ActiveCommands.UWP.__Resources
                                 nameScope.RegisterName("PointerOver", state);
                                 PointerOver = state;
                             }),
-                            global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                            global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                             new global::Windows.UI.Xaml.VisualState()
                             {
                                 // Pressed changes the grid Background, which is otherwise bound to
@@ -216,11 +216,11 @@ namespace Fenmerix.ActiveCommands.UWP.__Resources
                                 Storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard()
                                 {
                                     Children = {
-                                        global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                                        global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                                         new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames()
                                         {
                                             KeyFrames = {
-                                                global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                                                global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                                                 new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame()
                                                 {
                                                     KeyTime = global::System.TimeSpan.FromTicks(0),
@@ -235,11 +235,11 @@ namespace Fenmerix.ActiveCommands.UWP.__Resources
                                             global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _RootGridSubject);
                                             global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Background");
                                         }),
-                                        global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                                        global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                                         new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames()
                                         {
                                             KeyFrames = {
-                                                global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                                                global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                                                 new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame()
                                                 {
                                                     KeyTime = global::System.TimeSpan.FromTicks(0),
@@ -254,11 +254,11 @@ namespace Fenmerix.ActiveCommands.UWP.__Resources
                                             global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _ContentPresenterSubject);
                                             global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "BorderBrush");
                                         }),
-                                        global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                                        global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                                         new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames()
                                         {
                                             KeyFrames = {
-                                                global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                                                global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                                                 new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame()
                                                 {
                                                     KeyTime = global::System.TimeSpan.FromTicks(0),
@@ -280,7 +280,7 @@ namespace Fenmerix.ActiveCommands.UWP.__Resources
                                 nameScope.RegisterName("Pressed", state);
                                 Pressed = state;
                             }),
-                            global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                            global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                             new global::Windows.UI.Xaml.VisualState()
                             {
                                 // Disabled dims the grid background and the foreground and hides
@@ -290,11 +290,11 @@ namespace Fenmerix.ActiveCommands.UWP.__Resources
                                 Storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard()
                                 {
                                     Children = {
-                                        global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                                        global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                                         new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames()
                                         {
                                             KeyFrames = {
-                                                global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                                                global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                                                 new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame()
                                                 {
                                                     KeyTime = global::System.TimeSpan.FromTicks(0),
@@ -309,11 +309,11 @@ namespace Fenmerix.ActiveCommands.UWP.__Resources
                                             global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _RootGridSubject);
                                             global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Background");
                                         }),
-                                        global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                                        global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                                         new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames()
                                         {
                                             KeyFrames = {
-                                                global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                                                global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                                                 new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame()
                                                 {
                                                     KeyTime = global::System.TimeSpan.FromTicks(0),
@@ -328,11 +328,11 @@ namespace Fenmerix.ActiveCommands.UWP.__Resources
                                             global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _ContentPresenterSubject);
                                             global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Foreground");
                                         }),
-                                        global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                                        global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                                         new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames()
                                         {
                                             KeyFrames = {
-                                                global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                                                global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                                                 new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame()
                                                 {
                                                     KeyTime = global::System.TimeSpan.FromTicks(0),
@@ -360,7 +360,7 @@ namespace Fenmerix.ActiveCommands.UWP.__Resources
                         nameScope.RegisterName("CommonStates", group);
                         CommonStates = group;
                     }),
-                    global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                    global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                     new global::Windows.UI.Xaml.VisualStateGroup()
                     {
                         // Switching between Idle and Executing fades the content out and the ring
@@ -368,7 +368,7 @@ namespace Fenmerix.ActiveCommands.UWP.__Resources
                         // is animated in both directions rather than snapping.
                         Name = "ActivityStates",
                         States = {
-                            global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                            global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                             new global::Windows.UI.Xaml.VisualState()
                             {
                                 Name = "Idle",
@@ -379,7 +379,7 @@ namespace Fenmerix.ActiveCommands.UWP.__Resources
                                     // ends when the fades do.
                                     Duration = new global::Windows.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(1000000)),
                                     Children = {
-                                        global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                                        global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                                         new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames()
                                         {
                                             KeyFrames = {
@@ -399,7 +399,7 @@ namespace Fenmerix.ActiveCommands.UWP.__Resources
                                             global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _StatusRingSubject);
                                             global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "IsActive");
                                         }),
-                                        global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                                        global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                                         new global::Windows.UI.Xaml.Media.Animation.DoubleAnimation()
                                         {
                                             // It has no From value, so it starts from the current
@@ -414,7 +414,7 @@ namespace Fenmerix.ActiveCommands.UWP.__Resources
                                             global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _ContentPresenterSubject);
                                             global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
                                         }),
-                                        global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                                        global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                                         new global::Windows.UI.Xaml.Media.Animation.DoubleAnimation()
                                         {
                                             Duration = new global::Windows.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(1000000)),
@@ -432,7 +432,7 @@ namespace Fenmerix.ActiveCommands.UWP.__Resources
                                 nameScope.RegisterName("Idle", state);
                                 Idle = state;
                             }),
-                            global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                            global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                             new global::Windows.UI.Xaml.VisualState()
                             {
                                 Name = "Executing",
@@ -442,7 +442,7 @@ namespace Fenmerix.ActiveCommands.UWP.__Resources
                                     // starting a run fades more slowly than ending one.
                                     Duration = new global::Windows.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(2000000)),
                                     Children = {
-                                        global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                                        global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                                         new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames()
                                         {
                                             KeyFrames = {
@@ -461,7 +461,7 @@ namespace Fenmerix.ActiveCommands.UWP.__Resources
                                             global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _StatusRingSubject);
                                             global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "IsActive");
                                         }),
-                                        global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                                        global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                                         new global::Windows.UI.Xaml.Media.Animation.DoubleAnimation()
                                         {
                                             Duration = new global::Windows.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(2000000)),
@@ -472,7 +472,7 @@ namespace Fenmerix.ActiveCommands.UWP.__Resources
                                             global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, _ContentPresenterSubject);
                                             global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
                                         }),
-                                        global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                                        global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                                         new global::Windows.UI.Xaml.Media.Animation.DoubleAnimation()
                                         {
                                             Duration = new global::Windows.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(2000000)),
@@ -496,7 +496,7 @@ namespace Fenmerix.ActiveCommands.UWP.__Resources
                         nameScope.RegisterName("ActivityStates", group);
                         ActivityStates = group;
                     }),
-                    global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                    global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                     new global::Windows.UI.Xaml.VisualStateGroup()
                     {
                         // None, Canceled and Successful have no storyboard. Moving to any of them
@@ -504,7 +504,7 @@ namespace Fenmerix.ActiveCommands.UWP.__Resources
                         // base opacity of 0 and removes the red tint.
                         Name = "ResultStates",
                         States = {
-                            global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                            global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                             new global::Windows.UI.Xaml.VisualState()
                             {
                                 Name = "None",
@@ -513,7 +513,7 @@ namespace Fenmerix.ActiveCommands.UWP.__Resources
                                 nameScope.RegisterName("None", state);
                                 None = state;
                             }),
-                            global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                            global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                             new global::Windows.UI.Xaml.VisualState()
                             {
                                 Name = "Canceled",
@@ -522,7 +522,7 @@ namespace Fenmerix.ActiveCommands.UWP.__Resources
                                 nameScope.RegisterName("Canceled", state);
                                 Canceled = state;
                             }),
-                            global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                            global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                             new global::Windows.UI.Xaml.VisualState()
                             {
                                 Name = "Successful",
@@ -531,7 +531,7 @@ namespace Fenmerix.ActiveCommands.UWP.__Resources
                                 nameScope.RegisterName("Successful", state);
                                 Successful = state;
                             }),
-                            global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                            global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                             new global::Windows.UI.Xaml.VisualState()
                             {
                                 // This is the only result state with a visible effect. It raises
@@ -540,7 +540,7 @@ namespace Fenmerix.ActiveCommands.UWP.__Resources
                                 Storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard()
                                 {
                                     Children = {
-                                        global::Fenmerix.ActiveCommands.UWP.__Resources.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
+                                        global::Fenmerix.ActiveCommands.UWP.ActiveButton_51229f35766d25d7cb984839b1b13a2bXamlApplyExtensions.ActiveButton_51229f35766d25d7cb984839b1b13a2b_XamlApply(
                                         new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames()
                                         {
                                             KeyFrames = {

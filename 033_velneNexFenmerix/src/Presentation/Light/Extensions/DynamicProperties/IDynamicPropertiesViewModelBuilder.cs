@@ -30,6 +30,12 @@ namespace velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties
 		void AddProperty(Action<IDynamicPropertyBuilder> builder);
 
 		/// <summary>
+		/// Adds a provider of properties resolved on demand, created when the properties are built
+		/// </summary>
+		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+		void AddResolver(Func<IOnDemandDynamicPropertyProvider> resolver);
+
+		/// <summary>
 		/// No rx
 		/// </summary>
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
