@@ -15,6 +15,11 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Building
 		State,
 
 		/// <summary>
+		/// A property built from an observable.
+		/// </summary>
+		Observable,
+
+		/// <summary>
 		/// Same as <see cref="Feed"/>: a plain feed.
 		/// </summary>
 		Default = Feed,
@@ -23,5 +28,15 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Building
 		/// Same as <see cref="CollectionFeed"/>.
 		/// </summary>
 		Collection = CollectionFeed,
+
+		/// <summary>
+		/// The names other versions of the generated code give the kinds that take an input.
+		/// </summary>
+		FeedWithInput = OpenedFeed,
+		FeedSelector = OpenedFeed,
+		IntentWithParameter = OpenedIntent,
+		IntentSelector = OpenedIntent,
+		CollectionFeedSelector = OpenedCollectionFeed,
+		CollectionFeedPaginatedByTimestamp = OpenedCollectionFeed,
 	}
 }
