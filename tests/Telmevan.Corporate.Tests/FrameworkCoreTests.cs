@@ -2,6 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Collections.Specialized;
+using System.IO;
+using System.Net;
+using System.Reactive.Linq;
 using System.Reactive.Concurrency;
 using System.Threading;
 using System.Threading.Tasks;
@@ -10,6 +13,9 @@ using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
 using velneNex.Fenmerix.Observables;
+using velneNex.Fenmerix.Web.Query;
+using Fenmerix.Modules.IsolatedStorage;
+using Uno.Extensions;
 using velneNex.Fenmerix.Web.Cache;
 using velneNex.Fenmerix.Web.Query.Cache;
 using Xunit;
@@ -139,6 +145,59 @@ namespace Telmevan.Corporate.Tests
 			collection.Switch(new FeedCollection<Showtime>(ImmutableList.Create(second)));
 			Assert.Equal(NotifyCollectionChangedAction.Reset, changes[0]);
 			Assert.Equal(new object[] { second }, view);
+		}
+
+		private sealed class ShowtimesQuery : IQuery
+		{
+			private readonly byte[] _body;
+
+			public ShowtimesQuery(byte[] body)
+			{
+				_body = body;
+			}
+
+			public int Calls;
+
+			public Uri Uri { get; } = new Uri("http://localhost/showtimes?theatre=7");
+
+			public IEnumerable<KeyValuePair<string, string>> Headers { get; } = new KeyValuePair<string, string>[0];
+
+			public IDisposable Subscribe(IObserver<QueryResponse> observer)
+				=> Observable
+					.Defer(() =>
+					{
+						Interlocked.Increment(ref Calls);
+						return Observable.Return(new QueryResponse((HttpStatusCode.OK, "OK"), new Dictionary<string, IEnumerable<string>>(), new MemoryStream(_body)));
+					})
+					.Subscribe(observer);
+		}
+
+		[Fact]
+		public async Task The_query_cache_misses_then_answers_from_what_it_stored()
+		{
+			var root = Path.Combine(Path.GetTempPath(), "telmevan-cache-" + Guid.NewGuid().ToString("N"));
+			try
+			{
+				var scheduler = TaskPoolScheduler.Default;
+				var cacheService = new CacheService(scheduler, scheduler, scheduler, new IsolatedStorageService(root), scavengingEnabled: false);
+				var body = System.Text.Encoding.UTF8.GetBytes("[{\"id\":7}]");
+				var source = new ShowtimesQuery(body);
+				var query = new QueryCache(source, TimeSpan.FromMinutes(5), CachePolicy.CacheThenRefresh, scheduler: scheduler, cacheService: cacheService);
+
+				var fromNetwork = await query.Timeout(TimeSpan.FromSeconds(10)).FirstAsync();
+				var fromCache = await query.Timeout(TimeSpan.FromSeconds(10)).FirstAsync();
+
+				Assert.Equal(1, source.Calls);
+				Assert.Equal(body, await fromCache.Stream.ReadBytesAsync());
+				Assert.Equal(HttpStatusCode.OK, fromCache.StatusCode);
+			}
+			finally
+			{
+				if (Directory.Exists(root))
+				{
+					Directory.Delete(root, true);
+				}
+			}
 		}
 	}
 }
