@@ -9,6 +9,7 @@ using System.Reactive.Concurrency;
 using System.Threading;
 using System.Threading.Tasks;
 using velneNex.Fenmerix.Collections;
+using velneNex.Fenmerix.Concurrency;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
@@ -124,10 +125,26 @@ namespace Telmevan.Corporate.Tests
 			public int GetHashCode(Showtime obj) => obj.Id;
 		}
 
+		private sealed class InlineDispatcher : ISchedulersProvider, ISchedulerInfo
+		{
+			// The test thread plays a dispatcher that runs its work at once.
+			public IScheduler Default => Scheduler.Immediate;
+
+			public ISchedulerInfo GetCurrentSchedulerInfo() => this;
+
+			public bool IsOnDispatcher => true;
+
+			public int? DispatcherThreadId => Environment.CurrentManagedThreadId;
+
+			public IScheduler GetDispatcher(DispatcherKind requestedKind = default) => Scheduler.Immediate;
+
+			public IScheduler GetDispatcherOrFallback(DispatcherKind requestedKind = default) => Scheduler.Immediate;
+		}
+
 		[Fact]
 		public void A_bindable_collection_replaces_in_place_the_items_of_the_same_key_and_resets_otherwise()
 		{
-			var collection = BindableCollection.Create<Showtime>(null, new SameId(), EqualityComparer<Showtime>.Default, null, 5);
+			var collection = BindableCollection.Create<Showtime>(null, new SameId(), EqualityComparer<Showtime>.Default, new InlineDispatcher(), 5);
 			var view = collection.GetForCurrentThread();
 			var first = new Showtime(1, "19:00");
 			var second = new Showtime(2, "21:30");
