@@ -13,6 +13,7 @@ using velneNex.Fenmerix.Concurrency;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
+using velneNex.Fenmerix.Patterns.Persistence;
 using velneNex.Fenmerix.Observables;
 using velneNex.Fenmerix.Web.Query;
 using Fenmerix.Modules.IsolatedStorage;
@@ -103,6 +104,20 @@ namespace Telmevan.Corporate.Tests
 			var read = await state.Update(cts.Token, 5, (previous, param) => !previous.SomeOrDefault());
 			Assert.False(read().SomeOrDefault(true));
 			Assert.False(await state.Get.ToTask(cts.Token).GetAsync(true));
+		}
+
+		[Fact]
+		public async Task A_state_kept_by_a_persister_stores_its_updates_and_follows_the_persister()
+		{
+			var persister = new ObservableDataPersister<string>(new MemoryDataPersister<string>(), TaskPoolScheduler.Default);
+			var state = Build("Nickname", store => store.StateFromDataPersister(persister));
+			using var cts = new CancellationTokenSource(TimeSpan.FromSeconds(10));
+
+			await state.Update(cts.Token, "Ada");
+			Assert.Equal("Ada", (await persister.Load(cts.Token)).Value);
+
+			await persister.Update(cts.Token, context => context.Commit("Grace"));
+			Assert.Equal("Grace", await state.Get.ToTask(cts.Token).GetAsync());
 		}
 
 		private sealed class Showtime
