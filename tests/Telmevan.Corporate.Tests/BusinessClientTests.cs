@@ -29,7 +29,7 @@ namespace Telmevan.Corporate.Tests
 			Assert.Equal(from.ToLocalTime(), days.First());
 			Assert.Equal(from.AddDays(6).ToLocalTime(), days.Last());
 		}
-	
+
 		private static SideData ReadSide(string json)
 		{
 			var reader = new StringJsonReader(json);
@@ -68,6 +68,20 @@ namespace Telmevan.Corporate.Tests
 			Assert.NotEqual(side, dearer);
 			Assert.Equal(side.GetHashCode(), dearer.GetHashCode());
 			Assert.False(side.Equals(null));
+		}
+
+		[Fact]
+		public void A_food_time_window_is_ongoing_from_its_start_to_its_end_and_future_or_past_outside()
+		{
+			var noon = new DateTimeOffset(2021, 2, 26, 12, 0, 0, TimeSpan.Zero);
+			var times = ToBeDeletedMockData.OrderWindowTimes.CreateWindowTimes(b => b.AddTimeWindow(noon, noon.AddHours(2), "Lunch"));
+			var window = new TimeWindow(times.TimeWindows.Single());
+
+			Assert.Equal(ChronologicalState.Future, window.WithStateFromReferenceTime(noon.AddMinutes(-1)).ChronologicalState);
+			Assert.Equal(ChronologicalState.Ongoing, window.WithStateFromReferenceTime(noon).ChronologicalState);
+			Assert.Equal(ChronologicalState.Ongoing, window.WithStateFromReferenceTime(noon.AddHours(2)).ChronologicalState);
+			Assert.Equal(ChronologicalState.Past, window.WithStateFromReferenceTime(noon.AddHours(2).AddMinutes(1)).ChronologicalState);
+			Assert.NotEqual(window, window.WithStateFromReferenceTime(noon));
 		}
 	}
 }

@@ -26,6 +26,6 @@ namespace Telmevan.Corporate.Client
 			this FeedBuilder<TResult> builder,
 			TimeSpan? ttl = default,
 			TimeSpan? expired = default) =>
-			builder.UsingFetchStrategy(ApiEndpointFetchStrategy.CacheElseFetch, ttl, expired);
+			builder.UsingFetchStrategy(ApiEndpointFetchStrategy.ApplicationCaching, ttl, expired);
 	}
 }

@@ -2,7 +2,6 @@ using System;
 using Uno;
 
 using velneNex.Fenmerix;
-using velneNex.Fenmerix.Entities;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Serialization.Json;
 
