@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reactive.Concurrency;
 using System.Reactive.Linq;
 using System.Threading;
@@ -13,6 +14,10 @@ using Fenmerix.Environment.ApplicationViewState;
 using Fenmerix.Modules.Core;
 using Fenmerix.Modules.ErrorHandler;
 using Fenmerix.Modules.ViewState;
+using Fenmerix.Navigation.Presentation;
+using Fenmerix.Navigation.View;
+using velneNex.Fenmerix.Presentation.Light;
+using Windows.UI.Xaml.Controls;
 using Uno.UI;
 using Fenmerix.View.MessageDialog;
 using velneNex.Fenmerix.Patterns.IoC;
@@ -161,6 +166,53 @@ namespace Telmevan.Corporate.Tests
 
 			var deviceWidthState = Android.App.Application.Context.Resources.Configuration.ScreenWidthDp < 610 ? "Narrow" : "Medium";
 			Assert.Equal(new[] { deviceWidthState, deviceWidthState, "Wide", "Medium", "Narrow" }, states);
+		}
+
+		[Fact]
+		public async Task Frame_navigation_shows_the_registered_page_bound_to_the_new_view_model()
+		{
+			// As the view model module sets it at start.
+			ViewModelBaseConfiguration.RaiseViewEventsDefault ??= false;
+			var frame = new Frame();
+			var factory = new ViewModelFactory(new Container(), (view, viewModel) => new GenericView(view, Scheduler.Default, Scheduler.Default));
+			var controller = new FrameNavigationController(frame, factory, Scheduler.Default);
+			controller.Register(typeof(TargetViewModel), typeof(TargetPage));
+
+			var navigated = controller.ObserveNavigation().OfType<NavigatedNotification>().FirstAsync().ToTask();
+			await controller.NavigateToAsync(CancellationToken.None, new NavigationRequest(typeof(TargetViewModel)));
+			await navigated.WaitAsync(TimeSpan.FromSeconds(10));
+
+			var page = Assert.IsType<TargetPage>(frame.Content);
+			await WaitUntil(() => page.DataContext != null);
+			Assert.IsType<TargetViewModel>(page.DataContext);
+			Assert.Equal(new[] { typeof(TargetViewModel) }, controller.History.Select(r => r.TargetViewModel));
+
+			// A view model without a registered page fails, and the history loses its entry again.
+			var unknown = controller.ObserveNavigation().OfType<NavigationFailedNotification>().FirstAsync().ToTask();
+			await controller.NavigateToAsync(CancellationToken.None, new NavigationRequest(typeof(UnregisteredViewModel)));
+			await unknown.WaitAsync(TimeSpan.FromSeconds(10));
+			Assert.Same(page, frame.Content);
+			Assert.Equal(new[] { typeof(TargetViewModel) }, controller.History.Select(r => r.TargetViewModel));
+		}
+
+		private static async Task WaitUntil(Func<bool> condition)
+		{
+			for (var i = 0; i < 200 && !condition(); i++)
+			{
+				await Task.Delay(25);
+			}
+		}
+
+		public class TargetViewModel : ViewModelBase
+		{
+		}
+
+		public class UnregisteredViewModel : ViewModelBase
+		{
+		}
+
+		public class TargetPage : Page
+		{
 		}
 
 		private class ActivityTrackerDouble : IActivityTracker
