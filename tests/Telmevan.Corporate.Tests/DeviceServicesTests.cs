@@ -16,6 +16,8 @@ using Fenmerix.Environment.Permissions;
 using Fenmerix.Location.MapService;
 using Fenmerix.Media.MediaPlayer;
 using Fenmerix.Social.Review;
+using Fenmerix.Web.Transfer.Legacy;
+using velneNex.Fenmerix.Patterns.Persistence;
 using Xunit;
 
 namespace Telmevan.Corporate.Tests
@@ -132,6 +134,31 @@ namespace Telmevan.Corporate.Tests
 			element.OnStateChanged(true, 5);
 			Assert.Equal(MediaElementState.Stopped, element.CurrentState);
 			Assert.Equal((1, 1), (buffering, ended));
+		}
+
+		[Fact]
+		public async Task Background_transfer_without_the_storage_permission_stores_no_download()
+		{
+			if (Android.App.Application.Context == null)
+			{
+				new Android.App.Application();
+			}
+			var store = new MemoryDataPersister<TransferQueueItem[]>();
+			var service = new BackgroundTransferService(Android.App.Application.Context, Scheduler.Default, store, new RefusingPermissions());
+
+			var error = await Assert.ThrowsAsync<Java.Lang.SecurityException>(
+				() => service.Create(CancellationToken.None, b => b.SourceUri = "http://cinema.example/trailers/feature.mp4"));
+
+			Assert.Contains("WRITE_EXTERNAL_STORAGE", error.Message);
+			Assert.False((await store.Load(CancellationToken.None)).OptionValue.MatchSome());
+		}
+
+		private class RefusingPermissions : IPermissionsService
+		{
+			public Task<bool> CheckPermission(CancellationToken ct, string permission) => Task.FromResult(false);
+
+			public Task<PermissionsService.PermissionsResult> TryGetPermissions(CancellationToken ct, params string[] permissions)
+				=> Task.FromResult(new PermissionsService.PermissionsResult(0, permissions, permissions.Select(_ => Permission.Denied).ToArray()));
 		}
 
 		private class PromptingActivity : FragmentActivity
