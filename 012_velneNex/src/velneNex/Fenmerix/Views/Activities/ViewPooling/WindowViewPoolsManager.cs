@@ -131,9 +131,9 @@ namespace velneNex.Fenmerix.Views.Activities.ViewPooling
 		{
 			var pool = new ActivityViewPool(
 				activity,
-				appView: view,
-				createView: CreateView, 
-				initialSize: 3
+				view: view,
+				factory: CreateView, 
+				preloadableInstance: 3
 			);
 
 			// Creating a pool changes the set reported to diagnostics observers.
@@ -175,7 +175,7 @@ namespace velneNex.Fenmerix.Views.Activities.ViewPooling
 				}
 				else
 				{
-					var activitiesAndWindowCandidates = FindWindow(data, _requested.Data);
+					var activitiesAndWindowCandidates = FindWindow(data, _requested.ToArray());
 					if (activitiesAndWindowCandidates is null)
 					{
 						this.Log().Error("We are not able to determine window properties. Prefetching is disabled.");
@@ -197,7 +197,7 @@ namespace velneNex.Fenmerix.Views.Activities.ViewPooling
 				{
 					// Pools are pruned only once the window is known, keeping those that are
 					// preloadable or were actually requested in this window.
-					foreach (var activity in _pools.Keys.Where(activity => !activitiesToPreload.ContainsKey(activity) && !_requested.Data.Contains(activity, StringComparer.OrdinalIgnoreCase)).ToArray())
+					foreach (var activity in _pools.Keys.Where(activity => !activitiesToPreload.ContainsKey(activity) && !_requested.Contains(activity, StringComparer.OrdinalIgnoreCase)).ToArray())
 					{
 						_pools.TryRemove(activity, out var _);
 					}
@@ -270,7 +270,7 @@ namespace velneNex.Fenmerix.Views.Activities.ViewPooling
 				// Activities reachable from the current view, then from earlier requests newest
 				// first, come ahead of all preloadable activities in score order.
 				var reachableActivities =
-					GetReachedActivities(new[] { requestedView?.Activity }.Concat(_requested.Data.Reverse()).Trim())
+					GetReachedActivities(new[] { requestedView?.Activity }.Concat(_requested.Reverse()).Trim())
 					.Concat(_preloadableActivities.OrderBy(kvp => kvp.Value.Score));
 
 				var pool = FindIncompletePool(reachableActivities);
