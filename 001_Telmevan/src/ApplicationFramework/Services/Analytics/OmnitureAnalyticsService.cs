@@ -1,3 +1,4 @@
+using Uno.Logging;
 using Uno.Extensions;
 using System.Collections.Generic;
 using Com.Adobe.Mobile;

@@ -1,3 +1,4 @@
+using Fenmerix.Feeds;
 using System;
 using System.Collections.Immutable;
 using System.Linq;
