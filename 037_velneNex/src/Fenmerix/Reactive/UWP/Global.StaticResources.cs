@@ -41,6 +41,20 @@ namespace Fenmerix.Reactive.UWP
 			return null;
 		}
 
+		/// <summary>
+		/// The library has no controls of its own, so no default style to register.
+		/// </summary>
+		public static void RegisterDefaultStyles()
+		{
+		}
+
+		/// <summary>
+		/// The library has no resource dictionary with a source to register.
+		/// </summary>
+		public static void RegisterResourceDictionariesBySource()
+		{
+		}
+
 		private static void AddResolver(System.Func<string, object> resolver)
 		{
 			_resolvers.Add(resolver);
