@@ -1,7 +1,23 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Immutable;
+using System.Collections.Specialized;
+using System.IO;
+using System.Net;
+using System.Reactive.Linq;
 using System.Reactive.Concurrency;
+using System.Threading;
+using System.Threading.Tasks;
+using velneNex.Fenmerix.Collections;
+using velneNex.Fenmerix.Concurrency;
+using velneNex.Fenmerix.Extensions;
+using velneNex.Fenmerix.Patterns.Feeds;
+using velneNex.Fenmerix.Patterns.Feeds.Building;
+using velneNex.Fenmerix.Patterns.Persistence;
 using velneNex.Fenmerix.Observables;
+using velneNex.Fenmerix.Web.Query;
+using Fenmerix.Modules.IsolatedStorage;
+using Uno.Extensions;
 using velneNex.Fenmerix.Web.Cache;
 using velneNex.Fenmerix.Web.Query.Cache;
 using Xunit;
@@ -35,6 +51,185 @@ namespace Telmevan.Corporate.Tests
 			Assert.Equal(TimeSpan.FromSeconds(60), metadata.GetItemHttpMaxAge());
 			Assert.Equal(new DateTimeOffset(1994, 11, 6, 8, 49, 37, TimeSpan.Zero), metadata.GetItemHttpDate());
 			Assert.Null(metadata.GetItemHttpExpires());
+		}
+
+		private static T Build<T>(string name, Func<IFeedStore, T> factory)
+		{
+			// What the generated Get[Feed|State|Intent] do: the property being built is the context.
+			using (FeedPropertyInfo.Dynamic(name, typeof(FrameworkCoreTests), null, 0, TaskPoolScheduler.Default))
+			{
+				return factory(null);
+			}
+		}
+
+		[Fact]
+		public async Task A_feed_loads_and_loads_again_when_an_intent_that_refreshes_it_runs()
+		{
+			var loads = 0;
+			var feed = Build("Count", store => store.FeedFromAsync(async ct => ++loads));
+			var refresh = Build("Refresh", store => store.IntentFromAsync(async ct => { }));
+			var refreshed = feed.RefreshedBy(refresh.AsSignal());
+
+			var values = new List<int>();
+			var received = new SemaphoreSlim(0);
+			using var subscription = ((IFeed<int>)refreshed).GetAndObserveNotifications().Subscribe(notification =>
+			{
+				if (!notification.IsTransient() && notification.Data != null && notification.Data.MatchSome(out var value))
+				{
+					lock (values)
+					{
+						values.Add(value);
+					}
+					received.Release();
+				}
+			});
+
+			using var cts = new CancellationTokenSource(TimeSpan.FromSeconds(10));
+			Assert.True(await received.WaitAsync(TimeSpan.FromSeconds(10)));
+			await refresh.Execute(cts.Token);
+			Assert.True(await received.WaitAsync(TimeSpan.FromSeconds(10)));
+
+			Assert.Equal(new[] { 1, 2 }, values);
+		}
+
+		[Fact]
+		public async Task A_state_takes_the_value_an_update_gives_and_reads_it_back()
+		{
+			var state = Build("IsCodeSent", store => store.StateFromValue(false));
+			using var cts = new CancellationTokenSource(TimeSpan.FromSeconds(10));
+
+			await state.Update(cts.Token, true);
+			Assert.True(await state.Get.ToTask(cts.Token).GetAsync());
+
+			var read = await state.Update(cts.Token, 5, (previous, param) => !previous.SomeOrDefault());
+			Assert.False(read().SomeOrDefault(true));
+			Assert.False(await state.Get.ToTask(cts.Token).GetAsync(true));
+		}
+
+		[Fact]
+		public async Task A_state_kept_by_a_persister_stores_its_updates_and_follows_the_persister()
+		{
+			var persister = new ObservableDataPersister<string>(new MemoryDataPersister<string>(), TaskPoolScheduler.Default);
+			var state = Build("Nickname", store => store.StateFromDataPersister(persister));
+			using var cts = new CancellationTokenSource(TimeSpan.FromSeconds(10));
+
+			await state.Update(cts.Token, "Ada");
+			Assert.Equal("Ada", (await persister.Load(cts.Token)).Value);
+
+			await persister.Update(cts.Token, context => context.Commit("Grace"));
+			Assert.Equal("Grace", await state.Get.ToTask(cts.Token).GetAsync());
+		}
+
+		private sealed class Showtime
+		{
+			public Showtime(int id, string time)
+			{
+				Id = id;
+				Time = time;
+			}
+
+			public int Id { get; }
+
+			public string Time { get; }
+		}
+
+		private sealed class SameId : IEqualityComparer<Showtime>
+		{
+			public bool Equals(Showtime x, Showtime y) => x?.Id == y?.Id;
+
+			public int GetHashCode(Showtime obj) => obj.Id;
+		}
+
+		private sealed class InlineDispatcher : ISchedulersProvider, ISchedulerInfo
+		{
+			// The test thread plays a dispatcher that runs its work at once.
+			public IScheduler Default => Scheduler.Immediate;
+
+			public ISchedulerInfo GetCurrentSchedulerInfo() => this;
+
+			public bool IsOnDispatcher => true;
+
+			public int? DispatcherThreadId => Environment.CurrentManagedThreadId;
+
+			public IScheduler GetDispatcher(DispatcherKind requestedKind = default) => Scheduler.Immediate;
+
+			public IScheduler GetDispatcherOrFallback(DispatcherKind requestedKind = default) => Scheduler.Immediate;
+		}
+
+		[Fact]
+		public void A_bindable_collection_replaces_in_place_the_items_of_the_same_key_and_resets_otherwise()
+		{
+			var collection = BindableCollection.Create<Showtime>(null, new SameId(), EqualityComparer<Showtime>.Default, new InlineDispatcher(), 5);
+			var view = collection.GetForCurrentThread();
+			var first = new Showtime(1, "19:00");
+			var second = new Showtime(2, "21:30");
+			collection.Switch(new FeedCollection<Showtime>(ImmutableList.Create(first, second)));
+
+			var changes = new List<NotifyCollectionChangedAction>();
+			((INotifyCollectionChanged)view).CollectionChanged += (_, e) => changes.Add(e.Action);
+
+			var moved = new Showtime(1, "19:15");
+			collection.Switch(new FeedCollection<Showtime>(ImmutableList.Create(moved, second)));
+			Assert.Equal(new[] { NotifyCollectionChangedAction.Replace }, changes);
+			Assert.Same(moved, view[0]);
+
+			changes.Clear();
+			collection.Switch(new FeedCollection<Showtime>(ImmutableList.Create(second)));
+			Assert.Equal(NotifyCollectionChangedAction.Reset, changes[0]);
+			Assert.Equal(new object[] { second }, view);
+		}
+
+		private sealed class ShowtimesQuery : IQuery
+		{
+			private readonly byte[] _body;
+
+			public ShowtimesQuery(byte[] body)
+			{
+				_body = body;
+			}
+
+			public int Calls;
+
+			public Uri Uri { get; } = new Uri("http://localhost/showtimes?theatre=7");
+
+			public IEnumerable<KeyValuePair<string, string>> Headers { get; } = new KeyValuePair<string, string>[0];
+
+			public IDisposable Subscribe(IObserver<QueryResponse> observer)
+				=> Observable
+					.Defer(() =>
+					{
+						Interlocked.Increment(ref Calls);
+						return Observable.Return(new QueryResponse((HttpStatusCode.OK, "OK"), new Dictionary<string, IEnumerable<string>>(), new MemoryStream(_body)));
+					})
+					.Subscribe(observer);
+		}
+
+		[Fact]
+		public async Task The_query_cache_misses_then_answers_from_what_it_stored()
+		{
+			var root = Path.Combine(Path.GetTempPath(), "telmevan-cache-" + Guid.NewGuid().ToString("N"));
+			try
+			{
+				var scheduler = TaskPoolScheduler.Default;
+				var cacheService = new CacheService(scheduler, scheduler, scheduler, new IsolatedStorageService(root), scavengingEnabled: false);
+				var body = System.Text.Encoding.UTF8.GetBytes("[{\"id\":7}]");
+				var source = new ShowtimesQuery(body);
+				var query = new QueryCache(source, TimeSpan.FromMinutes(5), CachePolicy.CacheThenRefresh, scheduler: scheduler, cacheService: cacheService);
+
+				var fromNetwork = await query.Timeout(TimeSpan.FromSeconds(10)).FirstAsync();
+				var fromCache = await query.Timeout(TimeSpan.FromSeconds(10)).FirstAsync();
+
+				Assert.Equal(1, source.Calls);
+				Assert.Equal(body, await fromCache.Stream.ReadBytesAsync());
+				Assert.Equal(HttpStatusCode.OK, fromCache.StatusCode);
+			}
+			finally
+			{
+				if (Directory.Exists(root))
+				{
+					Directory.Delete(root, true);
+				}
+			}
 		}
 	}
 }

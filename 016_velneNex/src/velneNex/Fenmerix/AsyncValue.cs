@@ -2,6 +2,7 @@ using System;
 using System.Reactive;
 using System.Reactive.Concurrency;
 using System.Reactive.Linq;
+using System.Reactive.Threading.Tasks;
 using System.Threading;
 using System.Threading.Tasks;
 
@@ -18,6 +19,12 @@ namespace velneNex.Fenmerix
 		/// </summary>
 		public static IAsyncValue<T> Empty<T>(IScheduler scheduler)
 			=> Observable.Empty<T>(scheduler).AsAsyncValue();
+
+		/// <summary>
+		/// A value that produces <paramref name="value"/> on the given scheduler, then completes.
+		/// </summary>
+		public static IAsyncValue<T> Return<T>(T value, IScheduler scheduler)
+			=> Observable.Return(value, scheduler).AsAsyncValue();
 
 		/// <summary>
 		/// Runs the selector on the scheduler when subscribed and produces its result.
@@ -54,6 +61,13 @@ namespace velneNex.Fenmerix
 		/// </summary>
 		public static IAsyncValue<T> AsAsyncValue<T>(this IObservable<T> source)
 			=> source as IAsyncValue<T> ?? new ObservableAsyncValue<T>(source);
+
+		/// <summary>
+		/// Completes when the value completes, whatever it produced; its error is thrown, and the
+		/// token stops the waiting.
+		/// </summary>
+		public static Task WaitForCompletedAsync<T>(this IAsyncValue<T> source, CancellationToken ct)
+			=> source.LastOrDefaultAsync().ToTask(ct);
 
 		private sealed class ObservableAsyncValue<T> : IAsyncValue<T>
 		{
