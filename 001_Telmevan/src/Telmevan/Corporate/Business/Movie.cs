@@ -399,7 +399,7 @@ namespace Telmevan.Corporate.Business
 
 		public override bool Equals(object obj)
 			=> obj is Movie other
-			   && _equalityCache.GetValue(other, EqualsCore);
+			   && (bool)_equalityCache.GetValue(other, EqualsCore);
 
         /// <summary>
         /// Caches per compared instance, keyed weakly, so each result is computed once for the
