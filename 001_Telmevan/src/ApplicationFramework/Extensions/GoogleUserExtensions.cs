@@ -1,3 +1,4 @@
+using Uno.Extensions;
 using System.Linq;
 using ApplicationFramework.Social;
 using velneNex.Fenmerix.Extensions;
