@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Linq;
 using System.Reactive.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using Telmevan.Corporate.Presentation;
 using Xunit;
@@ -32,6 +33,20 @@ namespace Telmevan.Corporate.Tests
 
 			Assert.Same(items, next.Items);
 			Assert.Equal(new object[] { "B" }, next.Selected.ToArray());
+		}
+
+		[Fact]
+		public async Task Web_page_runs_the_handler_only_for_an_address_that_contains_one_of_the_fragments()
+		{
+			var seen = new List<string>();
+			Uno.ActionAsync<string> execute = async (ct, url) => seen.Add(url);
+
+			var cancelled = await WebViewPageViewModelBuilderStrategies.ExecuteExecuteWhenUrlContainsStrategy(CancellationToken.None, "https://tickets.local/Order/Cancel?id=4", execute, "Confirmation", "Cancel");
+			var other = await WebViewPageViewModelBuilderStrategies.ExecuteExecuteWhenUrlContainsStrategy(CancellationToken.None, "https://tickets.local/Order/Seats", execute, "Confirmation", "Cancel");
+
+			Assert.True(cancelled);
+			Assert.False(other);
+			Assert.Equal(new[] { "https://tickets.local/Order/Cancel?id=4" }, seen);
 		}
 	}
 }
