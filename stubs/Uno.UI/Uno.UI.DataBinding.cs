@@ -218,6 +218,12 @@ namespace Uno.UI.DataBinding
 		IBindableType GetBindableTypeByType(Type type);
 	}
 
+	/// <summary>The program's metadata provider, where the program hands one on; null when none is.</summary>
+	public static partial class BindableMetadata
+	{
+		public static IBindableMetadataProvider Provider { get; set; }
+	}
+
 	internal sealed class BindableProperty : IBindableProperty
 	{
 		public BindableProperty(string name, Type propertyType, PropertyGetterHandler getter, PropertySetterHandler setter, DependencyProperty dp = null)
