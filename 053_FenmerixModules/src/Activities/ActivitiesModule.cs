@@ -1,3 +1,5 @@
+using velneNex.Fenmerix.Views.Activities.Layouting;
+
 namespace Fenmerix.Modules.Activities
 {
 	[Base.Module(Phase = "ApplicationView")]
