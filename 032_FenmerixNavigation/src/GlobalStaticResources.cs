@@ -1,0 +1,31 @@
+namespace Fenmerix.Navigation
+{
+	/// <summary>
+	/// The global static resources of the navigation library, which the program's
+	/// GlobalStaticResources starts with the other libraries. The library builds on Uno.UI and
+	/// brings no XAML of its own (its frames and pages are the program's), so it has no default
+	/// style and no resource dictionary to register.
+	/// </summary>
+	public sealed class GlobalStaticResources
+	{
+		private static bool _initialized;
+
+		public static void Initialize()
+		{
+			if (!_initialized)
+			{
+				_initialized = true;
+
+				global::Uno.UI.GlobalStaticResources.Initialize();
+			}
+		}
+
+		public static void RegisterDefaultStyles()
+		{
+		}
+
+		public static void RegisterResourceDictionariesBySource()
+		{
+		}
+	}
+}
