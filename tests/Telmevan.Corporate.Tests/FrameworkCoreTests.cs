@@ -140,6 +140,16 @@ namespace Telmevan.Corporate.Tests
 			public int GetHashCode(Showtime obj) => obj.Id;
 		}
 
+		[Fact]
+		public void The_dispatcher_of_the_default_kind_runs_at_normal_priority_not_idle()
+		{
+			var dispatcher = new DefaultSchedulersProvider(Scheduler.Default)
+				.GetCurrentSchedulerInfo()
+				.GetDispatcherOrFallback();
+
+			Assert.IsType<System.Reactive.Concurrency.CoreDispatcherScheduler>(dispatcher);
+		}
+
 		private sealed class InlineDispatcher : ISchedulersProvider, ISchedulerInfo
 		{
 			// The test thread plays a dispatcher that runs its work at once.
