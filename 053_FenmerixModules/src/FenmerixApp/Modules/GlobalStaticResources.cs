@@ -1,0 +1,31 @@
+namespace FenmerixApp.Modules
+{
+	/// <summary>
+	/// The global static resources of the modules library, which the program's
+	/// GlobalStaticResources starts with the other libraries.
+	/// </summary>
+	public sealed class GlobalStaticResources
+	{
+		private static bool _initialized;
+
+		public static void Initialize()
+		{
+			if (!_initialized)
+			{
+				_initialized = true;
+
+				global::Uno.UI.GlobalStaticResources.Initialize();
+			}
+		}
+
+		public static void RegisterDefaultStyles()
+		{
+			// The library has no XAML of its own (its modules are code only), so no default style.
+		}
+
+		public static void RegisterResourceDictionariesBySource()
+		{
+			// The library has no resource dictionary with a source to register.
+		}
+	}
+}
