@@ -16,6 +16,7 @@ using ApplicationFramework.Authentication;
 using System.Threading;
 using Fenmerix;
 using Fenmerix.Feeds;
+using velneNex.Fenmerix.Patterns.Feeds;
 using System.Runtime.CompilerServices;
 using System.Reactive.Concurrency;
 
