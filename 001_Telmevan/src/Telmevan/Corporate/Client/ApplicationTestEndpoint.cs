@@ -1,6 +1,7 @@
 using Uno.Logging;
 using Uno.Extensions;
 using System;
+using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Linq;
 using System.Net.Http;
@@ -52,7 +53,7 @@ namespace Telmevan.Corporate.Client
 		}
 
 		public CollectionFeed<(Region region, string searchCriteria, string projection), TheatreData> TheatresByGeoLocationAsync
-			=> this.Feeds().FromAsync(async (ct, input) =>
+			=> this.Feeds().FromAsync<(Region region, string searchCriteria, string projection), IEnumerable<TheatreData>>(async (ct, input) =>
 			{
 				return (await _applicationTestDataProvider().Theatres(ct)).Data;
 			})
@@ -62,20 +63,20 @@ namespace Telmevan.Corporate.Client
 			=> this.Feeds().FromAsync<(int, Region), ImmutableList<TheatreData>>(GetTheatres);
 
 		public CollectionFeed<(int movieid, DateTimeOffset dateGiven), TheatreData> TheatresByMovie
-			=> this.Feeds().FromAsync(async (ct, input) =>
+			=> this.Feeds().FromAsync<(int movieid, DateTimeOffset dateGiven), IEnumerable<TheatreData>>(async (ct, input) =>
 			{
 				return (await _applicationTestDataProvider().Theatres(ct)).Data;
 			})
 				.ToCollectionFeed();
 
 		public Feed<(int theatreId, int movieId, Region region, int nearMap), TheatreDatesData[]> TheatreDatesByMovie
-			=> this.Feeds().FromAsync(async (ct, input) =>
+			=> this.Feeds().FromAsync<(int theatreId, int movieId, Region region, int nearMap), TheatreDatesData[]>(async (ct, input) =>
 			{
 				return (await _applicationTestDataProvider().AvailableTheatresDates(ct)).Data.ToArray();
 			});
 
 		public Feed<(Region region, int movieId), TheatreDatesData> FirstTheatreDatesByMovie
-			=> this.Feeds().FromAsync(async (ct, input) =>
+			=> this.Feeds().FromAsync<(Region region, int movieId), TheatreDatesData>(async (ct, input) =>
 			{
 				// FirstOrDefault yields null when the canned list is empty, and subscribers must
 				// handle that.
@@ -83,7 +84,7 @@ namespace Telmevan.Corporate.Client
 			});
 
 		public Feed<Region, TheatreData> NearestTheatreByGeoLocation
-			=> this.Feeds().FromAsync(async (ct, input) =>
+			=> this.Feeds().FromAsync<Region, TheatreData>(async (ct, input) =>
 			{
 				// Always the first canned theatre, whatever the region, and null if there are
 				// none.
@@ -91,14 +92,14 @@ namespace Telmevan.Corporate.Client
 			});
 
 		public Feed<int, TheatreData> TheatreById
-			=> this.Feeds().FromAsync(async (ct, input) =>
+			=> this.Feeds().FromAsync<int, TheatreData>(async (ct, input) =>
 			{
 				// The id is not matched, so every id resolves to the first canned theatre.
 				return (await _applicationTestDataProvider().Theatres(ct)).Data.FirstOrDefault();
 			});
 
 		public CollectionFeed<(bool useCache, MoviesRequestParameters parametersRequest), MovieData> Movies
-			=> this.Feeds().FromAsync(async (ct, input) =>
+			=> this.Feeds().FromAsync<(bool useCache, MoviesRequestParameters parametersRequest), IEnumerable<MovieData>>(async (ct, input) =>
 			{
 				// Event wins over the showtime type: an Event request with ReleaseSoon still gets
 				// the events data. ReleaseSoon applies only to the non-event types, and everything
@@ -115,20 +116,20 @@ namespace Telmevan.Corporate.Client
 				.ToCollectionFeed();
 
 		public CollectionFeed<(bool useCache, DateTimeOffset selectedDateTime), MovieData> MoviesByDate
-		=> this.Feeds().FromAsync(async (ct, _) =>
+		=> this.Feeds().FromAsync<(bool useCache, DateTimeOffset selectedDateTime), IEnumerable<MovieData>>(async (ct, _) =>
 		{
 			return (await _applicationTestDataProvider().MoviesByDate(ct)).Data;
 		})
 			.ToCollectionFeed();
 
 		public Feed<int, MovieData> MovieById
-		=> this.Feeds().FromAsync(async (ct, input) =>
+		=> this.Feeds().FromAsync<int, MovieData>(async (ct, input) =>
 		{
 			return (await _applicationTestDataProvider().MovieDetail(ct)).Data;
 		});
 
 		public Feed<(DateTimeOffset selectedDateTime, int theatreId, int movieId), (DateTimeOffset selectedDateTime, ImmutableList<ExperienceTypeData> experienceTypes)> ExperienceTypes
-			=> this.Feeds().FromAsync(async (ct, input) =>
+			=> this.Feeds().FromAsync<(DateTimeOffset selectedDateTime, int theatreId, int movieId), (DateTimeOffset selectedDateTime, ImmutableList<ExperienceTypeData> experienceTypes)>(async (ct, input) =>
 			{
 				var experienceTypes = await _applicationTestDataProvider().ExperienceTypeData(ct);
 				// The requested date is echoed back alongside the canned experience types, so
@@ -137,7 +138,7 @@ namespace Telmevan.Corporate.Client
 			});
 
 		public CollectionFeed<(int movieId, DateTimeOffset date), TheatreMovieShowtimesData> AvailableMovieShowtimes
-			=> this.Feeds().FromAsync(async (ct, input) =>
+			=> this.Feeds().FromAsync<(int movieId, DateTimeOffset date), IEnumerable<TheatreMovieShowtimesData>>(async (ct, input) =>
 			{
 				return (await _applicationTestDataProvider().AvailableMovieShowtimes(ct)).Data;
 			})
@@ -150,13 +151,13 @@ namespace Telmevan.Corporate.Client
 			=> this.Feeds().FromAsync(GetTheatreExperiences);
 
 		public Feed<int, ImmutableList<DateTimeOffset>> TheatreAvailableDates
-			=> this.Feeds().FromAsync(async (ct, input) =>
+			=> this.Feeds().FromAsync<int, ImmutableList<DateTimeOffset>>(async (ct, input) =>
 			{
 				return (await _applicationTestDataProvider().TheatresAvailableDates(ct)).Dates.ToImmutableList();
 			});
 
 		public Feed<ApplicationUpdateRequestData, ApplicationVersioningData> ApplicationUpdateVersioning
-			=> this.Feeds().FromAsync(async (ct, _) =>
+			=> this.Feeds().FromAsync<ApplicationUpdateRequestData, ApplicationVersioningData>(async (ct, _) =>
 			{
 				// Reads _config when the feed runs, so a SetConfig call changes later results.
 				// True gives the forced update, false the optional one, and null, the default in a
@@ -170,7 +171,7 @@ namespace Telmevan.Corporate.Client
 			});
 
 		public Feed<int, ImmutableList<DateTimeOffset>> MovieAvailableDates
-			=> this.Feeds().FromAsync(async (ct, input) =>
+			=> this.Feeds().FromAsync<int, ImmutableList<DateTimeOffset>>(async (ct, input) =>
 			{
 				// Shares the theatre dates data, so movie and theatre available dates are always
 				// identical.
@@ -178,14 +179,14 @@ namespace Telmevan.Corporate.Client
 			});
 
 		public Intent<string, ShareShowtimeData> ShowtimesImage
-			=> this.Intents().FromAsync(async (ct, input) =>
+			=> this.Intents().FromAsync<string, ShareShowtimeData>(async (ct, input) =>
 			{
 				return (await _applicationTestDataProvider().ShareShowtimeResponse(ct)).Data;
 			});
 
 		public Feed<(int movieId, DateTimeOffset day), ImmutableList<TheatreMovieShowtimesData>>
 			AvailableVIPMovieShowtimes
-			=> this.Feeds().FromAsync(async (ct, input) =>
+			=> this.Feeds().FromAsync<(int movieId, DateTimeOffset day), ImmutableList<TheatreMovieShowtimesData>>(async (ct, input) =>
 			{
 				return (await _applicationTestDataProvider().AvailableVIPMovieShowtimes(ct)).Data.ToImmutableList();
 			});

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Linq;
 using System.Reactive;
@@ -67,20 +68,20 @@ namespace Telmevan.Corporate.Client
         /// count are ignored.
         /// </summary>
         public CollectionFeed<(UserApplicationRequestData, int), OrderHistoryData> TicketingOrderHistory =>
-            this.Feeds().FromAsync(async (ct, input) => (await _connectTestDataProvider().TicketingOrderHistory(ct)).OrderHistories).ToCollectionFeed();
+            this.Feeds().FromAsync<(UserApplicationRequestData, int), IEnumerable<OrderHistoryData>>(async (ct, input) => (await _connectTestDataProvider().TicketingOrderHistory(ct)).OrderHistories).ToCollectionFeed();
 
-        public Intent<(UserApplicationRequestData, string, string, long), SendTicketResponseData> SendTicket => this.Intents().FromAsync(async (ct, input) => new SendTicketResponseData());
+        public Intent<(UserApplicationRequestData, string, string, long), SendTicketResponseData> SendTicket => this.Intents().FromAsync<(UserApplicationRequestData, string, string, long), SendTicketResponseData>(async (ct, input) => new SendTicketResponseData());
 
         /// <summary>
         /// Returns a one-byte placeholder array rather than a real pass file.
         /// </summary>
-        public Intent<(ConfigurationType, string, long), byte[]> WalletPass => this.Intents().FromAsync(async (ct, input) => new byte[1]);
+        public Intent<(ConfigurationType, string, long), byte[]> WalletPass => this.Intents().FromAsync<(ConfigurationType, string, long), byte[]>(async (ct, input) => new byte[1]);
 
         /// <summary>
         /// Reuses the order history data for whatever booking number is passed in.
         /// </summary>
         public CollectionFeed<(UserApplicationRequestData, string), OrderHistoryData> BookingDetails =>
-            this.Feeds().FromAsync(async (ct, input) => (await _connectTestDataProvider().TicketingOrderHistory(ct)).OrderHistories).ToCollectionFeed();
+            this.Feeds().FromAsync<(UserApplicationRequestData, string), IEnumerable<OrderHistoryData>>(async (ct, input) => (await _connectTestDataProvider().TicketingOrderHistory(ct)).OrderHistories).ToCollectionFeed();
 
         #endregion UserTicketing
 
@@ -90,32 +91,32 @@ namespace Telmevan.Corporate.Client
         /// provider gave them, because OrderBy is a stable sort.
         /// </summary>
         public Feed<UserApplicationRequestData, ImmutableList<SceneCardData>> SceneCards =>
-            this.Feeds().FromAsync(async (ct, input) => (await _connectTestDataProvider().SceneInfoResponseData(ct)).SceneInfo.Cards.OrderBy(cards => cards.SortOrder).ToImmutableList());
+            this.Feeds().FromAsync<UserApplicationRequestData, ImmutableList<SceneCardData>>(async (ct, input) => (await _connectTestDataProvider().SceneInfoResponseData(ct)).SceneInfo.Cards.OrderBy(cards => cards.SortOrder).ToImmutableList());
 
-        public Intent<(UserApplicationRequestData, string, string, bool), Unit> AddSceneCard => this.Intents().FromAsync(async (ct, input) => Unit.Default);
+        public Intent<(UserApplicationRequestData, string, string, bool), Unit> AddSceneCard => this.Intents().FromAsync<(UserApplicationRequestData, string, string, bool), Unit>(async (ct, input) => Unit.Default);
 
-        public Intent<(UserApplicationRequestData, string, string), StatusResultData> RemoveSceneCard => this.Intents().FromAsync(async (ct, input) => new StatusResultData());
+        public Intent<(UserApplicationRequestData, string, string), StatusResultData> RemoveSceneCard => this.Intents().FromAsync<(UserApplicationRequestData, string, string), StatusResultData>(async (ct, input) => new StatusResultData());
 
-        public Intent<(UserApplicationRequestData, int, SceneCardData), Unit> UpdateSceneCardSortOrder => this.Intents().FromAsync(async (ct, input) => Unit.Default);
+        public Intent<(UserApplicationRequestData, int, SceneCardData), Unit> UpdateSceneCardSortOrder => this.Intents().FromAsync<(UserApplicationRequestData, int, SceneCardData), Unit>(async (ct, input) => Unit.Default);
 
         /// <summary>
         /// Always reports success, whatever theatre or flag is passed.
         /// </summary>
-        public Intent<(UserApplicationRequestData, int, bool), bool> SetFavouriteTheatre => this.Intents().FromAsync(async (ct, input) => true);
+        public Intent<(UserApplicationRequestData, int, bool), bool> SetFavouriteTheatre => this.Intents().FromAsync<(UserApplicationRequestData, int, bool), bool>(async (ct, input) => true);
         public Feed<UserApplicationRequestData, ImmutableList<TheatreData>> FavouriteTheatres { get; }
 
-        public Intent<(UserApplicationRequestData, bool, long), Unit> RateContent => this.Intents().FromAsync(async (ct, input) => Unit.Default);
+        public Intent<(UserApplicationRequestData, bool, long), Unit> RateContent => this.Intents().FromAsync<(UserApplicationRequestData, bool, long), Unit>(async (ct, input) => Unit.Default);
         #endregion ApplicationCards
 
         #region Concession
         public Feed<(ApplicationRequestData, int), MenusData> Menus =>
-            this.Feeds().FromAsync(async (ct, input) => (await _connectTestDataProvider().MenuData(ct)));
+            this.Feeds().FromAsync<(ApplicationRequestData, int), MenusData>(async (ct, input) => (await _connectTestDataProvider().MenuData(ct)));
 
         public Feed<(ApplicationRequestData, string, int), ImmutableList<ConcessionCategoryData>> ConcessionCategories =>
-            this.Feeds().FromAsync(async (ct, _) => (await _connectTestDataProvider().ConcessionCategories(ct)).ConcessionCategories.ToImmutableList());
+            this.Feeds().FromAsync<(ApplicationRequestData, string, int), ImmutableList<ConcessionCategoryData>>(async (ct, _) => (await _connectTestDataProvider().ConcessionCategories(ct)).ConcessionCategories.ToImmutableList());
 
         public Feed<(ApplicationRequestData, int, string, string), CategoryItemsData> ConcessionItemsByCategory =>
-            this.Feeds().FromAsync(async (ct, input) =>
+            this.Feeds().FromAsync<(ApplicationRequestData, int, string, string), CategoryItemsData>(async (ct, input) =>
             {
                 CategoryItemsData concessionItems;
                 // Only the CategoryMenuId chooses the data set. Exact string comparison means an
@@ -145,7 +146,7 @@ namespace Telmevan.Corporate.Client
             });
 
         public Feed<(ApplicationRequestData, int), ItemDetailsData> ItemDetails =>
-            this.Feeds().FromAsync(async (ct, input) => await _connectTestDataProvider().ConsessionItemDetails(ct));
+            this.Feeds().FromAsync<(ApplicationRequestData, int), ItemDetailsData>(async (ct, input) => await _connectTestDataProvider().ConsessionItemDetails(ct));
 
         public Intent<(UserApplicationRequestData, int, long, string), CreateOrderData> CreateOrder { get; }
         public Intent<(UserApplicationRequestData, string, AddItemToOrderData), Unit> AddItemToOrder { get; }
@@ -155,7 +156,7 @@ namespace Telmevan.Corporate.Client
         /// Returns the same order details for every order info and front-end flag.
         /// </summary>
         public Feed<(UserApplicationRequestData, Business.OrderInfo, bool), OrderDetailsResponseData> Order =>
-            this.Feeds().FromAsync(async (ct, input) => await _connectTestDataProvider().OrderDetails(ct));
+            this.Feeds().FromAsync<(UserApplicationRequestData, Business.OrderInfo, bool), OrderDetailsResponseData>(async (ct, input) => await _connectTestDataProvider().OrderDetails(ct));
         public Intent<(UserApplicationRequestData, string, decimal), Unit> AddTipToOrder { get; }
         public Feed<(UserApplicationRequestData input, string orderId), OrderWindowTimesResponseData> OrderTimeWindows { get; }
         public Feed<(UserApplicationRequestData, string), OrderWindowTimesResponseData> OrderWindowTimes { get; }
@@ -184,36 +185,36 @@ namespace Telmevan.Corporate.Client
         /// returned.
         /// </summary>
         public Intent<LoginRequestData, LoginData> Login =>
-            this.Intents().FromAsync(async (ct, _) => await _connectTestDataProvider().LoginData(ct));
+            this.Intents().FromAsync<LoginRequestData, LoginData>(async (ct, _) => await _connectTestDataProvider().LoginData(ct));
 
         /// <summary>
         /// Sign-up returns the same login data as Login.
         /// </summary>
         public Intent<SignUpRequestData, LoginData> SignUp =>
-            this.Intents().FromAsync(async (ct, _) => await _connectTestDataProvider().LoginData(ct));
+            this.Intents().FromAsync<SignUpRequestData, LoginData>(async (ct, _) => await _connectTestDataProvider().LoginData(ct));
 
         /// <summary>
         /// Unwraps the response and returns only the ConnectUser profile.
         /// </summary>
         public Feed<UserApplicationRequestData, UserProfileData> UserProfile =>
-            this.Feeds().FromAsync(async (ct, _) => (await _connectTestDataProvider().UserProfileResponse(ct)).ConnectUser);
+            this.Feeds().FromAsync<UserApplicationRequestData, UserProfileData>(async (ct, _) => (await _connectTestDataProvider().UserProfileResponse(ct)).ConnectUser);
 
         public Feed<ApplicationRequestData, string> UserAgreement =>
-            this.Feeds().FromAsync(async (ct, _) => "Sample User Agreement for testing purpose only.");
+            this.Feeds().FromAsync<ApplicationRequestData, string>(async (ct, _) => "Sample User Agreement for testing purpose only.");
 
         /// <summary>
         /// Returns the provider's fixed status for any email and theatre.
         /// </summary>
         public Intent<(string, string), StatusResultData> ForgotPassword =>
-            this.Intents().FromAsync(async (ct, input) => await _connectTestDataProvider().StatusResultData(ct));
+            this.Intents().FromAsync<(string, string), StatusResultData>(async (ct, input) => await _connectTestDataProvider().StatusResultData(ct));
 
         /// <summary>
         /// Completes at once and clears no state.
         /// </summary>
         public Intent<UserApplicationRequestData, Unit> Logout =>
-            this.Intents().FromAsync(async (ct, input) => Unit.Default);
+            this.Intents().FromAsync<UserApplicationRequestData, Unit>(async (ct, input) => Unit.Default);
 
-        public Feed<(UserApplicationRequestData, string), OrderConfirmationData> ConfirmedOrder { get => this.Feeds().FromAsync(async (ct, _) => await _connectTestDataProvider().OrderConfirmation(ct)); }
+        public Feed<(UserApplicationRequestData, string), OrderConfirmationData> ConfirmedOrder { get => this.Feeds().FromAsync<(UserApplicationRequestData, string), OrderConfirmationData>(async (ct, _) => await _connectTestDataProvider().OrderConfirmation(ct)); }
         public Intent<(UserApplicationRequestData, string), AcceptTicketResponseData> AcceptTicket { get; }
         #endregion
 
