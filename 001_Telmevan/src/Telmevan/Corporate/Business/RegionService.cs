@@ -13,6 +13,7 @@ using ApplicationFramework.Extensions;
 using Telmevan.Corporate.Client;
 using Fenmerix.Location.LocationService;
 using Uno;
+using static Uno.Extensions.DisposableExtensions;
 
 namespace Telmevan.Corporate.Business
 {

@@ -11,6 +11,7 @@ using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
 using Fenmerix.View.MessageDialog;
 using Uno.UI;
+using Uno.Extensions;
 
 namespace Telmevan.Corporate.Business
 {
