@@ -1,7 +1,7 @@
 using Uno.Extensions;
 using System;
 using velneNex.Fenmerix.Web.Query;
-using CommonServiceLocator;
+using Microsoft.Practices.ServiceLocation;
 using velneNex.Fenmerix.Extensions;
 
 namespace ApplicationFramework.Social.Contracts
