@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using Uno.Extensions;
 
 namespace velneNex.Fenmerix.Extensions
@@ -16,20 +15,7 @@ namespace velneNex.Fenmerix.Extensions
 		/// Compares the value with <paramref name="other"/> on the fields that <paramref name="fields"/> lists.
 		/// </summary>
 		public static bool Equal<T>(this EqualityExtensionPoint<T> equality, object other, Func<T, object[]> fields)
-		{
-			var value = equality.ExtendedValue;
-			if (ReferenceEquals(value, other))
-			{
-				return true;
-			}
-
-			if (value == null || !(other is T typed) || other.GetType() != value.GetType())
-			{
-				return false;
-			}
-
-			return fields(value).SequenceEqual(fields(typed), FieldComparer.Instance);
-		}
+			=> ObjectEqualityExtensions.Equality(equality.ExtendedValue).Equal(other, fields);
 
 		/// <summary>
 		/// The same comparison written from the other side: <paramref name="value"/> against the
@@ -37,16 +23,6 @@ namespace velneNex.Fenmerix.Extensions
 		/// </summary>
 		public static bool Equal<T>(this T value, EqualityExtensionPoint<T> other, Func<T, object[]> fields)
 			=> other.Equal(value, fields);
-
-		private sealed class FieldComparer : System.Collections.Generic.IEqualityComparer<object>
-		{
-			public static readonly FieldComparer Instance = new FieldComparer();
-
-			public new bool Equals(object x, object y) => object.Equals(x, y)
-				|| (x is System.Collections.IEnumerable a && y is System.Collections.IEnumerable b && !(x is string) && a.Cast<object>().SequenceEqual(b.Cast<object>(), this));
-
-			public int GetHashCode(object obj) => obj?.GetHashCode() ?? 0;
-		}
 	}
 
 	/// <summary>
@@ -57,5 +33,16 @@ namespace velneNex.Fenmerix.Extensions
 		public EqualityExtensionPoint(T value) : base(value)
 		{
 		}
+
+		/// <summary>
+		/// True when the value equals <paramref name="other"/> (or the value of another equality extension point).
+		/// </summary>
+		public override bool Equals(object other)
+			=> object.Equals(ExtendedValue, other is EqualityExtensionPoint<T> point ? point.ExtendedValue : other);
+
+		/// <summary>
+		/// The hash code of the value (0 for null).
+		/// </summary>
+		public override int GetHashCode() => ExtendedValue?.GetHashCode() ?? 0;
 	}
 }
