@@ -371,9 +371,12 @@ namespace Fenmerix.Modules.Application
 				 c.Resolve<IResourcesService>));
 
 			container.Register<IUpdateService>(c => new UpdateService(
-				e => e.ToString(),
-				c.ResolveNamed<IScheduler>("DispatcherIdle"),
-				c.ResolveNamed<IScheduler>("DispatcherNormal"))
+				c.Resolve<IResourcesService>,
+				c.Resolve<IMessageDialogService>,
+				c.Resolve<IApplicationEndpoint>,
+				c.Resolve<IEnvironmentService>,
+				c.Resolve<IApplicationLauncherService>,
+				() => velneNex.Fenmerix.Patterns.Feeds.Sources.ConstantFeed.Unit)
 			);
 
 			container.Register<IFoodService>(c => new FoodService(

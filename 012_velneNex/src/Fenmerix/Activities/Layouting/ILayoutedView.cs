@@ -7,6 +7,8 @@ namespace Fenmerix.Activities.Layouting
 	/// </summary>
 	public interface ILayoutedView
 	{
+		LayoutPath Layout { get; }
+
 		IObservable<LayoutedState> GetAndObserveState();
 	}
 }

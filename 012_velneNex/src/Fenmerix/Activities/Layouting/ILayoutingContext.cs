@@ -2,7 +2,6 @@ using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Input;
 using Uno.Events;
-using Fenmerix.Activities.Instance;
 
 namespace Fenmerix.Activities.Layouting
 {

@@ -9,7 +9,6 @@ using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Uno.Disposables;
 using System.Reactive.Subjects;
-using Fenmerix.Activities.Instance;
 using System.Collections.Immutable;
 
 namespace Fenmerix.Activities.Layouting

@@ -9,7 +9,6 @@ using Uno.Collections;
 using Uno.Disposables;
 using Uno.Extensions;
 using Uno.Logging;
-using Fenmerix.Activities.Instance;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Media;

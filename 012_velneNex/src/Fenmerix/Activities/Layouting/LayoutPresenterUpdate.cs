@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading;
 using Uno;
 using Fenmerix.Activities.Animations;
-using Fenmerix.Extensions;
 using Fenmerix.Presentation;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;

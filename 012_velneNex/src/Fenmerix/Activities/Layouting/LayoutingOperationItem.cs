@@ -185,7 +185,7 @@ namespace Fenmerix.Activities.Layouting
 			{
 				foreach (var removed in _removed)
 				{
-					removed.RemoveFrom(Presenter); // Fast remove => without animation
+					removed.RemoveFrom(Presenter, false); // Fast remove => without animation
 				}
 			}
 		}

@@ -17,9 +17,6 @@ using Windows.UI.Xaml.Controls;
 using Microsoft.Extensions.Logging;
 using velneNex.Fenmerix.Concurrency;
 using velneNex.Fenmerix.Extensions;
-using velneNex.Fenmerix.UI;
-using velneNex.Fenmerix.UI.Presentation.Stack;
-using velneNex.Fenmerix.UI.Presentation.View;
 
 namespace Fenmerix.Activities.Layouting
 {
@@ -611,7 +608,7 @@ namespace Fenmerix.Activities.Layouting
 					this.Log().Error
 					(
 						$"The layout '{_layout.Layout.Path}' ({_layout.GetType().Name}) did not resolved its presenters. " +
-						$"It should have get the {nameof(PresentersManager)}.{nameof(Get)} while in its {nameof(ILayout.OnApplyTemplate)}."
+						$"It should have get the {nameof(PresentersManager)}.{nameof(Get)} while in its OnApplyTemplate."
 					);
 				}
 			}

@@ -2,11 +2,13 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
 using System.Reactive.Concurrency;
 using System.Reactive.Disposables;
 using System.Reactive.Subjects;
 using System.Reactive.Linq;
-using Fenmerix.Patterns.Disposables;
+using Fenmerix.View.Layouts;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using velneNex.Fenmerix.Views;
@@ -76,6 +78,13 @@ namespace Fenmerix.Activities.Layouting
 		#endregion
 
 		#region Layouting host
+
+		Task ILayoutingHost.Activate(CancellationToken ct)
+		{
+			_window.Activate();
+
+			return Task.CompletedTask;
+		}
 
 		public void LoadTemplate(Control control)
 		{

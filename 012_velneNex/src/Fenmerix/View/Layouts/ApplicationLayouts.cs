@@ -9,6 +9,12 @@ namespace Fenmerix.View.Layouts
 		private static ApplicationLayouts _current;
 		private static readonly object _currentGate = new object();
 
+		protected ApplicationLayouts()
+		{
+			_layouts = new LayoutsRegistry();
+			_current = this;
+		}
+
 		public static TAppLayouts GetOrCreateCurrent<TAppLayouts>() where TAppLayouts : ApplicationLayouts, new()
 		{
 			// The unlocked check skips the lock once a current instance exists; the locked

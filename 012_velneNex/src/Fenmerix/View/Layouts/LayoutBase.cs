@@ -114,6 +114,13 @@ namespace Fenmerix.View.Layouts
 			_childOrChildrenProperty = childOrChildrenProperty;
 		}
 
+#if __ANDROID__
+		protected LayoutBase(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer)
+			: base(javaReference, transfer)
+		{
+		}
+#endif
+
 		public void SetBase(LayoutPath basePath)
 		{
 			// A null base becomes the root, so a top-level layout still gets a path.

@@ -96,6 +96,13 @@ namespace Fenmerix.View.Layouts
 			_stack = new ViewHandleStack(OnPushed, OnRemoved, OnStackReseted);
 		}
 
+#if __ANDROID__
+		public LayoutContentPresenter(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer)
+			: base(javaReference, transfer)
+		{
+		}
+#endif
+
 		ViewHandleStack ILayoutContentPresenter.Stack => _stack;
 
 		bool ILayoutContentPresenter.IsAnimated => false;

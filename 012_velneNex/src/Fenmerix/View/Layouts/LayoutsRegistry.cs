@@ -12,6 +12,7 @@ using System.Threading.Tasks;
 using Uno;
 using Uno.Extensions;
 using Uno.Threading;
+using velneNex.Fenmerix.Concurrency;
 using Fenmerix.Activities.Diagnostics;
 using Fenmerix.Activities.Layouting;
 using Windows.UI.Core;
@@ -99,6 +100,27 @@ namespace Fenmerix.View.Layouts
 			}
 
 			this._items.Add(window);
+		}
+
+		/// <summary>
+		/// Opens the window registered for the kind of the activation (the main window for a launch)
+		/// in the current window: its layout takes the window's path and becomes a live root.
+		/// Must be called on the UI thread of the window.
+		/// </summary>
+		internal void RegisterWindow(IActivatedEventArgs activationEventArgs)
+		{
+			var window = this._items.FirstOrDefault(w => w.IsLaunchActivable && w.Kind == activationEventArgs.Kind)
+				?? throw new InvalidOperationException($"No window was registered for the activation kind {activationEventArgs.Kind}.");
+			var layout = (Activator.CreateInstance(window.Layout ?? throw new InvalidOperationException($"The type of the layout of the window '{window.Name}' was not set.")) as ILayout)
+				?? throw new InvalidOperationException($"The type of the layout of the window '{window.Name}' does not implement the ILayout interface.");
+			layout.SetBase(window.Path);
+
+			var dispatcher = this._services.Schedulers.FindCurrentDispatcher()
+				?? throw new InvalidOperationException("A window must be registered on its UI thread.");
+			var host = new WindowToLayoutingHostAdapter(global::Windows.UI.Xaml.Window.Current, layout);
+			var root = new PresentersManager.Root(layout, host, this._services, dispatcher, this._services.Schedulers.Default);
+			Transactional.Add<ImmutableList<ILayouterRoot>, ILayouterRoot>(ref this._aliveRoots, root);
+			this._aliveRootsObservable.OnNext(this._aliveRoots);
 		}
 
 		internal ILayout RegisterEmbeddedHost(ContentPresenter host)
