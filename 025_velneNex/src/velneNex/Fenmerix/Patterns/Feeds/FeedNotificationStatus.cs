@@ -39,6 +39,12 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 		/// </summary>
 		_Some = _SomeOrNone | 32,
 
+		/// <summary>
+		/// The notification comes from the start-up of the feed (a state's picker then keeps the
+		/// original value instead of picking). Nothing in the feeds sets it yet.
+		/// </summary>
+		StartupMode = 64,
+
 		IT = _Initial | _Transient,
 		XT = _Error | _Transient,
 		NT = _None | _Transient,

@@ -13,5 +13,13 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 		AllowRefreshPropagation,
 
 		BlockRefreshPropagation,
+
+		/// <summary>
+		/// The modes other versions of the callers name. No operator gives them a behaviour of
+		/// their own: they act as <see cref="Default"/>.
+		/// </summary>
+		AutoRefresh,
+		EnsureOne,
+		StopOnError,
 	}
 }

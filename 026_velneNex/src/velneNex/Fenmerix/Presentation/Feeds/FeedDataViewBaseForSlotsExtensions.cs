@@ -37,6 +37,12 @@ namespace velneNex.Fenmerix.Presentation.Feeds
 		/// Combined value 3.
 		/// </summary>
 		SomeOrNoneOverridesError = SomeOverridesError | NoneOverridesError,
+		/// <summary>
+		/// Named by the start-up of the program (another version's options); the adapter gives
+		/// them no behaviour of their own.
+		/// </summary>
+		Value = 1 << 2,
+		Initial = 1 << 3,
 		Default = None,
 	}
 }

@@ -112,6 +112,14 @@ namespace velneNex.Fenmerix.Web.Query
 		}
 
 		/// <summary>
+		/// The form the endpoints that take only an interpreter builder call (default scheduler, no disk cache).
+		/// </summary>
+		protected ApiEndpointBase(Feed<ApiEndpointConfiguration> configFeed, InterpreterBuilder apiEndpointInterpreter, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
+			: this(configFeed, null, apiEndpointInterpreter, null, fileName, lineNumber)
+		{
+		}
+
+		/// <summary>
 		/// Performs any additional changes or extensions necessary to the config feed (specifically called on subclasses).
 		/// </summary>
 		/// <param name="original">The base configuration feed.</param>

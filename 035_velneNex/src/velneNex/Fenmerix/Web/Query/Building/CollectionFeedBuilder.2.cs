@@ -164,6 +164,13 @@ namespace velneNex.Fenmerix.Web.Query.Building
 		public CollectionFeedBuilder<TIn, TOutItem> Interpret(FuncAsync<ApiEndpointHttpResponse, ApiEndpointInterpretedResult<IEnumerable<TOutItem>>> interpreter)
 			=> Interpret((ct, response, _) => interpreter(ct, response));
 
+		/// <summary>
+		/// Specify what to do with the response of the API, the delegate giving the items alone (an interface converts to no result by itself).
+		/// </summary>
+		public CollectionFeedBuilder<TIn, TOutItem> Interpret<TItems>(FuncAsync<ApiEndpointHttpResponse, TItems> interpreter)
+			where TItems : IEnumerable<TOutItem>
+			=> Interpret(async (ct, response, _) => new ApiEndpointInterpretedResult<IEnumerable<TOutItem>>(await interpreter(ct, response)));
+
 		/// <inheritdoc />
 		[EditorBrowsable(EditorBrowsableState.Never)]
 #pragma warning disable 618

@@ -186,6 +186,13 @@ namespace velneNex.Fenmerix.Web.Query.Building
 			Interpret((ct, response, inner) => interpreter(ct, response));
 
 		/// <summary>
+		/// Provides an interpreter that gives the items alone (an interface converts to no result by itself).
+		/// </summary>
+		public CollectionFeedBuilder<TItem> Interpret<TItems>(FuncAsync<ApiEndpointHttpResponse, TItems> interpreter)
+			where TItems : IEnumerable<TItem> =>
+			Interpret(async (ct, response, inner) => new ApiEndpointInterpretedResult<IEnumerable<TItem>>(await interpreter(ct, response)));
+
+		/// <summary>
 		/// Provides a values comparer used to determine if two values are equal.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
