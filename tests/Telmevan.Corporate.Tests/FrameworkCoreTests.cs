@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Collections.Specialized;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Reactive.Linq;
 using System.Reactive.Concurrency;
@@ -16,7 +17,12 @@ using velneNex.Fenmerix.Patterns.Feeds.Building;
 using velneNex.Fenmerix.Patterns.Persistence;
 using velneNex.Fenmerix.Observables;
 using velneNex.Fenmerix.Web.Query;
+using Fenmerix.Web.Query.Interpreters;
+using Fenmerix.Patterns.Laziness;
+using ApplicationFramework.Extensions;
 using Fenmerix.Modules.IsolatedStorage;
+using Fenmerix.Navigation.Feeds;
+using Fenmerix.Navigation.Presentation;
 using Uno.Extensions;
 using velneNex.Fenmerix.Web.Cache;
 using velneNex.Fenmerix.Web.Query.Cache;
@@ -240,6 +246,126 @@ namespace Telmevan.Corporate.Tests
 					Directory.Delete(root, true);
 				}
 			}
+		}
+
+		private sealed class OnePageNavigation : INavigationController
+		{
+			// A history of one page (the picker needs a page to open over) that never changes by itself.
+			public ImmutableList<NavigationRequest> History { get; } = ImmutableList.Create(new NavigationRequest(typeof(object)));
+
+			public IObservable<NavigationNotification> ObserveNavigation() => Observable.Never<NavigationNotification>();
+
+			public IEnumerable<PageRegistration> Registrations => throw new NotSupportedException();
+
+			public void Register(Type viewModel, Type page) => throw new NotSupportedException();
+
+			public void Register(IDictionary<Type, PageRegistration> registrations) => throw new NotSupportedException();
+
+			public Task NavigateToAsync(CancellationToken ct, NavigationRequest request, NavigationOptions options = null) => throw new NotSupportedException();
+
+			public Task GoBackAsync(CancellationToken ct) => throw new NotSupportedException();
+
+			public Task<bool> RemovePreviousAsync(CancellationToken ct) => throw new NotSupportedException();
+
+			public Task ClearAsync(CancellationToken ct) => throw new NotSupportedException();
+		}
+
+		[Fact]
+		public async Task A_picker_intent_opens_the_picker_with_its_parameter_and_the_pick_goes_to_the_state()
+		{
+			var theatre = Build("Theatre", store => store.StateFromValue("Downtown"));
+			var opened = new TaskCompletionSource<(State<string> state, int param)>(TaskCreationOptions.RunContinuationsAsynchronously);
+			var restored = new TaskCompletionSource<ImmutableList<NavigationRequest>>(TaskCreationOptions.RunContinuationsAsynchronously);
+			var navigation = new OnePageNavigation();
+			var pickers = new InPlacePickerService(
+				navigation,
+				async (ct, request) => await request.ViewModelProvider(ct),
+				async (ct, history) => restored.TrySetResult(history));
+			var statePickers = new StatePickerService(pickers)
+				.Register<string, int, object>((state, param) =>
+				{
+					opened.TrySetResult((state, param));
+					return null;
+				});
+			var pick = Build("PickTheatre", store => store.FromPicker<int, string>(theatre, statePickers));
+			using var cts = new CancellationTokenSource(TimeSpan.FromSeconds(10));
+
+			var execution = pick.Execute(cts.Token, 42);
+			var (pickerState, parameter) = await opened.Task.WaitAsync(cts.Token);
+			Assert.Equal("Downtown", await pickerState.Get.ToTask(cts.Token).GetAsync());
+
+			await pickerState.Update(cts.Token, "Riverside");
+			await execution.WaitAsync(cts.Token);
+
+			Assert.Equal(42, parameter);
+			Assert.Equal("Riverside", await theatre.Get.ToTask(cts.Token).GetAsync());
+			Assert.Same(navigation.History, await restored.Task.WaitAsync(cts.Token));
+		}
+
+		private sealed class Screen : Uno.Equality.IKeyEquatable<Screen>
+		{
+			public Screen(int number)
+			{
+				Number = number;
+			}
+
+			public int Number { get; }
+
+			public int GetKeyHashCode() => Number;
+
+			public bool KeyEquals(Screen other) => other?.Number == Number;
+		}
+
+		private sealed class ScreensEndpoint : ApiEndpointBase
+		{
+			public ScreensEndpoint(Feed<ApiEndpointConfiguration> config, InterpreterBuilder interpreterBuilder)
+				: base(config, interpreterBuilder)
+			{
+				((ISupportLazyOwnership<ApiEndpointBase>)Screens).SetOwner(this);
+			}
+
+			// The interpreter gives the items alone, as the program's endpoints do.
+			public CollectionFeed<Screen> Screens { get; } = GetCollectionFeed<Screen>(b => b
+				.Query(repository => repository.Get())
+				.Interpret(async (ct, response) => (await response.ParseContent(ct, async (_, stream) => await new StreamReader(stream).ReadToEndAsync()))
+					.Split(',')
+					.Select(number => new Screen(int.Parse(number)))));
+		}
+
+		[Fact]
+		public async Task An_endpoint_built_with_an_interpreter_builder_gives_the_items_its_interpreter_reads()
+		{
+			// A server on this machine answers every request with three screen numbers.
+			var probe = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+			probe.Start();
+			var port = ((IPEndPoint)probe.LocalEndpoint).Port;
+			probe.Stop();
+			using var server = new HttpListener();
+			server.Prefixes.Add($"http://127.0.0.1:{port}/");
+			server.Start();
+			var calls = 0;
+			_ = Task.Run(async () =>
+			{
+				while (server.IsListening)
+				{
+					var context = await server.GetContextAsync();
+					Interlocked.Increment(ref calls);
+					var body = System.Text.Encoding.UTF8.GetBytes("3,5,8");
+					await context.Response.OutputStream.WriteAsync(body, 0, body.Length);
+					context.Response.Close();
+				}
+			});
+
+			var services = new velneNex.Fenmerix.Patterns.IoC.Container();
+			services.Register<IQueryBuilderFactory>(c => new QueryBuilderFactory(c, TaskPoolScheduler.Default));
+			var config = new ApiEndpointConfiguration(services) { RootUri = new Uri($"http://127.0.0.1:{port}/screens") };
+			var endpoint = new ScreensEndpoint(Build("Config", store => store.FeedFromValue(config)), InterpreterBuilder.DefaultPipeline);
+			using var cts = new CancellationTokenSource(TimeSpan.FromSeconds(10));
+
+			var screens = await endpoint.Screens.Source().ToTask(cts.Token).GetAsync();
+
+			Assert.Equal(new[] { 3, 5, 8 }, screens.CurrentItems.Select(screen => screen.Number));
+			Assert.Equal(1, calls);
 		}
 	}
 }
