@@ -125,6 +125,24 @@ namespace Uno.Extensions
 		public static IEnumerable<T> Safe<T>(this IEnumerable<T> source) => source ?? Enumerable.Empty<T>();
 
 		/// <summary>
+		/// The index of the first item equal to <paramref name="item"/>, -1 when none is.
+		/// </summary>
+		public static int IndexOf<T>(this IEnumerable<T> source, T item)
+		{
+			var comparer = EqualityComparer<T>.Default;
+			var index = 0;
+			foreach (var value in source)
+			{
+				if (comparer.Equals(value, item))
+				{
+					return index;
+				}
+				index++;
+			}
+			return -1;
+		}
+
+		/// <summary>
 		/// The item followed by the sequence (an empty one when it is null).
 		/// </summary>
 		public static IEnumerable<T> PrependEx<T>(this IEnumerable<T> source, T item) => source.Safe().Prepend(item);

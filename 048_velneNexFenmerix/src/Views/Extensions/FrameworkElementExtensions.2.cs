@@ -46,5 +46,12 @@ namespace velneNex.Fenmerix.Views.Extensions
 		/// Reads the element's IsLoaded state instead of assuming it.
 		/// </summary>
 		DetectIsLoaded = 4,
+
+		/// <summary>
+		/// Named by the program's controls (another version's options); the subscription gives
+		/// them no behaviour of their own.
+		/// </summary>
+		IgnoreDisconnectedSources = 8,
+		RegisterToParentLifecycle = 16,
 	}
 }

@@ -38,5 +38,11 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Building
 
 			return state;
 		}
+
+		/// <summary>
+		/// The form the services call: the initial value itself, the name given as toStringName.
+		/// </summary>
+		public State<T> Create<T>(T initialValue, [CallerMemberName] string toStringName = null, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
+			=> Create(Option.Some(initialValue), name: toStringName, fileName: fileName, lineNumber: lineNumber);
 	}
 }
