@@ -367,5 +367,21 @@ namespace Telmevan.Corporate.Tests
 			Assert.Equal(new[] { 3, 5, 8 }, screens.CurrentItems.Select(screen => screen.Number));
 			Assert.Equal(1, calls);
 		}
+
+		[Fact]
+		public async Task A_store_decorated_with_a_default_reads_the_default_while_empty_and_commits_to_the_store()
+		{
+			var store = new MemoryDataPersister<ImmutableList<string>>();
+			var downloads = store.DecorateWithDefaultValue(ImmutableList<string>.Empty);
+			using var cts = new CancellationTokenSource(TimeSpan.FromSeconds(10));
+
+			Assert.Empty((await downloads.Load(cts.Token)).Value);
+			Assert.False((await store.Load(cts.Token)).OptionValue.MatchSome());
+
+			var result = await downloads.Update(cts.Token, context => context.Commit(context.Read.Value.Add("trailer.mp4")));
+
+			Assert.Equal(new[] { "trailer.mp4" }, result.Updated.Value);
+			Assert.Equal(new[] { "trailer.mp4" }, (await store.Load(cts.Token)).Value);
+		}
 	}
 }
