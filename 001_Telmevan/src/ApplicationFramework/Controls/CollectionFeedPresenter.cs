@@ -6,6 +6,7 @@ using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Views.Extensions;
 using Uno;
 using Uno.Disposables;
+using System.Reactive.Disposables;
 using Uno.Logging;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;

@@ -10,6 +10,7 @@ using velneNex.Fenmerix.Presentation.Feeds;
 using velneNex.Fenmerix.Views.Extensions;
 using Uno.Extensions;
 using Uno.Disposables;
+using System.Reactive.Disposables;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 

@@ -7,6 +7,8 @@ using System.Threading;
 using velneNex.Fenmerix.Extensions;
 using Uno;
 using Uno.Disposables;
+using System.Reactive.Disposables;
+using Uno.Extensions;
 
 namespace ApplicationFramework.RefTimeScheduler
 {

@@ -8,6 +8,7 @@ using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Logging;
 using velneNex.Fenmerix.Patterns.Feeds;
 using Uno;
+using Uno.Extensions;
 
 namespace Telmevan.Corporate.Business
 {
@@ -22,7 +23,7 @@ namespace Telmevan.Corporate.Business
 // The application session token is captured from ApplicationSessionToken, so callers of the
 // returned intent pass no input.
 return this.Intents()
-				.FromAsync(
+				.FromAsync<string, LoginData>(
 					async (ct, sessionToken) =>
 					{
                         TUser? user = await userIntent.Execute(ct);
@@ -44,7 +45,7 @@ return this.Intents()
             where TUser : SocialUser
 		{
 return this.Intents()
-				.FromAsync(
+				.FromAsync<string, LoginData>(
 					async (ct, sessionToken) =>
 					{
 						// Unlike SocialLogin, the user is passed to the updater without a null or

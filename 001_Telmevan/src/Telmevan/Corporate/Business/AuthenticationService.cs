@@ -10,6 +10,8 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Linq;
 using Uno;
+using Uno.Extensions;
+using Uno.Logging;
 using ApplicationFramework.Social;
 using velneNex.Fenmerix.Concurrency;
 using velneNex.Fenmerix.Logging;

@@ -299,7 +299,7 @@ namespace Telmevan.Corporate.Business
         private async Task<FoodOrderServiceContent> UpdateContent(CancellationToken ct, FuncAsync<Option<FoodOrderServiceContent>, Option<FoodOrderServiceContent>> updateSelector)
         {
             var update = await Content.Update(ct, string.Empty, (ct2, prev, p) => updateSelector(ct2, prev));
-            return update();
+            return update().SomeOrDefault();
         }
 
         private async Task<FoodOrderServiceContent> RefreshContentScavengingTime(CancellationToken ct, DateTimeOffset? orderWindowTimeEnd)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Reactive.Concurrency;
 using System.Reactive.Threading.Tasks;
 using System.Threading;
 using System.Threading.Tasks;

@@ -8,6 +8,7 @@ using Fenmerix.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
 using Telmevan.Corporate.Client;
+using Uno.Extensions;
 
 namespace Telmevan.Corporate.Business
 {
@@ -27,7 +28,7 @@ namespace Telmevan.Corporate.Business
         }
 
         public Feed<(ImageDescription ImageDescription, string ExperienceId), string> ExperienceTypeImageUrl { get; } = _feeds.GetFeed(that => 
-            _feeds.FeedFromAsync(async (ct, input) =>
+            _feeds.FeedFromAsync<(ImageDescription ImageDescription, string ExperienceId), string>(async (ct, input) =>
             {
                 // A null language code leaves an empty segment rather than failing.
                 var languageUrlPart = that._languageProvider().GetCurrentLanguage().ToLanguageCode().UppercaseFirst() ?? "";
@@ -39,7 +40,7 @@ namespace Telmevan.Corporate.Business
         );
 
         public Feed<(ImageDescription ImageDescription, Theatre Theatre), string[]> ExperienceTypeImageUrls { get; } = _feeds.GetFeed(that =>
-            _feeds.FeedFromAsync(async (ct, input) =>
+            _feeds.FeedFromAsync<(ImageDescription ImageDescription, Theatre Theatre), string[]>(async (ct, input) =>
             {
                 var languageUrlPart = that._languageProvider().GetCurrentLanguage().ToLanguageCode().UppercaseFirst() ?? "";
                 var image = input.ImageDescription;
@@ -50,7 +51,7 @@ namespace Telmevan.Corporate.Business
         );
 
         public Feed<string, string> VoucherImage { get; } = _feeds.GetFeed(that =>
-            _feeds.FeedFromAsync(async (ct, voucherBarcode) => {
+            _feeds.FeedFromAsync<string, string>(async (ct, voucherBarcode) => {
                 var languageUrlPart = that._languageProvider().GetCurrentLanguage().ToLanguageCode().UppercaseFirst() ?? "";
                 // Barcodes shorter than VoucherIdSize throw here. Barcodes that share this prefix
                 // share one image.

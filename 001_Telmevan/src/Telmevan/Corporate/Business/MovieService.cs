@@ -60,11 +60,11 @@ namespace Telmevan.Corporate.Business
 				.Select(movie => new Movie(movie));
 
 		public CollectionFeed<Movie> All => _applicationEndpoint().Movies
-				.With(MarketLanguageCodeFilter, new MoviesRequestParameters { MovieType = MoviesRequestParameters.RequestMovieType.All })
+				.With(MarketLanguageCodeFilter).With(new MoviesRequestParameters { MovieType = MoviesRequestParameters.RequestMovieType.All })
 				.Select(movie => new Movie(movie));
 
 		public CollectionFeed<Movie> Events => _applicationEndpoint().Movies
-				.With(MarketLanguageCodeFilter, new MoviesRequestParameters { MovieType = MoviesRequestParameters.RequestMovieType.Event })
+				.With(MarketLanguageCodeFilter).With(new MoviesRequestParameters { MovieType = MoviesRequestParameters.RequestMovieType.Event })
 				.Select(movie => new Movie(movie));
 
 		/// <summary>
@@ -75,7 +75,7 @@ namespace Telmevan.Corporate.Business
 				.Select(movie => new Movie(movie));
 
 		public CollectionFeed<Movie> ReleasedSoon => _applicationEndpoint().Movies
-				.With(MarketLanguageCodeFilter, new MoviesRequestParameters 
+				.With(MarketLanguageCodeFilter).With(new MoviesRequestParameters 
 				{
 					ShowtimeType = MoviesRequestParameters.RequestShowtimeType.ReleaseSoon,
 					MovieType = MoviesRequestParameters.RequestMovieType.Film

@@ -12,7 +12,8 @@ using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
 using velneNex.Fenmerix.Patterns.Feeds.Sources;
-using static velneNex.Fenmerix.Patterns.Feeds.Building.FeedsFactory;
+using velneNex.Fenmerix.Patterns.Feeds.Extensions;
+using Uno;
 
 namespace Telmevan.Corporate.Business
 {
@@ -185,12 +186,12 @@ namespace Telmevan.Corporate.Business
 			= _feeds.GetFeed(that
 				=> that.Feeds()
 						.UpdatedBy(that.TicketingOrderHistorySourceInternal,
-							that.LikeUpdateSignal,
-							that.DislikeUpdateSignal)
+							signals: new[] { that.LikeUpdateSignal,
+							that.DislikeUpdateSignal })
+						.Source()
 						.RefreshedBy(that.SendTicket.AsSignal())
 						.RefreshedBy(that.RefreshSignal)
-						.RefreshedBy(that.AcceptTicket.AsSignal())
-						.Source());
+						.RefreshedBy(that.AcceptTicket.AsSignal()));
 
 		public void Refresh() => RefreshSignal.Raise();
 
@@ -218,17 +219,17 @@ namespace Telmevan.Corporate.Business
 		/// </summary>
 		private UpdateSignal<OrderHistoryData> LikeUpdateSignal
 			=> Like
-				.AsUpdateSignalWithPreview(IsIdentifiedOrderHistory,
+				.AsUpdateSignalWithPreview<long, Unit, OrderHistoryData>(IsIdentifiedOrderHistory,
 				 	(orderHistory, id) => orderHistory.WithIsLike(2));
 
 		private UpdateSignal<OrderHistoryData> DislikeUpdateSignal
 			=> Dislike
-				.AsUpdateSignalWithPreview(IsIdentifiedOrderHistory,
+				.AsUpdateSignalWithPreview<long, Unit, OrderHistoryData>(IsIdentifiedOrderHistory,
 				 	(orderHistory, id) => orderHistory.WithIsLike(1));
 
 		public Intent<(string barcode, long accountNumber), Unit> AddPassToWallet { get; }
 			= _feeds.GetIntent(that
-				=> _feeds.IntentFromAsync(async (ct, inputs) =>
+				=> _feeds.IntentFromAsync<(string barcode, long accountNumber), Unit>(async (ct, inputs) =>
 				{
 					await that._connectEndpoint()
 						.WalletPass

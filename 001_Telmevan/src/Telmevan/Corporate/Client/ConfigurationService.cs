@@ -49,7 +49,7 @@ namespace Telmevan.Corporate.Client
 		/// endpoint configurations pass it on as their StatusFeed.
 		/// </summary>
 		private Feed<NetworkStatus> NetworkStatus { get; } =
-			_feeds.GetFeed(that => that._networkService.Invoke().IsNetworkAvailable.Select(isNetworkAvailable => new NetworkStatus(isNetworkAvailable)));
+			_feeds.GetFeed(that => _feeds.FeedFromObservable(() => that._networkService.Invoke().GetAndObserveIsNetworkAvailable()).Select(isNetworkAvailable => new NetworkStatus(isNetworkAvailable)));
 
 		public Feed<ApiEndpointConfiguration> ConnectEndpointConfiguration { get; } =
 		  _feeds.GetFeed(

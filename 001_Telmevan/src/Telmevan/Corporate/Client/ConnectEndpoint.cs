@@ -14,6 +14,7 @@ using velneNex.Fenmerix.Web.Query;
 using velneNex.Fenmerix.Web.Cache;
 using velneNex.Fenmerix.Web.Query.Building;
 using velneNex.Fenmerix.Web.Query.Interpreters;
+using Fenmerix.Web.Query.Interpreters;
 using velneNex.Fenmerix.Concurrency;
 using velneNex.Fenmerix.Extensions;
 using Fenmerix.Feeds;
@@ -35,7 +36,7 @@ namespace Telmevan.Corporate.Client
         /// come in as factories, so they are resolved only when called.
         /// </summary>
         public ConnectEndpoint(Feed<ApiEndpointConfiguration> endpointConfiguration, Func<ILanguageProvider> languageProvider, Func<ITelmevanAnalyticsService> telmevanAnalyticsService, InterpreterBuilder apiEndpointInterpreter)
-            : base(endpointConfiguration, apiEndpointInterpreter: apiEndpointInterpreter)
+            : base(endpointConfiguration, interpreterBuilder: apiEndpointInterpreter)
         {
             _languageProvider = languageProvider;
             _telmevanAnalyticsService = telmevanAnalyticsService;

@@ -1,0 +1,60 @@
+using System;
+using Uno.Extensions;
+using Uno.Serialization.Json;
+
+#pragma warning disable // Disable all warnings
+
+namespace Fenmerix.Modules.Serialization
+{
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("StaticSerializerGenerator", "0.0.0.0")]
+	public sealed class TelmevanCorporateClient_CancelMFATokenResponseData_StaticJsonSerializer : Uno.Serialization.Json.StaticJsonSerializerBase<global::Telmevan.Corporate.Client.CancelMFATokenResponseData>
+	{
+		private static Uno.Serialization.Json.IStaticSerializer<global::Telmevan.Corporate.Client.CancelMFATokenResponseData> _instance;
+		private static readonly global::System.Collections.Generic.Dictionary<string, int> _propertyMap;
+		public TelmevanCorporateClient_CancelMFATokenResponseData_StaticJsonSerializer() : base(false)
+		{
+		}
+		public static Uno.Serialization.Json.IStaticSerializer<global::Telmevan.Corporate.Client.CancelMFATokenResponseData> Instance => _instance ?? (_instance = new TelmevanCorporateClient_CancelMFATokenResponseData_StaticJsonSerializer());
+		protected override void ReadProperty(global::Telmevan.Corporate.Client.CancelMFATokenResponseData entity, string propertyName, global::Uno.Serialization.Json.JsonReader reader, out char? overChar)
+		{
+			switch(_propertyMap.UnoGetValueOrDefault(propertyName, -1))
+			{
+				case 0:
+					ReadResultValue(entity, reader, out overChar);
+					break;
+				default:
+					reader.SkipItem(out overChar);
+					break;
+			}
+		}
+
+		private void ReadResultValue(global::Telmevan.Corporate.Client.CancelMFATokenResponseData entity, global::Uno.Serialization.Json.JsonReader reader, out char? overChar)
+		{
+			entity.Result = TelmevanCorporateClient_MFAStatusResultData_StaticJsonSerializer.Instance.Deserialize(reader, reader.ReadNonWhiteSpaceChar(), out overChar);
+		}
+		protected override void SerializeCore(global::Uno.Serialization.Json.JsonWriter writer, global::Telmevan.Corporate.Client.CancelMFATokenResponseData entity)
+		{
+			if(entity == null)
+			{
+				writer.WriteNullValue();
+				return;
+			}
+			using(var objectWriter = writer.OpenObject())
+			{
+				var localResult = entity.Result;
+				if(localResult != default)
+				{
+					objectWriter.WritePropertyName("result");
+					TelmevanCorporateClient_MFAStatusResultData_StaticJsonSerializer.Instance.Serialize(writer, localResult);
+				}
+			}
+		}
+		static TelmevanCorporateClient_CancelMFATokenResponseData_StaticJsonSerializer()
+		{
+			_instance = default;
+			var __propertyMap = new global::System.Collections.Generic.Dictionary<string, int>(1, global::System.StringComparer.OrdinalIgnoreCase);
+			__propertyMap.Add("RESULT", 0);
+			_propertyMap = __propertyMap;
+		}
+	}
+}
