@@ -16,6 +16,8 @@ namespace Telmevan.Corporate.Business
 	[GeneratedFeeds]
 	public partial class FoodService : IFoodService
 	{
+		private static Feeds<FoodService> _feeds;
+
 		private readonly Func<IConnectEndpoint> _connectEndpoint;
 		private readonly Func<IAuthenticationService> _authenticationService;
 		private readonly Func<ITheatreService> _theatreService;
@@ -28,7 +30,7 @@ namespace Telmevan.Corporate.Business
 			Func<ITheatreService> theatreService,
 			Func<ITicketService> ticketService,
 			Func<IFoodOrderService> foodOrderService
-		)
+		) : this()
 		{
 			_connectEndpoint = connectEndpoint;
 			_authenticationService = authenticationService;
@@ -102,8 +104,8 @@ namespace Telmevan.Corporate.Business
 			)
 			.RefreshedBy(_connectEndpoint().SetFavouriteTheatre);
 
-		public State<Theatre> NextShowTheatre => 
-			FeedStore.State<Theatre>();
+		public State<Theatre> NextShowTheatre { get; } = _feeds.GetState(that =>
+			_feeds.State<Theatre>());
 
 		private Feed<ImmutableList<Theatre>> NextShowTheatres => NextShowTheatre.Get
 			.Select(theatre => ImmutableList.Create(theatre))
@@ -153,55 +155,55 @@ namespace Telmevan.Corporate.Business
 		/// Repeated location IDs are removed before lookup, so each theatre is requested once. The
 		/// token cancels any pending lookups.
 		/// </summary>
-		private Feed<ImmutableList<Theatre>> OrderShowInfoTheatres => 
-			FeedStore
-			.FeedFromAsync(
+		private Feed<ImmutableList<Theatre>> OrderShowInfoTheatres { get; } = _feeds.GetFeed(that =>
+			_feeds
+			.FeedFromAsync<ImmutableList<int>, Theatre[]>(
 				(ct, ids) => 
 				ids
 				.Distinct()
-				.Select(
+				.Select<int, System.Threading.Tasks.Task<Theatre>>(
 					id => 
-					_theatreService()
+					that._theatreService()
 					.ById
 					.With(
-						id: id
+						id
 					)
 					.ToTask(ct)
 				)
 				.ToArrayAsync()
 			)
 			.With(
-				CurrentOrderInfoByLocation
+				that.CurrentOrderInfoByLocation
 			)
 			.Select(
 				theatres => theatres
 				.ToImmutableList()
-			);
+			));
 
-		private Feed<ImmutableList<Theatre>> TodayVIPShowTheatres => 
-			FeedStore
-			.FeedFromAsync(
+		private Feed<ImmutableList<Theatre>> TodayVIPShowTheatres { get; } = _feeds.GetFeed(that =>
+			_feeds
+			.FeedFromAsync<ImmutableList<int>, Theatre[]>(
 				(ct, ids) => 
 				ids
 				.Distinct()
-				.Select(
+				.Select<int, System.Threading.Tasks.Task<Theatre>>(
 					id => 
-					_theatreService()
+					that._theatreService()
 					.ById
 					.With(
-						id: id
+						id
 					)
 					.ToTask(ct)
 				)
 				.ToArrayAsync()
 			)
 			.With(
-				TodayVIPShowTheatreIds
+				that.TodayVIPShowTheatreIds
 			)
 			.Select(
 				theatres => theatres
 				.ToImmutableList()
-			);
+			));
 
 		/// <summary>
 		/// Only shows whose local date is today count. A show with no time falls back to the

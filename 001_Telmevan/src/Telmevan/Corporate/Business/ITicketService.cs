@@ -30,6 +30,8 @@ namespace Telmevan.Corporate.Business
 
 		Intent<Guid, bool> CancelTicketPurchase { get; }
 
+		Intent<string, AcceptTicketResponseData> AcceptTicket { get; }
+
 		/// <summary>
 		/// Fetches the ticket history again.
 		/// </summary>
