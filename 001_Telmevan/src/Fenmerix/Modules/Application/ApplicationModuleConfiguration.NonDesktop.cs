@@ -375,7 +375,7 @@ namespace Fenmerix.Modules.Application
 				c.Resolve<IMessageDialogService>,
 				c.Resolve<IApplicationEndpoint>,
 				c.Resolve<IEnvironmentService>,
-				c.Resolve<IApplicationLauncherService>,
+				c.Resolve<global::Fenmerix.Environment.ApplicationLauncher.IApplicationLauncherService>,
 				() => velneNex.Fenmerix.Patterns.Feeds.Sources.ConstantFeed.Unit)
 			);
 
