@@ -1,10 +1,22 @@
 using System;
+using System.Collections.Generic;
+using System.Collections.Immutable;
 using System.IO;
+using System.Linq;
+using System.Reactive.Concurrency;
+using System.Reactive.Linq;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
+using Fenmerix.Activities.Layouting;
+using Fenmerix.View.Layouts;
 using Uno.Serialization;
+using velneNex.Fenmerix.Concurrency;
 using velneNex.Fenmerix.Patterns.Persistence;
+using Windows.ApplicationModel.Activation;
+using Windows.UI.Core;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
 using Xunit;
 
 namespace Telmevan.Corporate.Tests
@@ -30,6 +42,116 @@ namespace Telmevan.Corporate.Tests
 			var stored = context.GetSharedPreferences(storageId, Android.Content.FileCreationMode.Private).GetString("ClientAuthData", null);
 			Assert.NotNull(stored);
 			Assert.DoesNotContain("refresh-token", Encoding.UTF8.GetString(Convert.FromBase64String(stored)));
+		}
+
+		[Fact]
+		public async Task The_application_layouts_open_the_main_window_and_show_an_activity_in_the_region_it_goes_to()
+		{
+			if (Schedulers.Provider == null)
+			{
+				Schedulers.Provider = new DefaultSchedulersProvider(Scheduler.Default);
+			}
+			var activity = new OneViewActivity(LayoutPath.Main.AddLayout("Window").AddLayout("Content"));
+
+			var layouts = await OnUiThread(() =>
+			{
+				var current = ApplicationLayouts.GetOrCreateCurrent<TestLayouts>();
+				current.Activate(new LaunchActivatedEventArgs());
+				return current;
+			});
+			await OnUiThread(() => ((ILayouter)layouts.Layouts).Update(CancellationToken.None, activity, null, Array.Empty<ILayoutable>()));
+
+			var window = Assert.IsType<TestWindowLayout>(Window.Current.Content);
+			Assert.Equal(LayoutPath.Main.AddLayout("Window"), window.Path);
+			Assert.Contains(activity.View.Content, window.Presenter.Children);
+			Assert.Contains(LayoutedState.Visible, activity.View.States);
+		}
+
+		private static Task<T> OnUiThread<T>(Func<T> work)
+			=> OnUiThread(() => Task.FromResult(work()));
+
+		private static Task<T> OnUiThread<T>(Func<Task<T>> work)
+		{
+			var done = new TaskCompletionSource<T>(TaskCreationOptions.RunContinuationsAsynchronously);
+			_ = CoreDispatcher.Main.RunAsync(CoreDispatcherPriority.Normal, async () =>
+			{
+				try
+				{
+					done.SetResult(await work());
+				}
+				catch (Exception error)
+				{
+					done.SetException(error);
+				}
+			});
+			return done.Task;
+		}
+
+		private static Task<bool> OnUiThread(Func<Task> work)
+			=> OnUiThread(async () => { await work(); return true; });
+
+		private sealed class TestLayouts : ApplicationLayouts
+		{
+			public TestLayouts()
+			{
+				Layouts.Main = typeof(TestWindowLayout);
+			}
+		}
+
+		private sealed class TestWindowLayout : WindowLayout
+		{
+			public TestWindowLayout()
+			{
+				Name = "Window";
+				Template = new ControlTemplate(() => Presenter = new LayoutContentPresenter());
+				Child = new ActivityRegion { Name = "Content" };
+			}
+
+			public LayoutContentPresenter Presenter { get; private set; }
+		}
+
+		private sealed class OneViewActivity : ILayoutable
+		{
+			public OneViewActivity(LayoutPath layout)
+			{
+				Layouts = new[] { layout };
+			}
+
+			public long Id => 1;
+
+			public IEnumerable<LayoutPath> Layouts { get; }
+
+			public RecordingView View { get; private set; }
+
+			public IObservable<LayoutableState> GetAndObserveState() => Observable.Return(LayoutableState.Valid);
+
+			public IObservable<IImmutableList<ILayoutedView>> GetAndObserveViews()
+				=> Observable.Return<IImmutableList<ILayoutedView>>(View == null ? ImmutableList<ILayoutedView>.Empty : ImmutableList.Create<ILayoutedView>(View));
+
+			public Task<ILayoutableView> CreateView(CancellationToken ct, LayoutPath layout)
+				=> Task.FromResult<ILayoutableView>(View = new RecordingView(layout));
+		}
+
+		private sealed class RecordingView : ILayoutableView
+		{
+			private IDisposable _subscription;
+
+			public RecordingView(LayoutPath layout)
+			{
+				Layout = layout;
+			}
+
+			public LayoutPath Layout { get; }
+
+			public FrameworkElement Content { get; } = new Border();
+
+			public List<LayoutedState> States { get; } = new List<LayoutedState>();
+
+			public IObservable<LayoutedState> GetAndObserveState() => Observable.Empty<LayoutedState>();
+
+			public void SetState(IObservable<LayoutedState> state) => _subscription = state.Subscribe(States.Add);
+
+			public void Dispose() => _subscription?.Dispose();
 		}
 
 		private sealed class PlainStringSerializer : IObjectSerializer
