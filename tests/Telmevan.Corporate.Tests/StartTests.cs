@@ -45,7 +45,7 @@ namespace Telmevan.Corporate.Tests
 		}
 
 		[Fact]
-		public async Task The_application_layouts_open_the_main_window_and_show_an_activity_in_the_region_it_goes_to()
+		public async Task The_application_layouts_open_the_main_window_show_an_activity_in_the_region_it_goes_to_and_close_the_window_when_it_is_removed()
 		{
 			if (Schedulers.Provider == null)
 			{
@@ -65,6 +65,12 @@ namespace Telmevan.Corporate.Tests
 			Assert.Equal(LayoutPath.Main.AddLayout("Window"), window.Path);
 			Assert.Contains(activity.View.Content, window.Presenter.Children);
 			Assert.Contains(LayoutedState.Visible, activity.View.States);
+
+			// Removing the only activity empties the window's layout, which closes the window.
+			await OnUiThread(() => ((ILayouter)layouts.Layouts).Update(CancellationToken.None, null, null, new ILayoutable[] { activity }));
+
+			Assert.DoesNotContain(activity.View.Content, window.Presenter.Children);
+			Assert.False(Window.Current.Visible);
 		}
 
 		private static Task<T> OnUiThread<T>(Func<T> work)
