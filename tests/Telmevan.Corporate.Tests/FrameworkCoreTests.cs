@@ -332,40 +332,75 @@ namespace Telmevan.Corporate.Tests
 					.Select(number => new Screen(int.Parse(number)))));
 		}
 
+		private sealed class ScreensServer : IDisposable
+		{
+			// A server on this machine that answers every request with the given status and body.
+			private readonly HttpListener _listener = new HttpListener();
+
+			public ScreensServer(HttpStatusCode status, string body)
+			{
+				var probe = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+				probe.Start();
+				var port = ((IPEndPoint)probe.LocalEndpoint).Port;
+				probe.Stop();
+				Uri = new Uri($"http://127.0.0.1:{port}/screens");
+				_listener.Prefixes.Add($"http://127.0.0.1:{port}/");
+				_listener.Start();
+				_ = Task.Run(async () =>
+				{
+					while (_listener.IsListening)
+					{
+						var context = await _listener.GetContextAsync();
+						Interlocked.Increment(ref Calls);
+						context.Response.StatusCode = (int)status;
+						var bytes = System.Text.Encoding.UTF8.GetBytes(body);
+						await context.Response.OutputStream.WriteAsync(bytes, 0, bytes.Length);
+						context.Response.Close();
+					}
+				});
+			}
+
+			public int Calls;
+
+			public Uri Uri { get; }
+
+			public ScreensEndpoint CreateEndpoint()
+			{
+				var services = new velneNex.Fenmerix.Patterns.IoC.Container();
+				services.Register<IQueryBuilderFactory>(c => new QueryBuilderFactory(c, TaskPoolScheduler.Default));
+				var config = new ApiEndpointConfiguration(services) { RootUri = Uri };
+				return new ScreensEndpoint(Build("Config", store => store.FeedFromValue(config)), InterpreterBuilder.DefaultPipeline);
+			}
+
+			public void Dispose() => _listener.Close();
+		}
+
 		[Fact]
 		public async Task An_endpoint_built_with_an_interpreter_builder_gives_the_items_its_interpreter_reads()
 		{
-			// A server on this machine answers every request with three screen numbers.
-			var probe = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
-			probe.Start();
-			var port = ((IPEndPoint)probe.LocalEndpoint).Port;
-			probe.Stop();
-			using var server = new HttpListener();
-			server.Prefixes.Add($"http://127.0.0.1:{port}/");
-			server.Start();
-			var calls = 0;
-			_ = Task.Run(async () =>
-			{
-				while (server.IsListening)
-				{
-					var context = await server.GetContextAsync();
-					Interlocked.Increment(ref calls);
-					var body = System.Text.Encoding.UTF8.GetBytes("3,5,8");
-					await context.Response.OutputStream.WriteAsync(body, 0, body.Length);
-					context.Response.Close();
-				}
-			});
-
-			var services = new velneNex.Fenmerix.Patterns.IoC.Container();
-			services.Register<IQueryBuilderFactory>(c => new QueryBuilderFactory(c, TaskPoolScheduler.Default));
-			var config = new ApiEndpointConfiguration(services) { RootUri = new Uri($"http://127.0.0.1:{port}/screens") };
-			var endpoint = new ScreensEndpoint(Build("Config", store => store.FeedFromValue(config)), InterpreterBuilder.DefaultPipeline);
+			using var server = new ScreensServer(HttpStatusCode.OK, "3,5,8");
+			var endpoint = server.CreateEndpoint();
 			using var cts = new CancellationTokenSource(TimeSpan.FromSeconds(10));
 
 			var screens = await endpoint.Screens.Source().ToTask(cts.Token).GetAsync();
 
 			Assert.Equal(new[] { 3, 5, 8 }, screens.CurrentItems.Select(screen => screen.Number));
-			Assert.Equal(1, calls);
+			Assert.Equal(1, server.Calls);
+		}
+
+		[Fact]
+		public async Task An_endpoint_answer_with_an_error_status_reaches_the_feed_as_an_error_not_as_items()
+		{
+			using var server = new ScreensServer(HttpStatusCode.InternalServerError, "3,5,8");
+			var endpoint = server.CreateEndpoint();
+
+			var notification = await ((IFeed<FeedCollection<Screen>>)endpoint.Screens.Source())
+				.GetAndObserveNotifications()
+				.FirstAsync(n => !n.IsTransient() && (n.Error != null || n.Data != null))
+				.Timeout(TimeSpan.FromSeconds(10));
+
+			Assert.NotNull(notification.Error);
+			Assert.False(notification.Data?.MatchSome() ?? false);
 		}
 
 		[Fact]
