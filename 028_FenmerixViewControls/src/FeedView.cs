@@ -18,7 +18,6 @@ using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Presentation.ActiveCommands;
 using velneNex.Fenmerix.Presentation.Feeds.Commands;
 using velneNex.Fenmerix.Views.Extensions;
-using Fenmerix.Presentation.Feeds.Collections;
 using Uno;
 using Uno.Equality;
 using Uno.Extensions;
@@ -355,10 +354,10 @@ namespace Fenmerix.View.Controls
 		{
 			// The refresh adapter and both commands belong to this subscription. They are disposed
 			// when the source changes or the control unloads.
-			var refresh = feed.CreateRefresh()
+			var refresh = ActiveCommandToFeedAdapter.CreateRefresh(feed)
 				.DisposeWith(feedSubscriptions);
 
-			ActiveRefresh = new ActiveCommand(feed.Scheduler,
+			ActiveRefresh = new ActiveCommand(feed.Scheduler, RepeatPermission.Always,
 				async (ct, d, _) => await ForceRefresh(refresh, ct)
 			).DisposeWith(feedSubscriptions);
 			Refresh = new ReactiveAsyncCommand<object, object>("Refresh", feed.Scheduler, _dispatcherScheduler, _ => true,
@@ -379,7 +378,7 @@ namespace Fenmerix.View.Controls
 				// This flag is read by UpdateUI to choose TransientForceRefresh over Transient
 				// while the refresh runs.
 				_isForceRefreshing = true;
-				await refresh.Execute(ct, Unit.Default);
+				await refresh.Execute(ct, Unit.Default, null);
 			}
 			finally
 			{

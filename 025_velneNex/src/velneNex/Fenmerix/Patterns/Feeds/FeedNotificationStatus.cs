@@ -53,5 +53,13 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 		ST = _Some | _Transient,
 		SX = _Some | _Error,
 		SXT = SX | _Transient,
+
+		/// <summary>
+		/// The names the feed control gives the states it shows before any notification: started
+		/// is the initial state (no data and no error yet, visual state I), new data requested the
+		/// initial state while loading (IT). Its visual states are named after these values.
+		/// </summary>
+		Started = _Initial,
+		NewDataRequested = IT,
 	}
 }

@@ -5,6 +5,8 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 	/// </summary>
 	public interface ICollectionFeed
 	{
+		string Name { get; }
+
 		IFeed Source { get; }
 	}
 
