@@ -99,6 +99,17 @@ namespace Uno.Extensions
 		public static string EscapeDataString(this string value) => Uri.EscapeDataString(value);
 
 		/// <summary>
+		/// The string with its first letter upper-cased; null and empty stay as they are.
+		/// </summary>
+		public static string UppercaseFirst(this string value)
+			=> string.IsNullOrEmpty(value) ? value : char.ToUpperInvariant(value[0]) + value.Substring(1);
+
+		/// <summary>
+		/// The string followed by <paramref name="other"/>.
+		/// </summary>
+		public static string Append(this string value, string other) => value + other;
+
+		/// <summary>
 		/// The string without <paramref name="prefix"/> at its start, when it starts with it.
 		/// </summary>
 		public static string TrimStart(this string value, string prefix, StringComparison comparison = StringComparison.Ordinal)
