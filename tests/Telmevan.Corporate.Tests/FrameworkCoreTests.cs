@@ -250,10 +250,12 @@ namespace Telmevan.Corporate.Tests
 
 		private sealed class OnePageNavigation : INavigationController
 		{
-			// A history of one page (the picker needs a page to open over) that never changes by itself.
+			// A history of one page (the picker needs a page to open over); the test tells the navigations.
 			public ImmutableList<NavigationRequest> History { get; } = ImmutableList.Create(new NavigationRequest(typeof(object)));
 
-			public IObservable<NavigationNotification> ObserveNavigation() => Observable.Never<NavigationNotification>();
+			public System.Reactive.Subjects.ReplaySubject<NavigationNotification> Navigations { get; } = new System.Reactive.Subjects.ReplaySubject<NavigationNotification>();
+
+			public IObservable<NavigationNotification> ObserveNavigation() => Navigations;
 
 			public IEnumerable<PageRegistration> Registrations => throw new NotSupportedException();
 
@@ -300,6 +302,32 @@ namespace Telmevan.Corporate.Tests
 			Assert.Equal(42, parameter);
 			Assert.Equal("Riverside", await theatre.Get.ToTask(cts.Token).GetAsync());
 			Assert.Same(navigation.History, await restored.Task.WaitAsync(cts.Token));
+		}
+
+		[Fact]
+		public async Task A_picker_left_without_a_pick_gives_no_value_and_leaves_the_state_and_the_navigation_as_they_are()
+		{
+			var theatre = Build("Theatre", store => store.StateFromValue("Downtown"));
+			var navigation = new OnePageNavigation();
+			var restores = 0;
+			var pickers = new InPlacePickerService(
+				navigation,
+				async (ct, request) =>
+				{
+					// The picker page is shown, then the user goes back from it.
+					navigation.Navigations.OnNext(new NavigationNotification(navigation.History.Add(request)));
+					navigation.Navigations.OnNext(new NavigationNotification(navigation.History));
+				},
+				async (ct, history) => Interlocked.Increment(ref restores));
+			var statePickers = new StatePickerService(pickers).Register<string, object, object>((state, param) => null);
+			using var cts = new CancellationTokenSource(TimeSpan.FromSeconds(10));
+
+			var (isSuccess, value) = await statePickers.Pick(cts.Token, theatre);
+
+			Assert.False(isSuccess);
+			Assert.False(value.MatchSome());
+			Assert.Equal("Downtown", await theatre.Get.ToTask(cts.Token).GetAsync());
+			Assert.Equal(0, restores);
 		}
 
 		private sealed class Screen : Uno.Equality.IKeyEquatable<Screen>
