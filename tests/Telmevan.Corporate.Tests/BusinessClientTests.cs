@@ -4,7 +4,9 @@ using System.Text;
 using Fenmerix.Modules.Serialization;
 using Telmevan.Corporate.Business;
 using Telmevan.Corporate.Client;
+using Uno.Serialization;
 using Uno.Serialization.Json;
+using velneNex.Fenmerix.Patterns.IoC;
 using Xunit;
 
 namespace Telmevan.Corporate.Tests
@@ -82,6 +84,80 @@ namespace Telmevan.Corporate.Tests
 			Assert.Equal(ChronologicalState.Ongoing, window.WithStateFromReferenceTime(noon.AddHours(2)).ChronologicalState);
 			Assert.Equal(ChronologicalState.Past, window.WithStateFromReferenceTime(noon.AddHours(2).AddMinutes(1)).ChronologicalState);
 			Assert.NotEqual(window, window.WithStateFromReferenceTime(noon));
+		}
+			/// <summary>
+		/// The object serializer as the program registers it: the serialization module, set up by
+		/// the generated configuration.
+		/// </summary>
+		private static IObjectSerializer ModuleSerializer()
+		{
+			var container = new Container();
+			SerializationModuleConfiguration.Initialize();
+			SerializationModule.Initialize(container);
+			return container.Resolve<IObjectSerializer>();
+		}
+
+		private const string SignIn = "{\"UserProfileGuid\":\"5f0c1a7e-0000-4000-8000-000000000002\",\"UserSessionToken\":\"5f0c1a7e-0000-4000-8000-000000000003\","
+			+ "\"mfa\":{\"MfaContactNumber\":\"+14165550100\",\"MfaInvokeChallenge\":true,\"MfaIsEnabled\":true,\"MfaIsEnrolled\":true,\"MfaIsTrusted\":false,\"MfaSkipsRemaining\":2,\"MfaTokenLength\":6},"
+			+ "\"Session\":{\"IsAuthenticated\":true},\"Result\":{\"Status\":1}}";
+
+		[Fact]
+		public void A_sign_in_answer_with_its_mfa_part_is_read_and_written_back_by_the_modules_serializer()
+		{
+			var serializer = ModuleSerializer();
+
+			var login = (LoginData)serializer.FromString(SignIn, typeof(LoginData));
+
+			Assert.Equal("+14165550100", login.MFALoginInfo.ContactNumber);
+			Assert.Equal(2, login.MFALoginInfo.SkipsRemaining);
+			Assert.False(login.Result.IsError);
+			Assert.Equal(login, serializer.FromString(serializer.ToString(login, typeof(LoginData)), typeof(LoginData)));
+		}
+
+		[Fact]
+		public void An_untrusted_enrolled_device_with_a_number_is_challenged_and_one_without_a_number_is_sent_to_set_up()
+		{
+			var serializer = ModuleSerializer();
+
+			var withNumber = (LoginData)serializer.FromString(SignIn, typeof(LoginData));
+			var withoutNumber = (LoginData)serializer.FromString(SignIn.Replace("+14165550100", ""), typeof(LoginData));
+			var trusted = (LoginData)serializer.FromString(SignIn.Replace("\"MfaIsTrusted\":false", "\"MfaIsTrusted\":true"), typeof(LoginData));
+
+			Assert.True(withNumber.MFAChallengeRequired);
+			Assert.False(withNumber.MFASetupRequired);
+			Assert.False(withoutNumber.MFAChallengeRequired);
+			Assert.True(withoutNumber.MFASetupRequired);
+			Assert.False(trusted.MFAChallengeRequired || trusted.MFASetupRequired);
+		}
+
+		[Fact]
+		public void An_mfa_error_tells_its_message_or_else_its_detail_and_nothing_without_an_error_code()
+		{
+			var serializer = ModuleSerializer();
+			GetMfaContactNumberResponseData Read(string error)
+				=> (GetMfaContactNumberResponseData)serializer.FromString("{\"MfaContactNumber\":\"+14165550100\",\"result\":{\"success\":false,\"error\":" + error + "}}", typeof(GetMfaContactNumberResponseData));
+
+			var withMessage = Read("{\"errorCode\":\"MFA-4\",\"errorDetail\":\"token expired\",\"message\":\"Ask for a new code.\",\"severity\":2}");
+			var detailOnly = Read("{\"errorCode\":\"MFA-4\",\"errorDetail\":\"token expired\"}");
+			var noCode = Read("{\"message\":\"Ask for a new code.\"}");
+
+			Assert.Equal("+14165550100", withMessage.MfaContactNumber);
+			Assert.Equal("Ask for a new code.", withMessage.Result.Error.ErrorMessage);
+			Assert.Equal(2, withMessage.Result.Error.Severity);
+			Assert.Equal("token expired", detailOnly.Result.Error.ErrorMessage);
+			Assert.False(noCode.Result.Error.IsError);
+			Assert.Equal(string.Empty, noCode.Result.Error.ErrorMessage);
+		}
+
+		[Fact]
+		public void A_cancel_link_names_its_order_in_the_last_query_value_in_production_and_in_the_last_segment_elsewhere()
+		{
+			var order = Guid.Parse("0c6a2f7e-5b1d-4c8e-9a3f-2d4e6f8a0b1c");
+
+			Assert.Equal(order, CancelTicketHelper.GetTicketOrderGuid(ConfigurationType.Production, new Uri($"https://www.cinemas.example/Tickets/Cancel?lang=en&order={order}")));
+			Assert.Equal(order, CancelTicketHelper.GetTicketOrderGuid(ConfigurationType.UAT, new Uri($"https://uat.cinemas.example/Tickets/Cancel/{order}")));
+			Assert.Equal(Guid.Empty, CancelTicketHelper.GetTicketOrderGuid(ConfigurationType.Production, new Uri($"https://www.cinemas.example/Tickets/Cancel/{order}")));
+			Assert.Equal(Guid.Empty, CancelTicketHelper.GetTicketOrderGuid(ConfigurationType.Prestage, new Uri("https://pre.cinemas.example/Tickets/Cancel/not-a-guid")));
 		}
 	}
 }
