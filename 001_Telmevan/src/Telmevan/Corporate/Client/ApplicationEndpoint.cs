@@ -33,12 +33,12 @@ namespace Telmevan.Corporate.Client
 				.Param("Radius", ToNumber(input.region.Radius))
 				.Param("City", input.city ?? "")
 				.Param("Zip", input.zip ?? ""))
-			.Interpret(async (ct, response) => Ensure(await response.ParseContent<TheatreDataArray>(ct)).Data.Safe().ToArray()));
+			.Interpret(async (ct, response) => Ensure(await response.ParseContent<TheatreDataArray>(ct)).Data.Safe()));
 
 		public CollectionFeed<TheatreData> AllTheatresByGeoLocationAsync { get; } = GetCollectionFeed<TheatreData>(b => b
 			.Query(repository => repository.Get()
 				.AppendPath("Theatres"))
-			.Interpret(async (ct, response) => Ensure(await response.ParseContent<TheatreDataArray>(ct)).Data.Safe().ToArray()));
+			.Interpret(async (ct, response) => Ensure(await response.ParseContent<TheatreDataArray>(ct)).Data.Safe()));
 
 		public Feed<(int count, Region region), ImmutableList<TheatreData>> TheatresByGeoLocation { get; } = GetFeed<(int count, Region region), ImmutableList<TheatreData>>(b => b
 			.Query((repository, input) => repository.Get()
@@ -53,7 +53,7 @@ namespace Telmevan.Corporate.Client
 			.Query((repository, input) => repository.Get()
 				.AppendPath($"Movies/{input.movieId}/Theatres")
 				.Param("Date", ToDate(input.date)))
-			.Interpret(async (ct, response) => Ensure(await response.ParseContent<TheatreDataArray>(ct)).Data.Safe().ToArray()));
+			.Interpret(async (ct, response) => Ensure(await response.ParseContent<TheatreDataArray>(ct)).Data.Safe()));
 
 		public Feed<(int skip, int take, Region region, int movieId), TheatreDatesData[]> TheatreDatesByMovie { get; } = GetFeed<(int skip, int take, Region region, int movieId), TheatreDatesData[]>(b => b
 			.Query((repository, input) => repository.Get()
@@ -95,14 +95,14 @@ namespace Telmevan.Corporate.Client
 				.Param("ShowtimeStatus", input.parameters?.ShowtimeStatus?.ToString() ?? "")
 				.Param("MovieFormat", input.parameters?.MovieFormat ?? "")
 				.Param("SearchText", input.parameters?.SearchText ?? ""))
-			.Interpret(async (ct, response) => Ensure(await response.ParseContent<MovieDataArray>(ct)).Data.Safe().ToArray()));
+			.Interpret(async (ct, response) => Ensure(await response.ParseContent<MovieDataArray>(ct)).Data.Safe()));
 
 		public CollectionFeed<(bool marketLanguageCodeFilter, DateTimeOffset date), MovieData> MoviesByDate { get; } = GetCollectionFeed<(bool marketLanguageCodeFilter, DateTimeOffset date), MovieData>(b => b
 			.Query((repository, input) => repository.Get()
 				.AppendPath("Movies")
 				.Param("MarketLanguageCodeFilter", input.marketLanguageCodeFilter ? "true" : "false")
 				.Param("Date", ToDate(input.date)))
-			.Interpret(async (ct, response) => Ensure(await response.ParseContent<MovieDataArray>(ct)).Data.Safe().ToArray()));
+			.Interpret(async (ct, response) => Ensure(await response.ParseContent<MovieDataArray>(ct)).Data.Safe()));
 
 		public Feed<int, MovieData> MovieById { get; } = GetFeed<int, MovieData>(b => b
 			.Query((repository, movieId) => repository.Get()
@@ -129,7 +129,7 @@ namespace Telmevan.Corporate.Client
 			.Query((repository, input) => repository.Get()
 				.AppendPath($"Theatres/{input.theatreId}/Showtimes")
 				.Param("Date", ToDate(input.date)))
-			.Interpret(async (ct, response) => Ensure(await response.ParseContent<TheatreMovieShowtimesDataArray>(ct)).Data.Safe().ToArray()));
+			.Interpret(async (ct, response) => Ensure(await response.ParseContent<TheatreMovieShowtimesDataArray>(ct)).Data.Safe()));
 
 		public Feed<(int theatreId, DateTimeOffset date), ImmutableList<TheatreMovieShowtimesData>> AvailableVIPMovieShowtimes { get; } = GetFeed<(int theatreId, DateTimeOffset date), ImmutableList<TheatreMovieShowtimesData>>(b => b
 			.Query((repository, input) => repository.Get()

@@ -31,7 +31,7 @@ namespace Telmevan.Corporate.Client
         /// <param name="config">The API endpoint configuration.</param>
         /// <param name="interpreterBuilder">The interpreter builder.</param>
         public BrightcoveEndpoint(Feed<ApiEndpointConfiguration> config, InterpreterBuilder interpreterBuilder)
-            : base(config, null, interpreterBuilder)
+            : base(config, interpreterBuilder)
         {
             Initialize();
         }

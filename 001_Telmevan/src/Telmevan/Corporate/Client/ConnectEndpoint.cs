@@ -36,7 +36,7 @@ namespace Telmevan.Corporate.Client
         /// come in as factories, so they are resolved only when called.
         /// </summary>
         public ConnectEndpoint(Feed<ApiEndpointConfiguration> endpointConfiguration, Func<ILanguageProvider> languageProvider, Func<ITelmevanAnalyticsService> telmevanAnalyticsService, InterpreterBuilder apiEndpointInterpreter)
-            : base(endpointConfiguration, interpreterBuilder: apiEndpointInterpreter)
+            : base(endpointConfiguration, apiEndpointInterpreter: apiEndpointInterpreter)
         {
             _languageProvider = languageProvider;
             _telmevanAnalyticsService = telmevanAnalyticsService;
