@@ -1,6 +1,16 @@
 using System;
 using System.Linq;
+using System.Net;
+using System.Reactive.Concurrency;
 using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using ApplicationFramework.Contracts;
+using ApplicationFramework.Services;
+using Fenmerix.Web.Query.Interpreters;
+using velneNex.Fenmerix.Patterns.Feeds;
+using velneNex.Fenmerix.Patterns.Feeds.Sources;
+using velneNex.Fenmerix.Web.Query;
 using Fenmerix.Modules.Serialization;
 using Telmevan.Corporate.Business;
 using Telmevan.Corporate.Client;
@@ -158,6 +168,53 @@ namespace Telmevan.Corporate.Tests
 			Assert.Equal(order, CancelTicketHelper.GetTicketOrderGuid(ConfigurationType.UAT, new Uri($"https://uat.cinemas.example/Tickets/Cancel/{order}")));
 			Assert.Equal(Guid.Empty, CancelTicketHelper.GetTicketOrderGuid(ConfigurationType.Production, new Uri($"https://www.cinemas.example/Tickets/Cancel/{order}")));
 			Assert.Equal(Guid.Empty, CancelTicketHelper.GetTicketOrderGuid(ConfigurationType.Prestage, new Uri("https://pre.cinemas.example/Tickets/Cancel/not-a-guid")));
+		}
+			[Fact]
+		public async Task A_sign_up_answer_with_status_32_5_or_23_comes_back_and_any_other_error_is_thrown()
+		{
+			// A server on this machine answers each sign-up with the status the test asks for.
+			var probe = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+			probe.Start();
+			var port = ((IPEndPoint)probe.LocalEndpoint).Port;
+			probe.Stop();
+			using var server = new HttpListener();
+			server.Prefixes.Add($"http://127.0.0.1:{port}/");
+			server.Start();
+			var status = 0;
+			string path = null;
+			_ = Task.Run(async () =>
+			{
+				while (server.IsListening)
+				{
+					var context = await server.GetContextAsync();
+					path = context.Request.Url.AbsolutePath;
+					var body = Encoding.UTF8.GetBytes("{\"UserProfileGuid\":\"5f0c1a7e-0000-4000-8000-000000000002\",\"Result\":{\"Status\":" + status + ",\"Message\":[\"Status " + status + "\"]}}");
+					context.Response.ContentType = "application/json";
+					await context.Response.OutputStream.WriteAsync(body, 0, body.Length);
+					context.Response.Close();
+				}
+			});
+
+			var services = new Container();
+			services.Register<IQueryBuilderFactory>(c => new QueryBuilderFactory(c, TaskPoolScheduler.Default));
+			services.Register<IObjectSerializer>(c => ModuleSerializer());
+			services.Register<ILanguageProvider>(c => LanguageProvider.Instance);
+			var config = new ApiEndpointConfiguration(services) { RootUri = new Uri($"http://127.0.0.1:{port}/connect/") };
+			var endpoint = new ConnectEndpoint(ConstantFeed.Create(config, TaskPoolScheduler.Default), () => LanguageProvider.Instance, () => null, InterpreterBuilder.DefaultPipeline);
+			using var cts = new CancellationTokenSource(TimeSpan.FromSeconds(10));
+
+			foreach (var passed in new[] { 32, 5, 23 })
+			{
+				status = passed;
+				var login = await endpoint.SignUp.Execute(cts.Token, SignUpRequestData.FromSessionToken("5f0c1a7e-0000-4000-8000-000000000001"));
+				Assert.Equal(passed, login.Result.Status);
+			}
+
+			status = 7;
+			var error = await Assert.ThrowsAsync<ConnectEndpointException>(() => endpoint.SignUp.Execute(cts.Token, SignUpRequestData.FromSessionToken("5f0c1a7e-0000-4000-8000-000000000001")));
+			Assert.Equal(7, error.ErrorDetails.Status);
+			Assert.Equal("Status 7", error.Message);
+			Assert.EndsWith("/SignUp", path);
 		}
 	}
 }
