@@ -12,7 +12,7 @@ namespace Telmevan.Corporate.Business
 	public class DateService : IDateService
 	{
 		State<DateTimeOffset> CurrentDateValue
-			=> this.States().Create<DateTimeOffset>(Scheduler.Now, name: nameof(CurrentDateValue));
+			=> this.States().Create(Scheduler.Now, toStringName: nameof(CurrentDateValue));
 
 		public Feed<DateTimeOffset> CurrentDate => CurrentDateValue.Get;
 

@@ -40,7 +40,7 @@ namespace Telmevan.Corporate.Business
         /// <summary>
         /// Starts from a theatre built on empty TheatreData.
         /// </summary>
-        public State<Theatre> SessionTheatre => this.States().Create<Theatre>(new Theatre(new TheatreData()));
+        public State<Theatre> SessionTheatre => this.States().Create(new Theatre(new TheatreData()));
 
         /// <summary>
         /// Distance is worked out against the current region, and the list is sorted nearest first.
