@@ -216,5 +216,24 @@ namespace Telmevan.Corporate.Tests
 			Assert.Equal("Status 7", error.Message);
 			Assert.EndsWith("/SignUp", path);
 		}
+			[Fact]
+		public void A_password_reports_only_the_first_rule_it_breaks_length_first_then_lower_upper_digit_and_symbol()
+		{
+			PasswordValidationErrorType Check(string password)
+			{
+				InputValidationHelper.IsValidPassword(password, out var error);
+				return error;
+			}
+
+			Assert.Equal(PasswordValidationErrorType.CharacterCount, Check("short"));
+			Assert.Equal(PasswordValidationErrorType.CharacterCount, Check("A1!aaaaaaaaaaaaaaaaaaa"));
+			Assert.Equal(PasswordValidationErrorType.LowerChar, Check("PASSWORD-2021"));
+			Assert.Equal(PasswordValidationErrorType.UpperChar, Check("password-2021"));
+			Assert.Equal(PasswordValidationErrorType.Number, Check("Password-abc"));
+			Assert.Equal(PasswordValidationErrorType.NonAlphaNumeric, Check("Password2021"));
+			Assert.True(InputValidationHelper.IsValidPassword("Password-2021", out var none));
+			Assert.Equal(PasswordValidationErrorType.NoError, none);
+			Assert.Equal(PasswordValidationErrorType.CharacterCount, Check(null));
+		}
 	}
 }
