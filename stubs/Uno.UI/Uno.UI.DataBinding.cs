@@ -267,8 +267,11 @@ namespace Uno.UI.DataBinding
 
 		public void AddActivator(ActivatorDelegate activator) => _activator = activator;
 
-		public void AddProperty(string name, Type type, PropertyGetterHandler getter, PropertySetterHandler setter = null)
-			=> _properties[name] = new BindableProperty(name, type, getter, setter);
+		public BindableType AddProperty(string name, Type type, PropertyGetterHandler getter, PropertySetterHandler setter = null)
+		{
+			_properties[name] = new BindableProperty(name, type, getter, setter);
+			return this;
+		}
 
 		public BindableType AddProperty(DependencyProperty property)
 		{
