@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using Fenmerix.View.Controls;
 using Fenmerix.View.Converters;
 using Fenmerix.View.Legacy.Converters;
+using Telmevan.Corporate.Views.TemplateSelectors;
+using velneNex.Fenmerix.Web;
 using Windows.Foundation;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
@@ -139,5 +141,18 @@ namespace Telmevan.Corporate.Tests
 			Assert.Equal(new Size(50, 100), late.RenderSize);
 			Assert.Equal(new Size(0, 0), other.RenderSize);
 		}
+
+		[Fact]
+		public void A_load_error_that_holds_a_lost_network_shows_the_no_network_template()
+		{
+			// The error of an async value arrives wrapped: the no-network cause is found inside.
+			var selector = new AVPErrorTemplateSelector { NoNetworkErrorTemplate = new DataTemplate(), ErrorTemplate = new DataTemplate() };
+			var wrapped = new AggregateException(new InvalidOperationException("load", new NoNetworkException(null)));
+
+			Assert.Same(selector.NoNetworkErrorTemplate, selector.SelectTemplate(wrapped));
+			Assert.Same(selector.ErrorTemplate, selector.SelectTemplate(new TimeoutException()));
+			Assert.Same(selector.ErrorTemplate, selector.SelectTemplate(null));
+		}
 	}
 }
+

@@ -3,6 +3,7 @@ using System;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Uno.UI;
+using Uno.Extensions;
 using Android.Gms.Ads;
 using Android.App;
 using Android.Views;

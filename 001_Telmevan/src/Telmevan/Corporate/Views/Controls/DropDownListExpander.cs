@@ -13,6 +13,7 @@ using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using velneNex.Fenmerix.Logging;
 using Fenmerix.View.Controls;
+using Uno.Extensions;
 
 namespace Telmevan.Corporate.Views.Controls
 {
