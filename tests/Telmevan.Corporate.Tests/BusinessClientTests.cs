@@ -8,6 +8,7 @@ using System.Threading.Tasks;
 using ApplicationFramework.Contracts;
 using ApplicationFramework.Services;
 using Fenmerix.Web.Query.Interpreters;
+using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Sources;
 using velneNex.Fenmerix.Web.Query;
@@ -234,6 +235,19 @@ namespace Telmevan.Corporate.Tests
 			Assert.True(InputValidationHelper.IsValidPassword("Password-2021", out var none));
 			Assert.Equal(PasswordValidationErrorType.NoError, none);
 			Assert.Equal(PasswordValidationErrorType.CharacterCount, Check(null));
+		}
+			[Fact]
+		public async Task The_media_service_names_an_experience_image_and_a_voucher_image_by_their_parts_and_the_language()
+		{
+			var media = new MediaService(() => LanguageProvider.Instance);
+			using var cts = new CancellationTokenSource(TimeSpan.FromSeconds(10));
+
+			var icon = await media.ExperienceTypeImageUrl.With((ImageDescription.TheatreExperienceSmallWhiteIcon, "42")).ToTask(cts.Token).GetAsync();
+			var voucher = await media.VoucherImage.With("123456789012").ToTask(cts.Token).GetAsync();
+
+			// The test runs in a culture that is not French, so the language part is English's.
+			Assert.Equal("https://media.cinemas.example/mobile/TheatreExperience/Icon_W_Small_En_42.png", icon);
+			Assert.Equal("https://media.cinemas.example/mobile/vouchers/123456_En.png", voucher);
 		}
 	}
 }
