@@ -241,13 +241,20 @@ namespace Telmevan.Corporate.Tests
 		{
 			var media = new MediaService(() => LanguageProvider.Instance);
 			using var cts = new CancellationTokenSource(TimeSpan.FromSeconds(10));
+			var culture = System.Globalization.CultureInfo.CurrentCulture;
+			System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("fr-CA");
+			try
+			{
+				var icon = await media.ExperienceTypeImageUrl.With((ImageDescription.TheatreExperienceSmallWhiteIcon, "42")).ToTask(cts.Token).GetAsync();
+				var voucher = await media.VoucherImage.With("123456789012").ToTask(cts.Token).GetAsync();
 
-			var icon = await media.ExperienceTypeImageUrl.With((ImageDescription.TheatreExperienceSmallWhiteIcon, "42")).ToTask(cts.Token).GetAsync();
-			var voucher = await media.VoucherImage.With("123456789012").ToTask(cts.Token).GetAsync();
-
-			// The test runs in a culture that is not French, so the language part is English's.
-			Assert.Equal("https://media.cinemas.example/mobile/TheatreExperience/Icon_W_Small_En_42.png", icon);
-			Assert.Equal("https://media.cinemas.example/mobile/vouchers/123456_En.png", voucher);
+				Assert.Equal("https://media.cinemas.example/mobile/TheatreExperience/Icon_W_Small_Fr_42.png", icon);
+				Assert.Equal("https://media.cinemas.example/mobile/vouchers/123456_Fr.png", voucher);
+			}
+			finally
+			{
+				System.Globalization.CultureInfo.CurrentCulture = culture;
+			}
 		}
 	}
 }
