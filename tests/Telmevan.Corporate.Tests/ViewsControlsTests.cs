@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Fenmerix.View.Controls;
 using Fenmerix.View.Converters;
 using Fenmerix.View.Legacy.Converters;
+using Telmevan.Corporate.Views.Controls;
 using Telmevan.Corporate.Views.TemplateSelectors;
 using velneNex.Fenmerix.Web;
 using Windows.Foundation;
@@ -153,6 +154,15 @@ namespace Telmevan.Corporate.Tests
 			Assert.Same(selector.ErrorTemplate, selector.SelectTemplate(new TimeoutException()));
 			Assert.Same(selector.ErrorTemplate, selector.SelectTemplate(null));
 		}
+
+		[Fact]
+		public void A_drop_down_list_offers_every_choice_but_the_one_picked()
+		{
+			var expander = new DropDownListExpander { ItemsSource = new[] { "2D", "3D", "IMAX" } };
+			Assert.Equal(new object[] { "2D", "3D", "IMAX" }, (object[])expander.DropDownListItemsSource);
+
+			expander.SelectedItem = "3D";
+			Assert.Equal(new object[] { "2D", "IMAX" }, (object[])expander.DropDownListItemsSource);
+		}
 	}
 }
-

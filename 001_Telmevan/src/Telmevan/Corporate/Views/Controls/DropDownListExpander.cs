@@ -14,6 +14,7 @@ using System.Reactive.Subjects;
 using velneNex.Fenmerix.Logging;
 using Fenmerix.View.Controls;
 using Uno.Extensions;
+using Uno.Logging;
 
 namespace Telmevan.Corporate.Views.Controls
 {
