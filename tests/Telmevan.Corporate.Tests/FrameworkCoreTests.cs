@@ -446,5 +446,23 @@ namespace Telmevan.Corporate.Tests
 			Assert.Equal(new[] { "trailer.mp4" }, result.Updated.Value);
 			Assert.Equal(new[] { "trailer.mp4" }, (await store.Load(cts.Token)).Value);
 		}
+
+		[Fact]
+		public void A_text_box_with_a_phone_format_writes_the_mask_characters_and_drops_what_does_not_fit()
+		{
+			// As MFAPhoneInputPage sets it.
+			var phone = new Windows.UI.Xaml.Controls.TextBox();
+			Fenmerix.View.Extensions.FormattingTextBoxBehavior.SetTextFormat(phone, "(000)000-0000");
+			Fenmerix.View.Extensions.FormattingTextBoxBehavior.SetIsEnabled(phone, "True");
+
+			phone.Text = "555a1234567890";
+			Assert.Equal("(555)123-4567", phone.Text);
+
+			// Erasing the closing parenthesis leaves it erased until another digit is typed.
+			phone.Text = "(555";
+			Assert.Equal("(555", phone.Text);
+			phone.Text = "(5551";
+			Assert.Equal("(555)1", phone.Text);
+		}
 	}
 }

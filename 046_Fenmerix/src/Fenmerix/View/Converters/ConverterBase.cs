@@ -9,6 +9,11 @@ namespace Fenmerix.View.Converters
 	/// </summary>
 	public abstract class ConverterBase : IValueConverter
 	{
+		/// <summary>
+		/// The x:Name a page gives the converter it declares (MFAPhoneInputPage).
+		/// </summary>
+		public string Name { get; set; }
+
 		protected abstract object Convert(object value, Type targetType, object parameter);
 
 		/// <summary>
