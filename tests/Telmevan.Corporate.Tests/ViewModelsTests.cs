@@ -2,16 +2,118 @@ using System;
 using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Linq;
+using System.Reactive.Concurrency;
 using System.Reactive.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using Fenmerix.Navigation.Presentation;
+using Fenmerix.Navigation.Presentation.Multi;
 using Telmevan.Corporate.Presentation;
+using velneNex.Fenmerix.Concurrency;
+using velneNex.Fenmerix.Patterns.IoC;
+using velneNex.Fenmerix.Presentation.ActiveCommands;
+using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
+using Windows.UI.Core;
 using Xunit;
 
 namespace Telmevan.Corporate.Tests
 {
 	public class ViewModelsTests
 	{
+		static ViewModelsTests()
+		{
+			// What the program's schedulers and view model modules do at start.
+			if (Schedulers.Provider == null)
+			{
+				Schedulers.Provider = new DefaultSchedulersProvider(Scheduler.Default);
+			}
+			DynamicPropertiesConfiguration.DefaultDynamicPropertyBehavior = default(DynamicPropertyBehavior);
+		}
+
+		[Fact]
+		public async Task Phone_input_flags_an_invalid_number_and_next_opens_the_verification_methods_for_a_valid_one()
+		{
+			var navigation = new NavigationControllerDouble();
+			var container = new Container();
+			container.Register<IMultiNavigationController>(navigation);
+			var viewModel = new MFAPhoneInputPageViewModel { ServiceLocator = container };
+
+			viewModel["PhoneNumber"] = "12";
+			Assert.Equal(true, await WaitFor(() => viewModel["IsInvalidPhoneNumber"], true));
+
+			viewModel["PhoneNumber"] = " (514)555-0102 ";
+			Assert.Equal(false, await WaitFor(() => viewModel["IsInvalidPhoneNumber"], false));
+
+			var command = (IActiveCommand)viewModel["Next"];
+			await (await OnUiThread(() => command.StartExecute(null))).ExecutionTask;
+
+			var request = Assert.Single(navigation.Requests);
+			var next = Assert.IsType<MFAVerificationMethodPageViewModel>(await request.ViewModelProvider(CancellationToken.None));
+			Assert.Equal(" (514)555-0102 ", next.PhoneNumber);
+			Assert.True(next.IsFirstTimeSetup);
+		}
+
+		// Commands are started from the views, on the UI thread.
+		private static Task<T> OnUiThread<T>(Func<T> work)
+		{
+			var done = new TaskCompletionSource<T>(TaskCreationOptions.RunContinuationsAsynchronously);
+			_ = CoreDispatcher.Main.RunAsync(CoreDispatcherPriority.Normal, () =>
+			{
+				try
+				{
+					done.SetResult(work());
+				}
+				catch (Exception error)
+				{
+					done.SetException(error);
+				}
+			});
+			return done.Task;
+		}
+
+		private static async Task<object> WaitFor(Func<object> read, object expected)
+		{
+			var value = read();
+			for (var i = 0; !Equals(value, expected) && i < 200; i++)
+			{
+				await Task.Delay(25);
+				value = read();
+			}
+
+			return value;
+		}
+
+		private sealed class NavigationControllerDouble : IMultiNavigationController
+		{
+			public List<NavigationRequest> Requests { get; } = new List<NavigationRequest>();
+
+			public Task NavigateToAsync(CancellationToken ct, NavigationRequest request, NavigationOptions options = null)
+			{
+				Requests.Add(request);
+				return Task.CompletedTask;
+			}
+
+			public IEnumerable<ControllerRegistration> ControllerRegistrations => throw new NotSupportedException();
+			public Task ShowModalAsync(CancellationToken ct, NavigationRequest request, bool clearModalsStack = false) => throw new NotSupportedException();
+			public Task ShowModalAsync(CancellationToken ct, (Type viewModel, Type page)[] registrations, NavigationRequest request, bool clearModalsStack = false) => throw new NotSupportedException();
+			public Task SetActiveController<TViewModel>(CancellationToken ct, bool goToRootIfAlreadyActive = false, bool withInitialNavigation = true) => throw new NotSupportedException();
+			public Task NavigateBackToAsync<TViewModel>(CancellationToken ct) => throw new NotSupportedException();
+			public Task CloseModal(CancellationToken ct) => throw new NotSupportedException();
+			public Task CloseAllModals(CancellationToken ct) => throw new NotSupportedException();
+			public IObservable<INavigationController> GetAndObserveActiveController() => throw new NotSupportedException();
+			public IObservable<(Type viewModel, INavigationController controller)> GetAndObserveActiveControllerAndViewModel() => throw new NotSupportedException();
+			public IObservable<bool> GetAndObserveIsTabActive<TViewModel>() => throw new NotSupportedException();
+			public IObservable<bool> GetAndObserveIsModalActive() => throw new NotSupportedException();
+			public void Register(Type viewModel, Type page) => throw new NotSupportedException();
+			public void Register(IDictionary<Type, PageRegistration> registrations) => throw new NotSupportedException();
+			public Task GoBackAsync(CancellationToken ct) => throw new NotSupportedException();
+			public Task<bool> RemovePreviousAsync(CancellationToken ct) => throw new NotSupportedException();
+			public ImmutableList<NavigationRequest> History => throw new NotSupportedException();
+			public IEnumerable<PageRegistration> Registrations => throw new NotSupportedException();
+			public IObservable<NavigationNotification> ObserveNavigation() => throw new NotSupportedException();
+			public Task ClearAsync(CancellationToken ct) => throw new NotSupportedException();
+		}
+
 		[Fact]
 		public async Task Brightness_wish_reaches_a_barcode_view_that_subscribes_after_it_was_set()
 		{
