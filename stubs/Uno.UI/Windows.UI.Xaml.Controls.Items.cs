@@ -1091,6 +1091,8 @@ namespace Windows.UI.Xaml.Controls
 			"Password", typeof(string), typeof(PasswordBox), new FrameworkPropertyMetadata("", (s, e) => ((PasswordBox)s).PasswordChanged?.Invoke(s, new RoutedEventArgs(s))));
 		public static DependencyProperty PasswordCharProperty { get; } = DependencyProperty.Register("PasswordChar", typeof(string), typeof(PasswordBox), new FrameworkPropertyMetadata("●"));
 		public static DependencyProperty PlaceholderTextProperty { get; } = DependencyProperty.Register("PlaceholderText", typeof(string), typeof(PasswordBox), new FrameworkPropertyMetadata(""));
+		public static DependencyProperty ImeOptionsProperty { get; } = DependencyProperty.Register("ImeOptions", typeof(Android.Views.InputMethods.ImeAction), typeof(PasswordBox), new FrameworkPropertyMetadata(Android.Views.InputMethods.ImeAction.Unspecified));
+		public Android.Views.InputMethods.ImeAction ImeOptions { get => (Android.Views.InputMethods.ImeAction)GetValue(ImeOptionsProperty); set => SetValue(ImeOptionsProperty, value); }
 		public static DependencyProperty HeaderProperty { get; } = DependencyProperty.Register("Header", typeof(object), typeof(PasswordBox), new FrameworkPropertyMetadata(null));
 		public static DependencyProperty IsPasswordRevealButtonEnabledProperty { get; } = DependencyProperty.Register("IsPasswordRevealButtonEnabled", typeof(bool), typeof(PasswordBox), new FrameworkPropertyMetadata(false));
 		public static DependencyProperty PasswordRevealModeProperty { get; } = DependencyProperty.Register("PasswordRevealMode", typeof(PasswordRevealMode), typeof(PasswordBox), new FrameworkPropertyMetadata(PasswordRevealMode.Peek));

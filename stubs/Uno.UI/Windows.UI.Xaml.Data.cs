@@ -20,6 +20,7 @@ namespace Windows.UI.Xaml.Data
 
 	public enum BindingMode
 	{
+		Default = 0,
 		OneWay = 1,
 		OneTime = 2,
 		TwoWay = 3,
