@@ -8,7 +8,11 @@ using System.Threading;
 using System.Threading.Tasks;
 using Fenmerix.Navigation.Presentation;
 using Fenmerix.Navigation.Presentation.Multi;
+using Telmevan.Corporate.Business;
+using Telmevan.Corporate.Client;
 using Telmevan.Corporate.Presentation;
+using velneNex.Fenmerix.Patterns.Feeds;
+using velneNex.Fenmerix.Patterns.Feeds.Building;
 using velneNex.Fenmerix.Concurrency;
 using velneNex.Fenmerix.Patterns.IoC;
 using velneNex.Fenmerix.Presentation.ActiveCommands;
@@ -38,10 +42,10 @@ namespace Telmevan.Corporate.Tests
 			container.Register<IMultiNavigationController>(navigation);
 			var viewModel = new MFAPhoneInputPageViewModel { ServiceLocator = container };
 
-			viewModel["PhoneNumber"] = "12";
+			await Type(viewModel, "PhoneNumber", "12");
 			Assert.Equal(true, await WaitFor(() => viewModel["IsInvalidPhoneNumber"], true));
 
-			viewModel["PhoneNumber"] = " (514)555-0102 ";
+			await Type(viewModel, "PhoneNumber", " (514)555-0102 ");
 			Assert.Equal(false, await WaitFor(() => viewModel["IsInvalidPhoneNumber"], false));
 
 			var command = (IActiveCommand)viewModel["Next"];
@@ -51,6 +55,75 @@ namespace Telmevan.Corporate.Tests
 			var next = Assert.IsType<MFAVerificationMethodPageViewModel>(await request.ViewModelProvider(CancellationToken.None));
 			Assert.Equal(" (514)555-0102 ", next.PhoneNumber);
 			Assert.True(next.IsFirstTimeSetup);
+		}
+
+		[Fact]
+		public async Task Sending_the_code_by_text_message_sends_the_digits_alone_and_opens_the_code_entry_for_the_number_as_shown()
+		{
+			var navigation = new NavigationControllerDouble();
+			var authentication = new AuthenticationServiceDouble();
+			var container = new Container();
+			container.Register<IMultiNavigationController>(navigation);
+			container.Register<IAuthenticationService>(authentication);
+			var viewModel = new MFAVerificationMethodPageViewModel("(514)555-0102", isFirstTimeSetup: true) { ServiceLocator = container };
+
+			var command = (IActiveCommand)viewModel["SendSMS"];
+			Assert.Equal(ActiveCommandResult.Successful, await (await OnUiThread(() => command.StartExecute(null))).ExecutionTask);
+
+			Assert.Equal(new[] { ("5145550102", "SMS") }, authentication.Sent);
+			var request = Assert.Single(navigation.Requests);
+			var next = Assert.IsType<MFAVerificationPageViewModel>(await request.ViewModelProvider(CancellationToken.None));
+			Assert.Equal("(514)555-0102", next.PhoneNumber);
+			Assert.True(next.IsFirstTimeSetup);
+		}
+
+		private static T Build<T>(string name, Func<IFeedStore, T> factory)
+		{
+			// What the generated Get[Feed|State|Intent] do: the property being built is the context.
+			using (FeedPropertyInfo.Dynamic(name, typeof(ViewModelsTests), null, 0, TaskPoolScheduler.Default))
+			{
+				return factory(null);
+			}
+		}
+
+		private sealed class AuthenticationServiceDouble : IAuthenticationService
+		{
+			public AuthenticationServiceDouble()
+			{
+				SendMFAToken = Build("SendMFAToken", store => store.IntentFromAsync<(string phoneNumber, string methodName)>(async (ct, token) =>
+				{
+					lock (Sent)
+					{
+						Sent.Add(token);
+					}
+				}));
+			}
+
+			public List<(string, string)> Sent { get; } = new List<(string, string)>();
+
+			public Intent<(string phoneNumber, string methodName), System.Reactive.Unit> SendMFAToken { get; }
+
+			public State<ConfigurationType> Environment => throw new NotSupportedException();
+			public Feed<AuthenticationInfo> AuthenticationInfo => throw new NotSupportedException();
+			public Feed<ApplicationRequestData> ApplicationRequest => throw new NotSupportedException();
+			public Feed<UserApplicationRequestData> UserApplicationRequest => throw new NotSupportedException();
+			public Feed<bool> HasSubscription => throw new NotSupportedException();
+			public Feed<bool> IsAuthenticated => throw new NotSupportedException();
+			public Intent<(string username, string password), LoginData> LoginWithConnect => throw new NotSupportedException();
+			public Intent<System.Reactive.Unit> ValidateUserSession => throw new NotSupportedException();
+			public Intent<(string firstName, string lastName, string username, string password), LoginData> SignUpWithConnect => throw new NotSupportedException();
+			public Intent<System.Reactive.Unit> Logout => throw new NotSupportedException();
+			public Feed<string> UserAgreement => throw new NotSupportedException();
+			public Intent<string, StatusResultData> ForgotPassword => throw new NotSupportedException();
+			public Feed<UserProfile> UserProfile => throw new NotSupportedException();
+			public Feed<string> ApplicationSessionToken => throw new NotSupportedException();
+			public Intent<(string secretToken, bool rememberMe, bool skipEnroll), System.Reactive.Unit> VerifyMFAToken => throw new NotSupportedException();
+			public Intent<bool> SkipMFAEnroll => throw new NotSupportedException();
+			public Intent<System.Reactive.Unit> SaveUserMFAInfo => throw new NotSupportedException();
+			public Intent<System.Reactive.Unit> CancelMFAToken => throw new NotSupportedException();
+			public Intent<string> GetMfaContactNumber => throw new NotSupportedException();
+			public Intent<LoginData> LoginWithGoogle => throw new NotSupportedException();
+			public Intent<LoginData> SignUpWithGoogle => throw new NotSupportedException();
 		}
 
 		// Commands are started from the views, on the UI thread.
@@ -69,6 +142,17 @@ namespace Telmevan.Corporate.Tests
 				}
 			});
 			return done.Task;
+		}
+
+		// A state-backed property takes input once its state has started, which happens in the
+		// background after the services are given (a page's binding writes only after loading).
+		private static async Task Type(velneNex.Fenmerix.Presentation.Light.ViewModelBase viewModel, string property, string text)
+		{
+			for (var i = 0; !Equals(viewModel[property], text) && i < 50; i++)
+			{
+				viewModel[property] = text;
+				await Task.Delay(100);
+			}
 		}
 
 		private static async Task<object> WaitFor(Func<object> read, object expected)
