@@ -1,5 +1,9 @@
+using System.Collections.Generic;
+using Fenmerix.View.Controls;
 using Fenmerix.View.Converters;
+using Telmevan.Corporate.Views.Content;
 using Telmevan.Corporate.Views.Converters;
+using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Data;
 using Xunit;
 
@@ -35,6 +39,19 @@ namespace Telmevan.Corporate.Tests
 			Assert.Equal(string.Empty, amount.Convert(0m, typeof(string), null, null));
 			Assert.Equal(12.5m, amount.ConvertBack("12.50", typeof(decimal), null, null));
 			Assert.Equal(0m, amount.ConvertBack("twelve", typeof(decimal), null, null));
+		}
+
+		[Fact]
+		public void The_terms_page_builds_its_tree_and_hands_its_view_models_terms_to_the_async_presenter()
+		{
+			// The generated InitializeComponent of the page: a star stack panel with the title and a
+			// grid holding the presenter bound to [TermsAndPrivacy] of the page's view model.
+			var terms = new object();
+			var page = new TermsAndPrivacyPage { DataContext = new Dictionary<string, object> { ["TermsAndPrivacy"] = terms } };
+
+			var grid = (Grid)((StarStackPanel)page.Content).Children[1];
+			var presenter = (AsyncValuePresenter)grid.Children[0];
+			Assert.Same(terms, presenter.DataSource);
 		}
 	}
 }
