@@ -3,12 +3,15 @@ namespace Telmevan.Corporate
 	/// <summary>
 	/// The generated part of App, from App.xaml: the light theme and the three merged dictionaries
 	/// (Styles, Application, Controls), after the linked libraries and this assembly's own default
-	/// styles and dictionaries are registered.
+	/// styles and dictionaries are registered; first, the data binding gets this assembly's
+	/// generated bindable metadata.
 	/// </summary>
 	public sealed partial class App : global::Windows.UI.Xaml.Application
 	{
 		private void InitializeComponent()
 		{
+			global::Uno.UI.DataBinding.BindableMetadata.Provider = new global::Telmevan.Corporate.BindableMetadataProvider();
+
 			global::Telmevan.Corporate.GlobalStaticResources.Initialize();
 			global::Telmevan.Corporate.GlobalStaticResources.RegisterDefaultStyles();
 			global::Telmevan.Corporate.GlobalStaticResources.RegisterResourceDictionariesBySourceLocal();
