@@ -683,8 +683,8 @@ namespace Telmevan.Corporate.Views.Content
 						nameScope.RegisterName("AnimatedHeaderControl", c120);
 						_AnimatedHeaderControlSubject.ElementInstance = c120;
 						this.AnimatedHeaderControl = c120;
-						c120.VerticalAlignment = "Stretch";
-						c120.HorizontalContentAlignment = "Stretch";
+						c120.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Stretch;
+						c120.HorizontalContentAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch;
 						c120.MastheadTopMargin = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("StatusAndAppBarHeight", out var rc121_) ? rc121_ : default;
 						c120.MastheadEnd = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("AnimatedHeaderMastheadHeight", out var rc122_) ? rc122_ : default;
 						c120.SetBinding("RelativeOffset", new global::Windows.UI.Xaml.Data.Binding { Path = "[AnimatedHeaderViewModel][RelativeOffset]", Mode = global::Windows.UI.Xaml.Data.BindingMode.TwoWay });
