@@ -54,6 +54,7 @@ namespace Telmevan.Corporate.Tests
 				process.StandardInput.Close();
 				process.WaitForExit(30000);
 			}
+			Directory.Delete(host.WorkingDirectory, recursive: true);
 
 			var log = output.ToString();
 			Assert.Contains("Screen (window): Telmevan.Corporate.Views.Shell (DataContext: Telmevan.Corporate.Presentation.ShellViewModel)", log);
