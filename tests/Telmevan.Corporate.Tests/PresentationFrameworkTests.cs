@@ -10,6 +10,7 @@ using velneNex.Fenmerix.Presentation.Light;
 using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using Windows.UI.Core;
 using Xunit;
+using static Telmevan.Corporate.Tests.UiThread;
 
 namespace Telmevan.Corporate.Tests
 {
@@ -23,24 +24,6 @@ namespace Telmevan.Corporate.Tests
 				Schedulers.Provider = new DefaultSchedulersProvider(Scheduler.Default);
 			}
 			DynamicPropertiesConfiguration.DefaultDynamicPropertyBehavior = default(DynamicPropertyBehavior);
-		}
-
-		// Commands are started from the views, on the UI thread.
-		private static Task<T> OnUiThread<T>(Func<T> work)
-		{
-			var done = new TaskCompletionSource<T>(TaskCreationOptions.RunContinuationsAsynchronously);
-			_ = CoreDispatcher.Main.RunAsync(CoreDispatcherPriority.Normal, () =>
-			{
-				try
-				{
-					done.SetResult(work());
-				}
-				catch (Exception error)
-				{
-					done.SetException(error);
-				}
-			});
-			return done.Task;
 		}
 
 		private sealed class GreetingViewModel : ViewModelBase

@@ -18,6 +18,7 @@ using Windows.UI.Core;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Xunit;
+using static Telmevan.Corporate.Tests.UiThread;
 
 namespace Telmevan.Corporate.Tests
 {
@@ -110,29 +111,6 @@ namespace Telmevan.Corporate.Tests
 			Assert.DoesNotContain(activity.View.Content, window.Presenter.Children);
 			Assert.False(Window.Current.Visible);
 		}
-
-		private static Task<T> OnUiThread<T>(Func<T> work)
-			=> OnUiThread(() => Task.FromResult(work()));
-
-		private static Task<T> OnUiThread<T>(Func<Task<T>> work)
-		{
-			var done = new TaskCompletionSource<T>(TaskCreationOptions.RunContinuationsAsynchronously);
-			_ = CoreDispatcher.Main.RunAsync(CoreDispatcherPriority.Normal, async () =>
-			{
-				try
-				{
-					done.SetResult(await work());
-				}
-				catch (Exception error)
-				{
-					done.SetException(error);
-				}
-			});
-			return done.Task;
-		}
-
-		private static Task<bool> OnUiThread(Func<Task> work)
-			=> OnUiThread(async () => { await work(); return true; });
 
 		private sealed class TestLayouts : ApplicationLayouts
 		{

@@ -19,6 +19,7 @@ using velneNex.Fenmerix.Presentation.ActiveCommands;
 using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using Windows.UI.Core;
 using Xunit;
+using static Telmevan.Corporate.Tests.UiThread;
 
 namespace Telmevan.Corporate.Tests
 {
@@ -124,24 +125,6 @@ namespace Telmevan.Corporate.Tests
 			public Intent<string> GetMfaContactNumber => throw new NotSupportedException();
 			public Intent<LoginData> LoginWithGoogle => throw new NotSupportedException();
 			public Intent<LoginData> SignUpWithGoogle => throw new NotSupportedException();
-		}
-
-		// Commands are started from the views, on the UI thread.
-		private static Task<T> OnUiThread<T>(Func<T> work)
-		{
-			var done = new TaskCompletionSource<T>(TaskCreationOptions.RunContinuationsAsynchronously);
-			_ = CoreDispatcher.Main.RunAsync(CoreDispatcherPriority.Normal, () =>
-			{
-				try
-				{
-					done.SetResult(work());
-				}
-				catch (Exception error)
-				{
-					done.SetException(error);
-				}
-			});
-			return done.Task;
 		}
 
 		// A state-backed property takes input once its state has started, which happens in the
