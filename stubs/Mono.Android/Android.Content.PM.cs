@@ -67,7 +67,20 @@ namespace Android.Content.PM
 
 	public partial class ApplicationInfo : Java.Lang.Object
 	{
-		public int LabelRes { get; set; }
+		private int? _labelRes;
+
+		// The manifest's application label: the Label of the app's [Application], a "@string/name"
+		// read as that string's id.
+		public int LabelRes
+		{
+			get
+			{
+				var attributes = Android.App.Application.Context?.GetType().GetCustomAttributes(typeof(Android.App.ApplicationAttribute), false);
+				var label = attributes?.Length > 0 ? ((Android.App.ApplicationAttribute)attributes[0]).Label ?? string.Empty : string.Empty;
+				return _labelRes ?? (label.StartsWith("@string/") ? Android.Content.Device.Resources.GetIdentifier(label.Substring(8), "string", PackageName) : 0);
+			}
+			set => _labelRes = value;
+		}
 		public string PackageName => Android.Content.Device.PackageName;
 		public string DataDir => Android.Content.Device.DataRoot;
 		public Android.OS.Bundle MetaData { get; set; } = new Android.OS.Bundle();

@@ -1,9 +1,16 @@
 // Stand-in for the Android runtime for .NET: Android.Content.Res. Resources describe the stand-in
-// device's screen and configuration; AssetManager opens the files shipped with the app from the
-// app's Assets folder (beside the program, or where the host points it).
+// device's screen and configuration and answer the app's strings (its res/values/Strings.xml, which
+// the app's assembly carries as the embedded resource "Resources/values/Strings.xml", under the ids
+// of the app's generated Resource.String class); AssetManager opens the files shipped with the app
+// from the app's Assets folder (beside the program, or where the host points it).
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Xml.Linq;
 using Android.Runtime;
 
 namespace Android.Content.Res
@@ -92,11 +99,14 @@ namespace Android.Content.Res
 
 		public virtual Configuration Configuration => _configuration;
 
-		// The app's compiled resource tables are not on this machine: a looked-up resource is
-		// reported missing as on a device that lacks it.
-		public virtual string GetString(int id) => throw new NotFoundException("String resource ID #0x" + id.ToString("x"));
+		// Strings come from the app's string table; the system resources hold none of the app's.
+		// Other compiled resource tables are not on this machine: a looked-up resource is reported
+		// missing as on a device that lacks it.
+		public virtual string GetString(int id)
+			=> this != System && AppStrings.TryGet(id, out var value) ? value : throw new NotFoundException("String resource ID #0x" + id.ToString("x"));
 
-		public virtual string GetString(int id, params Java.Lang.Object[] formatArgs) => GetString(id);
+		// As Android: the string is a java.util.Formatter format (%s, %d, %1$s...) that the arguments fill.
+		public virtual string GetString(int id, params Java.Lang.Object[] formatArgs) => AppStrings.Format(GetString(id), formatArgs ?? new Java.Lang.Object[0]);
 
 		public virtual string GetText(int id) => GetString(id);
 
@@ -104,7 +114,8 @@ namespace Android.Content.Res
 
 		public virtual int GetColor(int id, Theme theme) => GetColor(id);
 
-		public virtual int GetIdentifier(string name, string defType, string defPackage) => 0;
+		public virtual int GetIdentifier(string name, string defType, string defPackage)
+			=> this != System && defType == "string" ? AppStrings.IdOf(name) : 0;
 
 		public virtual int GetDimensionPixelSize(int id) => throw new NotFoundException("Dimension resource ID #0x" + id.ToString("x"));
 
@@ -208,6 +219,135 @@ namespace Android.Content.Res
 				}
 			}
 			return defaultColor;
+		}
+	}
+
+	// The app's string resources. The app is the assembly of the running Application that carries
+	// "Resources/values/Strings.xml" (or, when the running Application is not the app's own, the
+	// loaded assembly that does); its ids are the fields of <assembly name>.Resource.String, and a
+	// string that class does not name gets the next free id, as aapt gives each string one.
+	internal static class AppStrings
+	{
+		internal const string ResourceName = "Resources/values/Strings.xml";
+
+		private static readonly object s_gate = new object();
+		private static Assembly s_app;
+		private static Dictionary<string, int> s_ids = new Dictionary<string, int>();
+		private static Dictionary<int, string> s_values = new Dictionary<int, string>();
+
+		internal static int IdOf(string name) => Table().ids.TryGetValue(name ?? string.Empty, out var id) ? id : 0;
+
+		internal static bool TryGet(int id, out string value) => Table().values.TryGetValue(id, out value);
+
+		private static (Dictionary<string, int> ids, Dictionary<int, string> values) Table()
+		{
+			var app = Android.App.Application.Context?.GetType().Assembly;
+			if (app == null || app.GetManifestResourceInfo(ResourceName) == null)
+			{
+				app = AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => !a.IsDynamic && a.GetManifestResourceInfo(ResourceName) != null);
+			}
+			lock (s_gate)
+			{
+				if (app != null && app != s_app)
+				{
+					Load(app);
+				}
+				return (s_ids, s_values);
+			}
+		}
+
+		private static void Load(Assembly app)
+		{
+			var ids = new Dictionary<string, int>();
+			var known = app.GetType(app.GetName().Name + ".Resource+String");
+			foreach (var field in known?.GetFields(BindingFlags.Public | BindingFlags.Static) ?? new FieldInfo[0])
+			{
+				if (field.FieldType == typeof(int))
+				{
+					ids[field.Name] = (int)field.GetValue(null);
+				}
+			}
+			var next = ids.Count == 0 ? 0x7f010000 : ids.Values.Max() + 1;
+			var values = new Dictionary<int, string>();
+			using (var stream = app.GetManifestResourceStream(ResourceName))
+			{
+				foreach (var entry in XDocument.Load(stream).Root.Elements("string"))
+				{
+					var name = (string)entry.Attribute("name");
+					if (!ids.TryGetValue(name, out var id))
+					{
+						ids[name] = id = next++;
+					}
+					values[id] = Unescape(entry.Value);
+				}
+			}
+			s_ids = ids;
+			s_values = values;
+			s_app = app;
+		}
+
+		// As aapt reads a string: runs of white space are one space and the ends are trimmed, except
+		// inside double quotes (which are dropped); a backslash escapes the next character (\n, \t).
+		private static string Unescape(string text)
+		{
+			var result = new StringBuilder();
+			var quoted = false;
+			for (var i = 0; i < text.Length; i++)
+			{
+				var c = text[i];
+				if (c == '\\' && i + 1 < text.Length)
+				{
+					c = text[++i];
+					result.Append(c == 'n' ? '\n' : c == 't' ? '\t' : c);
+				}
+				else if (c == '"')
+				{
+					quoted = !quoted;
+				}
+				else if (!quoted && char.IsWhiteSpace(c))
+				{
+					if (result.Length > 0 && result[result.Length - 1] != ' ')
+					{
+						result.Append(' ');
+					}
+				}
+				else
+				{
+					result.Append(c);
+				}
+			}
+			return result.ToString().TrimEnd(' ');
+		}
+
+		private static readonly Regex s_specifier = new Regex(@"%(?:(\d+)\$)?(-?)(\d+)?(?:\.(\d+))?([sSdf%n])");
+
+		// java.util.Formatter: %[index$][-][width][.precision]conversion, for the conversions s S d f
+		// % n; an argument that the format names but that is not given fails as in Java.
+		internal static string Format(string format, Java.Lang.Object[] args)
+		{
+			var next = 0;
+			var invariant = global::System.Globalization.CultureInfo.InvariantCulture;
+			return s_specifier.Replace(format, m =>
+			{
+				var conversion = m.Groups[5].Value[0];
+				if (conversion == '%' || conversion == 'n')
+				{
+					return conversion == '%' ? "%" : "\n";
+				}
+				var index = m.Groups[1].Success ? int.Parse(m.Groups[1].Value) - 1 : next++;
+				if (index < 0 || index >= args.Length)
+				{
+					throw new Java.Lang.IllegalArgumentException("Format specifier '" + m.Value + "'");
+				}
+				var arg = args[index]?.ToString();
+				var precision = m.Groups[4].Success ? int.Parse(m.Groups[4].Value) : -1;
+				var text = conversion == 'd' ? long.Parse(arg, invariant).ToString(global::System.Globalization.CultureInfo.CurrentCulture)
+					: conversion == 'f' ? double.Parse(arg, invariant).ToString("F" + (precision < 0 ? 6 : precision), global::System.Globalization.CultureInfo.CurrentCulture)
+					: precision >= 0 && arg != null && precision < arg.Length ? arg.Substring(0, precision) : arg ?? "null";
+				text = conversion == 'S' ? text.ToUpperInvariant() : text;
+				var width = m.Groups[3].Success ? int.Parse(m.Groups[3].Value) : 0;
+				return m.Groups[2].Value == "-" ? text.PadRight(width) : text.PadLeft(width);
+			});
 		}
 	}
 
