@@ -52,8 +52,14 @@ namespace Host
 			};
 			new Thread(() =>
 			{
-				while (Console.In.ReadLine() != null)
+				string line;
+				while ((line = Console.In.ReadLine()) != null)
 				{
+					var answer = Command(line);
+					if (answer != null)
+					{
+						Console.WriteLine(answer);
+					}
 				}
 				Stop();
 			})
@@ -74,6 +80,57 @@ namespace Host
 			Looper.Loop();
 			return 0;
 		}
+
+		// One typed line: `show`, `tap WORDS [#N]`, `type WORDS TEXT`. WORDS of `type` is the first
+		// word, or the words in double quotes (`type "E-mail address" me@x.com`); TEXT is the rest
+		// of the line as typed. Returns the answer to print, null for an empty line.
+		public static string Command(string line)
+		{
+			line = line.Trim();
+			if (line.Length == 0)
+			{
+				return null;
+			}
+			var space = line.IndexOf(' ');
+			var name = space < 0 ? line : line.Substring(0, space);
+			var rest = space < 0 ? "" : line.Substring(space + 1).Trim();
+			switch (name.ToLowerInvariant())
+			{
+				case "show":
+					return Screen.Show();
+				case "tap":
+					var nth = 1;
+					var hash = rest.LastIndexOf(" #", StringComparison.Ordinal);
+					if (hash >= 0 && int.TryParse(rest.Substring(hash + 2), out var n) && n > 0)
+					{
+						nth = n;
+						rest = rest.Substring(0, hash).TrimEnd();
+					}
+					return rest.Length == 0 ? "tap: which? (tap WORDS [#N])" : Screen.Tap(Unquote(rest), nth);
+				case "type":
+					var (words, text) = FirstWords(rest);
+					return words.Length == 0 ? "type: which box? (type WORDS TEXT)" : Screen.Type(words, text);
+				default:
+					return $"{name}: no such command";
+			}
+		}
+
+		private static (string words, string rest) FirstWords(string line)
+		{
+			if (line.StartsWith("\"", StringComparison.Ordinal))
+			{
+				var end = line.IndexOf('"', 1);
+				if (end > 0)
+				{
+					return (line.Substring(1, end - 1), line.Substring(end + 1).TrimStart());
+				}
+			}
+			var space = line.IndexOf(' ');
+			return space < 0 ? (line, "") : (line.Substring(0, space), line.Substring(space + 1).TrimStart());
+		}
+
+		private static string Unquote(string words)
+			=> words.Length > 1 && words[0] == '"' && words[words.Length - 1] == '"' ? words.Substring(1, words.Length - 2) : words;
 
 		public static Type FindApplication(Assembly program)
 			=> program.GetTypes().FirstOrDefault(t =>
