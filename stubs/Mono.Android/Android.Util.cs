@@ -1,5 +1,5 @@
-// Stand-in for the Android runtime for .NET: Android.Util. Log writes to the console, one line
-// per call ("priority/tag: message"); DisplayMetrics describes the stand-in's screen.
+// Stand-in for the Android runtime for .NET: Android.Util. Log writes to the console's standard
+// error (as logcat is apart from the screen), one line per call ("priority/tag: message"); DisplayMetrics describes the stand-in's screen.
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
@@ -40,7 +40,7 @@ namespace Android.Util
 		private static int Write(LogPriority priority, string tag, string msg)
 		{
 			var line = $"{Letter(priority)}/{tag}: {msg}";
-			Console.WriteLine(line);
+			Console.Error.WriteLine(line);
 			return line.Length;
 		}
 

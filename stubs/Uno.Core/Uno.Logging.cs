@@ -1,6 +1,6 @@
 // Stand-in for the Uno helper library (Uno.Core): logging. Log() gives a
 // Microsoft.Extensions.Logging ILogger named after the caller's type; the loggers write to the
-// console. The level helpers (Debug, Info, Warn, Error, ...) write through that ILogger.
+// console's standard error (standard output is the device's screen). The level helpers (Debug, Info, Warn, Error, ...) write through that ILogger.
 using System;
 using System.Globalization;
 using Microsoft.Extensions.Logging;
@@ -13,11 +13,12 @@ namespace Uno.Extensions
 	public static class LogExtensionPoint
 	{
 		/// <summary>
-		/// The factory of the loggers: information and above, one console line each.
+		/// The factory of the loggers: information and above, one line each on standard error.
 		/// </summary>
 		private static readonly Lazy<ILoggerFactory> _factory = new Lazy<ILoggerFactory>(
 			() => LoggerFactory.Create(builder => builder
 				.SetMinimumLevel(LogLevel.Information)
+				.AddConsole(options => options.LogToStandardErrorThreshold = LogLevel.Trace)
 				.AddSimpleConsole(options => options.SingleLine = true)));
 
 		/// <summary>
