@@ -49,6 +49,8 @@ namespace Android.App
 
 		internal bool IsResumed { get; private set; }
 
+		internal bool IsStopped { get; private set; }
+
 		internal Activity ResultTarget { get; set; }
 
 		internal int ResultRequestCode { get; set; } = -1;
@@ -130,14 +132,7 @@ namespace Android.App
 		}
 
 		public virtual void RequestPermissions(string[] permissions, int requestCode)
-		{
-			var results = new Android.Content.PM.Permission[permissions?.Length ?? 0];
-			for (var i = 0; i < results.Length; i++)
-			{
-				results[i] = CheckSelfPermission(permissions[i]);
-			}
-			new Handler(Android.OS.Looper.MainLooper).Post(() => OnRequestPermissionsResult(requestCode, permissions, results));
-		}
+			=> Android.Content.Device.RequestPermissions(this, permissions, requestCode);
 
 		public virtual bool ShouldShowRequestPermissionRationale(string permission) => false;
 
@@ -181,6 +176,7 @@ namespace Android.App
 
 		public void PerformStart()
 		{
+			IsStopped = false;
 			OnStart();
 			Application?.DispatchActivityStarted(this);
 		}
@@ -214,6 +210,7 @@ namespace Android.App
 
 		public void PerformStop()
 		{
+			IsStopped = true;
 			OnStop();
 			Application?.DispatchActivityStopped(this);
 		}

@@ -1,7 +1,7 @@
 // Stand-in for the Android runtime for .NET: the context chain (Context, ContextWrapper) that
 // activities, the application and views hang on. Every context of this stand-in device shares
 // one device state: the application's resources and assets, its data folders, its preferences
-// kept in memory and the system services.
+// and the system services.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -73,7 +73,7 @@ namespace Android.Content
 
 		public virtual ISharedPreferences GetSharedPreferences(string name, FileCreationMode mode) => Device.GetSharedPreferences(name);
 
-		// The stand-in user granted every permission the app asks for.
+		// Granted when the user allowed it (dangerous permissions) or at install (the others).
 		public virtual Android.Content.PM.Permission CheckSelfPermission(string permission) => Device.CheckPermission(permission);
 
 		public virtual Android.Content.PM.Permission CheckCallingOrSelfPermission(string permission) => Device.CheckPermission(permission);

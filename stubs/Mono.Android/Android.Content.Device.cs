@@ -1,7 +1,8 @@
 // Stand-in for the Android runtime for .NET: the state of the stand-in device that every context
 // shares (application info, resources, assets, content resolver, system services, preferences,
-// broadcast receivers, the stack of running activities) and what the device does when an app
-// starts an activity or sends a broadcast.
+// broadcast receivers, the stack of running activities, the runtime permissions, the position
+// fix) and what the device does when an app starts an activity, sends a broadcast or asks for a
+// permission.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -57,13 +58,114 @@ namespace Android.Content
 			{
 				if (!s_preferences.TryGetValue(name ?? string.Empty, out var preferences))
 				{
-					s_preferences[name ?? string.Empty] = preferences = new MemorySharedPreferences();
+					s_preferences[name ?? string.Empty] = preferences = new FileSharedPreferences(Path.Combine(DataRoot, "shared_prefs", (name ?? string.Empty) + ".xml"));
 				}
 				return preferences;
 			}
 		}
 
-		public static Android.Content.PM.Permission CheckPermission(string permission) => Android.Content.PM.Permission.Granted;
+		// The dangerous permissions are not granted until the user allows them when the app asks;
+		// the others are granted at install. What the user granted is kept in the device folder.
+		private static readonly HashSet<string> s_dangerous = new HashSet<string>
+		{
+			"android.permission.ACCESS_FINE_LOCATION", "android.permission.ACCESS_COARSE_LOCATION", "android.permission.ACCESS_BACKGROUND_LOCATION",
+			"android.permission.CAMERA", "android.permission.RECORD_AUDIO", "android.permission.READ_EXTERNAL_STORAGE", "android.permission.WRITE_EXTERNAL_STORAGE",
+			"android.permission.READ_CALENDAR", "android.permission.WRITE_CALENDAR", "android.permission.READ_CONTACTS", "android.permission.WRITE_CONTACTS",
+			"android.permission.CALL_PHONE", "android.permission.READ_PHONE_STATE", "android.permission.POST_NOTIFICATIONS",
+		};
+		private static readonly List<(Activity activity, string[] permissions, string[] asked, int requestCode)> s_permissionRequests = new List<(Activity, string[], string[], int)>();
+		private static HashSet<string> s_granted;
+
+		private static string GrantedFile => Path.Combine(DataRoot, "runtime-permissions.txt");
+
+		private static HashSet<string> Granted => s_granted ?? (s_granted = new HashSet<string>(File.Exists(GrantedFile) ? File.ReadAllLines(GrantedFile) : new string[0]));
+
+		public static Android.Content.PM.Permission CheckPermission(string permission)
+		{
+			lock (s_gate)
+			{
+				return !s_dangerous.Contains(permission) || Granted.Contains(permission) ? Android.Content.PM.Permission.Granted : Android.Content.PM.Permission.Denied;
+			}
+		}
+
+		// The system's permission dialog: asked for what is not granted yet, it waits for the user
+		// (one line tells what it asks); what is granted already is answered at once.
+		public static void RequestPermissions(Activity activity, string[] permissions, int requestCode)
+		{
+			var asked = (permissions ?? new string[0]).Where(p => CheckPermission(p) != Android.Content.PM.Permission.Granted).ToArray();
+			if (asked.Length == 0)
+			{
+				AnswerPermissions(activity, permissions, requestCode);
+				return;
+			}
+			lock (s_gate)
+			{
+				s_permissionRequests.Add((activity, permissions, asked, requestCode));
+				if (s_permissionRequests.Count == 1)
+				{
+					Console.WriteLine($"Permission request: {string.Join(", ", asked)} (allow/deny)");
+				}
+				System.Threading.Monitor.PulseAll(s_gate);
+			}
+		}
+
+		// The user's answer to the dialog on screen, waiting up to the timeout for the app to ask;
+		// null when it asked nothing.
+		public static string[] AnswerPermissionRequest(bool allow, TimeSpan timeout)
+		{
+			(Activity activity, string[] permissions, string[] asked, int requestCode) request;
+			lock (s_gate)
+			{
+				var until = DateTime.UtcNow + timeout;
+				while (s_permissionRequests.Count == 0)
+				{
+					var left = until - DateTime.UtcNow;
+					if (left <= TimeSpan.Zero)
+					{
+						return null;
+					}
+					System.Threading.Monitor.Wait(s_gate, left);
+				}
+				request = s_permissionRequests[0];
+				s_permissionRequests.RemoveAt(0);
+				if (allow)
+				{
+					Granted.UnionWith(request.asked);
+					Directory.CreateDirectory(DataRoot);
+					File.WriteAllLines(GrantedFile, Granted);
+				}
+				if (s_permissionRequests.Count > 0)
+				{
+					Console.WriteLine($"Permission request: {string.Join(", ", s_permissionRequests[0].asked)} (allow/deny)");
+				}
+			}
+			AnswerPermissions(request.activity, request.permissions, request.requestCode);
+			return request.asked;
+		}
+
+		private static void AnswerPermissions(Activity activity, string[] permissions, int requestCode)
+		{
+			var results = (permissions ?? new string[0]).Select(CheckPermission).ToArray();
+			new Android.OS.Handler(Android.OS.Looper.MainLooper).Post(() => activity.OnRequestPermissionsResult(requestCode, permissions, results));
+		}
+
+		// The device's position fix: none until the user gives one; each one goes to every
+		// listener registered for updates.
+		public static Android.Locations.Location Location { get; private set; }
+
+		public static event Action<Android.Locations.Location> LocationChanged;
+
+		public static void SetLocation(double latitude, double longitude)
+		{
+			var location = new Android.Locations.Location("fused")
+			{
+				Latitude = latitude,
+				Longitude = longitude,
+				Time = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(),
+			};
+			Location = location;
+			LocationChanged?.Invoke(new Android.Locations.Location(location));
+		}
 
 		public static Java.Lang.Object GetSystemService(Context context, string name)
 		{
@@ -165,7 +267,7 @@ namespace Android.Content
 			}
 		}
 
-		private static Activity TopActivity(Activity except = null)
+		public static Activity TopActivity(Activity except = null)
 		{
 			lock (s_gate)
 			{

@@ -1,7 +1,12 @@
 // Stand-in for the Android runtime for .NET: Intent, IntentFilter, BroadcastReceiver and the
-// shared preferences kept in memory.
+// shared preferences, kept as Android keeps them: one XML file a name in the app's shared_prefs
+// folder, read when first asked for and written on each Commit/Apply.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
 using Android.OS;
 using Android.Runtime;
 
@@ -185,11 +190,52 @@ namespace Android.Content
 		void OnSharedPreferenceChanged(ISharedPreferences sharedPreferences, string key);
 	}
 
-	// Preferences of one name, kept in memory for the life of the process.
-	internal sealed class MemorySharedPreferences : Java.Lang.Object, ISharedPreferences
+	// Preferences of one name: in memory for the life of the process, and in their file so that
+	// the next launch finds them.
+	internal sealed class FileSharedPreferences : Java.Lang.Object, ISharedPreferences
 	{
 		private readonly Dictionary<string, object> _values = new Dictionary<string, object>();
 		private readonly List<ISharedPreferencesOnSharedPreferenceChangeListener> _listeners = new List<ISharedPreferencesOnSharedPreferenceChangeListener>();
+		private readonly string _file;
+
+		public FileSharedPreferences(string file)
+		{
+			_file = file;
+			if (File.Exists(file))
+			{
+				foreach (var entry in XDocument.Load(file).Root.Elements())
+				{
+					_values[(string)entry.Attribute("name")] = Read(entry);
+				}
+			}
+		}
+
+		private static object Read(XElement entry)
+		{
+			var value = (string)entry.Attribute("value");
+			switch (entry.Name.LocalName)
+			{
+				case "boolean": return bool.Parse(value);
+				case "int": return int.Parse(value, CultureInfo.InvariantCulture);
+				case "long": return long.Parse(value, CultureInfo.InvariantCulture);
+				case "float": return float.Parse(value, CultureInfo.InvariantCulture);
+				case "set": return entry.Elements("string").Select(e => e.Value).ToList();
+				default: return entry.Value;
+			}
+		}
+
+		private static XElement Write(string key, object value)
+		{
+			switch (value)
+			{
+				case bool b: return new XElement("boolean", new XAttribute("name", key), new XAttribute("value", b ? "true" : "false"));
+				case int i: return new XElement("int", new XAttribute("name", key), new XAttribute("value", i.ToString(CultureInfo.InvariantCulture)));
+				case long l: return new XElement("long", new XAttribute("name", key), new XAttribute("value", l.ToString(CultureInfo.InvariantCulture)));
+				case float f: return new XElement("float", new XAttribute("name", key), new XAttribute("value", f.ToString("R", CultureInfo.InvariantCulture)));
+				case ICollection<string> set: return new XElement("set", new XAttribute("name", key), set.Select(v => new XElement("string", v)));
+				default: return new XElement("string", new XAttribute("name", key), (string)value);
+			}
+		}
 
 		public IDictionary<string, object> All
 		{
@@ -250,6 +296,8 @@ namespace Android.Content
 					}
 					changed.Add(change.Key);
 				}
+				Directory.CreateDirectory(Path.GetDirectoryName(_file));
+				new XDocument(new XElement("map", _values.Select(v => Write(v.Key, v.Value)))).Save(_file);
 			}
 			ISharedPreferencesOnSharedPreferenceChangeListener[] listeners;
 			lock (_listeners)
@@ -267,11 +315,11 @@ namespace Android.Content
 
 		private sealed class Editor : Java.Lang.Object, ISharedPreferencesEditor
 		{
-			private readonly MemorySharedPreferences _owner;
+			private readonly FileSharedPreferences _owner;
 			private readonly Dictionary<string, object> _changes = new Dictionary<string, object>();
 			private bool _clear;
 
-			public Editor(MemorySharedPreferences owner) { _owner = owner; }
+			public Editor(FileSharedPreferences owner) { _owner = owner; }
 
 			public void Apply() => Commit();
 			public ISharedPreferencesEditor Clear() { _clear = true; return this; }

@@ -1,5 +1,5 @@
 // Stand-in for the Android runtime for .NET: Android.Locations. The stand-in device has its
-// location setting on but no position fix: no provider ever reports a location.
+// location setting on; its position fix is the one its user gave last (none before).
 using System;
 using Android.Runtime;
 
@@ -61,6 +61,7 @@ namespace Android.Locations
 
 		public bool IsProviderEnabled(string provider) => provider == GpsProvider || provider == NetworkProvider || provider == PassiveProvider || provider == FusedProvider;
 
-		public Location GetLastKnownLocation(string provider) => null;
+		public Location GetLastKnownLocation(string provider)
+			=> Android.Content.Device.Location == null ? null : new Location(Android.Content.Device.Location) { Provider = provider };
 	}
 }

@@ -1,6 +1,7 @@
 // Stand-in for Google Play services for .NET (Android.Gms.*): the API client, the fused
 // location provider, Google sign-in and Google Mobile Ads. Play services are present on the
-// stand-in device, but it has no position fix (no location is ever reported), nobody signs in
+// stand-in device; the fused provider reports the device's position fix (none until its user
+// gives one) to the listeners registered for updates, on their looper. Nobody signs in
 // (the sign-in screen comes back cancelled) and no ad is ever served (every load fails with
 // "no fill", without any network call).
 using System;
@@ -322,12 +323,41 @@ namespace Android.Gms.Location
 
 		public static IFusedLocationProviderApi FusedLocationApi { get; } = new FusedLocationProvider();
 
-		// Updates are registered, but the device has no position fix: no location is ever given.
+		// A listener registered for updates gets the device's position fix at once when there is
+		// one, then each new one.
 		private sealed class FusedLocationProvider : global::Java.Lang.Object, IFusedLocationProviderApi
 		{
-			private readonly HashSet<ILocationListener> _listeners = new HashSet<ILocationListener>();
+			private readonly Dictionary<ILocationListener, Looper> _listeners = new Dictionary<ILocationListener, Looper>();
 
-			public global::Android.Locations.Location GetLastLocation(global::Android.Gms.Common.Apis.GoogleApiClient client) => null;
+			public FusedLocationProvider()
+			{
+				global::Android.Content.Device.LocationChanged += location =>
+				{
+					lock (_listeners)
+					{
+						foreach (var listener in _listeners)
+						{
+							Report(listener.Key, listener.Value, location);
+						}
+					}
+				};
+			}
+
+			private void Report(ILocationListener listener, Looper looper, global::Android.Locations.Location location)
+				=> new Handler(looper ?? Looper.MainLooper).Post(() =>
+				{
+					lock (_listeners)
+					{
+						if (!_listeners.ContainsKey(listener))
+						{
+							return;
+						}
+					}
+					listener.OnLocationChanged(new global::Android.Locations.Location(location));
+				});
+
+			public global::Android.Locations.Location GetLastLocation(global::Android.Gms.Common.Apis.GoogleApiClient client)
+				=> global::Android.Content.Device.Location == null ? null : new global::Android.Locations.Location(global::Android.Content.Device.Location);
 
 			public global::Android.Gms.Common.Apis.PendingResult RequestLocationUpdates(global::Android.Gms.Common.Apis.GoogleApiClient client, LocationRequest request, ILocationListener listener)
 				=> RequestLocationUpdates(client, request, listener, Looper.MyLooper());
@@ -336,7 +366,11 @@ namespace Android.Gms.Location
 			{
 				lock (_listeners)
 				{
-					_listeners.Add(listener);
+					_listeners[listener] = looper;
+					if (global::Android.Content.Device.Location != null)
+					{
+						Report(listener, looper, global::Android.Content.Device.Location);
+					}
 				}
 				return new global::Android.Gms.Common.Apis.PendingResult(new global::Android.Gms.Common.Apis.Statuses(global::Android.Gms.Common.Apis.CommonStatusCodes.Success));
 			}

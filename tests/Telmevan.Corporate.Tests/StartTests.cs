@@ -34,6 +34,7 @@ namespace Telmevan.Corporate.Tests
 				WorkingDirectory = Path.Combine(Path.GetTempPath(), "start-test-" + Guid.NewGuid().ToString("N")),
 			};
 			Directory.CreateDirectory(host.WorkingDirectory);
+			host.Environment["DEVICE_DATA_DIR"] = Path.Combine(host.WorkingDirectory, "device");
 			var output = new StringBuilder();
 			var firstPage = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
 			using (var process = System.Diagnostics.Process.Start(host))
