@@ -233,7 +233,7 @@ namespace Windows.UI.Xaml.Data
 			{
 				PropertyChangedEventHandler handler = (s, e) =>
 				{
-					if (string.IsNullOrEmpty(e.PropertyName) || e.PropertyName == name || (name != null && name.StartsWith("[") && e.PropertyName == "Item[]"))
+					if (string.IsNullOrEmpty(e.PropertyName) || e.PropertyName == name || (name != null && name.StartsWith("[") && (e.PropertyName == "Item[]" || e.PropertyName == "Item" + name)))
 					{
 						Evaluate();
 					}
@@ -583,6 +583,12 @@ namespace Uno.UI.DataBinding
 				if (source is IDictionary dictionary)
 				{
 					dictionary[key] = value;
+					return true;
+				}
+				var indexer = source.GetType().GetProperties().FirstOrDefault(p => p.GetIndexParameters().Length == 1);
+				if (indexer != null && indexer.SetMethod != null && indexer.SetMethod.IsPublic)
+				{
+					indexer.SetValue(source, value, new[] { BindingPropertyHelper.Convert(indexer.GetIndexParameters()[0].ParameterType, key) });
 					return true;
 				}
 				return false;
