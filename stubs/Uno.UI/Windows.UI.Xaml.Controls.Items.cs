@@ -1,8 +1,10 @@
 // Stand-in for the Uno flavour of the UWP API: buttons, toggles, items controls, lists,
 // selectors, text input, flyouts, popups and dialogs of Windows.UI.Xaml.Controls. They keep their
 // values and raise their events when their state changes (a button's Click runs its command,
-// selecting an item raises SelectionChanged, a dialog's ShowAsync ends when it is hidden). No item
-// containers are built: nothing is drawn.
+// selecting an item raises SelectionChanged, a dialog's ShowAsync ends when it is hidden). Items
+// controls build a container for each item (its template, the item as DataContext), a list shows
+// its header and footer, a drop-down opens its popup part, a command bar holds its commands; the
+// open flyouts and dialogs are kept in order, as the screen shows them on top. Nothing is drawn.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -255,11 +257,17 @@ namespace Windows.UI.Xaml.Controls.Primitives
 		public static void SetAttachedFlyout(FrameworkElement element, FlyoutBase value) => element.SetValue(AttachedFlyoutProperty, value);
 		public static void ShowAttachedFlyout(FrameworkElement flyoutOwner) => GetAttachedFlyout(flyoutOwner)?.ShowAt(flyoutOwner);
 
+		/// <summary>The flyouts open over the window, in the order they opened.</summary>
+		internal static readonly List<FlyoutBase> OpenFlyouts = new List<FlyoutBase>();
+
 		public void ShowAt(FrameworkElement placementTarget)
 		{
 			Target = placementTarget;
 			Opening?.Invoke(this, EventArgs.Empty);
 			IsOpen = true;
+			OpenFlyouts.Remove(this);
+			OpenFlyouts.Add(this);
+			(this as Windows.UI.Xaml.Controls.Flyout)?.Content?.PerformLoad();
 			Opened?.Invoke(this, EventArgs.Empty);
 		}
 
@@ -278,6 +286,8 @@ namespace Windows.UI.Xaml.Controls.Primitives
 				return;
 			}
 			IsOpen = false;
+			OpenFlyouts.Remove(this);
+			(this as Windows.UI.Xaml.Controls.Flyout)?.Content?.PerformUnload();
 			Closed?.Invoke(this, EventArgs.Empty);
 		}
 
@@ -411,6 +421,13 @@ namespace Windows.UI.Xaml.Controls
 		public static DependencyProperty FlyoutProperty { get; } = DependencyProperty.Register("Flyout", typeof(FlyoutBase), typeof(Button), new FrameworkPropertyMetadata(null));
 
 		public FlyoutBase Flyout { get => (FlyoutBase)GetValue(FlyoutProperty); set => SetValue(FlyoutProperty, value); }
+
+		/// <summary>A click opens the button's flyout.</summary>
+		protected override void OnClick()
+		{
+			base.OnClick();
+			Flyout?.ShowAt(this);
+		}
 	}
 
 	public partial class HyperlinkButton : ButtonBase
@@ -506,6 +523,25 @@ namespace Windows.UI.Xaml.Controls
 
 	public partial class CommandBar : AppBar
 	{
+		/// <summary>As the command bar's template holds them, the commands are its children: they take its DataContext and show with it.</summary>
+		public CommandBar()
+		{
+			((INotifyCollectionChanged)PrimaryCommands).CollectionChanged += OnCommandsChanged;
+			((INotifyCollectionChanged)SecondaryCommands).CollectionChanged += OnCommandsChanged;
+		}
+
+		private void OnCommandsChanged(object sender, NotifyCollectionChangedEventArgs e)
+		{
+			foreach (var removed in e.OldItems?.OfType<Android.Views.View>() ?? Enumerable.Empty<Android.Views.View>())
+			{
+				RemoveView(removed);
+			}
+			foreach (var added in e.NewItems?.OfType<Android.Views.View>() ?? Enumerable.Empty<Android.Views.View>())
+			{
+				AddView(added);
+			}
+		}
+
 		public static DependencyProperty PrimaryCommandsProperty { get; } = DependencyProperty.Register("PrimaryCommands", typeof(IObservableVector<ICommandBarElement>), typeof(CommandBar), new FrameworkPropertyMetadata(null));
 		public static DependencyProperty SecondaryCommandsProperty { get; } = DependencyProperty.Register("SecondaryCommands", typeof(IObservableVector<ICommandBarElement>), typeof(CommandBar), new FrameworkPropertyMetadata(null));
 		public static DependencyProperty CommandBarOverflowPresenterStyleProperty { get; } = DependencyProperty.Register("CommandBarOverflowPresenterStyle", typeof(Style), typeof(CommandBar), new FrameworkPropertyMetadata(null));
@@ -648,7 +684,7 @@ namespace Windows.UI.Xaml.Controls
 			var panel = ItemsPanel?.LoadContent() as Panel ?? new StackPanel();
 			panel.IsItemsHost = true;
 			ItemsPanelRoot = panel;
-			host.AddView(panel);
+			host.AddView(panel, host is ItemsPresenter presenter ? presenter.PanelIndex : host.ChildCount);
 			RealizeItems();
 		}
 
@@ -757,6 +793,35 @@ namespace Windows.UI.Xaml.Controls
 		public static ItemsControl GetItemsOwner(DependencyObject element) => null;
 
 		public static ItemsControl ItemsControlFromItemContainer(DependencyObject container) => null;
+	}
+
+	/// <summary>Shows the list's header before its items panel and its footer after it, each through its template.</summary>
+	public partial class ItemsPresenter
+	{
+		private ContentPresenter _header;
+		private ContentPresenter _footer;
+
+		/// <summary>Where the items panel goes: after the header, before the footer.</summary>
+		internal int PanelIndex => ChildCount - (_footer != null ? 1 : 0);
+
+		private void OnHeaderChanged() => _header = Present(_header, Header, HeaderTemplate, 0);
+
+		private void OnFooterChanged() => _footer = Present(_footer, Footer, FooterTemplate, -1);
+
+		private ContentPresenter Present(ContentPresenter shown, object content, DataTemplate template, int index)
+		{
+			if (shown != null)
+			{
+				RemoveView(shown);
+			}
+			if (content == null && template == null)
+			{
+				return null;
+			}
+			var presenter = new ContentPresenter { ContentTemplate = template, Content = content };
+			AddView(presenter, index < 0 ? ChildCount : index);
+			return presenter;
+		}
 	}
 
 	/// <summary>Maps the items of an items control to the containers built for them.</summary>
@@ -970,8 +1035,13 @@ namespace Windows.UI.Xaml.Controls
 
 		protected override bool IsItemItsOwnContainerOverride(object item) => item is ComboBoxItem;
 
+		/// <summary>The template's "Popup" part holds the items: it opens and closes with the drop-down.</summary>
 		private void OnIsDropDownOpenChanged(bool isOpen)
 		{
+			if (GetTemplateChild("Popup") is Windows.UI.Xaml.Controls.Primitives.Popup popup)
+			{
+				popup.IsOpen = isOpen;
+			}
 			if (isOpen)
 			{
 				DropDownOpened?.Invoke(this, null);
@@ -1160,11 +1230,36 @@ namespace Windows.UI.Xaml.Controls
 
 		public IAsyncOperation<ContentDialogResult> ShowAsync() => ShowAsync(ContentDialogPlacement.Popup);
 
+		/// <summary>The dialogs shown over the window, in the order they opened.</summary>
+		internal static readonly List<ContentDialog> OpenDialogs = new List<ContentDialog>();
+
 		public IAsyncOperation<ContentDialogResult> ShowAsync(ContentDialogPlacement placement)
 		{
 			_showing = new TaskCompletionSource<ContentDialogResult>();
+			OpenDialogs.Add(this);
 			Opened?.Invoke(this, new ContentDialogOpenedEventArgs());
 			return AsyncInfo.Run(_ => _showing.Task);
+		}
+
+		/// <summary>A tap on one of the dialog's buttons: its click event and command, then the dialog closes with that result unless a handler cancels.</summary>
+		internal void PerformButtonClick(ContentDialogButton button)
+		{
+			var args = new ContentDialogButtonClickEventArgs();
+			var (command, parameter, result) = button switch
+			{
+				ContentDialogButton.Primary => (PrimaryButtonCommand, GetValue(PrimaryButtonCommandParameterProperty), ContentDialogResult.Primary),
+				ContentDialogButton.Secondary => (SecondaryButtonCommand, GetValue(SecondaryButtonCommandParameterProperty), ContentDialogResult.Secondary),
+				_ => (CloseButtonCommand, GetValue(CloseButtonCommandParameterProperty), ContentDialogResult.None),
+			};
+			(button == ContentDialogButton.Primary ? PrimaryButtonClick : button == ContentDialogButton.Secondary ? SecondaryButtonClick : CloseButtonClick)?.Invoke(this, args);
+			if (command != null && command.CanExecute(parameter))
+			{
+				command.Execute(parameter);
+			}
+			if (!args.Cancel)
+			{
+				Close(result);
+			}
 		}
 
 		public void Hide() => Close(ContentDialogResult.None);
@@ -1183,6 +1278,7 @@ namespace Windows.UI.Xaml.Controls
 				return;
 			}
 			_showing = null;
+			OpenDialogs.Remove(this);
 			Closed?.Invoke(this, new ContentDialogClosedEventArgs { Result = result });
 			showing.TrySetResult(result);
 		}

@@ -224,6 +224,37 @@ namespace Windows.UI.Xaml
 			}
 		}
 
+		/// <summary>True when a Tapped handler is set (the event or AddHandler).</summary>
+		internal bool HasTappedHandlers
+		{
+			get
+			{
+				lock (_routedHandlers)
+				{
+					return Tapped != null || (_routedHandlers.TryGetValue(TappedEvent, out var list) && list.Count > 0);
+				}
+			}
+		}
+
+		/// <summary>A tap on the element: its Tapped handlers run, those added for handled events too.</summary>
+		internal void PerformTapped(object originalSource)
+		{
+			var args = new Windows.UI.Xaml.Input.TappedRoutedEventArgs { OriginalSource = originalSource };
+			Tapped?.Invoke(this, args);
+			(object handler, bool handledToo)[] handlers;
+			lock (_routedHandlers)
+			{
+				handlers = _routedHandlers.TryGetValue(TappedEvent, out var list) ? list.ToArray() : new (object, bool)[0];
+			}
+			foreach (var (handler, handledToo) in handlers)
+			{
+				if (!args.Handled || handledToo)
+				{
+					(handler as Delegate)?.DynamicInvoke(this, args);
+				}
+			}
+		}
+
 		/// <summary>Measures nothing: the desired size is the one the element asks for, or zero.</summary>
 		public void Measure(Size availableSize)
 		{
