@@ -126,6 +126,7 @@ namespace Fenmerix.Modules.Serialization
 		private static global::Uno.Serialization.Json.IStaticSerializer Get_SerializerOf_TelmevanCorporateClient_ApplicationSessionData() => TelmevanCorporateClient_ApplicationSessionData_StaticJsonSerializer.Instance;
 		
 		private static global::Uno.Serialization.Json.IStaticSerializer Get_SerializerOf_TelmevanCorporateClient_ApplicationSessionRequestData() => TelmevanCorporateClient_ApplicationSessionRequestData_StaticJsonSerializer.Instance;
+		private static global::Uno.Serialization.Json.IStaticSerializer Get_SerializerOf_TelmevanCorporateClient_ApplicationUpdateRequestData() => TelmevanCorporateClient_ApplicationUpdateRequestData_StaticJsonSerializer.Instance;
 		
 		private static global::Uno.Serialization.Json.IStaticSerializer Get_SerializerOf_TelmevanCorporateClient_ApplicationSessionResponseData() => TelmevanCorporateClient_ApplicationSessionResponseData_StaticJsonSerializer.Instance;
 		
@@ -428,6 +429,7 @@ namespace Fenmerix.Modules.Serialization
 			{ "Telmevan.Corporate.Client.ApplicationRequestData", Get_SerializerOf_TelmevanCorporateClient_ApplicationRequestData },
 			{ "Telmevan.Corporate.Client.ApplicationSessionData", Get_SerializerOf_TelmevanCorporateClient_ApplicationSessionData },
 			{ "Telmevan.Corporate.Client.ApplicationSessionRequestData", Get_SerializerOf_TelmevanCorporateClient_ApplicationSessionRequestData },
+			{ "Telmevan.Corporate.Client.ApplicationUpdateRequestData", Get_SerializerOf_TelmevanCorporateClient_ApplicationUpdateRequestData },
 			{ "Telmevan.Corporate.Client.ApplicationSessionResponseData", Get_SerializerOf_TelmevanCorporateClient_ApplicationSessionResponseData },
 			{ "Telmevan.Corporate.Client.ApplicationVersioningData", Get_SerializerOf_TelmevanCorporateClient_ApplicationVersioningData },
 			{ "Telmevan.Corporate.Client.ApplicationVersioningDataResponse", Get_SerializerOf_TelmevanCorporateClient_ApplicationVersioningDataResponse },

@@ -23,8 +23,9 @@ namespace velneNex.Fenmerix.Web.Query.Building
 		/// Gets or sets the default factory for queries.
 		/// </summary>
 		/// <remarks>
-		/// By default it executes the query using <see cref="QueryExecution"/>.
+		/// By default it executes the query using <see cref="QueryExecution"/> (ToQuery), through the
+		/// HTTP handler the query module hands on (QueryExecutionExtensions.DefaultWebRequestProvider).
 		/// </remarks>
-		public static Func<IQueryBuilder, IQuery> DefaultQueryFactory { get; set; } = query => new QueryExecution(query, null, null);
+		public static Func<IQueryBuilder, IQuery> DefaultQueryFactory { get; set; } = query => query.ToQuery();
 	}
 }
