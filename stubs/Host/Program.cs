@@ -18,6 +18,7 @@ namespace Host
 
 		public static int Main(string[] args)
 		{
+			ServerStart.Start();
 			var program = Assembly.Load(ProgramAssembly);
 			var applicationType = FindApplication(program);
 			var activityType = FindMainActivity(program);
