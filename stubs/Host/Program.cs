@@ -31,6 +31,7 @@ namespace Host
 
 		public static int Main(string[] args)
 		{
+			ServerStart.Start();
 			var program = Assembly.Load(ProgramAssembly);
 			var applicationType = FindApplication(program);
 			var activityType = s_activityType = FindMainActivity(program);
