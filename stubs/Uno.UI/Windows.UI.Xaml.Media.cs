@@ -457,17 +457,17 @@ namespace Windows.UI.Xaml.Media
 		Stereo = 1,
 	}
 
-	/// <summary>Walks the tree of elements (children are the views added to an element).</summary>
+	/// <summary>Walks the tree of elements (children are the views added to an element or to a native view group, as on Android).</summary>
 	public static partial class VisualTreeHelper
 	{
 		public static DependencyObject GetParent(DependencyObject reference)
 			=> DependencyObjectExtensions.GetStore(reference).Parent as DependencyObject;
 
 		public static int GetChildrenCount(DependencyObject reference)
-			=> reference is Uno.UI.Controls.BindableView view ? view.ChildViews.OfType<DependencyObject>().Count() : 0;
+			=> reference is Android.Views.ViewGroup view ? Uno.UI.Controls.BindableView.ViewsOf(view).OfType<DependencyObject>().Count() : 0;
 
 		public static DependencyObject GetChild(DependencyObject reference, int childIndex)
-			=> reference is Uno.UI.Controls.BindableView view ? view.ChildViews.OfType<DependencyObject>().ElementAtOrDefault(childIndex) : null;
+			=> reference is Android.Views.ViewGroup view ? Uno.UI.Controls.BindableView.ViewsOf(view).OfType<DependencyObject>().ElementAtOrDefault(childIndex) : null;
 
 		public static IEnumerable<UIElement> FindElementsInHostCoordinates(Point intersectingPoint, UIElement subtree) => Enumerable.Empty<UIElement>();
 

@@ -78,6 +78,21 @@ namespace Uno.UI.Controls
 			}
 		}
 
+		/// <summary>The views added to a view group, in order.</summary>
+		internal static IEnumerable<Android.Views.View> ViewsOf(Android.Views.ViewGroup group)
+		{
+			for (var i = 0; i < group.ChildCount; i++)
+			{
+				yield return group.GetChildAt(i);
+			}
+		}
+
+		/// <summary>The elements a view is or holds: a native view group (an Android view in a template) passes on those it holds.</summary>
+		internal static IEnumerable<UIElement> ElementsOf(Android.Views.View view)
+			=> view is UIElement element ? new[] { element }
+				: view is Android.Views.ViewGroup group ? ViewsOf(group).SelectMany(ElementsOf)
+				: Enumerable.Empty<UIElement>();
+
 		public override void OnViewAdded(Android.Views.View child)
 		{
 			base.OnViewAdded(child);
@@ -92,7 +107,7 @@ namespace Uno.UI.Controls
 
 		private protected virtual void OnChildViewAdded(Android.Views.View child)
 		{
-			if (child is BindableView bindable)
+			if (child is IDependencyObjectStoreProvider bindable)
 			{
 				bindable.Store.Parent = this;
 			}
@@ -100,7 +115,7 @@ namespace Uno.UI.Controls
 
 		private protected virtual void OnChildViewRemoved(Android.Views.View child)
 		{
-			if (child is BindableView bindable && ReferenceEquals(bindable.Store.Parent, this))
+			if (child is IDependencyObjectStoreProvider bindable && ReferenceEquals(bindable.Store.Parent, this))
 			{
 				bindable.Store.Parent = null;
 			}
@@ -291,16 +306,19 @@ namespace Windows.UI.Xaml
 		private protected override void OnChildViewAdded(Android.Views.View child)
 		{
 			base.OnChildViewAdded(child);
-			if (IsLoaded && child is UIElement element)
+			if (IsLoaded)
 			{
-				element.PerformLoad();
+				foreach (var element in ElementsOf(child).ToArray())
+				{
+					element.PerformLoad();
+				}
 			}
 		}
 
 		private protected override void OnChildViewRemoved(Android.Views.View child)
 		{
 			base.OnChildViewRemoved(child);
-			if (child is UIElement element)
+			foreach (var element in ElementsOf(child).ToArray())
 			{
 				element.PerformUnload();
 			}
@@ -313,9 +331,14 @@ namespace Windows.UI.Xaml
 			{
 				return;
 			}
+			if (Store.Parent == null && Parent is DependencyObject nativeParent)
+			{
+				// Held by a native view of a template (not an element): that view is its parent.
+				Store.Parent = nativeParent;
+			}
 			OnLoading();
 			IsLoaded = true;
-			foreach (var child in ChildViews.OfType<UIElement>().ToArray())
+			foreach (var child in ChildViews.SelectMany(ElementsOf).ToArray())
 			{
 				child.PerformLoad();
 			}
@@ -328,7 +351,7 @@ namespace Windows.UI.Xaml
 			{
 				return;
 			}
-			foreach (var child in ChildViews.OfType<UIElement>().ToArray())
+			foreach (var child in ChildViews.SelectMany(ElementsOf).ToArray())
 			{
 				child.PerformUnload();
 			}

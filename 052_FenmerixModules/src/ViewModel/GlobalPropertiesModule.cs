@@ -38,7 +38,7 @@ namespace Fenmerix.Modules.ViewModel
 		{
 			var factory = new ViewModelFactory(
 				container,
-				(view, viewModel) => new GenericView(view, container.ResolveNamed<IScheduler>("DispatcherNormal"), Schedulers.Default));
+				(view, viewModel) => new GenericView(view, container.ResolveNamed<IScheduler>("DispatcherNormal"), Schedulers.Default, view.IsLoaded));
 
 			factory.AppendViewModelBuilder(builder => builder.Properties(properties =>
 			{
