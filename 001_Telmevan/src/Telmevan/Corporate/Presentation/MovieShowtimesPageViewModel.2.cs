@@ -29,17 +29,17 @@ namespace Telmevan.Corporate.Presentation
 		{
             this.HasMore = _feeds.GetFeed((that => (that.TheatreListItems, that.FilteredTheatreListItems.Source())
                     .Combine()
-                    .Select((all, filtered) => all.Length > filtered.Count)));
+                    .Select((all, filtered) => all.Length > filtered.Count)), nameof(HasMore));
 
-            this.TheatreCount = _feeds.GetState((that => _feeds.StateFromValue(PresentationConstants.Movie.MovieTheatreDisplayCount)));
+            this.TheatreCount = _feeds.GetState((that => _feeds.StateFromValue(PresentationConstants.Movie.MovieTheatreDisplayCount)), nameof(TheatreCount));
 
-            this.IsAuthenticated = _feeds.GetFeed((that => that._authenticationService().IsAuthenticated));
+            this.IsAuthenticated = _feeds.GetFeed((that => that._authenticationService().IsAuthenticated), nameof(IsAuthenticated));
 
-            this.SelectedTheatreDate = _feeds.GetState((that => _feeds.StateFromFeed(that.DefaultTheatreDate)));
+            this.SelectedTheatreDate = _feeds.GetState((that => _feeds.StateFromFeed(that.DefaultTheatreDate)), nameof(SelectedTheatreDate));
 
             this.DefaultTheatreDate = _feeds.GetFeed((that =>
                     _feeds.FeedFromAsync(async ct =>
-                        await that.GetDefaultTheatreDate(ct))));
+                        await that.GetDefaultTheatreDate(ct))), nameof(DefaultTheatreDate));
 
             this.InitiallySelectedTheatreDate = _feeds.GetFeed((that =>
                 {
@@ -71,50 +71,50 @@ namespace Telmevan.Corporate.Presentation
                         .Combine()
                         .Select((theatre, date) =>
                             new TheatreDate(theatre, date));
-                }));
+                }), nameof(InitiallySelectedTheatreDate));
 
 
             this.SelectedDate = _feeds.GetFeed(that => that.SelectedTheatreDate.Get
-                    .Select(theatreDate => theatreDate?.Date ?? DateTimeOffset.Now));
+                    .Select(theatreDate => theatreDate?.Date ?? DateTimeOffset.Now), nameof(SelectedDate));
 
-            this.NowPlayingSelectedDate = _feeds.GetState(that => _feeds.StateFromValue(that.InitialDate ?? DateTimeOffset.Now));
+            this.NowPlayingSelectedDate = _feeds.GetState(that => _feeds.StateFromValue(that.InitialDate ?? DateTimeOffset.Now), nameof(NowPlayingSelectedDate));
         
             this.Movie = _feeds.GetFeed(that => 
-                that._movieService().ById.With(that.MovieId));
+                that._movieService().ById.With(that.MovieId), nameof(Movie));
 
             this.ModalPromptModel = _feeds.GetFeed(that =>
                     that.Movie
                         .Select(movie =>
-                            new ModalPromptItemViewModel(that, movie)));
+                            new ModalPromptItemViewModel(that, movie)), nameof(ModalPromptModel));
 
             this.TrackMovieShowtimesPage = _feeds.GetIntent((that =>
                     _feeds.IntentFromAsync<Movie>(
                         async (ct, movie) =>
                         {
                             that.Analytics().TryTrackAction(AnalyticsKeyValues.Movie.MovieDetailsPage(movie.Name));
-                        })));
+                        })), nameof(TrackMovieShowtimesPage));
 
             this.MovieRatingWarning = _feeds.GetFeed(that => (that.Movie, that.SelectedTheatre)
                     .Combine()
-                    .Select((movie, theatre) => movie.GetMovieRatingWarningFromTheatre(theatre)));
+                    .Select((movie, theatre) => movie.GetMovieRatingWarningFromTheatre(theatre)), nameof(MovieRatingWarning));
 
             this.TheatreExperienceIcons = _feeds
                 .GetFeed(that => that._mediaService()
                 .ExperienceTypeImageUrls
                 .With(ImageDescription.TheatreExperienceSmallWhiteIcon)
-                .With(that.SelectedTheatre));
+                .With(that.SelectedTheatre), nameof(TheatreExperienceIcons));
 
             this.ShowModalPrompt = _feeds.GetIntent(that => _feeds.IntentFromAsync(async ct =>
                 {
                     that.IsModalPromptOpen.Value.OnNext(true);
 
                     return true;
-                }));
+                }), nameof(ShowModalPrompt));
 
             this.ShowMovieRatingWarning = _feeds.GetIntent((that => _feeds.IntentFromAsync(async ct =>
                     {
                         await that._navigationController().ShowModalAsync(ct, NavigationModule.Registrations, () => new MovieRatingWarningPageViewModel(that.Movie, that.SelectedTheatre));
-                    })));
+                    })), nameof(ShowMovieRatingWarning));
 
             this.ShowTrailer = _feeds.GetIntent((that => _feeds.IntentFromAsync<Movie>(async (ct, movie) =>
                     {
@@ -124,14 +124,14 @@ namespace Telmevan.Corporate.Presentation
                         that._appLauncherService().Launch(that._appLauncherService().GetYouTubeLaunchOptionFromUrl(movie.TrailerUrl), ct);
 #endif
                     })
-                    .Capture(that.Movie)));
+                    .Capture(that.Movie)), nameof(ShowTrailer));
 
-            this.ShowMovieDetails = _feeds.GetIntent((that => _feeds.IntentFromAsync(async ct => await that._navigationController().NavigateToAsync(ct, () => new MovieDetailsPageViewModel(that.Movie, that.SelectedTheatre)))));
+            this.ShowMovieDetails = _feeds.GetIntent((that => _feeds.IntentFromAsync(async ct => await that._navigationController().NavigateToAsync(ct, () => new MovieDetailsPageViewModel(that.Movie, that.SelectedTheatre)))), nameof(ShowMovieDetails));
 
             this.ShowTheatreShowtimes = _feeds.GetIntent((that => _feeds.IntentFromAsync<Theatre>(async (ct, theatre) =>
                 {
                     await that._navigationController().NavigateToAsync(ct, () => new TheatreShowtimesPageViewModel(that.SelectedTheatre, that.ToggleFavouriteForSelectedTheatre));
-                })));
+                })), nameof(ShowTheatreShowtimes));
 
             this.TheatreListItems = _feeds.GetFeed((that => (that.Movie, that.TheatresDates, that.SelectedDate)
                     .Combine()
@@ -143,11 +143,11 @@ namespace Telmevan.Corporate.Presentation
                             theatre => that.CreateItemViewModel(() => new TheatreListItemAccViewModel(movie, theatre, selecteddate, that,
                                  theatre.Id == theatres[0].Id))).ToArray();
                     })
-                    .Where(feed => feed != null && feed.Any())));
+                    .Where(feed => feed != null && feed.Any())), nameof(TheatreListItems));
 
-            this.FilteredTheatreListItems = _feeds.GetCollectionFeed((that => (that.TheatreListItems, that.TheatreCount.Get).Combine().Select((theatreListItems, count) => theatreListItems.Take(count).ToArray()).ToCollectionFeed()));
+            this.FilteredTheatreListItems = _feeds.GetCollectionFeed((that => (that.TheatreListItems, that.TheatreCount.Get).Combine().Select((theatreListItems, count) => theatreListItems.Take(count).ToArray()).ToCollectionFeed()), nameof(FilteredTheatreListItems));
 
-            this.VistaEventCode = _feeds.GetFeed((that => that.Movie.Select(movie => movie.VistaEventCode)));
+            this.VistaEventCode = _feeds.GetFeed((that => that.Movie.Select(movie => movie.VistaEventCode)), nameof(VistaEventCode));
 
             this.PickDate = _feeds.GetIntent((that =>
                 {
@@ -155,7 +155,7 @@ namespace Telmevan.Corporate.Presentation
                         .FromPicker<(ImmutableList<TheatreDates>, bool), TheatreDate>(that.SelectedTheatreDate, that._statePickerService(), "PickDate")
                         .Capture(that.TheatreDatesByMovie.Select(td => td.ToImmutableList()), "PickDate")
                         .Capture(true);
-                }));
+                }), nameof(PickDate));
         
 
             this.TheatresDatesForSelectedTheatre = _feeds.GetFeed((that =>
@@ -179,7 +179,7 @@ namespace Telmevan.Corporate.Presentation
                         .Combine()
                         .Select((dates, selectedTheatre) =>
                             ImmutableList.Create(new TheatreDates(selectedTheatre, dates)));
-                }));
+                }), nameof(TheatresDatesForSelectedTheatre));
 
             this.NowPlayingDates = _feeds.GetFeed((that => _feeds.FeedFromObservable(() =>
                 {
@@ -188,28 +188,28 @@ namespace Telmevan.Corporate.Presentation
                                 .Timer(localDate.AddDays(1) - Schedulers.Default.Now.LocalDateTime, TimeSpan.FromDays(1), Schedulers.Default)
                                 .Select(_ => DateHelper.GetFutureDays(7).ToImmutableList())
                                 .StartWith(DateHelper.GetFutureDays(7).ToImmutableList());
-                })));
+                })), nameof(NowPlayingDates));
 
             this.MovieTheatres = _feeds.GetFeed((that => that.TheatreDatesByMovie
                     .Select(theatresDates =>
-                        theatresDates.Safe().Select(th => th.Theatre).ToImmutableList())));
+                        theatresDates.Safe().Select(th => th.Theatre).ToImmutableList())), nameof(MovieTheatres));
 
-            this.TheatreDatesByMovie = _feeds.GetFeed((that => that._theatreService().TheatreDatesByMovie.With(that.MovieId)));
+            this.TheatreDatesByMovie = _feeds.GetFeed((that => that._theatreService().TheatreDatesByMovie.With(that.MovieId)), nameof(TheatreDatesByMovie));
 
             this.TheatresDates = _feeds.GetFeed((that => that.TheatreDatesByMovie
-                    .Select(theatresDates => theatresDates.Safe().Where(theatreDates => theatreDates.DateTimes.Safe().Any()).ToImmutableList())));
+                    .Select(theatresDates => theatresDates.Safe().Where(theatreDates => theatreDates.DateTimes.Safe().Any()).ToImmutableList())), nameof(TheatresDates));
 
             this.ShowImdbRating = _feeds.GetIntent((that => _feeds.IntentFromAsync<Movie>(async (ct, movie) =>
                     {
                         await that._browserService().NavigateToAsync(ct, new Uri(movie.ImdbUrl), default(DesiredViewSize));
                     })
-                    .Capture(that.Movie)));
+                    .Capture(that.Movie)), nameof(ShowImdbRating));
 
             this.ShowMetacriticRating = _feeds.GetIntent((that => _feeds.IntentFromAsync<Movie>(async (ct, movie) =>
                 {
                     await that._browserService().NavigateToAsync(ct, new Uri(movie.MetacriticUrl), default(DesiredViewSize));
                 })
-                    .Capture(that.Movie)));
+                    .Capture(that.Movie)), nameof(ShowMetacriticRating));
 
             this.ForceRefreshCommand = _feeds.GetIntent((that => _feeds.IntentFromAsync(
                     async ct =>
@@ -225,7 +225,7 @@ namespace Telmevan.Corporate.Presentation
                         var minimumWaitTask = Task.Delay(TimeSpan.FromSeconds(3), ct);
 
                         await Task.WhenAny(feedRefreshCompletion, minimumWaitTask);
-                    })));
+                    })), nameof(ForceRefreshCommand));
 
             this.ShowLoginPage = _feeds.GetIntent((that => _feeds.IntentFromAsync(
                     async ct =>
@@ -234,9 +234,9 @@ namespace Telmevan.Corporate.Presentation
 
                         // When refreshed back to this page, hide the modal prompt.
                         that.IsModalPromptOpen.Value.OnNext(false);
-                    })));
+                    })), nameof(ShowLoginPage));
 
-            this.GetDeviceLanguage = _feeds.GetFeed((that => _feeds.FeedFromValue(that._languageProvider().GetCurrentLanguage(LanguageType.English))));
+            this.GetDeviceLanguage = _feeds.GetFeed((that => _feeds.FeedFromValue(that._languageProvider().GetCurrentLanguage(LanguageType.English))), nameof(GetDeviceLanguage));
 
 #if false // other version: finds a movie of the loyalty program through members that exist nowhere (IMovieService.CompleteListAllMovies, CommonMovieProperties, MovieStatus, ContentException, URLConstants, Feed.GetOrThrowException); the loyalty website is opened below as the other versions of the page open it
             this.ShowSceneWebsite = _feeds.GetIntent(
@@ -270,7 +270,7 @@ namespace Telmevan.Corporate.Presentation
                         : PresentationConstants.SceneGoldWebsite.English;
 
                     await that._browserService().NavigateToAsync(ct, new Uri(url), DesiredViewSize.FullScreen);
-                })));
+                })), nameof(ShowSceneWebsite));
 #endif
 
             this.Ctor(movieId, initalDate);

@@ -10,21 +10,41 @@ using Windows.UI.Xaml.Data;
 namespace Telmevan.Corporate.Views.Content
 {
 	/// <summary>
-	/// The showtimes of a movie, over a MovieShowtimesPageViewModel: the movie's header and the
-	/// card of the selected theatre, one above the other in a scrolling panel, both bound to the
-	/// page's view model; and the pre-sale prompt, a modal opened by [IsModalPromptOpen] that
-	/// offers to sign in to a guest.
+	/// The showtimes of a movie, over a MovieShowtimesPageViewModel: the movie's header, the movie
+	/// details button, the date picker ([PickDate], showing [SelectedDate]), the card of the
+	/// selected theatre and the theatres that show the movie on that date ([FilteredTheatreListItems],
+	/// each with its experiences and their showtimes from MovieShowtimesTemplates, or the page's
+	/// empty state), one above the other in a scrolling panel, all bound to the page's view model;
+	/// and the pre-sale prompt, a modal opened by [IsModalPromptOpen] that offers to sign in to a
+	/// guest.
 	/// </summary>
 	public sealed class MovieShowtimesPage : Page
 	{
 		public MovieShowtimesPage()
 		{
+			Resources.MergedDictionaries.Add(Uno.UI.ResourceResolver.RetrieveDictionaryForSource("ms-appx:///Views/Content/MovieShowtimesTemplates.xaml"));
 			var root = new Grid();
 			Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(root, Panel.BackgroundProperty, "Color05Brush", false);
 
 			var panel = new StarStackPanel();
 			panel.Children.Add(new MovieShowtimesHeader());
+
+			var details = new ActiveButton { Margin = new Thickness(20, 16, 20, 0), Content = ResourceLoader.GetForCurrentView().GetString("MovieDetails_Title/Content") };
+			Uno.UI.Helpers.MarkupHelper.SetXUid(details, "MovieDetails_Title");
+			details.SetBinding(ActiveButton.ActiveCommandProperty, new Binding { Path = "[ShowMovieDetails]" });
+			panel.Children.Add(details);
+
+			var date = new ActiveButton { Margin = new Thickness(20, 16, 20, 16), HorizontalAlignment = HorizontalAlignment.Stretch, HorizontalContentAlignment = HorizontalAlignment.Left };
+			date.SetBinding(ActiveButton.ActiveCommandProperty, new Binding { Path = "[PickDate]" });
+			date.SetBinding(ContentControl.ContentProperty, new Binding { Path = "[SelectedDate]", Converter = Resource("DateToPrefixDateFormatter") as IValueConverter });
+			Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(date, FrameworkElement.StyleProperty, "SmallPickerActiveButtonStyle", false);
+			panel.Children.Add(date);
+
 			panel.Children.Add(new TheatreDetailsTemplate());
+
+			var theatres = new AsyncValuePresenter { ValueTemplate = new DataTemplate(TheatreList), EmptyTemplate = Resource("ShowtimesEmptyTemplate") as DataTemplate };
+			theatres.SetBinding(AsyncValuePresenter.DataSourceProperty, new Binding { Path = "[FilteredTheatreListItems]" });
+			panel.Children.Add(theatres);
 			root.Children.Add(new ScrollViewer { Content = panel });
 
 			var login = new ActiveButton
@@ -46,6 +66,33 @@ namespace Telmevan.Corporate.Views.Content
 			root.Children.Add(prompt);
 
 			Content = root;
+		}
+
+		private object Resource(string key) => Resources.TryGetValue(key, out var value) || Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(key, out value) ? value : null;
+
+		/// <summary>
+		/// The theatres of the date (the AVP's Data): each one's name, and the experiences the
+		/// view model gives it ([ExperienceType], the expanded theatres'), each with its showtimes.
+		/// </summary>
+		private Android.Views.View TheatreList()
+		{
+			var list = new ItemsControl
+			{
+				ItemTemplate = new DataTemplate(() =>
+				{
+					var theatre = new StackPanel { Margin = new Thickness(0, 16, 0, 0) };
+					var name = new TextBlock { Margin = new Thickness(20, 0, 20, 8), MaxLines = 2 };
+					name.SetBinding(TextBlock.TextProperty, new Binding { Path = "Theatre.Name" });
+					Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(name, FrameworkElement.StyleProperty, "Typo18", false);
+					theatre.Children.Add(name);
+					var experiences = new ItemsControl { ItemTemplate = Resource("ExperienceTypeTemplate") as DataTemplate };
+					experiences.SetBinding(ItemsControl.ItemsSourceProperty, new Binding { Path = "[ExperienceType]" });
+					theatre.Children.Add(experiences);
+					return theatre;
+				}),
+			};
+			list.SetBinding(ItemsControl.ItemsSourceProperty, new Binding { Path = "Data" });
+			return list;
 		}
 
 		public MovieShowtimesPage(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer)
