@@ -39,7 +39,7 @@ namespace Host
 		/// <summary>Types <paramref name="text"/> into the text or password box whose x:Name, x:Uid, header or placeholder is <paramref name="words"/>.</summary>
 		public static string Type(string words, string text) => Answer("type", () =>
 		{
-			var answer = WaitFor("type", words, 1, true, line => ScreenTree.Type(line, text));
+			var answer = WaitFor("type", words, 1, true, (line, last) => ScreenTree.Type(line, text));
 			Settle();
 			return answer;
 		});
@@ -58,28 +58,30 @@ namespace Host
 		}
 
 		/// <summary>
-		/// Looks for the element on the UI thread until it shows (or the time is up), then acts on it
-		/// there. What is on top hides what is under it: the matches of the topmost page count.
+		/// Looks for the element on the UI thread until it shows and takes the act (or the time is up:
+		/// then the act's last try answers), then acts on it there. What is on top hides what is
+		/// under it: the matches of the topmost page count.
 		/// </summary>
-		private static string WaitFor(string command, string words, int nth, bool textInput, Func<ScreenElement, string> act)
+		private static string WaitFor(string command, string words, int nth, bool textInput, Func<ScreenElement, bool, string> act)
 		{
 			var deadline = DateTime.UtcNow + AppearTimeout;
 			var found = 0;
 			while (true)
 			{
+				var last = DateTime.UtcNow >= deadline;
 				var answer = OnUi(CoreDispatcherPriority.Normal, () =>
 				{
 					var matches = ScreenTree.Read().Where(line => line.IsNamed(words, textInput) && (!textInput || ScreenTree.IsTextInput(line))).ToList();
 					var top = matches.Count == 0 ? 0 : matches.Max(line => line.Layer);
 					matches = matches.Where(line => line.Layer == top).ToList();
 					found = matches.Count;
-					return matches.Count >= nth ? act(matches[nth - 1]) : null;
+					return matches.Count >= nth ? act(matches[nth - 1], last) : null;
 				});
 				if (answer != null)
 				{
 					return answer;
 				}
-				if (DateTime.UtcNow >= deadline)
+				if (last)
 				{
 					return found == 0
 						? $"{command}: nothing named '{words}' on the screen"

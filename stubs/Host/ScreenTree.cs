@@ -299,8 +299,10 @@ namespace Host
 		/// <summary>
 		/// A tap on the element: as a touch, it goes to the nearest element (the element or an
 		/// ancestor) that takes it: a button, a toggle switch, a list item, or one with Tapped handlers.
+		/// Null while that element is not ready for it (disabled, or a button or list whose command or
+		/// handler is not bound yet), unless this is the <paramref name="last"/> try.
 		/// </summary>
-		public static string Tap(ScreenElement line)
+		public static string Tap(ScreenElement line, bool last)
 		{
 			if (line.Press != null)
 			{
@@ -315,7 +317,11 @@ namespace Host
 				}
 				if (!IsEnabled(node))
 				{
-					return $"tap: {line} is disabled";
+					return last ? $"tap: {line} is disabled" : null;
+				}
+				if (!last && !IsReady(node))
+				{
+					return null;
 				}
 				switch (node)
 				{
@@ -352,6 +358,17 @@ namespace Host
 			}
 			return $"tap: {line} takes no tap";
 		}
+
+		/// <summary>A plain button acts through its Click handlers or command, a list item through its list's item click or selection.</summary>
+		private static bool IsReady(DependencyObject node)
+			=> node switch
+			{
+				ToggleButton _ => true,
+				HyperlinkButton link => link.NavigateUri != null || link.HasClickHandlers,
+				ButtonBase button => button.HasClickHandlers,
+				SelectorItem item => !(OwnerOf(item) is ListViewBase list) || list.TakesItemClick,
+				_ => true,
+			};
 
 		/// <summary>Types the text into the box as the keyboard does: the box takes the focus, then each key adds its character.</summary>
 		public static string Type(ScreenElement line, string text)

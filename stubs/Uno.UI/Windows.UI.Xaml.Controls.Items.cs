@@ -84,6 +84,9 @@ namespace Windows.UI.Xaml.Controls.Primitives
 
 		/// <summary>Clicks the button, as a tap on it would.</summary>
 		internal void PerformClick() => OnClick();
+
+		/// <summary>True when a click does something: a Click handler or a command is set.</summary>
+		internal bool HasClickHandlers => Click != null || Command != null;
 	}
 
 	public partial class ToggleButton : ButtonBase
@@ -923,6 +926,9 @@ namespace Windows.UI.Xaml.Controls
 		public event DragItemsStartingEventHandler DragItemsStarting;
 		public event Windows.Foundation.TypedEventHandler<ListViewBase, ContainerContentChangingEventArgs> ContainerContentChanging;
 		public event Windows.Foundation.TypedEventHandler<ListViewBase, ChoosingItemContainerEventArgs> ChoosingItemContainer;
+
+		/// <summary>True when a click on an item does something: an ItemClick handler while clicks are on, or a selection.</summary>
+		internal bool TakesItemClick => (IsItemClickEnabled && ItemClick != null) || SelectionMode != ListViewSelectionMode.None;
 
 		/// <summary>A click on an item: ItemClick when clicks are on, selection as the selection mode says.</summary>
 		internal void PerformItemClick(object item)
