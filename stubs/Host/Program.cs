@@ -107,7 +107,8 @@ namespace Host
 		}
 
 		// One typed line: `show`, `tap WORDS [#N]`, `type WORDS TEXT`, `back`, `home`, `reopen`,
-		// `open URI`, `allow`, `deny`, `location LAT LON`. WORDS of `type` is the first word, or
+		// `open URI`, `allow`, `deny` (in the background: takes back what was granted),
+		// `location LAT LON`. WORDS of `type` is the first word, or
 		// the words in double quotes (`type "E-mail address" me@x.com`); TEXT is the rest of the
 		// line as typed. Returns the answer to print, null for an empty line.
 		public static string Command(string line)
@@ -180,7 +181,16 @@ namespace Host
 				case "allow":
 				case "deny":
 					var allow = name.ToLowerInvariant() == "allow";
-					var asked = DeviceUser.AnswerPermissionRequest(allow, Patience);
+					// The program in the background asks nothing new: a deny then, with no request open, is the user's in the device's settings.
+					var away = !allow && s_launched.IsSet && !DeviceUser.IsOnScreen(DeviceUser.TopActivity);
+					var asked = DeviceUser.AnswerPermissionRequest(allow, away ? TimeSpan.Zero : Patience);
+					if (away && asked == null)
+					{
+						var revoked = DeviceUser.RevokePermissions();
+						return revoked.Length == 0
+							? $"{name}: the program has no permission to take back"
+							: $"{name}: {string.Join(", ", revoked)} taken back in the device's settings";
+					}
 					return asked == null
 						? $"{name}: the program asked for no permission"
 						: $"{name}: {string.Join(", ", asked)} {(allow ? "granted" : "denied")}";

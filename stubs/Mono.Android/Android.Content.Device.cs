@@ -143,6 +143,19 @@ namespace Android.Content
 			return request.asked;
 		}
 
+		// The user takes back, in the device's settings, what the app was granted; the permissions taken back.
+		public static string[] RevokePermissions()
+		{
+			lock (s_gate)
+			{
+				var revoked = Granted.ToArray();
+				Granted.Clear();
+				Directory.CreateDirectory(DataRoot);
+				File.WriteAllLines(GrantedFile, Granted);
+				return revoked;
+			}
+		}
+
 		private static void AnswerPermissions(Activity activity, string[] permissions, int requestCode)
 		{
 			var results = (permissions ?? new string[0]).Select(CheckPermission).ToArray();

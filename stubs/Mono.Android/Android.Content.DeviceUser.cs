@@ -1,6 +1,7 @@
 // Stand-in for the Android runtime for .NET: what the device's user does outside the app's own
 // views, for the host to play: the back and home keys, coming back to the app, a tapped link,
-// the answer to the system's permission dialog and the device's position. The key and link
+// the answer to the system's permission dialog (or, with the app away, the permissions taken back
+// in the device's settings) and the device's position. The key and link
 // steps run on the main looper, as the system delivers them.
 using System;
 using Android.App;
@@ -84,6 +85,9 @@ namespace Android.Content
 		// Allow or deny on the permission dialog, waiting for the app to ask; the permissions
 		// asked, or null when the app asked nothing in that time.
 		public static string[] AnswerPermissionRequest(bool allow, TimeSpan timeout) => Device.AnswerPermissionRequest(allow, timeout);
+
+		// Deny in the device's settings: what the app was granted is taken back; the permissions taken back.
+		public static string[] RevokePermissions() => Device.RevokePermissions();
 
 		// The device's position from now on.
 		public static void MoveTo(double latitude, double longitude) => Device.SetLocation(latitude, longitude);
