@@ -224,11 +224,42 @@ namespace Windows.UI.Xaml
 	/// <summary>Writes the console line by which a screen is seen.</summary>
 	internal static class ScreenLog
 	{
+		// How long a page shown without a DataContext of its own waits for the view model that its navigation binds.
+		private static readonly TimeSpan BindingGrace = TimeSpan.FromSeconds(5);
+
 		internal static void Report(string where, object content)
 		{
-			// Posted to the UI queue so the DataContext set right after the content shows in the line.
+			// Posted to the UI queue so the DataContext set right after the content shows in the line;
+			// a page that has only the DataContext it inherits is written when its own one is set (the
+			// navigation binds its view model from another thread), or after the grace period.
 			var dispatcher = CoreDispatcher.Main;
-			dispatcher.RunAsync(CoreDispatcherPriority.Low, () => Write(where, content));
+			dispatcher.RunAsync(CoreDispatcherPriority.Low, () =>
+			{
+				if (!(content is FrameworkElement element) || element.ReadLocalValue(FrameworkElement.DataContextProperty) != DependencyProperty.UnsetValue)
+				{
+					Write(where, content);
+					return;
+				}
+				var written = false;
+				void WriteOnce()
+				{
+					if (!written)
+					{
+						written = true;
+						element.DataContextChanged -= OnDataContextChanged;
+						Write(where, content);
+					}
+				}
+				void OnDataContextChanged(FrameworkElement sender, DataContextChangedEventArgs e)
+				{
+					if (element.ReadLocalValue(FrameworkElement.DataContextProperty) != DependencyProperty.UnsetValue)
+					{
+						dispatcher.RunAsync(CoreDispatcherPriority.Low, WriteOnce);
+					}
+				}
+				element.DataContextChanged += OnDataContextChanged;
+				Task.Delay(BindingGrace).ContinueWith(_ => dispatcher.RunAsync(CoreDispatcherPriority.Low, WriteOnce));
+			});
 		}
 
 		private static void Write(string where, object content)
