@@ -40,7 +40,7 @@ namespace Telmevan.Corporate.Tests
 			{
 				await host.Send(Request, "tap SetupButton");
 				await host.Send("deny: android.permission.ACCESS_FINE_LOCATION denied", "deny");
-				await host.Send("ContentDialog: Location is turned off", "show");
+				await host.Repeat("ContentDialog: Location is turned off", "show");
 				await host.Send(WhatsOn, "tap OK");
 				Assert.True(await host.SettingBecomes("IsOnboardingCompleted", true) && await host.SettingBecomes("IsLocationPermissionAsked", true), host.Settings());
 				Assert.True(await host.SettingBecomes("IsLocationPermissionDeclined", false), host.Settings());
@@ -48,7 +48,7 @@ namespace Telmevan.Corporate.Tests
 		}
 
 		// The host on a device folder of its own; each Send types its commands and waits (up to 90 s)
-		// for a line that starts with the awaited text.
+		// for a line that starts with the awaited text (Repeat types its command again every 3 s).
 		private sealed class Host : IDisposable
 		{
 			private readonly string _device = Path.Combine(Path.GetTempPath(), "onboarding-test-" + Guid.NewGuid().ToString("N"));
@@ -84,7 +84,11 @@ namespace Telmevan.Corporate.Tests
 				_process.BeginErrorReadLine();
 			}
 
-			public async Task Send(string awaited, params string[] commands)
+			public Task Send(string awaited, params string[] commands) => Send(awaited, null, commands);
+
+			public Task Repeat(string awaited, string command) => Send(awaited, command, command);
+
+			private async Task Send(string awaited, string again, params string[] commands)
 			{
 				var seen = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
 				lock (_lines)
@@ -95,7 +99,11 @@ namespace Telmevan.Corporate.Tests
 				{
 					_process.StandardInput.WriteLine(command);
 				}
-				await Task.WhenAny(seen.Task, Task.Delay(TimeSpan.FromSeconds(90)));
+				var deadline = DateTime.UtcNow.AddSeconds(90);
+				while (await Task.WhenAny(seen.Task, Task.Delay(TimeSpan.FromSeconds(again != null ? 3 : 90))) != seen.Task && again != null && DateTime.UtcNow < deadline)
+				{
+					_process.StandardInput.WriteLine(again);
+				}
 				lock (_lines)
 				{
 					Assert.True(seen.Task.IsCompleted, $"no line '{awaited}' in:{Environment.NewLine}{string.Join(Environment.NewLine, _lines)}");
