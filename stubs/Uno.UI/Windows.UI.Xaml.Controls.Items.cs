@@ -576,6 +576,7 @@ namespace Windows.UI.Xaml.Controls
 	public partial class ItemsControl : Control
 	{
 		private INotifyCollectionChanged _observedSource;
+		private IEnumerable _itemsView;
 
 		public ItemsControl()
 		{
@@ -746,7 +747,8 @@ namespace Windows.UI.Xaml.Controls
 				_observedSource.CollectionChanged -= OnSourceCollectionChanged;
 				_observedSource = null;
 			}
-			_observedSource = e.NewValue as INotifyCollectionChanged;
+			_itemsView = (e.NewValue as Windows.UI.Xaml.Data.ICollectionViewFactory)?.CreateView();
+			_observedSource = (_itemsView ?? e.NewValue) as INotifyCollectionChanged;
 			if (_observedSource != null)
 			{
 				_observedSource.CollectionChanged += OnSourceCollectionChanged;
@@ -764,7 +766,7 @@ namespace Windows.UI.Xaml.Controls
 		private void ReloadItems()
 		{
 			Items.Clear();
-			if (ItemsSource is IEnumerable source)
+			if ((_itemsView ?? ItemsSource) is IEnumerable source)
 			{
 				foreach (var item in source)
 				{

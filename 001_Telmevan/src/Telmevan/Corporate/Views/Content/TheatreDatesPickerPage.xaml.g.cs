@@ -154,7 +154,7 @@ namespace Telmevan.Corporate.Views.Content
 						c27.IsParsing = true;
 						c27.SelectionMode = global::Windows.UI.Xaml.Controls.ListViewSelectionMode.Single;
 						c27.IsItemClickEnabled = true;
-						c27.SetBinding(global::Windows.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[PickedDate]", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime });
+						c27.SetBinding(global::Windows.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[PickedDate]", Mode = global::Windows.UI.Xaml.Data.BindingMode.TwoWay });
 						c27.SetBinding(global::Windows.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Dates" });
 						c27.SetValue(global::Windows.UI.Xaml.Controls.ItemsControl.ItemTemplateProperty, this.Resources["DateTimeTemplate"]);
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c27, global::Windows.UI.Xaml.Controls.ItemsControl.ItemContainerStyleProperty, "PickerListViewItemStyle", false);
