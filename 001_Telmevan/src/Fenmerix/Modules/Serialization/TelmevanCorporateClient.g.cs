@@ -181,7 +181,7 @@ namespace Fenmerix.Modules.Serialization
 		{
 			var collectionType = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
 
-			if (collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			if (collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Object)
 			{
 				var resultList = new System.Collections.Generic.List<Telmevan.Corporate.Client.BrightcovePosterSource>();
 				Telmevan.Corporate.Client.BrightcovePosterSource resultItem = null;
@@ -191,7 +191,7 @@ namespace Fenmerix.Modules.Serialization
 
 				entity.PosterSources = resultList.ToArray();
 			}
-			else if (collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Object)
+			else if (collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
 			{
 				var resultList = new System.Collections.Generic.List<Telmevan.Corporate.Client.BrightcovePosterSource>();
 				Telmevan.Corporate.Client.BrightcovePosterSource resultItem = null;
@@ -222,7 +222,7 @@ namespace Fenmerix.Modules.Serialization
 		{
 			var collectionType = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
 
-			if (collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			if (collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Object)
 			{
 				var resultList = new System.Collections.Generic.List<Telmevan.Corporate.Client.BrightcoveSources>();
 				Telmevan.Corporate.Client.BrightcoveSources resultItem = null;
@@ -232,7 +232,7 @@ namespace Fenmerix.Modules.Serialization
 
 				entity.Sources = resultList.ToArray();
 			}
-			else if (collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Object)
+			else if (collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
 			{
 				var resultList = new System.Collections.Generic.List<Telmevan.Corporate.Client.BrightcoveSources>();
 				Telmevan.Corporate.Client.BrightcoveSources resultItem = null;
@@ -251,7 +251,7 @@ namespace Fenmerix.Modules.Serialization
 		{
 			var collectionType = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
 
-			if (collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			if (collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Object)
 			{
 				var resultList = new System.Collections.Generic.List<string>();
 				string resultItem = null;
@@ -261,7 +261,7 @@ namespace Fenmerix.Modules.Serialization
 
 				entity.Tags = resultList.ToArray();
 			}
-			else if (collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Object)
+			else if (collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
 			{
 				var resultList = new System.Collections.Generic.List<string>();
 				string resultItem = null;
@@ -285,7 +285,7 @@ namespace Fenmerix.Modules.Serialization
 		{
 			var collectionType = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
 
-			if (collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			if (collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Object)
 			{
 				var resultList = new System.Collections.Generic.List<Telmevan.Corporate.Client.BrightcoveThumbnailSource>();
 				Telmevan.Corporate.Client.BrightcoveThumbnailSource resultItem = null;
@@ -295,7 +295,7 @@ namespace Fenmerix.Modules.Serialization
 
 				entity.ThumbnailSources = resultList.ToArray();
 			}
-			else if (collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Object)
+			else if (collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
 			{
 				var resultList = new System.Collections.Generic.List<Telmevan.Corporate.Client.BrightcoveThumbnailSource>();
 				Telmevan.Corporate.Client.BrightcoveThumbnailSource resultItem = null;
