@@ -1,8 +1,15 @@
-// Stand-in for the Android runtime for .NET: Android.Webkit. A web view draws nothing and reaches
-// no network: loading a url tells its client, on the main looper, that the page started and
-// finished loading, as for a blank page. Cookies are kept in memory.
+// Stand-in for the Android runtime for .NET: Android.Webkit. A web view draws nothing: loading a
+// url writes one line with the address it was given ("Web view: loads URL") and tells its client,
+// on the main looper, that the page started and finished loading. A host that the device's name
+// lookup maps (DEVICE_HOSTS) is asked for the page through the device's HTTP handler and its
+// redirects are followed, so the address the page ends on is the one the server answered; any
+// other host is only looked up by name, and a name that does not resolve is reported to the
+// client as an error (net::ERR_NAME_NOT_RESOLVED) before the page finishes. Cookies are kept in
+// memory.
 using System;
 using System.Collections.Generic;
+using System.Net.Http;
+using System.Threading.Tasks;
 using Android.Content;
 using Android.Runtime;
 
@@ -31,6 +38,14 @@ namespace Android.Webkit
 		public virtual void OnPageStarted(WebView view, string url, Android.Graphics.Bitmap favicon) { }
 		public virtual void OnPageFinished(WebView view, string url) { }
 		public virtual bool ShouldOverrideUrlLoading(WebView view, string url) => false;
+		public virtual void OnReceivedError(WebView view, ClientError errorCode, string description, string failingUrl) { }
+	}
+
+	public enum ClientError
+	{
+		Unknown = -1,
+		HostLookup = -2,
+		Connect = -6,
 	}
 
 	public partial class WebChromeClient : Java.Lang.Object
@@ -57,39 +72,111 @@ namespace Android.Webkit
 
 		public void SetWebChromeClient(WebChromeClient client) { }
 
-		public void LoadUrl(string url)
-		{
-			var client = _client;
-			new Android.OS.Handler(Android.OS.Looper.MainLooper).Post(() =>
-			{
-				if (client.ShouldOverrideUrlLoading(this, url))
-				{
-					return;
-				}
-				OriginalUrl = url;
-				Url = url;
-				client.OnPageStarted(this, url, null);
-				client.OnPageFinished(this, url);
-			});
-		}
+		public void LoadUrl(string url) => LoadUrl(url, null);
 
-		public void LoadData(string data, string mimeType, string encoding) => LoadUrl("about:blank");
+		public void LoadUrl(string url, IDictionary<string, string> additionalHttpHeaders) => _ = Load(url, additionalHttpHeaders, true);
 
-		public void StopLoading() { }
+		public void LoadData(string data, string mimeType, string encoding) => _ = Load("about:blank", null, true);
+
+		public void StopLoading() => _loading++;
 
 		public void Reload()
 		{
 			if (Url != null)
 			{
-				LoadUrl(Url);
+				_ = Load(Url, null, false);
 			}
 		}
 
-		public bool CanGoBack() => false;
+		public bool CanGoBack() => _history.Count > 1;
 
-		public void GoBack() { }
+		public void GoBack()
+		{
+			if (CanGoBack())
+			{
+				_history.RemoveAt(_history.Count - 1);
+				_ = Load(_history[_history.Count - 1], null, false);
+			}
+		}
 
-		public void Destroy() { }
+		public void Destroy() => _loading++;
+
+		private readonly List<string> _history = new List<string>();
+		private int _loading;
+
+		private async Task Load(string url, IDictionary<string, string> headers, bool isNew)
+		{
+			Console.WriteLine("Web view: loads " + url);
+			var loading = ++_loading;
+			var client = _client;
+			ClientError? error = null;
+			Post(() => client.OnPageStarted(this, url, null));
+			try
+			{
+				for (var hops = 0; hops < 10 && loading == _loading && Uri.TryCreate(url, UriKind.Absolute, out var uri) && uri.Scheme.StartsWith("http"); hops++)
+				{
+					if (Xamarin.Android.Net.AndroidClientHandler.Lookup(uri.Host) == null)
+					{
+						await System.Net.Dns.GetHostAddressesAsync(uri.Host);
+						break;
+					}
+					using var http = new HttpClient(new Xamarin.Android.Net.AndroidClientHandler { AllowAutoRedirect = false });
+					var request = new HttpRequestMessage(HttpMethod.Get, uri);
+					foreach (var header in headers ?? new Dictionary<string, string>())
+					{
+						request.Headers.TryAddWithoutValidation(header.Key, header.Value);
+					}
+					using var response = await http.SendAsync(request);
+					var location = response.Headers.Location;
+					if ((int)response.StatusCode / 100 != 3 || location == null)
+					{
+						break;
+					}
+					var next = new Uri(uri, location).AbsoluteUri;
+					if (await OnMain(() => client.ShouldOverrideUrlLoading(this, next)))
+					{
+						return;
+					}
+					url = next;
+					Post(() => client.OnPageStarted(this, next, null));
+				}
+			}
+			catch (System.Net.Sockets.SocketException)
+			{
+				error = ClientError.HostLookup;
+			}
+			catch (HttpRequestException)
+			{
+				error = ClientError.Connect;
+			}
+			Post(() =>
+			{
+				if (loading != _loading)
+				{
+					return;
+				}
+				if (error is ClientError code)
+				{
+					client.OnReceivedError(this, code, code == ClientError.HostLookup ? "net::ERR_NAME_NOT_RESOLVED" : "net::ERR_CONNECTION_REFUSED", url);
+				}
+				OriginalUrl = url;
+				Url = url;
+				if (isNew)
+				{
+					_history.Add(url);
+				}
+				client.OnPageFinished(this, url);
+			});
+		}
+
+		private void Post(Action action) => new Android.OS.Handler(Android.OS.Looper.MainLooper).Post(action);
+
+		private Task<T> OnMain<T>(Func<T> func)
+		{
+			var result = new TaskCompletionSource<T>();
+			Post(() => result.SetResult(func()));
+			return result.Task;
+		}
 
 		private sealed class ViewSettings : WebSettings
 		{

@@ -37,7 +37,7 @@ namespace Xamarin.Android.Net
 			}
 		}
 
-		private static string Lookup(string host)
+		internal static string Lookup(string host)
 		{
 			foreach (var entry in (Environment.GetEnvironmentVariable(HostsSetting) ?? "").Split(';', StringSplitOptions.RemoveEmptyEntries))
 			{

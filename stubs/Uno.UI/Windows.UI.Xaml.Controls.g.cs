@@ -357,7 +357,9 @@ namespace Windows.UI.Xaml.Controls
 		public TextLineBounds TextLineBounds { get => (TextLineBounds)GetValue(TextLineBoundsProperty); set => SetValue(TextLineBoundsProperty, value); }
 		public static global::Windows.UI.Xaml.DependencyProperty TextReadingOrderProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("TextReadingOrder", typeof(TextReadingOrder), typeof(TextBlock), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
 		public TextReadingOrder TextReadingOrder { get => (TextReadingOrder)GetValue(TextReadingOrderProperty); set => SetValue(TextReadingOrderProperty, value); }
-		public InlineCollection Inlines { get; set; } = new InlineCollection();
+		// The runs take the text block as their parent, so their bindings see its DataContext.
+		public InlineCollection Inlines { get => _inlines ??= new InlineCollection { Store = { Parent = this } }; set => _inlines = value; }
+		private InlineCollection _inlines;
 	}
 	public partial class Control
 	{
@@ -1779,12 +1781,6 @@ namespace Windows.UI.Xaml.Controls
 		public event Windows.Foundation.TypedEventHandler<WebView, WebViewNewWindowRequestedEventArgs> NewWindowRequested;
 		public event Windows.Foundation.TypedEventHandler<WebView, WebViewUnsupportedUriSchemeIdentifiedEventArgs> UnsupportedUriSchemeIdentified;
 		public event NotifyEventHandler ScriptNotify;
-		public void Navigate(Uri source) => Source = source;
-		public void NavigateToString(string text) { }
-		public void GoBack() { }
-		public void GoForward() { }
-		public void Refresh() { }
-		public void Stop() { }
 		public Windows.Foundation.IAsyncOperation<string> InvokeScriptAsync(string scriptName, global::System.Collections.Generic.IEnumerable<string> arguments) => Windows.Foundation.AsyncInfo.Run(_ => global::System.Threading.Tasks.Task.FromResult(string.Empty));
 	}
 	public partial class MediaElement : FrameworkElement

@@ -505,6 +505,14 @@ namespace Windows.UI.Xaml
 			OnNativeLoaded();
 			OnLoaded();
 			Loaded?.Invoke(this, new RoutedEventArgs(this));
+			// Nothing lays the screen out: an element that no panel arranged takes the window's size
+			// once it is loaded, as the device's layout gives it one.
+			if (ActualWidth == 0 && ActualHeight == 0 && Window.Current?.Bounds is Rect bounds && bounds.Width > 0)
+			{
+				ActualWidth = bounds.Width;
+				ActualHeight = bounds.Height;
+				SizeChanged?.Invoke(this, new SizeChangedEventArgs(this, new Size(0, 0), new Size(bounds.Width, bounds.Height)));
+			}
 		}
 
 		private protected override void OnElementUnloaded()

@@ -211,6 +211,7 @@ namespace Telmevan.Corporate.Presentation
                 )
                 .Loaded(OnLoaded)
             );
+            BuildEnvironmentSwitcher();
 
             // These two assignments replace the factories resolved above, so authentication and
             // user settings are looked up through ServiceLocator on every Invoke.

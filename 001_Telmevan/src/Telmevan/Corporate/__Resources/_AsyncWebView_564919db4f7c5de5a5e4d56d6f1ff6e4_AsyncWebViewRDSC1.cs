@@ -68,6 +68,9 @@ namespace Telmevan.Corporate.__Resources
 			var aVPStatePresenter2 = new global::Telmevan.Corporate.Views.Controls.AVPStatePresenter
 			{
 				IsParsing = true,
+				StateTitle = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("AsyncValuePresenter_Error/StateTitle"),
+				StateMessage = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("AsyncValuePresenter_Error/StateMessage"),
+				ButtonContent = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("AsyncValuePresenter_Error/ButtonContent"),
 			};
 			global::Uno.UI.Helpers.MarkupHelper.SetXUid(aVPStatePresenter2, "AsyncValuePresenter_Error");
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(aVPStatePresenter2, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "AVPStatePresenterWithButtonStyle", false, global::Telmevan.Corporate.GlobalStaticResources.__ParseContext_);
