@@ -3,7 +3,8 @@
 // instance gives a new handle for its .NET peer, a lookup gives IntPtr.Zero, a call does nothing
 // and gives the type's default. An instance call that returns an object gives back the object it
 // was called on (what a fluent builder does): the binding then finds that peer only where the
-// return type fits it, and null anywhere else, so a caller can go on.
+// return type fits it, and null anywhere else, so a caller can go on. The classes a stand-in
+// plays on the Java side (JavaClasses) answer their own lookups and calls.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -30,21 +31,26 @@ namespace Android.Runtime
 		}
 
 		public static JValue Zero => default;
+
+		// What a stand-in of a Java class reads of its arguments.
+		internal IntPtr Handle => new IntPtr(_value);
+		internal string String => JniPeers.FindLocal(Handle) as string;
 	}
 
 	public static class JNIEnv
 	{
 		public static IntPtr Handle => IntPtr.Zero;
 
-		public static IntPtr FindClass(string classname) => IntPtr.Zero;
-		public static IntPtr FindClass(string classname, ref IntPtr cachedJniClassHandle) => cachedJniClassHandle;
+		public static IntPtr FindClass(string classname) => JavaClasses.FindClass(classname);
+		public static IntPtr FindClass(string classname, ref IntPtr cachedJniClassHandle)
+			=> cachedJniClassHandle != IntPtr.Zero ? cachedJniClassHandle : (cachedJniClassHandle = JavaClasses.FindClass(classname));
 		public static IntPtr FindClass(Type type) => IntPtr.Zero;
 
 		public static IntPtr GetObjectClass(IntPtr jobject) => IntPtr.Zero;
 		public static string GetClassNameFromInstance(IntPtr jobject) => "java.lang.Object";
 		public static bool IsInstanceOf(IntPtr jobject, IntPtr jclass) => true;
 
-		public static IntPtr GetMethodID(IntPtr kls, string name, string signature) => IntPtr.Zero;
+		public static IntPtr GetMethodID(IntPtr kls, string name, string signature) => JavaClasses.FindMethod(kls, name, signature);
 		public static IntPtr GetStaticMethodID(IntPtr kls, string name, string signature) => IntPtr.Zero;
 		public static IntPtr GetFieldID(IntPtr kls, string name, string signature) => IntPtr.Zero;
 		public static IntPtr GetStaticFieldID(IntPtr kls, string name, string signature) => IntPtr.Zero;
@@ -64,17 +70,17 @@ namespace Android.Runtime
 		public static IntPtr StartCreateInstance(IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters) => JniPeers.NewHandle();
 		public static unsafe void FinishCreateInstance(IntPtr instance, string jniCtorSignature, JValue* constructorParameters) { }
 		public static void FinishCreateInstance(IntPtr instance, string jniCtorSignature, params JValue[] constructorParameters) { }
-		public static unsafe void FinishCreateInstance(IntPtr instance, IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) { }
-		public static void FinishCreateInstance(IntPtr instance, IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters) { }
+		public static unsafe void FinishCreateInstance(IntPtr instance, IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) => JavaClasses.Call(constructorId, instance, constructorParameters);
+		public static void FinishCreateInstance(IntPtr instance, IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters) => JavaClasses.Call(constructorId, instance, constructorParameters);
 
-		public static unsafe void CallVoidMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) { }
-		public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) { }
-		public static unsafe void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { }
-		public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { }
-		public static unsafe IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => jobject;
-		public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => jobject;
-		public static unsafe IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => jobject;
-		public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => jobject;
+		public static unsafe void CallVoidMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => JavaClasses.Call(jmethod, jobject, parms);
+		public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => JavaClasses.Call(jmethod, jobject, parms);
+		public static unsafe void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaClasses.Call(jmethod, jobject, parms);
+		public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => JavaClasses.Call(jmethod, jobject, parms);
+		public static unsafe IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => JavaClasses.Call(jmethod, jobject, parms) ?? jobject;
+		public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => JavaClasses.Call(jmethod, jobject, parms) ?? jobject;
+		public static unsafe IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaClasses.Call(jmethod, jobject, parms) ?? jobject;
+		public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => JavaClasses.Call(jmethod, jobject, parms) ?? jobject;
 		public static unsafe bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => false;
 		public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => false;
 		public static unsafe bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => false;

@@ -168,7 +168,7 @@ namespace Java.Lang
 		// any other handle gives null.
 		public static T GetObject<T>(IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 			where T : class, global::Android.Runtime.IJavaObject
-			=> global::Android.Runtime.JniPeers.Find(handle) as T;
+			=> global::Android.Runtime.JniPeers.Find(handle) as T ?? global::Android.Runtime.JavaClasses.NewPeer<T>(handle);
 
 		public static T GetObject<T>(IntPtr jnienv, IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 			where T : class, global::Android.Runtime.IJavaObject
