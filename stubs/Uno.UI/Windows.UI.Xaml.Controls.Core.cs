@@ -283,10 +283,11 @@ namespace Windows.UI.Xaml.Controls
 				return;
 			}
 			var template = ContentTemplate ?? ContentTemplateSelector?.SelectTemplate(content, this);
-			if (content != null && template != null)
+			if (template != null)
 			{
+				// With no content the template is built all the same, and takes the inherited DataContext.
 				var built = template.LoadContent();
-				if (built is FrameworkElement element)
+				if (built is FrameworkElement element && content != null)
 				{
 					element.DataContext = content;
 				}
