@@ -1,0 +1,126 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Text.Json.Nodes;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace Telmevan.Corporate.Tests
+{
+	// The settings, the web page and the video page, run as the device's user runs them: the host as
+	// a process on a device folder of its own, typed commands, the lines the screen and the
+	// stand-ins write.
+	public class SettingsJobTests
+	{
+		private static readonly string[] Onboarding = { "location 43.65 -79.38", "tap SetupButton", "allow" };
+		private const string WhatsOn = "Screen (frame): Telmevan.Corporate.Views.Content.WhatsOnPage (DataContext: Telmevan.Corporate.Presentation.WhatsOnPageViewModel)";
+
+		[Fact]
+		public async Task The_environment_picked_in_the_settings_is_saved_and_the_services_are_asked_there()
+		{
+			using (var host = new Host())
+			{
+				await host.Send(WhatsOn, Onboarding);
+				await host.Send("Screen (frame): Telmevan.Corporate.Views.Content.SettingsPage", "tap Home_NavigationBar_Account", "tap Account_Settings");
+				// Seven taps on the version number show the environment switcher.
+				await host.Send("Popup: Popup", Enumerable.Repeat("tap Button", 7).Concat(new[] { "tap ComboBox", "show" }).ToArray());
+				await host.Send("Server: POST apis.cinemas.example/uat/connect/v1/CreateApplicationSession", "tap UAT");
+				await host.Send("    TextBlock \"https://apis.cinemas.example/uat/application/v1/\"", "show");
+
+				Assert.Equal("UAT", (string)JsonNode.Parse(host.Settings())?["Environment"]);
+			}
+		}
+
+		[Fact]
+		public async Task A_web_page_whose_host_does_not_resolve_shows_the_error_whose_retry_loads_it_again_and_close_goes_back()
+		{
+			using (var host = new Host())
+			{
+				await host.Send(WhatsOn, Onboarding);
+				// The account page's help button opens the FAQ in the web page.
+				await host.Send("Web view: loads https://help.cinemas.example/hc/en", "tap Home_NavigationBar_Account", "tap ActiveButton");
+				await host.Send("    TextBlock \"This content could not be loaded.\"", "tap \"Try again\"", "show");
+				Assert.Equal(2, host.Lines.Count(line => line == "Web view: loads https://help.cinemas.example/hc/en"));
+
+				await host.Send("tapped TextBlock \"Settings\"", "tap WebViewPage_Close", "tap Account_Settings");
+			}
+		}
+
+		// The host on a device folder of its own; each Send types its commands and waits (up to 90 s)
+		// for a line that starts with the awaited text.
+		private sealed class Host : IDisposable
+		{
+			private readonly string _device = Path.Combine(Path.GetTempPath(), "settings-test-" + Guid.NewGuid().ToString("N"));
+			private readonly List<string> _lines = new List<string>();
+			private readonly Process _process;
+			private (string text, TaskCompletionSource<bool> seen) _awaited;
+
+			public Host()
+			{
+				Directory.CreateDirectory(_device);
+				var start = new ProcessStartInfo("dotnet", "exec " + Path.Combine(AppContext.BaseDirectory, "Telmevan.Host.dll"))
+				{
+					RedirectStandardInput = true,
+					RedirectStandardOutput = true,
+					RedirectStandardError = true,
+					WorkingDirectory = _device,
+				};
+				start.Environment["DEVICE_DATA_DIR"] = _device;
+				_process = Process.Start(start);
+				_process.OutputDataReceived += (s, e) =>
+				{
+					lock (_lines)
+					{
+						_lines.Add(e.Data);
+						if (_awaited.text != null && (e.Data?.StartsWith(_awaited.text) ?? false))
+						{
+							_awaited.seen.TrySetResult(true);
+						}
+					}
+				};
+				_process.ErrorDataReceived += (s, e) => { };
+				_process.BeginOutputReadLine();
+				_process.BeginErrorReadLine();
+			}
+
+			public string[] Lines
+			{
+				get
+				{
+					lock (_lines)
+					{
+						return _lines.ToArray();
+					}
+				}
+			}
+
+			public async Task Send(string awaited, params string[] commands)
+			{
+				var seen = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
+				lock (_lines)
+				{
+					_awaited = (awaited, seen);
+				}
+				foreach (var command in commands)
+				{
+					_process.StandardInput.WriteLine(command);
+				}
+				await Task.WhenAny(seen.Task, Task.Delay(TimeSpan.FromSeconds(90)));
+				Assert.True(seen.Task.IsCompleted, $"no line '{awaited}' in:{Environment.NewLine}{string.Join(Environment.NewLine, Lines)}");
+			}
+
+			// The program's user settings as it saved them on the device.
+			public string Settings() => File.ReadAllText(Path.Combine(_device, "files", ".local", "share", "usersettings.json"));
+
+			public void Dispose()
+			{
+				_process.StandardInput.Close();
+				_process.WaitForExit(30000);
+				_process.Dispose();
+				Directory.Delete(_device, recursive: true);
+			}
+		}
+	}
+}
