@@ -50,6 +50,7 @@ namespace Server
 				lock (store.Gate)
 				{
 					store.ApplicationSessions[token] = expires;
+					store.SessionDevices[token] = body.Text("UID");
 				}
 				return Json.Connect(new JsonObject { ["SessionToken"] = token, ["SessionTokenExpires"] = Json.Date(expires) });
 			});

@@ -74,6 +74,11 @@ namespace Server
 		public Dictionary<string, DateTimeOffset> ApplicationSessions { get; } = new Dictionary<string, DateTimeOffset>();
 
 		/// <summary>
+		/// The device (UID) each application session was opened for, by token.
+		/// </summary>
+		public Dictionary<string, string> SessionDevices { get; } = new Dictionary<string, string>();
+
+		/// <summary>
 		/// The accounts (UserProfileGuid) signed out since the start: their session token no longer
 		/// signs them in until they sign in again.
 		/// </summary>
