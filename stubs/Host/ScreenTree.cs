@@ -116,10 +116,10 @@ namespace Host
 
 		private static string NameOf(DependencyObject element) => (element as FrameworkElement)?.Name;
 
-		/// <summary>Walks an element and its children; a collapsed element and a closed popup are off the screen with all they hold.</summary>
+		/// <summary>Walks an element and its children; a collapsed or fully transparent element and a closed popup are off the screen with all they hold.</summary>
 		private static void Walk(DependencyObject node, int depth, int layer, bool enabled, string outerText, List<ScreenElement> lines)
 		{
-			if (node == null || (node is UIElement element && element.Visibility == Visibility.Collapsed) || node is Popup)
+			if (node == null || (node is UIElement element && (element.Visibility == Visibility.Collapsed || element.Opacity == 0)) || node is Popup)
 			{
 				return;
 			}
