@@ -9,7 +9,8 @@ namespace Fenmerix.View.MessageDialog
 {
 	/// <summary>
 	/// Shows the messages in a content dialog, on the UI thread: its first command is the primary
-	/// button, the second the secondary one, the third the close button.
+	/// button, the second the secondary one, the third the close button (an OK button when the
+	/// message names none).
 	/// </summary>
 	public class MessageDialogService : IMessageDialogService
 	{
@@ -29,6 +30,12 @@ namespace Fenmerix.View.MessageDialog
 		{
 			var message = new Builder(_resources);
 			builder(message);
+			if (message.Commands.Count == 0)
+			{
+				// As a system message dialog, a message that names no command closes with an OK
+				// button, which answers the default command.
+				message.CommandResource(defaultCommand, "MessageDialog_Ok_Label");
+			}
 
 			var shown = new TaskCompletionSource<MessageDialogResult>();
 			_dispatcher().Schedule(async () =>
