@@ -357,9 +357,7 @@ namespace Windows.UI.Xaml.Controls
 		public TextLineBounds TextLineBounds { get => (TextLineBounds)GetValue(TextLineBoundsProperty); set => SetValue(TextLineBoundsProperty, value); }
 		public static global::Windows.UI.Xaml.DependencyProperty TextReadingOrderProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("TextReadingOrder", typeof(TextReadingOrder), typeof(TextBlock), new global::Windows.UI.Xaml.FrameworkPropertyMetadata(null, global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
 		public TextReadingOrder TextReadingOrder { get => (TextReadingOrder)GetValue(TextReadingOrderProperty); set => SetValue(TextReadingOrderProperty, value); }
-		// The runs take the text block as their parent, so their bindings see its DataContext.
-		public InlineCollection Inlines { get => _inlines ??= new InlineCollection { Store = { Parent = this } }; set => _inlines = value; }
-		private InlineCollection _inlines;
+		public InlineCollection Inlines { get; set; } = new InlineCollection();
 	}
 	public partial class Control
 	{
