@@ -18,12 +18,16 @@ namespace Telmevan.Corporate.Tests
 		private const string WhatsOn = "Screen (frame): Telmevan.Corporate.Views.Content.WhatsOnPage (DataContext: Telmevan.Corporate.Presentation.WhatsOnPageViewModel)";
 
 		[Fact]
-		public async Task The_environment_picked_in_the_settings_is_saved_and_the_services_are_asked_there()
+		public async Task Terms_and_privacy_show_the_agreement_and_the_environment_picked_in_the_settings_is_saved_and_the_services_are_asked_there()
 		{
 			using (var host = new Host())
 			{
 				await host.Send(WhatsOn, Onboarding);
 				await host.Send("Screen (frame): Telmevan.Corporate.Views.Content.SettingsPage", "tap Home_NavigationBar_Account", "tap Account_Settings");
+				// Terms and privacy shows the agreement the server gives.
+				await host.Send("Server: POST apis.cinemas.example/prod/connect/v1/GetUserAgreement -> 200", "tap Settings_TermsAndPrivacy");
+				await host.Repeat("      TextBlock \"Terms of use. These terms apply", "show");
+				await host.Send("back: handled by the program", "back");
 				// Seven taps on the version number show the environment switcher.
 				await host.Send("Popup: Popup", Enumerable.Repeat("tap Button", 7).Concat(new[] { "tap ComboBox", "show" }).ToArray());
 				await host.Send("Server: POST apis.cinemas.example/uat/connect/v1/CreateApplicationSession", "tap UAT");
@@ -49,7 +53,7 @@ namespace Telmevan.Corporate.Tests
 		}
 
 		// The host on a device folder of its own; each Send types its commands and waits (up to 90 s)
-		// for a line that starts with the awaited text.
+		// for a line that starts with the awaited text (Repeat types its command again every 3 s).
 		private sealed class Host : IDisposable
 		{
 			private readonly string _device = Path.Combine(Path.GetTempPath(), "settings-test-" + Guid.NewGuid().ToString("N"));
@@ -96,7 +100,12 @@ namespace Telmevan.Corporate.Tests
 				}
 			}
 
-			public async Task Send(string awaited, params string[] commands)
+			public Task Send(string awaited, params string[] commands) => Send(awaited, null, commands);
+
+			// Types the command again every 3 s until the line comes.
+			public Task Repeat(string awaited, string command) => Send(awaited, command, command);
+
+			private async Task Send(string awaited, string again, params string[] commands)
 			{
 				var seen = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
 				lock (_lines)
@@ -107,7 +116,11 @@ namespace Telmevan.Corporate.Tests
 				{
 					_process.StandardInput.WriteLine(command);
 				}
-				await Task.WhenAny(seen.Task, Task.Delay(TimeSpan.FromSeconds(90)));
+				var deadline = DateTime.UtcNow.AddSeconds(90);
+				while (await Task.WhenAny(seen.Task, Task.Delay(TimeSpan.FromSeconds(again != null ? 3 : 90))) != seen.Task && again != null && DateTime.UtcNow < deadline)
+				{
+					_process.StandardInput.WriteLine(again);
+				}
 				Assert.True(seen.Task.IsCompleted, $"no line '{awaited}' in:{Environment.NewLine}{string.Join(Environment.NewLine, Lines)}");
 			}
 
