@@ -1,7 +1,8 @@
 // Stand-in for the cinema's web services: the application session and login status (connect API),
 // and the application API's data: theatres, movies, showtimes of a date from the weekly schedule,
-// experiences, dates, versioning and the device's location. Answers are worked out from the store
-// on each call; an unknown id gets an error status (above 1) with its message.
+// experiences, dates, versioning and the device's location; and the connect web site's session
+// that opens a web page for a signed-in user. Answers are worked out from the store on each call;
+// an unknown id gets an error status (above 1) with its message.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -236,6 +237,13 @@ namespace Server
 					.Take(take)
 					.Select(theatre => new JsonObject { ["Theatre"] = Theatre(store, request, theatre.theatre, position), ["DateTimes"] = Dates(store, theatre.dates) }));
 			});
+
+			// The connect web site's session for a web page: a signed-in user's session token opens it
+			// and the page goes on to the address asked for; any other token is refused.
+			routes.MapGet("/Account/Authorization/CreateSession/{userSessionToken}/{language}", (string userSessionToken, string redirectUrl) =>
+				store.SignedIn(userSessionToken) == null || !Uri.TryCreate(redirectUrl, UriKind.Absolute, out var target)
+					? Results.Text("The session could not be opened.", statusCode: StatusCodes.Status401Unauthorized)
+					: Results.Redirect(target.AbsoluteUri));
 		}
 
 		private static IResult UnknownTheatre(int id) => Json.Error(Failed, $"The theatre {id} does not exist.");

@@ -1,5 +1,6 @@
 // Stand-in for the cinema's web services that the program's Client endpoints call (the application,
-// connect and subscription APIs on apis.cinemas.example and the video service's playback API): a
+// connect and subscription APIs on apis.cinemas.example, the connect web site's session and the
+// video service's playback API): a
 // small working replacement on 127.0.0.1, state in memory from its seed. Each area is a static class
 // in its own file with a Map(IEndpointRouteBuilder, Store) method; they are all found and mapped
 // here. Alone: dotnet run --project stubs/Server -- --urls http://127.0.0.1:5080
@@ -20,7 +21,7 @@ namespace Server
 		/// The hosts of the program's services that this server answers for: the device's name
 		/// lookup (DEVICE_HOSTS) maps them to its address.
 		/// </summary>
-		public static readonly string[] ServiceHosts = { "apis.cinemas.example", "edge.api.brightcove.com" };
+		public static readonly string[] ServiceHosts = { "apis.cinemas.example", "edge.api.brightcove.com", "connect.cinemas.example", "uat-connect.cinemas.example" };
 
 		public const string DefaultUrl = "http://127.0.0.1:5080";
 
