@@ -463,11 +463,13 @@ namespace Windows.UI.Xaml.Media
 		public static DependencyObject GetParent(DependencyObject reference)
 			=> DependencyObjectExtensions.GetStore(reference).Parent as DependencyObject;
 
-		public static int GetChildrenCount(DependencyObject reference)
-			=> reference is Uno.UI.Controls.BindableView view ? view.ChildViews.OfType<DependencyObject>().Count() : 0;
+		public static int GetChildrenCount(DependencyObject reference) => ChildrenOf(reference).Count();
 
-		public static DependencyObject GetChild(DependencyObject reference, int childIndex)
-			=> reference is Uno.UI.Controls.BindableView view ? view.ChildViews.OfType<DependencyObject>().ElementAtOrDefault(childIndex) : null;
+		public static DependencyObject GetChild(DependencyObject reference, int childIndex) => ChildrenOf(reference).ElementAtOrDefault(childIndex);
+
+		// The views a view group (an element or a native one) holds that are dependency objects.
+		private static IEnumerable<DependencyObject> ChildrenOf(DependencyObject reference)
+			=> reference is Android.Views.ViewGroup group ? Enumerable.Range(0, group.ChildCount).Select(group.GetChildAt).OfType<DependencyObject>() : Enumerable.Empty<DependencyObject>();
 
 		public static IEnumerable<UIElement> FindElementsInHostCoordinates(Point intersectingPoint, UIElement subtree) => Enumerable.Empty<UIElement>();
 

@@ -92,7 +92,7 @@ namespace Uno.UI.Controls
 
 		private protected virtual void OnChildViewAdded(Android.Views.View child)
 		{
-			if (child is BindableView bindable)
+			if (child is IDependencyObjectStoreProvider bindable)
 			{
 				bindable.Store.Parent = this;
 			}
@@ -100,7 +100,7 @@ namespace Uno.UI.Controls
 
 		private protected virtual void OnChildViewRemoved(Android.Views.View child)
 		{
-			if (child is BindableView bindable && ReferenceEquals(bindable.Store.Parent, this))
+			if (child is IDependencyObjectStoreProvider bindable && ReferenceEquals(bindable.Store.Parent, this))
 			{
 				bindable.Store.Parent = null;
 			}
@@ -315,7 +315,7 @@ namespace Windows.UI.Xaml
 			}
 			OnLoading();
 			IsLoaded = true;
-			foreach (var child in ChildViews.OfType<UIElement>().ToArray())
+			foreach (var child in ChildElements(this).ToArray())
 			{
 				child.PerformLoad();
 			}
@@ -328,12 +328,36 @@ namespace Windows.UI.Xaml
 			{
 				return;
 			}
-			foreach (var child in ChildViews.OfType<UIElement>().ToArray())
+			foreach (var child in ChildElements(this).ToArray())
 			{
 				child.PerformUnload();
 			}
 			IsLoaded = false;
 			OnElementUnloaded();
+		}
+
+		/// <summary>
+		/// The elements under a view: its element children and those that the native view groups
+		/// among them host (an element there takes the group as its parent, as when it attaches).
+		/// </summary>
+		private static IEnumerable<UIElement> ChildElements(Android.Views.ViewGroup group)
+		{
+			for (var i = 0; i < group.ChildCount; i++)
+			{
+				switch (group.GetChildAt(i))
+				{
+					case UIElement element:
+						element.Store.Parent ??= group;
+						yield return element;
+						break;
+					case Android.Views.ViewGroup native:
+						foreach (var element in ChildElements(native))
+						{
+							yield return element;
+						}
+						break;
+				}
+			}
 		}
 
 		private protected virtual void OnLoading() { }
