@@ -215,6 +215,16 @@ namespace Windows.UI.Xaml
 			{
 				RaiseChanged(property, oldValue, newValue, oldSource, newSource);
 			}
+			else if (property == DataContextProperty && precedence == DependencyPropertyValuePrecedences.Inheritance)
+			{
+				// A binding of the DataContext itself reads the inherited one, under its own value.
+				BindingExpression own;
+				lock (_bindings)
+				{
+					_bindings.TryGetValue(property, out own);
+				}
+				own?.OnOwnerSourceChanged(true);
+			}
 		}
 
 		public void ClearValue(DependencyProperty property) => SetValue(property, DependencyProperty.UnsetValue, DependencyPropertyValuePrecedences.Local);
