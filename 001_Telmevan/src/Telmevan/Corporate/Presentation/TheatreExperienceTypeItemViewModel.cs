@@ -88,12 +88,13 @@ namespace Telmevan.Corporate.Presentation
                 )
             );
             // These reassign delegates already resolved by Build, so from here on these four
-            // services come from ServiceLocator; _ticketsService is only ever set here, so
+            // services come from ServiceLocator (read when called: it is injected after this
+            // constructor); _ticketsService is only ever set here, so
             // CancelTicketPurchase and ShowTicketPurchaseConfirmation depend on this line.
-            _showtimeService = ServiceLocator.GetInstance<IShowtimeService>;
-            _mediaService = ServiceLocator.GetInstance<IMediaService>;
-            _ticketsService = ServiceLocator.GetInstance<ITicketService>;
-            _movieService = ServiceLocator.GetInstance<IMovieService>;
+            _showtimeService = () => ServiceLocator.GetInstance<IShowtimeService>();
+            _mediaService = () => ServiceLocator.GetInstance<IMediaService>();
+            _ticketsService = () => ServiceLocator.GetInstance<ITicketService>();
+            _movieService = () => ServiceLocator.GetInstance<IMovieService>();
             // Runs after Build and the delegate assignments, so the attached feeds and commands
             // see the resolved services.
             Initialize();

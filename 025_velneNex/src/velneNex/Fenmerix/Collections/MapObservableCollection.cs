@@ -35,6 +35,13 @@ namespace velneNex.Fenmerix.Collections
 			_converter = converter ?? throw new ArgumentNullException(nameof(converter));
 			_isDynamic = isDynamic;
 
+			// The items are converted here, where the collection is made (off the UI thread, where
+			// item view models may not be built); reads find them in the converter's memory.
+			foreach (var item in source)
+			{
+				converter.Convert(item);
+			}
+
 			if (isDynamic)
 			{
 				_source.CollectionChanged += OnSourceCollectionChanged;
