@@ -23,13 +23,9 @@ namespace Telmevan.Corporate.Business
 
 		public Client.ShowtimeData ShowtimeData { get; internal set; }
 
-		/// <summary>
-		/// ShowStartDateTime reads the Utc field while ShowStartDateTimeUtc reads the
-		/// with-time-zone field. Check which one a caller needs before swapping them.
-		/// </summary>
-		public DateTimeOffset ShowStartDateTime => ShowtimeData.ShowStartDateTimeUtc;
+		public DateTimeOffset ShowStartDateTime => ShowtimeData.ShowStartDateTimeWithTimeZone;
 
-		public DateTimeOffset ShowStartDateTimeUtc => ShowtimeData.ShowStartDateTimeWithTimeZone;
+		public DateTimeOffset ShowStartDateTimeUtc => ShowtimeData.ShowStartDateTimeUtc;
 
 		public string Auditorium => ShowtimeData.Auditorium;
 
