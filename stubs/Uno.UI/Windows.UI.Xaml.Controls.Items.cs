@@ -573,6 +573,8 @@ namespace Windows.UI.Xaml.Controls
 	public partial class ItemsControl : Control
 	{
 		private INotifyCollectionChanged _observedSource;
+		// The items shown: ItemsSource, or the view it makes when it is a view factory.
+		private IEnumerable _shownSource;
 
 		public ItemsControl()
 		{
@@ -743,7 +745,8 @@ namespace Windows.UI.Xaml.Controls
 				_observedSource.CollectionChanged -= OnSourceCollectionChanged;
 				_observedSource = null;
 			}
-			_observedSource = e.NewValue as INotifyCollectionChanged;
+			_shownSource = e.NewValue is Windows.UI.Xaml.Data.ICollectionViewFactory factory ? factory.CreateView() : e.NewValue as IEnumerable;
+			_observedSource = _shownSource as INotifyCollectionChanged;
 			if (_observedSource != null)
 			{
 				_observedSource.CollectionChanged += OnSourceCollectionChanged;
@@ -761,7 +764,7 @@ namespace Windows.UI.Xaml.Controls
 		private void ReloadItems()
 		{
 			Items.Clear();
-			if (ItemsSource is IEnumerable source)
+			if (_shownSource is IEnumerable source)
 			{
 				foreach (var item in source)
 				{

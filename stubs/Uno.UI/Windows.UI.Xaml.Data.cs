@@ -642,6 +642,12 @@ namespace Windows.UI.Xaml.Data
 		Windows.Foundation.Collections.IObservableVector<object> GroupItems { get; }
 	}
 
+	/// <summary>A source that makes the view an items control shows of it (its ItemsSource).</summary>
+	public partial interface ICollectionViewFactory
+	{
+		ICollectionView CreateView();
+	}
+
 	/// <summary>A view over a source's items (for a grouped source: the items of all groups, in order, with the groups beside).</summary>
 	public partial interface ICollectionView : Windows.Foundation.Collections.IObservableVector<object>
 	{

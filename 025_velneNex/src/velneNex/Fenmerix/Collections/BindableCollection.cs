@@ -16,7 +16,7 @@ namespace velneNex.Fenmerix.Collections
 	/// to, and follows the changes of that collection. Each dispatcher that reads it gets its own
 	/// view (<see cref="GetForCurrentThread"/>), which is updated on that dispatcher only.
 	/// </summary>
-	public sealed class BindableCollection : IEnumerable
+	public sealed class BindableCollection : IEnumerable, ICollectionViewFactory
 	{
 		private readonly object _gate = new object();
 		private readonly Dictionary<int, View> _views = new Dictionary<int, View>();
@@ -128,6 +128,11 @@ namespace velneNex.Fenmerix.Collections
 				return view;
 			}
 		}
+
+		/// <summary>
+		/// A list bound to the collection shows the view of its dispatcher.
+		/// </summary>
+		public ICollectionView CreateView() => GetForCurrentThread();
 
 		public IEnumerator GetEnumerator() => _items.GetEnumerator();
 
