@@ -1289,7 +1289,9 @@ namespace Windows.UI.Xaml.Controls
 
 	public partial class Flyout : FlyoutBase
 	{
-		public static DependencyProperty ContentProperty { get; } = DependencyProperty.Register("Content", typeof(UIElement), typeof(Flyout), new FrameworkPropertyMetadata(null));
+		// The content takes the flyout as its parent: it gets the flyout's DataContext and templated parent.
+		public static DependencyProperty ContentProperty { get; } = DependencyProperty.Register("Content", typeof(UIElement), typeof(Flyout), new FrameworkPropertyMetadata(null,
+			(s, e) => { if (e.NewValue is UIElement content && content.Store.Parent == null) { content.Store.Parent = s; } }));
 		public static DependencyProperty FlyoutPresenterStyleProperty { get; } = DependencyProperty.Register("FlyoutPresenterStyle", typeof(Style), typeof(Flyout), new FrameworkPropertyMetadata(null));
 
 		public UIElement Content { get => (UIElement)GetValue(ContentProperty); set => SetValue(ContentProperty, value); }
