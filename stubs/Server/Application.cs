@@ -109,9 +109,15 @@ namespace Server
 				var radius = Json.QueryNumber(request, "Radius");
 				var city = request.Query["City"].ToString().Trim();
 				var zip = request.Query["Zip"].ToString().Replace(" ", "");
+				// Zip also carries an experience (its id or presentation type, e.g. the search's
+				// experience filter, "vip"): then the theatres that offer it.
+				var experiences = store.Experiences
+					.Where(experience => string.Equals(experience.Text("ExperienceId"), zip, StringComparison.OrdinalIgnoreCase) || string.Equals(experience.Text("PresentationType"), zip, StringComparison.OrdinalIgnoreCase))
+					.Select(experience => experience.Text("ExperienceId")).ToHashSet();
 				var theatres = Near(store, position, radius)
 					.Where(theatre => city.Length == 0 || Contains(theatre.Text("City"), city) || Contains(theatre.Text("Name"), city))
-					.Where(theatre => zip.Length == 0 || (theatre.Text("PostalCode") ?? "").Replace(" ", "").StartsWith(zip, StringComparison.OrdinalIgnoreCase));
+					.Where(theatre => zip.Length == 0
+						|| (experiences.Count > 0 ? theatre.Items("Experiences").Any(id => experiences.Contains(id.ToString())) : (theatre.Text("PostalCode") ?? "").Replace(" ", "").StartsWith(zip, StringComparison.OrdinalIgnoreCase)));
 				return Json.List(theatres.Select(theatre => Theatre(store, request, theatre, position)));
 			});
 
