@@ -1,0 +1,139 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace Telmevan.Corporate.Tests
+{
+	/// <summary>
+	/// The theatres job run as its user runs it: the host with typed commands against the
+	/// cinema's services stand-in. The device has no position: the program places it where the
+	/// services' IP location says (Toronto).
+	/// </summary>
+	public class TheatresJobTests
+	{
+		private const string NoThanks = "tap OnboardingItem_ButtonContent_NoThanks";
+
+		[Fact]
+		public async Task The_theatres_tab_lists_the_near_theatres_nearest_first_and_a_theatre_shows_its_showtimes_of_the_picked_date()
+		{
+			var output = await RunHost(NoThanks, "tap HomePage_NavigationBar_Theatres", "show",
+				"tap Harbourfront Cinemas", "show", "tap More theatre information", "show", "back",
+				"tap Today", "tap ListViewItem #2", "show");
+
+			var shows = Shows(output);
+			Assert.Equal(4, shows.Length);
+			// Within the list's 150 km, nearest first; Ottawa is farther.
+			var positions = new[] { "Harbourfront Cinemas", "Yonge & Finch Cinemas", "Mississauga Square Cinemas", "Oshawa Centre Cinemas", "Hamilton Mountain Cinemas" }
+				.Select(name => shows[0].IndexOf("TextBlock \"" + name + "\"", StringComparison.Ordinal)).ToArray();
+			Assert.DoesNotContain(-1, positions);
+			Assert.Equal(positions.OrderBy(position => position), positions);
+			Assert.DoesNotContain("Rideau Centre Cinemas", shows[0]);
+			// Its showtimes today, at the theatre's time: Paper Moons plays daily at 11:00, 13:30 and 16:00.
+			Assert.Contains("Frame TheatresFrame: Telmevan.Corporate.Views.Content.TheatreShowtimesPage", shows[1]);
+			Assert.Matches("TextBlock \"Paper Moons\"(\n .*)*\n      (TextBlock|ActiveButton) \"11:00 AM\"\n      (TextBlock|ActiveButton) \"1:30 PM\"\n      (TextBlock|ActiveButton) \"4:00 PM\"\n", shows[1]);
+			Assert.Contains("ActiveButton \"Today\"", shows[1]);
+			// Its details page.
+			Assert.Contains("Frame TheatresFrame: Telmevan.Corporate.Views.Content.TheatreDetailsPage", shows[2]);
+			Assert.Contains("TextBlock \"Lakeshore Quay and York Street\"", shows[2]);
+			Assert.Contains("TextBlock \"Licensed lounge\"", shows[2]);
+			// The second date of the picker: its showtimes are asked for and the page shows that date.
+			Assert.Matches("Theatres/1/Showtimes\\?Date=[0-9-]+T00%3A00%3A00-0[45]%3A00", output);
+			Assert.Contains("Frame TheatresFrame: Telmevan.Corporate.Views.Content.TheatreShowtimesPage", shows[3]);
+			Assert.DoesNotContain("DateTimePickerPage", shows[3]);
+			Assert.Matches("\n    ActiveButton \"[A-Z][a-z]{2}, [A-Z][a-z]{2} [0-9]{1,2}\"\n", shows[3]);
+		}
+
+		[Fact]
+		public async Task Search_lists_the_matching_movies_and_theatres_an_unmatched_text_shows_the_empty_state_and_a_cleared_one_no_results()
+		{
+			var output = await RunHost(NoThanks, "tap ActiveButton #1", "type SearchMovies_SearchWhatsOn Star", "show",
+				"type SearchMovies_SearchWhatsOn zzz", "show",
+				"tap PART_SelectedItemButton", "tap Theatres", "type SearchTheatres_SearchTheatresOrCities Ottawa", "show",
+				"type SearchTheatres_SearchTheatresOrCities ", "show",
+				"type SearchTheatres_SearchTheatresOrCities Finch", "tap Yonge & Finch Cinemas", "show");
+
+			// The search page and what it opens show in the modal frame, over What's On.
+			var shows = Shows(output).Select(show => show.Substring(show.IndexOf("\n  Frame: ", StringComparison.Ordinal) + 3)).ToArray();
+			Assert.Equal(5, shows.Length);
+			Assert.Contains("TextBlock \"Starfall Academy\"", shows[0]);
+			Assert.Single(shows[0].Split('\n'), line => line == "    ListViewItem");
+			Assert.Contains("TextBlock \"No results\" uid=Search_EmptyResult", shows[1]);
+			Assert.DoesNotContain("ListViewItem", shows[1]);
+			// The theatre search is not held to the list's radius.
+			Assert.Contains("TextBlock \"Rideau Centre Cinemas\"", shows[2]);
+			Assert.Single(shows[2].Split('\n'), line => line == "    ListViewItem");
+			Assert.DoesNotContain("ListViewItem", shows[3]);
+			Assert.DoesNotContain("No results", shows[3]);
+			Assert.StartsWith("Frame: Telmevan.Corporate.Views.Content.TheatreShowtimesPage", shows[4]);
+			Assert.Contains("TextBlock \"Yonge & Finch Cinemas\"", shows[4]);
+		}
+
+		/// <summary>The answers of the `show` commands: each starts at its "Window:" line and runs over its pages' lines.</summary>
+		private static string[] Shows(string output)
+			=> output.Split("Window: ").Skip(1)
+				.Select(show => "Window: " + string.Join("\n", show.Split('\n').TakeWhile((line, i) => i == 0 || line.StartsWith(" ") || line.StartsWith("Popup: ") || line.StartsWith("Flyout"))) + "\n")
+				.ToArray();
+
+		/// <summary>Runs the host on a first launch (its own device folder), types the commands once the first page shows, and gives its output.</summary>
+		private static async Task<string> RunHost(params string[] commands)
+		{
+			var host = new ProcessStartInfo("dotnet", "exec " + Path.Combine(AppContext.BaseDirectory, "Telmevan.Host.dll"))
+			{
+				RedirectStandardInput = true,
+				RedirectStandardOutput = true,
+				RedirectStandardError = true,
+				WorkingDirectory = Path.Combine(Path.GetTempPath(), "theatres-test-" + Guid.NewGuid().ToString("N")),
+			};
+			Directory.CreateDirectory(host.WorkingDirectory);
+			host.Environment["DEVICE_DATA_DIR"] = Path.Combine(host.WorkingDirectory, "device");
+			var output = new StringBuilder();
+			var firstPage = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
+			try
+			{
+				using (var process = Process.Start(host))
+				{
+					process.OutputDataReceived += (s, e) =>
+					{
+						lock (output)
+						{
+							output.Append(e.Data).Append('\n');
+						}
+						if (e.Data?.StartsWith("Screen (frame)") ?? false)
+						{
+							firstPage.TrySetResult(true);
+						}
+					};
+					process.ErrorDataReceived += (s, e) => { };
+					process.BeginOutputReadLine();
+					process.BeginErrorReadLine();
+
+					await Task.WhenAny(firstPage.Task, Task.Delay(TimeSpan.FromSeconds(90)));
+					// The onboarding page's commands arrive a little after it shows.
+					await Task.Delay(TimeSpan.FromSeconds(5));
+					foreach (var command in commands)
+					{
+						process.StandardInput.WriteLine(command);
+					}
+					process.StandardInput.Close();
+					if (!process.WaitForExit(240000))
+					{
+						process.Kill();
+					}
+					process.WaitForExit();
+				}
+			}
+			finally
+			{
+				Directory.Delete(host.WorkingDirectory, recursive: true);
+			}
+			lock (output)
+			{
+				return output.ToString();
+			}
+		}
+	}
+}
