@@ -576,6 +576,8 @@ namespace Windows.UI.Xaml.Controls
 	public partial class ItemsControl : Control
 	{
 		private INotifyCollectionChanged _observedSource;
+		// The items shown: ItemsSource, or the view it makes when it is a view factory.
+		private IEnumerable _shownSource;
 
 		public ItemsControl()
 		{
@@ -746,7 +748,8 @@ namespace Windows.UI.Xaml.Controls
 				_observedSource.CollectionChanged -= OnSourceCollectionChanged;
 				_observedSource = null;
 			}
-			_observedSource = e.NewValue as INotifyCollectionChanged;
+			_shownSource = e.NewValue is Windows.UI.Xaml.Data.ICollectionViewFactory factory ? factory.CreateView() : e.NewValue as IEnumerable;
+			_observedSource = _shownSource as INotifyCollectionChanged;
 			if (_observedSource != null)
 			{
 				_observedSource.CollectionChanged += OnSourceCollectionChanged;
@@ -764,7 +767,7 @@ namespace Windows.UI.Xaml.Controls
 		private void ReloadItems()
 		{
 			Items.Clear();
-			if (ItemsSource is IEnumerable source)
+			if (_shownSource is IEnumerable source)
 			{
 				foreach (var item in source)
 				{
@@ -1292,7 +1295,9 @@ namespace Windows.UI.Xaml.Controls
 
 	public partial class Flyout : FlyoutBase
 	{
-		public static DependencyProperty ContentProperty { get; } = DependencyProperty.Register("Content", typeof(UIElement), typeof(Flyout), new FrameworkPropertyMetadata(null));
+		// The content takes the flyout as its parent: it gets the flyout's DataContext and templated parent.
+		public static DependencyProperty ContentProperty { get; } = DependencyProperty.Register("Content", typeof(UIElement), typeof(Flyout), new FrameworkPropertyMetadata(null,
+			(s, e) => { if (e.NewValue is UIElement content && content.Store.Parent == null) { content.Store.Parent = s; } }));
 		public static DependencyProperty FlyoutPresenterStyleProperty { get; } = DependencyProperty.Register("FlyoutPresenterStyle", typeof(Style), typeof(Flyout), new FrameworkPropertyMetadata(null));
 
 		public UIElement Content { get => (UIElement)GetValue(ContentProperty); set => SetValue(ContentProperty, value); }
