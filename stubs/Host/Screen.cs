@@ -1,7 +1,8 @@
 // The device's screen as the user sees it: `show`, `tap` and `type` of the host's commands. There
 // is no drawing, so the screen is read from the element tree (ScreenTree.cs): the window's content
 // and, through it, each frame's page, then what is shown on top (open popups, flyouts, dialogs).
-// An element is on the screen when neither it nor an ancestor is collapsed; one line is written
+// An element is on the screen when neither it nor an ancestor is collapsed, fully transparent or
+// slid out of its parent by its render transform (a visual state's slide); one line is written
 // for each that shows text or takes a tap or text. A tap or typed text acts as the touch screen
 // and keyboard do through Uno: a button clicks (Click, then its command), a list item is clicked
 // or selected, a toggle switches, a Tapped handler runs; typed text changes the box key by key.

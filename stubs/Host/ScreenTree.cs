@@ -116,10 +116,13 @@ namespace Host
 
 		private static string NameOf(DependencyObject element) => (element as FrameworkElement)?.Name;
 
-		/// <summary>Walks an element and its children; a collapsed or fully transparent element and a closed popup are off the screen with all they hold.</summary>
+		/// <summary>
+		/// Walks an element and its children; a collapsed, fully transparent or slid out element and a
+		/// closed popup are off the screen with all they hold.
+		/// </summary>
 		private static void Walk(DependencyObject node, int depth, int layer, bool enabled, string outerText, List<ScreenElement> lines)
 		{
-			if (node == null || (node is UIElement element && (element.Visibility == Visibility.Collapsed || element.Opacity == 0)) || node is Popup)
+			if (node == null || (node is UIElement element && (element.Visibility == Visibility.Collapsed || element.Opacity == 0 || IsSlidOut(element))) || node is Popup)
 			{
 				return;
 			}
@@ -166,6 +169,60 @@ namespace Host
 			{
 				Walk(VisualTreeHelper.GetChild(node, i), childDepth, layer, enabled, outerText, lines);
 			}
+		}
+
+		/// <summary>
+		/// An element that its render transform (a visual state's slide) moves wholly out of its parent
+		/// is not seen: the parent clips its children, as an Android view group does unless told not to.
+		/// No layout runs here: the element's place in its parent comes from its size, alignment and
+		/// margin and the parent's padding and size where these fix it; where they don't, it is seen.
+		/// </summary>
+		private static bool IsSlidOut(UIElement element)
+		{
+			if (!(element is FrameworkElement child) || !(child.RenderTransform?.MatrixCore is Matrix move) || move.M11 != 1 || move.M12 != 0 || move.M21 != 0 || move.M22 != 1
+				|| !(VisualTreeHelper.GetParent(child) is FrameworkElement parent) || !parent.ClipChildren)
+			{
+				return false;
+			}
+			var (height, above, below) = Slot(child, parent, true);
+			var (width, before, after) = Slot(child, parent, false);
+			return move.OffsetY >= height + below || move.OffsetY <= -(height + above)
+				|| move.OffsetX >= width + after || move.OffsetX <= -(width + before);
+		}
+
+		/// <summary>The child's size along one axis and its distances to the parent's start and end edges (NaN where not known).</summary>
+		private static (double size, double start, double end) Slot(FrameworkElement child, FrameworkElement parent, bool vertical)
+		{
+			var margin = child.Margin;
+			var padding = parent is Panel panel ? panel.Padding : parent is Border border ? border.Padding : parent is ContentPresenter presenter ? presenter.Padding : default;
+			var start = vertical ? margin.Top + padding.Top : margin.Left + padding.Left;
+			var end = vertical ? margin.Bottom + padding.Bottom : margin.Right + padding.Right;
+			var room = Size(parent, vertical) - start - end;
+			var size = vertical ? child.Height : child.Width;
+			// Top/Left, Center, Bottom/Right, Stretch
+			var alignment = vertical ? (int)child.VerticalAlignment : (int)child.HorizontalAlignment;
+			if (double.IsNaN(size))
+			{
+				return alignment == 3 ? (room, start, end) : (double.NaN, double.NaN, double.NaN);
+			}
+			var free = room - size;
+			return alignment == 0 ? (size, start, end + free)
+				: alignment == 2 ? (size, start + free, end)
+				: (size, start + free / 2, end + free / 2);
+		}
+
+		/// <summary>An element's size along one axis: its own, or its parent's room when it stretches in a parent that gives its child all its room.</summary>
+		private static double Size(FrameworkElement element, bool vertical)
+		{
+			var size = vertical ? element.Height : element.Width;
+			if (!double.IsNaN(size))
+			{
+				return size;
+			}
+			var parent = VisualTreeHelper.GetParent(element) as FrameworkElement;
+			var fills = parent is Border || parent is ContentPresenter || (parent is Control && !(parent is ScrollViewer))
+				|| (parent is Grid grid && (vertical ? grid.RowDefinitions.Count : grid.ColumnDefinitions.Count) <= 1);
+			return fills ? Slot(element, parent, vertical).size : double.NaN;
 		}
 
 		/// <summary>The line of an element that shows text or takes a tap or text; null for the others (panels, borders, images...).</summary>

@@ -22,6 +22,8 @@ namespace Telmevan.Corporate.Tests
 			Assert.Matches("tapped TextBlock \"[^\"\n]*\" uid=OnboardingItem_ButtonContent_NoThanks \\(in ActiveButton\\)", output);
 			Assert.Contains("Frame WhatsOnFrame: Telmevan.Corporate.Views.Content.WhatsOnPage", shows[1]);
 			Assert.DoesNotContain("OnboardingItemPage", shows[1]);
+			// Online, the no-network banner's own state slides it out of its clipped box: it is not seen.
+			Assert.DoesNotContain("BannerTemplate_NoNetworkError", shows[1]);
 		}
 
 		[Fact]
