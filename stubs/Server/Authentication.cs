@@ -181,7 +181,9 @@ namespace Server
 			connect.MapPost("/GetUserProfileInfo", async (HttpRequest request) =>
 			{
 				var body = await Json.Body(request);
-				var account = User(store, body, pending: false);
+				// The program asks for the profile as soon as it holds a user session token, before
+				// multi-factor verification ends.
+				var account = User(store, body, pending: true);
 				if (account == null)
 				{
 					return UserSessionExpired(store, body);
