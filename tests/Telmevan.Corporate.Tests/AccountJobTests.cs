@@ -1,0 +1,232 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Threading;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace Telmevan.Corporate.Tests
+{
+	/// <summary>
+	/// The account job as the device's user does it: the host started on a new device folder (it
+	/// starts the cinema's services stand-in), typed commands, and the lines that come back.
+	/// </summary>
+	public class AccountJobTests
+	{
+		private const string Shown = "Screen (frame): Telmevan.Corporate.Views.Content.";
+
+		[Fact]
+		public async Task A_new_customer_creates_an_account_agrees_to_the_terms_signs_in_with_it_and_signs_out()
+		{
+			using var phone = await Phone.FirstLaunchOnAccountPage();
+
+			phone.Type("tap Login_CreateAccount", "tap Social_Sign_Up");
+			await phone.Expect(Shown + "CreateAccountPage");
+			phone.Type(
+				"type CreateAccountPage_FirstNameRequired Riley",
+				"type CreateAccountPage_LastNameRequired Chen",
+				"type CreateAccountPage_EmailRequired riley.chen@example.com",
+				"type CreateAccountPage_PasswordRequired Screening-2024!",
+				"type CreateAccountPage_ConfirmPasswordRequired Screening-2024!",
+				"tap SignUp_SignUpForTelmevan");
+			await phone.Expect("GetUserAgreement -> 200");
+			await phone.ShowUntil("Terms of use. These terms apply to your Telmevan account");
+			phone.Type("tap UserAgreementPage_AgreeButton");
+			await phone.Expect("SignUp -> 200");
+			await phone.Expect(Shown + "ActivateAccountPage");
+			await phone.ShowUntil("TextBlock \"Your account riley.chen@example.com is ready. We sent you a welcome email.\"");
+
+			phone.Type("tap ActivateAccount_ShowLogin", "tap Social_Telmevan_Login", "type LoginEmail riley.chen@example.com", "type LoginPassword Screening-2024!", "tap Login_Login");
+			await phone.Expect("GetUserProfileInfo -> 200");
+			await phone.ShowUntil("TextBlock \"Riley Chen\"");
+
+			phone.Type("tap Account_Settings", "tap Settings_Logout", "tap SecondaryButton");
+			await phone.ShowUntil("ActiveButton \"Log in\" uid=Settings_Login");
+			phone.Type("back");
+			await phone.ShowUntil("ActiveButton \"LOG IN\" uid=Account_LOGIN");
+		}
+
+		[Fact]
+		public async Task Sign_in_refuses_an_empty_password_and_a_wrong_one_and_a_password_reset_goes_only_to_a_known_email()
+		{
+			using var phone = await Phone.FirstLaunchOnAccountPage();
+
+			phone.Type("tap Account_LOGIN", "tap Social_Telmevan_Login", "type LoginEmail alex.morgan@example.com", "tap Login_Login");
+			await phone.ShowUntil("TextBlock \"Enter a valid email address.\" uid=LoginEmail_InvalidEmail");
+			phone.Type("type LoginPassword Wrong-2024", "tap Login_Login");
+			await phone.Expect("Login -> 200");
+			await phone.ShowUntil("TextBlock \"The email or password is incorrect.\"");
+			Assert.Equal(1, phone.Count("Login -> 200"));
+
+			phone.Type("tap OK", "tap Login_ForgotPassword", "type ForgotPassword_EmailRequired nobody@example.com", "tap ForgotPassword_Send");
+			await phone.Expect("ForgotPassword -> 200");
+			await phone.ShowUntil("TextBlock \"No account uses this email address.\"");
+			phone.Type("tap OK", "type ForgotPassword_EmailRequired alex.morgan@example.com", "tap ForgotPassword_Send");
+			await phone.Expect("Server: password reset e-mail sent to alex.morgan@example.com");
+			await phone.ShowUntil("TextBlock \"We sent a link to reset your password to alex.morgan@example.com.\"");
+
+			phone.Type("tap OK", "type LoginPassword Popcorn-2024", "tap Login_Login");
+			await phone.Expect("GetUserProfileInfo -> 200");
+			await phone.ShowUntil("TextBlock \"Alex Morgan\"");
+		}
+
+		[Fact]
+		public async Task Multi_factor_refuses_a_wrong_code_and_signs_in_with_the_code_the_phone_received()
+		{
+			using var phone = await Phone.FirstLaunchOnAccountPage();
+
+			phone.Type("tap Account_LOGIN", "tap Social_Telmevan_Login", "type LoginEmail sam.lee@example.com", "type LoginPassword Matinee-2024!", "tap Login_Login");
+			await phone.Expect(Shown + "MFAVerificationMethodPage");
+			await phone.ShowUntil("TextBlock \"+*******0177\"");
+			phone.Type("tap MFACodeReceive_Text");
+			var code = Regex.Match(await phone.Expect("Server: multi-factor code "), @"code (\d+) sent by text message to 19055550177").Groups[1].Value;
+			await phone.Expect(Shown + "MFAVerificationPage");
+
+			phone.Type("type TextBox " + (code == "000000" ? "111111" : "000000"), "tap MFACodeVerify_Main_Button");
+			await phone.Expect("VerifyMfaToken -> 200");
+			await phone.ShowUntil("TextBlock \"The code is not valid.\"");
+
+			phone.Type("tap OK", "type TextBox " + code, "tap MFACodeVerify_Main_Button");
+			await phone.Expect("VerifyMfaToken -> 200");
+			await Task.Delay(TimeSpan.FromSeconds(3));
+			await phone.ShowUntil("TextBlock \"Sam Lee\"");
+			await Task.Delay(TimeSpan.FromSeconds(2));
+			Assert.DoesNotContain(phone.Since("TextBlock \"Sam Lee\""), line => line.Contains("Views.Content.MFA") || line.Contains("Views.Content.LoginPage"));
+		}
+
+		/// <summary>
+		/// The host on its own device folder: commands typed on its input, its output lines kept.
+		/// </summary>
+		private sealed class Phone : IDisposable
+		{
+			private readonly string _device = Path.Combine(Path.GetTempPath(), "account-job-test-" + Guid.NewGuid().ToString("N"));
+			private readonly List<string> _lines = new List<string>();
+			private readonly Process _process;
+			private int _read;
+
+			private Phone()
+			{
+				Directory.CreateDirectory(_device);
+				var host = new ProcessStartInfo("dotnet", "exec " + Path.Combine(AppContext.BaseDirectory, "Telmevan.Host.dll"))
+				{
+					RedirectStandardInput = true,
+					RedirectStandardOutput = true,
+					RedirectStandardError = true,
+					WorkingDirectory = _device,
+				};
+				host.Environment["DEVICE_DATA_DIR"] = _device;
+				_process = Process.Start(host);
+				_process.OutputDataReceived += (s, e) =>
+				{
+					lock (_lines)
+					{
+						_lines.Add(e.Data ?? "");
+						Monitor.PulseAll(_lines);
+					}
+				};
+				_process.ErrorDataReceived += (s, e) => { };
+				_process.BeginOutputReadLine();
+				_process.BeginErrorReadLine();
+			}
+
+			/// <summary>
+			/// A first launch that declines the onboarding's location request and opens the Account tab.
+			/// </summary>
+			public static async Task<Phone> FirstLaunchOnAccountPage()
+			{
+				var phone = new Phone();
+				await phone.Expect(Shown + "OnboardingItemPage");
+				phone.Type("tap OnboardingItem_ButtonContent_NoThanks");
+				await phone.Expect(Shown + "WhatsOnPage");
+				phone.Type("tap Home_NavigationBar_Account");
+				await phone.Expect(Shown + "AccountPage");
+				return phone;
+			}
+
+			public void Type(params string[] commands)
+			{
+				foreach (var command in commands)
+				{
+					_process.StandardInput.WriteLine(command);
+				}
+			}
+
+			/// <summary>
+			/// Waits (up to 90 s) for a line after the last one expected that contains the text.
+			/// </summary>
+			public Task<string> Expect(string text, TimeSpan? timeout = null) => Task.Run(() =>
+			{
+				var deadline = DateTime.UtcNow + (timeout ?? TimeSpan.FromSeconds(90));
+				lock (_lines)
+				{
+					while (true)
+					{
+						for (; _read < _lines.Count; _read++)
+						{
+							if (_lines[_read].Contains(text))
+							{
+								return _lines[_read++];
+							}
+						}
+						var left = deadline - DateTime.UtcNow;
+						Assert.True(left > TimeSpan.Zero, $"No line with '{text}' came:{Environment.NewLine}{string.Join(Environment.NewLine, _lines)}");
+						Monitor.Wait(_lines, left);
+					}
+				}
+			});
+
+			/// <summary>
+			/// Reads the screen (show) every two seconds until a line of it contains the text.
+			/// </summary>
+			public async Task<string> ShowUntil(string text)
+			{
+				for (var tries = 0; ; tries++)
+				{
+					Type("show");
+					var mark = _read;
+					try
+					{
+						return await Expect(text, TimeSpan.FromSeconds(2));
+					}
+					catch (Xunit.Sdk.XunitException) when (tries < 30)
+					{
+						_read = mark;
+					}
+				}
+			}
+
+			public int Count(string text)
+			{
+				lock (_lines)
+				{
+					return _lines.Count(line => line.Contains(text));
+				}
+			}
+
+			/// <summary>
+			/// The lines from the last one that contains the text on.
+			/// </summary>
+			public string[] Since(string text)
+			{
+				lock (_lines)
+				{
+					return _lines.Skip(_lines.FindLastIndex(line => line.Contains(text))).ToArray();
+				}
+			}
+
+			public void Dispose()
+			{
+				_process.StandardInput.Close();
+				if (!_process.WaitForExit(30000))
+				{
+					_process.Kill(entireProcessTree: true);
+				}
+				_process.Dispose();
+				Directory.Delete(_device, recursive: true);
+			}
+		}
+	}
+}
