@@ -32,8 +32,8 @@ namespace Fenmerix.Modules.ViewModel
 		/// <summary>
 		/// The view model factory of the navigation: the view models it binds get the global
 		/// properties and the container as their service locator, and their views load on the UI
-		/// dispatcher (a page the frame has already put in the window's tree counts as loaded: it is
-		/// handed to the view model after its navigation).
+		/// dispatcher. A view model is bound after its page is shown (on another thread), so the
+		/// page may already be loaded then.
 		/// </summary>
 		public static IViewModelFactory GetViewModelFactory(Container container)
 		{
