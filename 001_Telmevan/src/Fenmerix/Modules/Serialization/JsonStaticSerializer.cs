@@ -347,6 +347,7 @@ namespace Fenmerix.Modules.Serialization
 		private static global::Uno.Serialization.Json.IStaticSerializer Get_SerializerOf_TelmevanCorporateClient_CancelMFATokenResponseData() => TelmevanCorporateClient_CancelMFATokenResponseData_StaticJsonSerializer.Instance;
 		
 		private static global::Uno.Serialization.Json.IStaticSerializer Get_SerializerOf_TelmevanCorporateClient_GetMfaContactNumberResponseData() => TelmevanCorporateClient_GetMfaContactNumberResponseData_StaticJsonSerializer.Instance;
+		private static global::Uno.Serialization.Json.IStaticSerializer Get_SerializerOf_TelmevanCorporateClient_HasSubscriptionData() => TelmevanCorporateClient_HasSubscriptionData_StaticJsonSerializer.Instance;
 		
 		private static global::Uno.Serialization.Json.IStaticSerializer Get_SerializerOf_TelmevanCorporateClient_MFAErrorResultData() => TelmevanCorporateClient_MFAErrorResultData_StaticJsonSerializer.Instance;
 		
@@ -540,6 +541,7 @@ namespace Fenmerix.Modules.Serialization
 			{ "Telmevan.Corporate.Client.CancelMFATokenRequestData", Get_SerializerOf_TelmevanCorporateClient_CancelMFATokenRequestData },
 			{ "Telmevan.Corporate.Client.CancelMFATokenResponseData", Get_SerializerOf_TelmevanCorporateClient_CancelMFATokenResponseData },
 			{ "Telmevan.Corporate.Client.GetMfaContactNumberResponseData", Get_SerializerOf_TelmevanCorporateClient_GetMfaContactNumberResponseData },
+			{ "Telmevan.Corporate.Client.HasSubscriptionData", Get_SerializerOf_TelmevanCorporateClient_HasSubscriptionData },
 			{ "Telmevan.Corporate.Client.MFAErrorResultData", Get_SerializerOf_TelmevanCorporateClient_MFAErrorResultData },
 			{ "Telmevan.Corporate.Client.MFALoginData", Get_SerializerOf_TelmevanCorporateClient_MFALoginData },
 			{ "Telmevan.Corporate.Client.MFAResponseData", Get_SerializerOf_TelmevanCorporateClient_MFAResponseData },
