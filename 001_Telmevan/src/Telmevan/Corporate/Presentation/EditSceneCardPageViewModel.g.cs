@@ -52,18 +52,18 @@ namespace Telmevan.Corporate.Presentation
 		{
 			#region Declare the feeds
 		
-			IsEditMode = _feeds.GetState<EditSceneCardPageViewModel, bool>(that => _feeds.StateFromValue(false));
-			ShowAddSceneCard = _feeds.GetIntent(that => _feeds.IntentFromAsync(ct => that._navigationController().NavigateToAsync(ct, () => new AddSceneCardPageViewModel())));
-			ToggleEdit = _feeds.GetIntent(that => that.IsEditMode.CreateIntent(b => !(bool)b));
-			HasSubscription = _feeds.GetFeed(that => that._authenticationService().HasSubscription);
+			IsEditMode = _feeds.GetState<EditSceneCardPageViewModel, bool>(that => _feeds.StateFromValue(false), nameof(IsEditMode));
+			ShowAddSceneCard = _feeds.GetIntent(that => _feeds.IntentFromAsync(ct => that._navigationController().NavigateToAsync(ct, () => new AddSceneCardPageViewModel())), nameof(ShowAddSceneCard));
+			ToggleEdit = _feeds.GetIntent(that => that.IsEditMode.CreateIntent(b => !(bool)b), nameof(ToggleEdit));
+			HasSubscription = _feeds.GetFeed(that => that._authenticationService().HasSubscription, nameof(HasSubscription));
 			SceneCards = _feeds.GetFeed(that => that._sceneInfoService()
 				.All
 				.Select(sceneCardList => sceneCardList.Safe()
 					.Select(sceneCard => that.CreateItemViewModel(() => new EditSceneCardListItemViewModel(that, sceneCard, that.IsEditMode.Get)))
 					.ToImmutableList())
-				.Where(sceneCards => sceneCards != null));
-			RemoveCard = _feeds.GetIntent(that => _feeds.IntentFromAsync<Business.SceneCard, Telmevan.Corporate.Client.StatusResultData>((CancellationToken ct, Business.SceneCard sceneCard) => that._sceneInfoService().Remove.Capture(sceneCard.CardNumber).Capture(sceneCard.CardMemberName).Execute(ct)));
-			SetPrimary = _feeds.GetIntent(that => _feeds.IntentFromAsync<Business.SceneCard, global::System.Reactive.Unit>((CancellationToken ct, Business.SceneCard sceneCard) => that._sceneInfoService().SetPrimary.Capture(sceneCard.SceneCardData).Execute(ct)));
+				.Where(sceneCards => sceneCards != null), nameof(SceneCards));
+			RemoveCard = _feeds.GetIntent(that => _feeds.IntentFromAsync<Business.SceneCard, Telmevan.Corporate.Client.StatusResultData>((CancellationToken ct, Business.SceneCard sceneCard) => that._sceneInfoService().Remove.Capture(sceneCard.CardNumber).Capture(sceneCard.CardMemberName).Execute(ct)), nameof(RemoveCard));
+			SetPrimary = _feeds.GetIntent(that => _feeds.IntentFromAsync<Business.SceneCard, global::System.Reactive.Unit>((CancellationToken ct, Business.SceneCard sceneCard) => that._sceneInfoService().SetPrimary.Capture(sceneCard.SceneCardData).Execute(ct)), nameof(SetPrimary));
 			ForceRefreshCommand = _feeds.GetIntent(that => _feeds.IntentFromAsync(
 				async ct =>
 				{
@@ -73,7 +73,7 @@ namespace Telmevan.Corporate.Presentation
 					var delay = Task.Delay(TimeSpan.FromSeconds(3), ct);
 					await Task.WhenAny(onLoadedTask, delay);
 				}
-			));
+			), nameof(ForceRefreshCommand));
 			
 			#endregion
 
