@@ -104,7 +104,7 @@ namespace Fenmerix.Modules.Serialization
 			// overChar to carry the character already consumed between reads. If neither branch
 			// matches, SceneCards is left unchanged.
 			var collectionType = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
-			if (collectionType == JsonReaderExtension.CollectionType.Array)
+			if (collectionType == JsonReaderExtension.CollectionType.Single)
 			{
 				var tmpList = new global::System.Collections.Generic.List<global::Telmevan.Corporate.Client.SceneCardData>();
 
