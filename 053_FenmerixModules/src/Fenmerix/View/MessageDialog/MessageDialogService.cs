@@ -29,12 +29,6 @@ namespace Fenmerix.View.MessageDialog
 		{
 			var message = new Builder(_resources);
 			builder(message);
-			// A message given no command closes with an OK button that answers the default
-			// command, as the platform's message dialog gives one (the error display's messages).
-			if (message.Commands.Count == 0)
-			{
-				message.CommandResource(defaultCommand, "MessageDialog_Ok_Label");
-			}
 
 			var shown = new TaskCompletionSource<MessageDialogResult>();
 			_dispatcher().Schedule(async () =>
