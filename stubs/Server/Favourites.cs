@@ -1,9 +1,9 @@
 // Stand-in for the cinema's web services: an account's favourite theatres and its ratings (connect
 // API). GetFavouriteTheatres gives the account's favourites as theatres; AddFavouriteTheatre and
-// RemoveFavouriteTheatre change them (a theatre already in, or not in, the favourites is status 27,
-// not modified; an unknown theatre is an error); SetUserRatings keeps the account's like or dislike
-// of a content (a movie, a food item...) in its Ratings. The application API's theatres read the
-// same favourites (Application.Theatre).
+// RemoveFavouriteTheatre change them (adding one already in or removing one not in changes
+// nothing; a sixth one is status 27, not modified; an unknown theatre is an error); SetUserRatings
+// keeps the account's like or dislike of a content (a movie, a food item...) in its Ratings. The
+// application API's theatres read the same favourites (Application.Theatre).
 using System.Globalization;
 using System.Linq;
 using System.Text.Json.Nodes;
@@ -16,9 +16,15 @@ namespace Server
 	public static class Favourites
 	{
 		/// <summary>
-		/// The connect API's status for a change that changes nothing (ConnectEndpoint.SetFavouriteTheatre).
+		/// The connect API's status for a favourite that is not added (ConnectEndpoint.SetFavouriteTheatre
+		/// answers false: the program tells that the most favourite theatres are reached).
 		/// </summary>
 		public const int NotModified = 27;
+
+		/// <summary>
+		/// The most favourite theatres an account has (the program's TheatreService.MaxFavouritesCount).
+		/// </summary>
+		public const int MaxFavourites = 5;
 
 		public static void Map(IEndpointRouteBuilder routes, Store store)
 		{
@@ -97,16 +103,16 @@ namespace Server
 					return Json.Error(Application.Failed, $"The theatre {id} does not exist.");
 				}
 				var ids = Ids(account);
-				if (ids.Contains(id) == favourite)
-				{
-					return Json.Error(NotModified, favourite ? "This theatre is already a favourite." : "This theatre is not a favourite.");
-				}
 				var list = (JsonArray)account["FavouriteTheatres"];
-				if (favourite)
+				if (favourite && !ids.Contains(id))
 				{
+					if (ids.Length >= MaxFavourites)
+					{
+						return Json.Error(NotModified, $"You can have up to {MaxFavourites} favourite theatres.");
+					}
 					list.Add(id);
 				}
-				else
+				else if (!favourite && ids.Contains(id))
 				{
 					list.Remove(list.First(item => item.ToString() == id.ToString(CultureInfo.InvariantCulture)));
 				}
