@@ -62,9 +62,10 @@ namespace velneNex.Fenmerix.Patterns.Feeds.States
 		{
 			var result = await _persister.Update(ct, async (ct2, context) =>
 			{
-				// As for the memory state, a notification with no data, or with None, forces None
-				// and bypasses the selector; None is stored as the default value.
-				var updated = notification != null && notification.Data?.MatchNone() != false ? Option.None<T>() : await updateSelector(ct2, context.Read.OptionValue, param);
+				// The selector makes the stored value: a notification it comes with may be one of a
+				// state projected from this one (a setting of the settings), whose None is that
+				// state's and not the whole stored value's. None is stored as the default value.
+				var updated = await updateSelector(ct2, context.Read.OptionValue, param);
 
 				context.Commit(updated.SomeOrDefault());
 			});
