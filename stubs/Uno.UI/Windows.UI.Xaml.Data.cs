@@ -642,7 +642,7 @@ namespace Windows.UI.Xaml.Data
 		Windows.Foundation.Collections.IObservableVector<object> GroupItems { get; }
 	}
 
-	/// <summary>A source that makes the view its items are shown through (an items control shows that view).</summary>
+	/// <summary>A source that makes the view an items control shows of it (its ItemsSource).</summary>
 	public partial interface ICollectionViewFactory
 	{
 		ICollectionView CreateView();

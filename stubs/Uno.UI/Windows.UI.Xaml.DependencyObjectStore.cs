@@ -217,7 +217,7 @@ namespace Windows.UI.Xaml
 			}
 			else if (property == DataContextProperty && precedence == DependencyPropertyValuePrecedences.Inheritance)
 			{
-				// A DataContext bound by the element reads the inherited one, which it hides: it follows its changes.
+				// A binding of the DataContext itself reads the inherited one, under its own value.
 				BindingExpression own;
 				lock (_bindings)
 				{

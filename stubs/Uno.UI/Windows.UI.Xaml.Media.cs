@@ -457,17 +457,19 @@ namespace Windows.UI.Xaml.Media
 		Stereo = 1,
 	}
 
-	/// <summary>Walks the tree of elements (children are the views added to an element or to a native view group, as on Android).</summary>
+	/// <summary>Walks the tree of elements (children are the views added to an element).</summary>
 	public static partial class VisualTreeHelper
 	{
 		public static DependencyObject GetParent(DependencyObject reference)
 			=> DependencyObjectExtensions.GetStore(reference).Parent as DependencyObject;
 
-		public static int GetChildrenCount(DependencyObject reference)
-			=> reference is Android.Views.ViewGroup view ? Uno.UI.Controls.BindableView.ViewsOf(view).OfType<DependencyObject>().Count() : 0;
+		public static int GetChildrenCount(DependencyObject reference) => ChildrenOf(reference).Count();
 
-		public static DependencyObject GetChild(DependencyObject reference, int childIndex)
-			=> reference is Android.Views.ViewGroup view ? Uno.UI.Controls.BindableView.ViewsOf(view).OfType<DependencyObject>().ElementAtOrDefault(childIndex) : null;
+		public static DependencyObject GetChild(DependencyObject reference, int childIndex) => ChildrenOf(reference).ElementAtOrDefault(childIndex);
+
+		// The views a view group (an element or a native one) holds that are dependency objects.
+		private static IEnumerable<DependencyObject> ChildrenOf(DependencyObject reference)
+			=> reference is Android.Views.ViewGroup group ? Enumerable.Range(0, group.ChildCount).Select(group.GetChildAt).OfType<DependencyObject>() : Enumerable.Empty<DependencyObject>();
 
 		public static IEnumerable<UIElement> FindElementsInHostCoordinates(Point intersectingPoint, UIElement subtree) => Enumerable.Empty<UIElement>();
 

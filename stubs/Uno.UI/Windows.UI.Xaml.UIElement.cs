@@ -78,21 +78,6 @@ namespace Uno.UI.Controls
 			}
 		}
 
-		/// <summary>The views added to a view group, in order.</summary>
-		internal static IEnumerable<Android.Views.View> ViewsOf(Android.Views.ViewGroup group)
-		{
-			for (var i = 0; i < group.ChildCount; i++)
-			{
-				yield return group.GetChildAt(i);
-			}
-		}
-
-		/// <summary>The elements a view is or holds: a native view group (an Android view in a template) passes on those it holds.</summary>
-		internal static IEnumerable<UIElement> ElementsOf(Android.Views.View view)
-			=> view is UIElement element ? new[] { element }
-				: view is Android.Views.ViewGroup group ? ViewsOf(group).SelectMany(ElementsOf)
-				: Enumerable.Empty<UIElement>();
-
 		public override void OnViewAdded(Android.Views.View child)
 		{
 			base.OnViewAdded(child);
@@ -306,19 +291,16 @@ namespace Windows.UI.Xaml
 		private protected override void OnChildViewAdded(Android.Views.View child)
 		{
 			base.OnChildViewAdded(child);
-			if (IsLoaded)
+			if (IsLoaded && child is UIElement element)
 			{
-				foreach (var element in ElementsOf(child).ToArray())
-				{
-					element.PerformLoad();
-				}
+				element.PerformLoad();
 			}
 		}
 
 		private protected override void OnChildViewRemoved(Android.Views.View child)
 		{
 			base.OnChildViewRemoved(child);
-			foreach (var element in ElementsOf(child).ToArray())
+			if (child is UIElement element)
 			{
 				element.PerformUnload();
 			}
@@ -331,14 +313,9 @@ namespace Windows.UI.Xaml
 			{
 				return;
 			}
-			if (Store.Parent == null && Parent is DependencyObject nativeParent)
-			{
-				// Held by a native view of a template (not an element): that view is its parent.
-				Store.Parent = nativeParent;
-			}
 			OnLoading();
 			IsLoaded = true;
-			foreach (var child in ChildViews.SelectMany(ElementsOf).ToArray())
+			foreach (var child in ChildElements(this).ToArray())
 			{
 				child.PerformLoad();
 			}
@@ -351,12 +328,36 @@ namespace Windows.UI.Xaml
 			{
 				return;
 			}
-			foreach (var child in ChildViews.SelectMany(ElementsOf).ToArray())
+			foreach (var child in ChildElements(this).ToArray())
 			{
 				child.PerformUnload();
 			}
 			IsLoaded = false;
 			OnElementUnloaded();
+		}
+
+		/// <summary>
+		/// The elements under a view: its element children and those that the native view groups
+		/// among them host (an element there takes the group as its parent, as when it attaches).
+		/// </summary>
+		private static IEnumerable<UIElement> ChildElements(Android.Views.ViewGroup group)
+		{
+			for (var i = 0; i < group.ChildCount; i++)
+			{
+				switch (group.GetChildAt(i))
+				{
+					case UIElement element:
+						element.Store.Parent ??= group;
+						yield return element;
+						break;
+					case Android.Views.ViewGroup native:
+						foreach (var element in ChildElements(native))
+						{
+							yield return element;
+						}
+						break;
+				}
+			}
 		}
 
 		private protected virtual void OnLoading() { }
@@ -528,6 +529,14 @@ namespace Windows.UI.Xaml
 			OnNativeLoaded();
 			OnLoaded();
 			Loaded?.Invoke(this, new RoutedEventArgs(this));
+			// Nothing lays the screen out: an element that no panel arranged takes the window's size
+			// once it is loaded, as the device's layout gives it one.
+			if (ActualWidth == 0 && ActualHeight == 0 && Window.Current?.Bounds is Rect bounds && bounds.Width > 0)
+			{
+				ActualWidth = bounds.Width;
+				ActualHeight = bounds.Height;
+				SizeChanged?.Invoke(this, new SizeChangedEventArgs(this, new Size(0, 0), new Size(bounds.Width, bounds.Height)));
+			}
 		}
 
 		private protected override void OnElementUnloaded()

@@ -32,7 +32,8 @@ namespace Fenmerix.Modules.ViewModel
 		/// <summary>
 		/// The view model factory of the navigation: the view models it binds get the global
 		/// properties and the container as their service locator, and their views load on the UI
-		/// dispatcher.
+		/// dispatcher. A view model is bound after its page is shown (on another thread), so the
+		/// page may already be loaded then.
 		/// </summary>
 		public static IViewModelFactory GetViewModelFactory(Container container)
 		{

@@ -130,7 +130,7 @@ namespace velneNex.Fenmerix.Collections
 		}
 
 		/// <summary>
-		/// The view a list shows the items through: the one of its dispatcher.
+		/// A list bound to the collection shows the view of its dispatcher.
 		/// </summary>
 		public ICollectionView CreateView() => GetForCurrentThread();
 
