@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reactive.Concurrency;
 using System.Threading;
@@ -19,12 +22,66 @@ using Xunit;
 
 namespace Telmevan.Corporate.Tests
 {
-	// What's on, a movie's details and its showtimes.
+	// What's on, a movie's details and its showtimes: the job run as its user runs it (the host as a
+	// process, typed commands), and the program's endpoints it rests on against the server stand-in.
 	public sealed class MoviesJobTests : IDisposable
 	{
+		private const string Frame = "Screen (frame): Telmevan.Corporate.Views.Content.";
+
 		private readonly WebApplication _server = Server.Program.Start();
 
 		public void Dispose() => _server.StopAsync().GetAwaiter().GetResult();
+
+		[Fact]
+		public async Task Whats_on_opens_on_today_and_a_movie_opens_its_showtimes_its_details_and_its_trailer()
+		{
+			using (var host = new Host())
+			{
+				await host.Send(Frame + "OnboardingItemPage", "location 43.65 -79.38");
+				await host.Send(Frame + "WhatsOnPage (DataContext: Telmevan.Corporate.Presentation.WhatsOnPageViewModel)", "tap SetupButton", "allow");
+				// Today's movies show without a date being picked; the French one is not in the market's language.
+				await host.Repeat("      TextBlock \"Northern Circuit\"", "show");
+				Assert.DoesNotContain(host.Lines, line => line.Contains("Les Jardins d'hiver"));
+
+				await host.Send(Frame + "MovieShowtimesPage (DataContext: Telmevan.Corporate.Presentation.MovieShowtimesPageViewModel)", "tap Northern Circuit");
+				await host.Repeat("    TextBlock \"Opened ", "show");
+				await host.Send(Frame + "MovieDetailsPage (DataContext: Telmevan.Corporate.Presentation.MovieDetailsPageViewModel)", "tap Movie details");
+				await host.Repeat("    TextBlock \"Dana Whitfield, Rafael Ortiz\"", "show");
+				await host.Send(Frame + "MovieShowtimesPage", "back");
+
+				await host.Send("Server: GET edge.api.brightcove.com/playback/v1/accounts/%3CBRIGHTCOVE_ACCOUNT_ID_EN%3E/videos/6301000001002 -> 200", "tap ShowTrailerButton");
+				await host.Send(Frame + "VideoPlayerPage (DataContext: Telmevan.Corporate.Presentation.VideoPlayerPageViewModel)");
+			}
+		}
+
+		[Fact]
+		public async Task A_trailer_is_the_largest_mp4_of_the_movie_s_video_and_an_unknown_video_is_an_error()
+		{
+			using var cts = new CancellationTokenSource(TimeSpan.FromSeconds(20));
+			var endpoint = new BrightcoveEndpoint(Config("https://edge.api.brightcove.com/playback/v1/accounts/"), Interpreters());
+
+			var trailer = await endpoint.TrailerUrl.With(("en", 6301000001002L)).ToTask(cts.Token);
+			Assert.Equal("https://videos.cinemas.example/6301000001002/1080p.mp4", trailer.TrailerUrl);
+			Assert.Equal("Trailer", trailer.CustomField);
+
+			await Assert.ThrowsAnyAsync<Exception>(async () => await endpoint.TrailerUrl.With(("en", 42L)).ToTask(cts.Token));
+		}
+
+		[Fact]
+		public async Task A_day_a_movie_does_not_play_at_a_theatre_has_no_showtimes_there()
+		{
+			// The opera plays at Harbourfront on Sundays only, at 12:55.
+			var monday = DateTime.Today.AddDays(((int)DayOfWeek.Monday - (int)DateTime.Today.DayOfWeek + 7) % 7 + 7);
+			var day = new DateTimeOffset(monday.Year, monday.Month, monday.Day, 0, 0, 0, TimeSpan.FromHours(-5));
+			using var cts = new CancellationTokenSource(TimeSpan.FromSeconds(20));
+			var endpoint = new ApplicationEndpoint(Config(ClientConstants.ApplicationApi.ProductionUrl, config => config.DefaultParam("Language", "en", true)), Interpreters());
+
+			var onMonday = await endpoint.ExperienceTypes.With((day, 1009, 1)).ToTask(cts.Token);
+			var onSunday = await endpoint.ExperienceTypes.With((day.AddDays(-1), 1009, 1)).ToTask(cts.Token);
+
+			Assert.Empty(onMonday.experienceTypes);
+			Assert.Equal(new TimeSpan(12, 55, 0), onSunday.experienceTypes.Single().Showtimes.Single().ShowStartDateTimeWithTimeZone.TimeOfDay);
+		}
 
 		private static InterpreterBuilder Interpreters() => InterpreterBuilder.Empty
 			.AppendHttp204ToEmptyInterpreter()
@@ -35,25 +92,99 @@ namespace Telmevan.Corporate.Tests
 			.AppendEndpointInterpretOverride()
 			.AppendInterpreter(UnitResultInterpreter<System.Reactive.Unit>.ReactiveUnit);
 
-		private ApiEndpointConfiguration Config(string root)
+		// An endpoint's configuration as the program builds it, its root's path on the server.
+		private Feed<ApiEndpointConfiguration> Config(string root, Func<ApiEndpointConfiguration, ApiEndpointConfiguration> defaults = null)
 		{
 			var container = new Container();
 			SerializationModuleConfiguration.Initialize();
 			SerializationModule.Initialize(container);
 			container.Register<IQueryBuilderFactory>(c => new QueryBuilderFactory(c, TaskPoolScheduler.Default));
-			return new ApiEndpointConfiguration(container) { RootUri = new Uri($"http://{Server.Program.Address(_server)}{new Uri(root).AbsolutePath}") };
+			var config = new ApiEndpointConfiguration(container) { RootUri = new Uri($"http://{Server.Program.Address(_server)}{new Uri(root).AbsolutePath}") };
+			return ConstantFeed.Create(defaults?.Invoke(config) ?? config, TaskPoolScheduler.Default);
 		}
 
-		[Fact]
-		public async Task A_trailer_is_the_largest_mp4_of_the_movie_s_video()
+		// The host on a device folder of its own; Send types its commands and waits (up to 90 s) for
+		// a line that starts with the awaited text; Repeat types its command again every 3 s.
+		private sealed class Host : IDisposable
 		{
-			using var cts = new CancellationTokenSource(TimeSpan.FromSeconds(20));
-			var endpoint = new BrightcoveEndpoint(ConstantFeed.Create(Config("https://edge.api.brightcove.com/playback/v1/accounts/"), TaskPoolScheduler.Default), Interpreters());
+			private readonly string _device = Path.Combine(Path.GetTempPath(), "movies-test-" + Guid.NewGuid().ToString("N"));
+			private readonly List<string> _lines = new List<string>();
+			private readonly Process _process;
+			private (string text, TaskCompletionSource<bool> seen) _awaited;
 
-			var trailer = await endpoint.TrailerUrl.With(("en", 6301000001002L)).ToTask(cts.Token);
+			public Host()
+			{
+				Directory.CreateDirectory(_device);
+				var start = new ProcessStartInfo("dotnet", "exec " + Path.Combine(AppContext.BaseDirectory, "Telmevan.Host.dll"))
+				{
+					RedirectStandardInput = true,
+					RedirectStandardOutput = true,
+					RedirectStandardError = true,
+					WorkingDirectory = _device,
+				};
+				start.Environment["DEVICE_DATA_DIR"] = _device;
+				_process = Process.Start(start);
+				_process.OutputDataReceived += (s, e) =>
+				{
+					lock (_lines)
+					{
+						_lines.Add(e.Data);
+						if (_awaited.text != null && (e.Data?.StartsWith(_awaited.text) ?? false))
+						{
+							_awaited.seen.TrySetResult(true);
+						}
+					}
+				};
+				_process.ErrorDataReceived += (s, e) => { };
+				_process.BeginOutputReadLine();
+				_process.BeginErrorReadLine();
+			}
 
-			Assert.Equal("https://videos.cinemas.example/6301000001002/1080p.mp4", trailer.TrailerUrl);
-			Assert.Equal("Trailer", trailer.CustomField);
+			public string[] Lines
+			{
+				get
+				{
+					lock (_lines)
+					{
+						return _lines.ToArray();
+					}
+				}
+			}
+
+			public Task Send(string awaited, params string[] commands) => Send(awaited, null, commands);
+
+			public Task Repeat(string awaited, string command) => Send(awaited, command, command);
+
+			private async Task Send(string awaited, string again, params string[] commands)
+			{
+				var seen = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
+				lock (_lines)
+				{
+					_awaited = (awaited, seen);
+					if (_lines.Any(line => line?.StartsWith(awaited) ?? false) && commands.Length == 0)
+					{
+						seen.TrySetResult(true);
+					}
+				}
+				foreach (var command in commands)
+				{
+					_process.StandardInput.WriteLine(command);
+				}
+				var deadline = DateTime.UtcNow.AddSeconds(90);
+				while (await Task.WhenAny(seen.Task, Task.Delay(TimeSpan.FromSeconds(again != null ? 3 : 90))) != seen.Task && again != null && DateTime.UtcNow < deadline)
+				{
+					_process.StandardInput.WriteLine(again);
+				}
+				Assert.True(seen.Task.IsCompleted, $"no line '{awaited}' in:{Environment.NewLine}{string.Join(Environment.NewLine, Lines)}");
+			}
+
+			public void Dispose()
+			{
+				_process.StandardInput.Close();
+				_process.WaitForExit(30000);
+				_process.Dispose();
+				Directory.Delete(_device, recursive: true);
+			}
 		}
 	}
 }
