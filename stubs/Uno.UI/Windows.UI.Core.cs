@@ -69,9 +69,13 @@ namespace Windows.UI.Core
 			}
 		}
 
+		/// <summary>
+		/// Runs the handler on the UI thread. As in Uno, the operation completes there: a caller off
+		/// the UI thread that awaits it goes on on the UI thread.
+		/// </summary>
 		public IAsyncAction RunAsync(CoreDispatcherPriority priority, DispatchedHandler agileCallback)
 		{
-			var completion = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
+			var completion = new TaskCompletionSource<bool>();
 			Enqueue(priority, () =>
 			{
 				try
@@ -90,7 +94,7 @@ namespace Windows.UI.Core
 
 		public IAsyncOperation<bool> TryRunAsync(CoreDispatcherPriority priority, DispatchedHandler agileCallback)
 		{
-			var completion = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
+			var completion = new TaskCompletionSource<bool>();
 			Enqueue(priority, () =>
 			{
 				try

@@ -1,8 +1,9 @@
 // Stand-in for the Uno flavour of the UWP API on Android: Application, Window, and the two Android
 // classes of Uno.UI that start it, NativeApplication (builds the program's App through its factory)
-// and ApplicationActivity (launches it: OnLaunched on the first OnCreate; Suspending when the
-// activity stops, Resuming when it starts again). With no screen here, the window writes one
-// console line when a page becomes its content (or a frame's): that line is how a screen is seen.
+// and ApplicationActivity (launches it: OnLaunched on the first OnCreate and again after a link is
+// handed to it; Suspending when the activity stops, Resuming when it starts again). With no screen
+// here, the window writes one console line when a page becomes its content (or a frame's): that
+// line is how a screen is seen.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -86,6 +87,9 @@ namespace Windows.UI.Xaml
 				OnActivated(args);
 			}
 		}
+
+		/// <summary>Launches the running App again (OnLaunched), as Uno does on Android for a link handed to its activity.</summary>
+		internal void Relaunch(LaunchActivatedEventArgs args) => OnLaunched(args);
 
 		/// <summary>Raises EnteredBackground then Suspending; the task ends when every deferral is complete.</summary>
 		internal Task RaiseSuspending()
@@ -281,6 +285,7 @@ namespace Windows.UI.Xaml
 	public partial class ApplicationActivity : Uno.UI.BaseActivity
 	{
 		private bool _stopped;
+		private bool _newIntent;
 
 		public ApplicationActivity() { }
 
@@ -302,6 +307,26 @@ namespace Windows.UI.Xaml
 			{
 				_stopped = false;
 				global::Windows.UI.Xaml.Application.Current?.RaiseResuming();
+			}
+		}
+
+		/// <summary>
+		/// A link handed to the running activity (Android calls OnNewIntent, then OnResume): once the
+		/// activity has taken it and is back in front, the App is launched again with it, as Uno does.
+		/// </summary>
+		protected override void OnNewIntent(Android.Content.Intent intent)
+		{
+			base.OnNewIntent(intent);
+			_newIntent = true;
+		}
+
+		protected override void OnResume()
+		{
+			base.OnResume();
+			if (_newIntent)
+			{
+				_newIntent = false;
+				global::Windows.UI.Xaml.Application.Current?.Relaunch(new LaunchActivatedEventArgs(ActivationKind.Launch, Intent?.DataString ?? string.Empty, ApplicationExecutionState.Running));
 			}
 		}
 
