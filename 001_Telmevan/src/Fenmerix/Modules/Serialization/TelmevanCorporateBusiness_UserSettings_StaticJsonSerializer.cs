@@ -136,7 +136,7 @@ namespace Fenmerix.Modules.Serialization
 			// This follows the same pattern as SceneCards. When neither branch matches,
 			// ShowsHistory keeps its prior value.
 			var collectionType = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
-			if (collectionType == JsonReaderExtension.CollectionType.Array)
+			if (collectionType == JsonReaderExtension.CollectionType.Single)
 			{
 				var tmpList = new global::System.Collections.Generic.List<global::Telmevan.Corporate.Client.OrderHistoryData>();
 
