@@ -36,6 +36,12 @@ namespace Server
 		public const string AcceptLink = "telmevan://tickets/AcceptTicket/";
 
 		/// <summary>
+		/// The connect API's status for a user session that signs no one in: the program signs the
+		/// user out (AuthenticationService.ProcessException).
+		/// </summary>
+		public const int UserSessionInvalid = 26;
+
+		/// <summary>
 		/// A ticket sent and not yet accepted: who sent it, from which order, and to whom.
 		/// </summary>
 		private sealed class Share
@@ -210,16 +216,17 @@ namespace Server
 		}
 
 		/// <summary>
-		/// The account a connect request signs in (its ApplicationRequest's session and user session
-		/// tokens), or null.
+		/// The account a connect request signs in (its ApplicationRequest's session, user session
+		/// token and profile), or null.
 		/// </summary>
 		private static JsonNode SignedIn(Store store, JsonNode body)
 		{
 			var request = body["ApplicationRequest"];
-			return store.IsApplicationSession(request.Text("SessionToken")) ? store.SignedIn(request.Text("UserSessionToken")) : null;
+			var account = store.IsApplicationSession(request.Text("SessionToken")) ? store.SignedIn(request.Text("UserSessionToken")) : null;
+			return account?.Text("UserProfileGuid") == request.Text("UserProfileGuid") ? account : null;
 		}
 
-		private static IResult Expired() => Json.Connect(new JsonObject(), Application.UserSessionExpired, "The user session has expired.");
+		private static IResult Expired() => Json.Connect(new JsonObject(), UserSessionInvalid, "Your session has expired. Please sign in again.");
 
 		private static IResult Histories(IEnumerable<JsonNode> histories) => Json.Connect(new JsonObject { ["OrderHistory"] = new JsonArray(histories.ToArray()) });
 
