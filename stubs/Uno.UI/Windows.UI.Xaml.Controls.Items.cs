@@ -1292,7 +1292,8 @@ namespace Windows.UI.Xaml.Controls
 
 	public partial class Flyout : FlyoutBase
 	{
-		public static DependencyProperty ContentProperty { get; } = DependencyProperty.Register("Content", typeof(UIElement), typeof(Flyout), new FrameworkPropertyMetadata(null));
+		// As in Uno, the content takes the flyout's DataContext and templated parent.
+		public static DependencyProperty ContentProperty { get; } = DependencyProperty.Register("Content", typeof(UIElement), typeof(Flyout), new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.ValueInheritsDataContext));
 		public static DependencyProperty FlyoutPresenterStyleProperty { get; } = DependencyProperty.Register("FlyoutPresenterStyle", typeof(Style), typeof(Flyout), new FrameworkPropertyMetadata(null));
 
 		public UIElement Content { get => (UIElement)GetValue(ContentProperty); set => SetValue(ContentProperty, value); }

@@ -221,17 +221,18 @@ namespace Windows.UI.Xaml
 
 		public void ClearValue(DependencyProperty property, DependencyPropertyValuePrecedences precedence) => SetValue(property, DependencyProperty.UnsetValue, precedence);
 
-		/// <summary>Values that are dependency objects (not views) take this object as their parent, so the DataContext reaches them.</summary>
+		/// <summary>Values that are dependency objects (not views, unless the property says ValueInheritsDataContext) take this object as their parent, so the DataContext reaches them.</summary>
 		private void OnValueSet(DependencyProperty property, object value, DependencyPropertyValuePrecedences precedence)
 		{
 			if (!IsAutoPropertyInheritanceEnabled || property == DataContextProperty || property == TemplatedParentProperty || precedence == DependencyPropertyValuePrecedences.Inheritance)
 			{
 				return;
 			}
-			if (value is IDependencyObjectStoreProvider provider && !(value is UIElement) && !ReferenceEquals(value, Owner))
+			if (value is IDependencyObjectStoreProvider provider && !ReferenceEquals(value, Owner))
 			{
 				var options = (property.GetMetadata(_ownerType) as FrameworkPropertyMetadata)?.Options ?? FrameworkPropertyMetadataOptions.None;
-				if ((options & FrameworkPropertyMetadataOptions.ValueDoesNotInheritDataContext) == 0 && provider.Store._parent == null)
+				if ((!(value is UIElement) || (options & FrameworkPropertyMetadataOptions.ValueInheritsDataContext) != 0)
+					&& (options & FrameworkPropertyMetadataOptions.ValueDoesNotInheritDataContext) == 0 && provider.Store._parent == null)
 				{
 					provider.Store.Parent = Owner;
 				}
