@@ -322,6 +322,12 @@ namespace Windows.UI.Xaml.Data
 					_store.SetValue(_targetProperty, Uno.UI.DataBinding.BindingPropertyHelper.ConvertOrDefault(_targetProperty, value), DependencyPropertyValuePrecedences.Local);
 				}
 			}
+			catch (Exception e)
+			{
+				// As in Uno, a target that refuses the value (its changed callback throws) is logged
+				// and the other bindings go on.
+				Microsoft.Extensions.Logging.LoggerExtensions.LogError(Uno.Extensions.LogExtensionPoint.Log(this), e, $"Failed to apply binding to property [{_targetProperty.Name}] on [{_store.Owner?.GetType().Name}] ({e.Message})");
+			}
 			finally
 			{
 				_updatingTarget = false;
