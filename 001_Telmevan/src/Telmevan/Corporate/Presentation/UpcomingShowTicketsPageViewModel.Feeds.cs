@@ -33,6 +33,8 @@ namespace Telmevan.Corporate.Presentation
 				__feedStoreScheduler = scheduler ?? global::velneNex.Fenmerix.Concurrency.Schedulers.Default;
 				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<UpcomingShowTicketsPageViewModel>)(object)Close).SetOwner(this);
 				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<UpcomingShowTicketsPageViewModel>)(object)NextShowItems).SetOwner(this);
+				// The order's feed is this store's own only when the constructor built it from one order.
+				((object)_orderHistory as global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<UpcomingShowTicketsPageViewModel>)?.SetOwner(this);
 			}
 		}
 
