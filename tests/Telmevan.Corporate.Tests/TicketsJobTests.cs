@@ -1,0 +1,240 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net.Http;
+using System.Reactive.Concurrency;
+using System.Text;
+using System.Text.Json.Nodes;
+using System.Threading;
+using System.Threading.Tasks;
+using ApplicationFramework.Contracts;
+using ApplicationFramework.Extensions;
+using ApplicationFramework.Helpers.Interpreters;
+using ApplicationFramework.Services;
+using Fenmerix.Media.Scan;
+using Fenmerix.Modules.Serialization;
+using Fenmerix.Web.Query._ApiEndpoints_.Interpreters;
+using Fenmerix.Web.Query.Interpreters;
+using Microsoft.AspNetCore.Builder;
+using Telmevan.Corporate.Business;
+using Telmevan.Corporate.Client;
+using Uno.Serialization;
+using velneNex.Fenmerix.Concurrency;
+using velneNex.Fenmerix.Extensions;
+using velneNex.Fenmerix.Patterns.Feeds;
+using velneNex.Fenmerix.Patterns.Feeds.Sources;
+using velneNex.Fenmerix.Patterns.IoC;
+using velneNex.Fenmerix.Web.Query;
+using Xunit;
+
+namespace Telmevan.Corporate.Tests
+{
+	/// <summary>
+	/// The tickets job: the program's connect endpoint (the calls of TicketService) against the
+	/// cinema's services stand-in started in this process, signed in as the seed accounts; and the
+	/// host, where a ticket link reaches the running program.
+	/// </summary>
+	public sealed class TicketsJobTests : IDisposable
+	{
+		private const string Alex = "3b8f2c1e-4d5a-4f6b-9c7d-1a2b3c4d5e01";
+		private const string Sam = "3b8f2c1e-4d5a-4f6b-9c7d-1a2b3c4d5e02";
+		private const int CurrentAndUpcoming = 6, Past = 3;
+
+		private readonly WebApplication _server = Server.Program.Start();
+		private readonly IObjectSerializer _serializer;
+		private readonly ConnectEndpoint _endpoint;
+		private readonly CancellationTokenSource _cts = new CancellationTokenSource(TimeSpan.FromSeconds(30));
+
+		public TicketsJobTests()
+		{
+			if (Schedulers.Provider == null)
+			{
+				Schedulers.Provider = new DefaultSchedulersProvider(Scheduler.Default);
+			}
+			var container = new Container();
+			SerializationModuleConfiguration.Initialize();
+			SerializationModule.Initialize(container);
+			container.Register<IQueryBuilderFactory>(c => new QueryBuilderFactory(c, TaskPoolScheduler.Default));
+			container.Register<ILanguageProvider>(c => LanguageProvider.Instance);
+			_serializer = container.Resolve<IObjectSerializer>();
+			var config = new ApiEndpointConfiguration(container) { RootUri = new Uri($"http://{Server.Program.Address(_server)}/prod/connect/v1/") };
+			// The interpreters the program gives its connect endpoint (ConnectEndpointInterpreters).
+			var interpreters = InterpreterBuilder.Empty
+				.AppendHttp204ToEmptyInterpreter()
+				.AppendInterpreter(new ExceptionManagerInterpreter())
+				.AppendHttpErrorInterpreter()
+				.AppendEmptyCollectionToEmptyInterpreter()
+				.AppendDefaultToEmptyInterpreter()
+				.AppendCallInterpreter()
+				.AppendEndpointInterpretOverride()
+				.AppendInterpreter(UnitResultInterpreter<System.Reactive.Unit>.ReactiveUnit);
+			_endpoint = new ConnectEndpoint(ConstantFeed.Create(config, TaskPoolScheduler.Default), () => LanguageProvider.Instance, () => null, interpreters);
+		}
+
+		public void Dispose()
+		{
+			_cts.Dispose();
+			_server.StopAsync().GetAwaiter().GetResult();
+		}
+
+		/// <summary>
+		/// The user request of a seed account signed in on a new application session (its user
+		/// session token is the one a sign-in gives it).
+		/// </summary>
+		private async Task<UserApplicationRequestData> SignedIn(string profile)
+		{
+			using var http = new HttpClient();
+			var session = await http.PostAsync($"http://{Server.Program.Address(_server)}/prod/connect/v1/CreateApplicationSession",
+				new StringContent("{\"ApplicationKey\":\"" + ClientConstants.Connect.GetApplicationKey(ConfigurationType.Production) + "\"}", Encoding.UTF8, "application/json"));
+			var token = JsonNode.Parse(await session.Content.ReadAsStringAsync())["SessionToken"].ToString();
+			var account = new JsonObject { ["UserProfileGuid"] = profile };
+			var request = new JsonObject { ["SessionToken"] = token, ["UserSessionToken"] = Server.Store.UserSessionToken(account), ["UserProfileGuid"] = profile };
+			return (UserApplicationRequestData)_serializer.FromString(request.ToJsonString(), typeof(UserApplicationRequestData));
+		}
+
+		// The first page of the orders of a time frame, once it came in.
+		private async Task<OrderHistory[]> Orders(UserApplicationRequestData user, int timeFrame)
+		{
+			var orders = await _endpoint.TicketingOrderHistory.With((user, timeFrame)).Source().ToTask(_cts.Token).GetAsync();
+			while (!orders.CurrentItems.Any())
+			{
+				await Task.Delay(50, _cts.Token);
+			}
+			return orders.CurrentItems.Select(order => new OrderHistory(order)).ToArray();
+		}
+
+		[Fact]
+		public async Task The_upcoming_show_s_ticket_is_sent_and_the_link_of_its_e_mail_moves_it_to_the_account_that_accepts_it()
+		{
+			var alex = await SignedIn(Alex);
+			var sam = await SignedIn(Sam);
+
+			var upcoming = (await Orders(alex, CurrentAndUpcoming)).Single();
+			var ticket = upcoming.TicketOrders.Single();
+			Assert.Equal(("Northern Circuit", "Harbourfront Cinemas", "J12", "1", false), (upcoming.MovieName, upcoming.TheatreName, ticket.ReservedSeats, ticket.ScreenName, upcoming.IsMovieFinished));
+			Assert.True(ticket.IsTicketShareable);
+			Assert.Equal("Paper Moons", (await Orders(alex, Past)).Single().MovieName);
+
+			var sent = await _endpoint.SendTicket.Execute(_cts.Token, (alex, "Sam Lee", ticket.BarCode, ticket.TicketId));
+			var link = new Uri(sent.RecipientMessage.Split(' ').Last());
+			Assert.Equal(sent.HashValue, DeeplinkHelper.GetTicketHashValueFromAcceptTicketUri(link));
+			Assert.Equal(ShareTicketStatusType.PendingShared, (await Orders(alex, CurrentAndUpcoming)).Single().FirstTicketOrder.ShareTicketStatusType);
+
+			var accepted = await _endpoint.AcceptTicket.Execute(_cts.Token, (sam, sent.HashValue));
+			var received = new OrderHistory(accepted.Order).TicketOrders.Single();
+			Assert.Equal((ticket.BarCode, "Alex Morgan", ShareTicketStatusType.Received), (received.BarCode, received.ShareTicketSenderName, received.ShareTicketStatusType));
+			Assert.Equal(ticket.BarCode, (await Orders(sam, CurrentAndUpcoming)).Single().FirstTicketOrder.BarCode);
+			Assert.Equal(ShareTicketStatusType.Shared, (await Orders(alex, CurrentAndUpcoming)).Single().FirstTicketOrder.ShareTicketStatusType);
+
+			// The purchase confirmation page looks the booking up by its transaction Guid.
+			var booking = await _endpoint.BookingDetails.With((alex, upcoming.Guid)).Source().ToTask(_cts.Token).GetAsync();
+			Assert.Equal(upcoming.BookingId, booking.CurrentItems.Single().BookingId);
+		}
+
+		[Fact]
+		public async Task A_link_whose_hash_the_service_does_not_know_is_refused_with_the_message_the_program_shows()
+		{
+			var sam = await SignedIn(Sam);
+
+			var refused = await Assert.ThrowsAsync<ConnectEndpointException>(() => _endpoint.AcceptTicket.Execute(_cts.Token, (sam, "0123456789abcdef")));
+
+			Assert.True(refused.ErrorDetails.IsError);
+			Assert.Equal("This ticket link is not valid, or its ticket was already accepted.", refused.ErrorDetails.ErrorMessage);
+		}
+
+		[Fact]
+		public async Task The_upcoming_shows_kept_in_the_user_settings_are_read_back_on_the_next_start()
+		{
+			var alex = await SignedIn(Alex);
+			var settings = new UserSettings { ShowsHistory = (await Orders(alex, CurrentAndUpcoming)).Select(order => order.OrderHistoryData).ToArray() };
+
+			var read = (UserSettings)_serializer.FromString(_serializer.ToString(settings, typeof(UserSettings)), typeof(UserSettings));
+
+			Assert.Equal("WBM3X9", read.ShowsHistory.Single().BookingId);
+		}
+
+		[Fact]
+		public async Task A_ticket_s_barcode_is_made_from_its_code_and_reads_back_as_it()
+		{
+			var barcode = await new BarcodeGeneratorService(TaskPoolScheduler.Default).GenerateBarcode(_cts.Token, new BarcodeRequest("WBM3X9-0001", width: 145, height: 50));
+
+			// Read as a scanner sees it on the screen's white, with a margin around the bars.
+			const int margin = 20;
+			var width = barcode.Width + 2 * margin;
+			var gray = Enumerable.Range(0, width * barcode.Height)
+				.Select(i => (x: i % width - margin, y: i / width))
+				.Select(p => p.x < 0 || p.x >= barcode.Width || (barcode.GetPixel(p.x, p.y) & 0xFF) > 127 ? (byte)255 : (byte)0)
+				.ToArray();
+			var luminance = new ZXing.RGBLuminanceSource(gray, width, barcode.Height, ZXing.RGBLuminanceSource.BitmapFormat.Gray8);
+			var read = new ZXing.MultiFormatReader().decode(new ZXing.BinaryBitmap(new ZXing.Common.HybridBinarizer(luminance)));
+
+			Assert.Equal("WBM3X9-0001", read.Text);
+		}
+
+		[Fact]
+		public async Task A_ticket_link_opened_while_the_program_runs_reaches_its_acceptance_which_first_asks_to_sign_in()
+		{
+			var device = Path.Combine(Path.GetTempPath(), "tickets-job-test-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(device);
+			try
+			{
+				var lines = await RunHost(device, "Screen (frame): Telmevan.Corporate.Views.Content.SocialLoginPage",
+					"show", "open telmevan://tickets/AcceptTicket/0123456789abcdef");
+
+				var opened = Array.IndexOf(lines, "open: telmevan://tickets/AcceptTicket/0123456789abcdef handed to Telmevan.Corporate.MainActivity");
+				Assert.True(opened >= 0 && Array.FindIndex(lines, opened, line => line.StartsWith("Screen (frame): Telmevan.Corporate.Views.Content.SocialLoginPage")) > opened, string.Join(Environment.NewLine, lines));
+			}
+			finally
+			{
+				Directory.Delete(device, recursive: true);
+			}
+		}
+
+		// Runs the host on the device folder with the commands typed, until a line starts with the
+		// awaited text (or 120 s), then ends its input; returns its output lines.
+		private static async Task<string[]> RunHost(string device, string awaited, params string[] commands)
+		{
+			var host = new ProcessStartInfo("dotnet", "exec " + Path.Combine(AppContext.BaseDirectory, "Telmevan.Host.dll"))
+			{
+				RedirectStandardInput = true,
+				RedirectStandardOutput = true,
+				RedirectStandardError = true,
+				WorkingDirectory = device,
+			};
+			host.Environment["DEVICE_DATA_DIR"] = device;
+			var output = new StringBuilder();
+			var seen = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
+			using (var process = Process.Start(host))
+			{
+				process.OutputDataReceived += (s, e) =>
+				{
+					lock (output)
+					{
+						output.AppendLine(e.Data);
+					}
+					if (e.Data?.StartsWith(awaited) ?? false)
+					{
+						seen.TrySetResult(true);
+					}
+				};
+				process.ErrorDataReceived += (s, e) => { };
+				process.BeginOutputReadLine();
+				process.BeginErrorReadLine();
+				// The program is up (its first screen shown) before the link is handed to it.
+				await Task.Delay(TimeSpan.FromSeconds(8));
+				foreach (var command in commands)
+				{
+					process.StandardInput.WriteLine(command);
+				}
+				await Task.WhenAny(seen.Task, Task.Delay(TimeSpan.FromSeconds(120)));
+				process.StandardInput.Close();
+				process.WaitForExit(30000);
+			}
+			lock (output)
+			{
+				return output.ToString().Split(Environment.NewLine);
+			}
+		}
+	}
+}
