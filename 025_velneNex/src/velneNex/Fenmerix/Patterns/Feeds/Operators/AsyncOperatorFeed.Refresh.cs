@@ -15,6 +15,13 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Operators
 		/// </summary>
 		public bool RegisterRefresh(Feed<Unit> signal)
 		{
+			// An updated-by operator only keeps its overrides on its source's data: a refresh
+			// reloads the source.
+			if (_strategy.GetType().IsGenericType && _strategy.GetType().GetGenericTypeDefinition() == typeof(CollectionUpdatedByStrategy<>))
+			{
+				return _source.TryRegisterRefresh(signal);
+			}
+
 			var isAdded = false;
 			Transactional.Update(ref _signals, signal, (signals, s) =>
 			{
