@@ -301,7 +301,7 @@ namespace Windows.UI.Xaml.Controls
 		public TextPointer ContentEnd { get; set; }
 		public double BaselineOffset { get; set; }
 		public global::System.Collections.Generic.IList<TextHighlighter> TextHighlighters { get; set; } = new global::System.Collections.Generic.List<TextHighlighter>();
-		public TextBlock() { }
+		public TextBlock() { Inlines.SetParent(this); }
 		protected TextBlock(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
 		public static global::Windows.UI.Xaml.DependencyProperty TextProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Text", typeof(string), typeof(TextBlock), new global::Windows.UI.Xaml.FrameworkPropertyMetadata("", global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
 		public string Text { get => (string)GetValue(TextProperty); set => SetValue(TextProperty, value); }
@@ -1779,12 +1779,6 @@ namespace Windows.UI.Xaml.Controls
 		public event Windows.Foundation.TypedEventHandler<WebView, WebViewNewWindowRequestedEventArgs> NewWindowRequested;
 		public event Windows.Foundation.TypedEventHandler<WebView, WebViewUnsupportedUriSchemeIdentifiedEventArgs> UnsupportedUriSchemeIdentified;
 		public event NotifyEventHandler ScriptNotify;
-		public void Navigate(Uri source) => Source = source;
-		public void NavigateToString(string text) { }
-		public void GoBack() { }
-		public void GoForward() { }
-		public void Refresh() { }
-		public void Stop() { }
 		public Windows.Foundation.IAsyncOperation<string> InvokeScriptAsync(string scriptName, global::System.Collections.Generic.IEnumerable<string> arguments) => Windows.Foundation.AsyncInfo.Run(_ => global::System.Threading.Tasks.Task.FromResult(string.Empty));
 	}
 	public partial class MediaElement : FrameworkElement

@@ -215,24 +215,33 @@ namespace Windows.UI.Xaml
 			{
 				RaiseChanged(property, oldValue, newValue, oldSource, newSource);
 			}
+			else if (property == DataContextProperty && precedence == DependencyPropertyValuePrecedences.Inheritance)
+			{
+				// A binding of the DataContext itself reads the inherited one, under its own value.
+				BindingExpression own;
+				lock (_bindings)
+				{
+					_bindings.TryGetValue(property, out own);
+				}
+				own?.OnOwnerSourceChanged(true);
+			}
 		}
 
 		public void ClearValue(DependencyProperty property) => SetValue(property, DependencyProperty.UnsetValue, DependencyPropertyValuePrecedences.Local);
 
 		public void ClearValue(DependencyProperty property, DependencyPropertyValuePrecedences precedence) => SetValue(property, DependencyProperty.UnsetValue, precedence);
 
-		/// <summary>Values that are dependency objects (not views, unless the property says ValueInheritsDataContext) take this object as their parent, so the DataContext reaches them.</summary>
+		/// <summary>Values that are dependency objects (not views) take this object as their parent, so the DataContext reaches them.</summary>
 		private void OnValueSet(DependencyProperty property, object value, DependencyPropertyValuePrecedences precedence)
 		{
 			if (!IsAutoPropertyInheritanceEnabled || property == DataContextProperty || property == TemplatedParentProperty || precedence == DependencyPropertyValuePrecedences.Inheritance)
 			{
 				return;
 			}
-			if (value is IDependencyObjectStoreProvider provider && !ReferenceEquals(value, Owner))
+			if (value is IDependencyObjectStoreProvider provider && !(value is UIElement) && !ReferenceEquals(value, Owner))
 			{
 				var options = (property.GetMetadata(_ownerType) as FrameworkPropertyMetadata)?.Options ?? FrameworkPropertyMetadataOptions.None;
-				if ((!(value is UIElement) || (options & FrameworkPropertyMetadataOptions.ValueInheritsDataContext) != 0)
-					&& (options & FrameworkPropertyMetadataOptions.ValueDoesNotInheritDataContext) == 0 && provider.Store._parent == null)
+				if ((options & FrameworkPropertyMetadataOptions.ValueDoesNotInheritDataContext) == 0 && provider.Store._parent == null)
 				{
 					provider.Store.Parent = Owner;
 				}
