@@ -3,7 +3,8 @@
 // frame and page, one completed booking by its transaction Guid, and sharing: ShareTicketSend makes
 // a share link with a new hash for one ticket and writes it on the console as the e-mail to the
 // receiver would carry it; ShareTicketAccept with that hash moves the ticket to the accepting
-// account (the sender's copy then shows as shared). Dates go out in the Microsoft JSON form that
+// account (the sender's copy then shows as shared), or gives it back to its sender when the sender
+// opens the link (the sending cancelled). Dates go out in the Microsoft JSON form that
 // the program's serializers read (MicrosoftDateTimeHelper).
 using System;
 using System.Collections.Generic;
@@ -28,18 +29,12 @@ namespace Server
 		/// <summary>
 		/// Where a ticket stands in sharing (ShareTicketStatusType).
 		/// </summary>
-		public const int PendingShared = 1, Shared = 2, Received = 3;
+		public const int PendingShared = 1, Shared = 2, Received = 3, Cancelled = 5;
 
 		/// <summary>
 		/// The link a share e-mail carries; the program takes the hash after its AcceptTicket segment.
 		/// </summary>
 		public const string AcceptLink = "telmevan://tickets/AcceptTicket/";
-
-		/// <summary>
-		/// The connect API's status for a user session that signs no one in: the program signs the
-		/// user out (AuthenticationService.ProcessException).
-		/// </summary>
-		public const int UserSessionInvalid = 26;
 
 		/// <summary>
 		/// A ticket sent and not yet accepted: who sent it, from which order, and to whom.
@@ -178,31 +173,37 @@ namespace Server
 					{
 						return Json.Connect(new JsonObject(), Application.Failed, "This ticket link is not valid, or its ticket was already accepted.");
 					}
-					if (share.Sender == account)
-					{
-						return Json.Connect(new JsonObject(), Application.Failed, "You sent this ticket: the person you sent it to accepts it.");
-					}
 					shares.Remove(hash);
 					var sender = $"{share.Sender.Text("FirstName")} {share.Sender.Text("LastName")}";
-					share.Ticket["ShareTicketStatus"] = Shared;
-
-					// The receiver gets the ticket in an order of the same transaction, which holds
-					// each ticket of it that they accepted.
-					var orders = account["Orders"] as JsonArray ?? (JsonArray)(account["Orders"] = new JsonArray());
-					var order = orders.FirstOrDefault(item => item.Text("Guid") == share.Order.Text("Guid"));
-					if (order == null)
+					var order = share.Order;
+					if (share.Sender == account)
 					{
-						order = Json.Clone(share.Order);
-						order["EmailAddress"] = account.Text("Email");
-						order["ScenePointsEarned"] = 0;
-						order["Tickets"] = new JsonArray();
-						orders.Add(order);
+						// The sender opened the link: the ticket is taken back, its sending cancelled.
+						share.Ticket["ShareTicketStatus"] = Cancelled;
+						share.Ticket["ShareTicketDateTime"] = Json.Date(store.Today);
 					}
-					var ticket = Json.Clone(share.Ticket);
-					ticket["ShareTicketStatus"] = Received;
-					ticket["ShareTicketSenderName"] = sender;
-					ticket["ShareTicketDateTime"] = Json.Date(store.Today);
-					((JsonArray)order["Tickets"]).Add(ticket);
+					else
+					{
+						share.Ticket["ShareTicketStatus"] = Shared;
+
+						// The receiver gets the ticket in an order of the same transaction, which
+						// holds each ticket of it that they accepted.
+						var orders = account["Orders"] as JsonArray ?? (JsonArray)(account["Orders"] = new JsonArray());
+						order = orders.FirstOrDefault(item => item.Text("Guid") == share.Order.Text("Guid"));
+						if (order == null)
+						{
+							order = Json.Clone(share.Order);
+							order["EmailAddress"] = account.Text("Email");
+							order["ScenePointsEarned"] = 0;
+							order["Tickets"] = new JsonArray();
+							orders.Add(order);
+						}
+						var ticket = Json.Clone(share.Ticket);
+						ticket["ShareTicketStatus"] = Received;
+						ticket["ShareTicketSenderName"] = sender;
+						ticket["ShareTicketDateTime"] = Json.Date(store.Today);
+						((JsonArray)order["Tickets"]).Add(ticket);
+					}
 					return Json.Connect(new JsonObject
 					{
 						["HashValue"] = hash,
@@ -226,7 +227,7 @@ namespace Server
 			return account?.Text("UserProfileGuid") == request.Text("UserProfileGuid") ? account : null;
 		}
 
-		private static IResult Expired() => Json.Connect(new JsonObject(), UserSessionInvalid, "Your session has expired. Please sign in again.");
+		private static IResult Expired() => Json.Connect(new JsonObject(), Authentication.UserSessionInvalid, "Your session has expired. Please sign in again.");
 
 		private static IResult Histories(IEnumerable<JsonNode> histories) => Json.Connect(new JsonObject { ["OrderHistory"] = new JsonArray(histories.ToArray()) });
 
