@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -173,17 +174,29 @@ namespace Telmevan.Corporate.Tests
 		}
 
 		[Fact]
-		public async Task A_ticket_link_opened_while_the_program_runs_reaches_its_acceptance_which_first_asks_to_sign_in()
+		public async Task Signed_in_the_next_show_s_ticket_is_sent_and_its_link_opened_in_the_running_program_shows_the_accepted_order()
 		{
 			var device = Path.Combine(Path.GetTempPath(), "tickets-job-test-" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(device);
 			try
 			{
-				var lines = await RunHost(device, "Screen (frame): Telmevan.Corporate.Views.Content.SocialLoginPage",
-					"show", "open telmevan://tickets/AcceptTicket/0123456789abcdef");
+				using var host = new Device(device);
+				await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.OnboardingItemPage");
+				host.Type("tap \"No thanks\"", "tap Account", "tap \"LOG IN\"", "tap \"Log in with your Telmevan account\"",
+					"type Email alex.morgan@example.com", "type Password Popcorn-2024", "tap LoginButton");
+				await host.Until("Server: POST apis.cinemas.example/prod/connect/v1/GetUserProfileInfo");
+				host.Type("tap \"My tickets\"", "tap \"Send ticket\"", "show");
+				await host.Until("    TextBlock \"Seat J12\"");
+				host.Type("type SendTicket_RecipientName Sam Lee", "tap SendTicket_SendTicket");
+				var mail = await host.Until("Server: share e-mail to Sam Lee:");
+				var link = mail.Split(' ').Last();
 
-				var opened = Array.IndexOf(lines, "open: telmevan://tickets/AcceptTicket/0123456789abcdef handed to Telmevan.Corporate.MainActivity");
-				Assert.True(opened >= 0 && Array.FindIndex(lines, opened, line => line.StartsWith("Screen (frame): Telmevan.Corporate.Views.Content.SocialLoginPage")) > opened, string.Join(Environment.NewLine, lines));
+				host.Type("back", "open " + link);
+				await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.UpcomingShowTicketsPage");
+				host.Type("show");
+
+				Assert.StartsWith("telmevan://tickets/AcceptTicket/", link);
+				await host.Until("      TextBlock \"Cancelled Sam Lee\"");
 			}
 			finally
 			{
@@ -191,49 +204,72 @@ namespace Telmevan.Corporate.Tests
 			}
 		}
 
-		// Runs the host on the device folder with the commands typed, until a line starts with the
-		// awaited text (or 120 s), then ends its input; returns its output lines.
-		private static async Task<string[]> RunHost(string device, string awaited, params string[] commands)
+		/// <summary>
+		/// The host run as its own process on a device folder: lines typed on its input, and its output
+		/// awaited line by line.
+		/// </summary>
+		private sealed class Device : IDisposable
 		{
-			var host = new ProcessStartInfo("dotnet", "exec " + Path.Combine(AppContext.BaseDirectory, "Telmevan.Host.dll"))
+			private readonly Process _process;
+			private readonly List<string> _lines = new List<string>();
+
+			public Device(string folder)
 			{
-				RedirectStandardInput = true,
-				RedirectStandardOutput = true,
-				RedirectStandardError = true,
-				WorkingDirectory = device,
-			};
-			host.Environment["DEVICE_DATA_DIR"] = device;
-			var output = new StringBuilder();
-			var seen = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
-			using (var process = Process.Start(host))
-			{
-				process.OutputDataReceived += (s, e) =>
+				var host = new ProcessStartInfo("dotnet", "exec " + Path.Combine(AppContext.BaseDirectory, "Telmevan.Host.dll"))
 				{
-					lock (output)
-					{
-						output.AppendLine(e.Data);
-					}
-					if (e.Data?.StartsWith(awaited) ?? false)
-					{
-						seen.TrySetResult(true);
-					}
+					RedirectStandardInput = true,
+					RedirectStandardOutput = true,
+					RedirectStandardError = true,
+					WorkingDirectory = folder,
 				};
-				process.ErrorDataReceived += (s, e) => { };
-				process.BeginOutputReadLine();
-				process.BeginErrorReadLine();
-				// The program is up (its first screen shown) before the link is handed to it.
-				await Task.Delay(TimeSpan.FromSeconds(8));
+				host.Environment["DEVICE_DATA_DIR"] = folder;
+				_process = Process.Start(host);
+				_process.OutputDataReceived += (s, e) => { lock (_lines) { _lines.Add(e.Data ?? ""); } };
+				_process.ErrorDataReceived += (s, e) => { };
+				_process.BeginOutputReadLine();
+				_process.BeginErrorReadLine();
+			}
+
+			public void Type(params string[] commands)
+			{
 				foreach (var command in commands)
 				{
-					process.StandardInput.WriteLine(command);
+					_process.StandardInput.WriteLine(command);
 				}
-				await Task.WhenAny(seen.Task, Task.Delay(TimeSpan.FromSeconds(120)));
-				process.StandardInput.Close();
-				process.WaitForExit(30000);
 			}
-			lock (output)
+
+			// The first line not awaited before that starts with the text, within 120 s.
+			private int _read;
+
+			public async Task<string> Until(string start)
 			{
-				return output.ToString().Split(Environment.NewLine);
+				for (var waited = 0; waited < 1200; waited++)
+				{
+					lock (_lines)
+					{
+						var found = _lines.FindIndex(_read, line => line.StartsWith(start));
+						if (found >= 0)
+						{
+							_read = found + 1;
+							return _lines[found];
+						}
+					}
+					await Task.Delay(100);
+				}
+				lock (_lines)
+				{
+					throw new Xunit.Sdk.XunitException($"No line starting with '{start}':{Environment.NewLine}{string.Join(Environment.NewLine, _lines)}");
+				}
+			}
+
+			public void Dispose()
+			{
+				_process.StandardInput.Close();
+				if (!_process.WaitForExit(30000))
+				{
+					_process.Kill(true);
+				}
+				_process.Dispose();
 			}
 		}
 	}
