@@ -363,7 +363,7 @@ namespace Server
 		/// the user session token of a signed-in account, or, when pending is allowed, of one whose
 		/// sign-in waits for multi-factor verification.
 		/// </summary>
-		private static JsonNode User(Store store, JsonObject body, bool pending)
+		internal static JsonNode User(Store store, JsonObject body, bool pending)
 		{
 			if (!store.IsApplicationSession(body.Text("SessionToken")))
 			{

@@ -217,15 +217,12 @@ namespace Server
 		}
 
 		/// <summary>
-		/// The account a connect request signs in (its ApplicationRequest's session, user session
-		/// token and profile), or null.
+		/// The account a connect request signs in (its ApplicationRequest), or null. As for the
+		/// profile, a sign-in waiting for multi-factor verification is answered too: the program asks
+		/// as soon as it holds the token, and a 26 would sign it out.
 		/// </summary>
 		private static JsonNode SignedIn(Store store, JsonNode body)
-		{
-			var request = body["ApplicationRequest"];
-			var account = store.IsApplicationSession(request.Text("SessionToken")) ? store.SignedIn(request.Text("UserSessionToken")) : null;
-			return account?.Text("UserProfileGuid") == request.Text("UserProfileGuid") ? account : null;
-		}
+			=> body["ApplicationRequest"] is JsonObject request ? Authentication.User(store, request, pending: true) : null;
 
 		private static IResult Expired() => Json.Connect(new JsonObject(), Authentication.UserSessionInvalid, "Your session has expired. Please sign in again.");
 
