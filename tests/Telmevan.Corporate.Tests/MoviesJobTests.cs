@@ -33,7 +33,7 @@ namespace Telmevan.Corporate.Tests
 		public void Dispose() => _server.StopAsync().GetAwaiter().GetResult();
 
 		[Fact]
-		public async Task Whats_on_opens_on_today_and_a_movie_opens_its_showtimes_its_details_and_its_trailer()
+		public async Task Whats_on_opens_on_today_and_a_movie_opens_its_showtimes_its_details_and_its_trailer_and_a_theatre_s_trailer_plays()
 		{
 			using (var host = new Host())
 			{
@@ -49,7 +49,13 @@ namespace Telmevan.Corporate.Tests
 				await host.Repeat("    TextBlock \"Dana Whitfield, Rafael Ortiz\"", "show");
 				await host.Send(Frame + "MovieShowtimesPage", "back");
 
-				await host.Send("Server: GET edge.api.brightcove.com/playback/v1/accounts/%3CBRIGHTCOVE_ACCOUNT_ID_EN%3E/videos/6301000001002 -> 200", "tap ShowTrailerButton");
+				// The movie's trailer launches its YouTube address; a theatre's trailer plays in the video player with its ad tag.
+				await host.Send("Android: start activity Intent { act=android.intent.action.VIEW dat=vnd.youtube:tmv1002trlr }", "tap ShowTrailerButton");
+				await host.Send(Frame + "WhatsOnPage", "back");
+				await host.Send(Frame + "TheatreShowtimesPage", "tap HomePage_NavigationBar_Theatres", "tap Harbourfront Cinemas");
+				await host.Repeat("    ListViewItem", "show");
+				await host.Send("Media player: given https://videos.cinemas.example/", "tap ActiveButton #5");
+				Assert.Contains(host.Lines, line => line?.StartsWith("Media player: given ") == true && line.Contains(" with the ad tag https://"));
 				await host.Send(Frame + "VideoPlayerPage (DataContext: Telmevan.Corporate.Presentation.VideoPlayerPageViewModel)");
 			}
 		}

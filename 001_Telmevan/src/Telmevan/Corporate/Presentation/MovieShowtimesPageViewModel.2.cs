@@ -20,7 +20,6 @@ using Fenmerix.Navigation.Feeds;
 using Fenmerix.Navigation.Presentation;
 using Fenmerix.Navigation.Presentation.Multi;
 using Fenmerix.Web.Browser;
-using Fenmerix.View.MessageDialog;
 
 namespace Telmevan.Corporate.Presentation
 {
@@ -119,21 +118,11 @@ namespace Telmevan.Corporate.Presentation
 
             this.ShowTrailer = _feeds.GetIntent((that => _feeds.IntentFromAsync<Movie>(async (ct, movie) =>
                     {
-                        // The trailer plays with its ad tag in the modal player, as MovieShowtimesPageViewModel.11.cs
-                        // (held out) plays it; a failure shows the player's error dialog.
-                        try
-                        {
-                            var movieMediaSource = await that._movieService().TrailerUrlWithAd(movie)
-                                .Select(trailerSource => new velneNex.Fenmerix.Components.Media.Presentation.MediaSource(trailerSource.Item1, trailerSource.Item2))
-                                .ToTask(ct);
-                            await that._navigationController().ShowModalAsync(ct, NavigationModule.Registrations, () => new VideoPlayerPageViewModel(movieMediaSource), false);
-                        }
-                        catch (Exception ex)
-                        {
-                            await that._messageDialogService().ShowMessage(ct, mb => mb.TitleResource("VideoPlayer_Error_Title")
-                                .ContentResource(ex is System.Net.Http.HttpRequestException ? "VideoPlayer_Error_Content" : "VideoPlayer_NetworkError_Content").OkCommand(),
-                                MessageDialogResult.OK);
-                        }
+#if !__ANDROID__
+                        await that._navigationController().NavigateToAsync(ct, new TrailerPageViewModel(movie.TrailerUrl));
+#else
+                        that._appLauncherService().Launch(that._appLauncherService().GetYouTubeLaunchOptionFromUrl(movie.TrailerUrl), ct);
+#endif
                     })
                     .Capture(that.Movie)), nameof(ShowTrailer));
 
