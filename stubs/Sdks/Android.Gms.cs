@@ -1,12 +1,18 @@
 // Stand-in for Google Play services for .NET (Android.Gms.*): the API client, the fused
 // location provider, Google sign-in and Google Mobile Ads. Play services are present on the
 // stand-in device; the fused provider reports the device's position fix (none until its user
-// gives one) to the listeners registered for updates, on their looper. Nobody signs in
-// (the sign-in screen comes back cancelled) and no ad is ever served (every load fails with
-// "no fill", without any network call).
+// gives one) to the listeners registered for updates, on their looper. On the sign-in screen the
+// device's user picks the device's Google account (the device setting DEVICE_GOOGLE_ACCOUNT, an
+// e-mail; none: the user backs out and the sign-in comes back cancelled) and consents; Play
+// services then gets the account's one-time server auth code from Google's authorization endpoint,
+// through the device's network. No ad is ever served (every load fails with "no fill", without
+// any network call).
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Net.Http;
 using System.Runtime.CompilerServices;
+using System.Threading;
 using System.Threading.Tasks;
 using Android.Content;
 using Android.OS;
@@ -155,6 +161,9 @@ namespace Android.Gms.Common.Apis
 		public abstract bool IsConnected { get; }
 		public abstract bool IsConnecting { get; }
 		public abstract void Connect();
+
+		// The sign-in options the client was built with (AddApi of Auth.GOOGLE_SIGN_IN_API).
+		internal global::Android.Gms.Auth.Api.SignIn.GoogleSignInOptions SignInOptions { get; set; }
 		public abstract void Disconnect();
 
 		public partial interface IConnectionCallbacks : IJavaObject
@@ -174,12 +183,17 @@ namespace Android.Gms.Common.Apis
 			private readonly List<Action<int>> _suspended = new List<Action<int>>();
 			private readonly List<Action<global::Android.Gms.Common.ConnectionResult>> _failed = new List<Action<global::Android.Gms.Common.ConnectionResult>>();
 			private bool _autoManage;
+			private global::Android.Gms.Auth.Api.SignIn.GoogleSignInOptions _signInOptions;
 
 			public Builder(Context context) { }
 
 			public Builder AddApi(Api api) => this;
 
-			public Builder AddApi(Api api, IApiOptionsHasOptions options) => this;
+			public Builder AddApi(Api api, IApiOptionsHasOptions options)
+			{
+				_signInOptions = options as global::Android.Gms.Auth.Api.SignIn.GoogleSignInOptions ?? _signInOptions;
+				return this;
+			}
 
 			public Builder AddConnectionCallbacks(IConnectionCallbacks listener)
 			{
@@ -228,7 +242,7 @@ namespace Android.Gms.Common.Apis
 
 			public GoogleApiClient Build()
 			{
-				var client = new Client(_connected.ToArray());
+				var client = new Client(_connected.ToArray()) { SignInOptions = _signInOptions };
 				if (_autoManage)
 				{
 					client.Connect();
@@ -427,7 +441,11 @@ namespace Android.Gms.Auth.Api.SignIn
 
 	public partial class GoogleSignInAccount : global::Java.Lang.Object
 	{
-		private GoogleSignInAccount() { }
+		internal GoogleSignInAccount(string email, string serverAuthCode)
+		{
+			Email = email;
+			ServerAuthCode = serverAuthCode;
+		}
 
 		public string Id { get; private set; }
 		public string IdToken { get; private set; }
@@ -504,17 +522,59 @@ namespace Android.Gms.Auth.Api.SignIn
 		global::Android.Gms.Common.Apis.PendingResult RevokeAccess(global::Android.Gms.Common.Apis.GoogleApiClient client);
 	}
 
-	// The sign-in screen belongs to Play services, not to the app: the device's answer to it is
-	// the user backing out, so a sign-in result is always "cancelled".
+	// The sign-in screen belongs to Play services, not to the app: the sign-in its intent starts
+	// runs beside the app, and its result is what the activity result gives.
 	internal sealed class GoogleSignInApiImpl : global::Java.Lang.Object, IGoogleSignInApi
 	{
 		public const string SignInAction = "com.google.android.gms.auth.GOOGLE_SIGN_IN";
+		public const string DeviceAccountSetting = "DEVICE_GOOGLE_ACCOUNT";
+		private const string AuthorizationUrl = "https://accounts.google.com/o/oauth2/v2/auth";
+
+		private Task<GoogleSignInResult> _signIn;
 
 		public Intent GetSignInIntent(global::Android.Gms.Common.Apis.GoogleApiClient client)
-			=> new Intent(SignInAction).SetPackage("com.google.android.gms");
+		{
+			var options = client?.SignInOptions ?? GoogleSignInOptions.DefaultSignIn;
+			var packageName = global::Android.App.Application.Context?.PackageName;
+			_signIn = Task.Run(() => SignIn(options, packageName));
+			return new Intent(SignInAction).SetPackage("com.google.android.gms");
+		}
 
 		public GoogleSignInResult GetSignInResultFromIntent(Intent data)
-			=> new GoogleSignInResult(null, new global::Android.Gms.Common.Apis.Statuses(GoogleSignInStatusCodes.SignInCancelled, "Sign in action cancelled"));
+			=> Interlocked.Exchange(ref _signIn, null)?.GetAwaiter().GetResult() ?? Result(GoogleSignInStatusCodes.SignInCancelled);
+
+		// The device's user picks the device's Google account and consents: Google's authorization
+		// endpoint sends the account's one-time code for the app's server client back to the
+		// redirect address.
+		private static async Task<GoogleSignInResult> SignIn(GoogleSignInOptions options, string packageName)
+		{
+			var email = System.Environment.GetEnvironmentVariable(DeviceAccountSetting);
+			if (string.IsNullOrEmpty(email))
+			{
+				return Result(GoogleSignInStatusCodes.SignInCancelled);
+			}
+			var scope = string.Join(" ", options.ScopeArray.Select(item => item.ScopeUri).Distinct());
+			var address = AuthorizationUrl + "?response_type=code&client_id=" + Uri.EscapeDataString(options.ServerClientId ?? "")
+				+ "&scope=" + Uri.EscapeDataString(scope) + "&login_hint=" + Uri.EscapeDataString(email)
+				+ "&redirect_uri=" + Uri.EscapeDataString(packageName + ":/oauth2redirect");
+			try
+			{
+				using var http = new HttpClient(new global::Xamarin.Android.Net.AndroidClientHandler { AllowAutoRedirect = false });
+				using var response = await http.GetAsync(address);
+				var query = response.Headers.Location?.OriginalString.Split('?', 2).ElementAtOrDefault(1) ?? "";
+				var code = query.Split('&').Select(pair => pair.Split('=', 2)).FirstOrDefault(pair => pair[0] == "code" && pair.Length == 2)?[1];
+				return code == null
+					? Result(GoogleSignInStatusCodes.SignInFailed)
+					: new GoogleSignInResult(new GoogleSignInAccount(email, Uri.UnescapeDataString(code)), new global::Android.Gms.Common.Apis.Statuses(global::Android.Gms.Common.Apis.CommonStatusCodes.Success));
+			}
+			catch (HttpRequestException)
+			{
+				return Result(global::Android.Gms.Common.Apis.CommonStatusCodes.NetworkError);
+			}
+		}
+
+		private static GoogleSignInResult Result(int statusCode)
+			=> new GoogleSignInResult(null, new global::Android.Gms.Common.Apis.Statuses(statusCode, GoogleSignInStatusCodes.GetStatusCodeString(statusCode)));
 
 		public global::Android.Gms.Common.Apis.PendingResult SignOut(global::Android.Gms.Common.Apis.GoogleApiClient client)
 			=> new global::Android.Gms.Common.Apis.PendingResult(new global::Android.Gms.Common.Apis.Statuses(global::Android.Gms.Common.Apis.CommonStatusCodes.Success));

@@ -4,6 +4,11 @@
 // token (Store.UserSessionToken); an account that must pass multi-factor gets its token, but the token
 // signs it in only once the code sent to its phone is verified. The codes and the password reset
 // e-mails are written on the console, as the phone and the mailbox would receive them.
+// It also stands in for Google's sign-in (GoogleHosts), for the Google accounts of the seed: the
+// authorization endpoint gives the device's sign-in (Play services) a one-time code for an account,
+// the token endpoint exchanges that code for an access token, and the profile endpoint answers the
+// account that token names. A Google sign-in to the cinema is accepted only for a Google account
+// Google gave a token for.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -47,11 +52,20 @@ namespace Server
 			public readonly HashSet<(string account, string device)> Trusted = new HashSet<(string, string)>();
 			// The password reset e-mails sent.
 			public readonly List<string> PasswordResets = new List<string>();
+			// Google: the one-time codes given (the Google account, the client and the scope), and
+			// the access tokens given (the Google account).
+			public readonly Dictionary<string, (string account, string client, string scope)> GoogleCodes = new Dictionary<string, (string, string, string)>();
+			public readonly Dictionary<string, string> GoogleTokens = new Dictionary<string, string>();
 		}
 
 		private static readonly ConditionalWeakTable<Store, State> States = new ConditionalWeakTable<Store, State>();
 
 		private static State Of(Store store) => States.GetValue(store, _ => new State());
+
+		/// <summary>
+		/// The hosts of Google's sign-in that this server answers for.
+		/// </summary>
+		public static readonly string[] GoogleHosts = { "accounts.google.com", "oauth2.googleapis.com", "www.googleapis.com" };
 
 		/// <summary>
 		/// The e-mails a password reset was sent to since the start.
@@ -80,7 +94,7 @@ namespace Server
 				lock (store.Gate)
 				{
 					account = body.Int("Source") == GooglePlus
-						? store.Accounts.FirstOrDefault(candidate => body["Google"].Text("GooglePlusUserId") is string id && id.Length > 0 && candidate.Text("GoogleId") == id)
+						? store.Accounts.FirstOrDefault(candidate => body["Google"].Text("GooglePlusUserId") is string id && id.Length > 0 && candidate.Text("GoogleId") == id && state.GoogleTokens.ContainsValue(id))
 						: ByEmail(store, body.Text("Email"));
 				}
 				if (body.Int("Source") == GooglePlus && account == null)
@@ -111,6 +125,10 @@ namespace Server
 				JsonObject account;
 				lock (store.Gate)
 				{
+					if (social && !state.GoogleTokens.ContainsValue(googleId))
+					{
+						return Json.Connect(new JsonObject(), Application.Failed, "Sign in with Google first.");
+					}
 					if (ByEmail(store, email) != null)
 					{
 						return Json.Connect(new JsonObject(), Application.Failed, "An account already uses this email address. Log in with it.");
@@ -335,7 +353,77 @@ namespace Server
 				}
 				return Mfa(new JsonObject { ["MfaContactNumber"] = account["Mfa"].Text("MfaContactNumber") });
 			});
+
+			MapGoogle(routes, store, state);
 		}
+
+		/// <summary>
+		/// Google's sign-in: the OAuth 2.0 authorization, token and profile endpoints.
+		/// </summary>
+		private static void MapGoogle(IEndpointRouteBuilder routes, Store store, State state)
+		{
+			// The account's consent, given as the device's user gives it: back to the redirect
+			// address with a one-time code, or with access_denied for an account Google does not have.
+			routes.MapGet("/o/oauth2/v2/auth", (HttpRequest request) =>
+			{
+				var query = request.Query;
+				var account = GoogleAccount(store, candidate => string.Equals(candidate.Text("Email"), query["login_hint"], StringComparison.OrdinalIgnoreCase));
+				var redirect = query["redirect_uri"].ToString();
+				if (account == null || query["response_type"] != "code" || string.IsNullOrEmpty(query["client_id"]) || string.IsNullOrEmpty(redirect))
+				{
+					return Results.Redirect(redirect + "?error=access_denied");
+				}
+				var code = "4/" + Convert.ToHexString(RandomNumberGenerator.GetBytes(16));
+				lock (store.Gate)
+				{
+					state.GoogleCodes[code] = (account.Text("Id"), query["client_id"], query["scope"]);
+				}
+				return Results.Redirect(redirect + "?code=" + Uri.EscapeDataString(code) + "&scope=" + Uri.EscapeDataString(query["scope"].ToString()));
+			}).RequireHost(GoogleHosts[0]);
+
+			// A code is good once, for the client it was given to.
+			routes.MapPost("/token", async (HttpRequest request) =>
+			{
+				var form = await request.ReadFormAsync();
+				(string account, string client, string scope) granted;
+				var token = "ya29." + Convert.ToHexString(RandomNumberGenerator.GetBytes(24));
+				lock (store.Gate)
+				{
+					if (form["grant_type"] != "authorization_code" || !state.GoogleCodes.Remove(form["code"].ToString(), out granted) || granted.client != form["client_id"])
+					{
+						return Results.Json(new JsonObject { ["error"] = "invalid_grant", ["error_description"] = "Bad Request" }, statusCode: StatusCodes.Status400BadRequest);
+					}
+					state.GoogleTokens[token] = granted.account;
+				}
+				return Json.Answer(new JsonObject { ["access_token"] = token, ["token_type"] = "Bearer", ["expires_in"] = 3599, ["scope"] = granted.scope });
+			}).RequireHost(GoogleHosts[1]);
+
+			routes.MapGet("/plus/v1/people/me", (HttpRequest request) =>
+			{
+				var header = request.Headers.Authorization.ToString();
+				JsonNode account = null;
+				lock (store.Gate)
+				{
+					if (header.StartsWith("Bearer ", StringComparison.Ordinal) && state.GoogleTokens.TryGetValue(header.Substring(7), out var id))
+					{
+						account = GoogleAccount(store, candidate => candidate.Text("Id") == id);
+					}
+				}
+				if (account == null)
+				{
+					return Results.Json(new JsonObject { ["error"] = new JsonObject { ["code"] = 401, ["message"] = "Request had invalid authentication credentials.", ["status"] = "UNAUTHENTICATED" } }, statusCode: StatusCodes.Status401Unauthorized);
+				}
+				return Json.Answer(new JsonObject
+				{
+					["kind"] = "plus#person",
+					["id"] = account.Text("Id"),
+					["displayName"] = account.Text("DisplayName"),
+					["emails"] = new JsonArray(new JsonObject { ["value"] = account.Text("Email"), ["type"] = "account" }),
+				});
+			}).RequireHost(GoogleHosts[2]);
+		}
+
+		private static JsonNode GoogleAccount(Store store, Func<JsonNode, bool> match) => store.Seed.Items("GoogleAccounts").FirstOrDefault(match);
 
 		private static IResult SessionExpired() => Json.Connect(new JsonObject(), Application.Failed, "The application session has expired.");
 

@@ -97,6 +97,21 @@ namespace Telmevan.Corporate.Tests
 			Assert.DoesNotContain(phone.Since("TextBlock \"Sam Lee\""), line => line.Contains("Views.Content.MFA") || line.Contains("Views.Content.LoginPage"));
 		}
 
+		[Fact]
+		public async Task The_Google_button_signs_the_device_users_Google_account_in_to_the_account_linked_to_it()
+		{
+			using var phone = await Phone.FirstLaunchOnAccountPage(googleAccount: "alex.morgan@example.com");
+
+			phone.Type("tap Account_LOGIN");
+			await phone.Expect(Shown + "SocialLoginPage");
+			phone.Type("tap ActiveButton");
+			await phone.Expect("Server: GET accounts.google.com/o/oauth2/v2/auth?");
+			await phone.Expect("Server: POST oauth2.googleapis.com/token -> 200");
+			await phone.Expect("Server: GET www.googleapis.com/plus/v1/people/me -> 200");
+			await phone.Expect("Login -> 200");
+			await phone.ShowUntil("TextBlock \"Alex Morgan\"");
+		}
+
 		/// <summary>
 		/// The host on its own device folder: commands typed on its input, its output lines kept.
 		/// </summary>
@@ -107,7 +122,7 @@ namespace Telmevan.Corporate.Tests
 			private readonly Process _process;
 			private int _read;
 
-			private Phone()
+			private Phone(string googleAccount)
 			{
 				Directory.CreateDirectory(_device);
 				var host = new ProcessStartInfo("dotnet", "exec " + Path.Combine(AppContext.BaseDirectory, "Telmevan.Host.dll"))
@@ -118,6 +133,7 @@ namespace Telmevan.Corporate.Tests
 					WorkingDirectory = _device,
 				};
 				host.Environment["DEVICE_DATA_DIR"] = _device;
+				host.Environment["DEVICE_GOOGLE_ACCOUNT"] = googleAccount;
 				_process = Process.Start(host);
 				_process.OutputDataReceived += (s, e) =>
 				{
@@ -133,11 +149,12 @@ namespace Telmevan.Corporate.Tests
 			}
 
 			/// <summary>
-			/// A first launch that declines the onboarding's location request and opens the Account tab.
+			/// A first launch that declines the onboarding's location request and opens the Account tab;
+			/// the device's Google account, if it has one.
 			/// </summary>
-			public static async Task<Phone> FirstLaunchOnAccountPage()
+			public static async Task<Phone> FirstLaunchOnAccountPage(string googleAccount = null)
 			{
-				var phone = new Phone();
+				var phone = new Phone(googleAccount);
 				await phone.Expect(Shown + "OnboardingItemPage");
 				phone.Type("tap OnboardingItem_ButtonContent_NoThanks");
 				await phone.Expect(Shown + "WhatsOnPage");
