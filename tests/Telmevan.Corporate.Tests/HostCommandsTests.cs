@@ -1,8 +1,6 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Text;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -35,47 +33,14 @@ namespace Telmevan.Corporate.Tests
 		}
 
 		// Runs the host on the device folder with the commands typed, until a line starts with
-		// the awaited text (or 120 s), then ends its input; returns its output lines.
+		// the awaited text, then ends its input; returns its output lines.
 		private static async Task<string[]> RunHost(string device, string awaited, params string[] commands)
 		{
-			var host = new ProcessStartInfo("dotnet", "exec " + Path.Combine(AppContext.BaseDirectory, "Telmevan.Host.dll"))
-			{
-				RedirectStandardInput = true,
-				RedirectStandardOutput = true,
-				RedirectStandardError = true,
-				WorkingDirectory = device,
-			};
-			host.Environment["DEVICE_DATA_DIR"] = device;
-			var output = new StringBuilder();
-			var seen = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
-			using (var process = Process.Start(host))
-			{
-				process.OutputDataReceived += (s, e) =>
-				{
-					lock (output)
-					{
-						output.AppendLine(e.Data);
-					}
-					if (e.Data?.StartsWith(awaited) ?? false)
-					{
-						seen.TrySetResult(true);
-					}
-				};
-				process.ErrorDataReceived += (s, e) => { };
-				process.BeginOutputReadLine();
-				process.BeginErrorReadLine();
-				foreach (var command in commands)
-				{
-					process.StandardInput.WriteLine(command);
-				}
-				await Task.WhenAny(seen.Task, Task.Delay(TimeSpan.FromSeconds(120)));
-				process.StandardInput.Close();
-				process.WaitForExit(30000);
-			}
-			lock (output)
-			{
-				return output.ToString().Split(Environment.NewLine);
-			}
+			using var host = await HostProcess.Start(device);
+			host.Type(commands);
+			await host.Until(awaited);
+			host.Exit(TimeSpan.FromSeconds(30));
+			return host.Lines;
 		}
 	}
 }

@@ -1,12 +1,10 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net.Http;
 using System.Reactive.Concurrency;
 using System.Reactive.Linq;
 using System.Reactive.Threading.Tasks;
-using System.Text;
 using System.Text.Json.Nodes;
 using System.Threading;
 using System.Threading.Tasks;
@@ -47,7 +45,7 @@ namespace Telmevan.Corporate.Tests
 		[Fact]
 		public async Task The_scene_card_page_shows_the_cards_and_points_a_card_made_primary_goes_first_removed_and_added_cards_follow_the_service()
 		{
-			var output = await RunHost(new[] { "tap OnboardingItem_ButtonContent_NoThanks", "tap Home_NavigationBar_Account", "tap Account_LOGIN" }
+			var output = await HostProcess.Run(new[] { "tap OnboardingItem_ButtonContent_NoThanks", "tap Home_NavigationBar_Account", "tap Account_LOGIN" }
 				.Concat(SignIn)
 				.Concat(new[]
 				{
@@ -78,7 +76,7 @@ namespace Telmevan.Corporate.Tests
 		[Fact]
 		public async Task A_theatre_marked_favourite_signed_out_asks_for_the_sign_in_first_then_joins_the_favourites_ahead_and_unmarked_goes_back()
 		{
-			var output = await RunHost(new[] { "tap OnboardingItem_ButtonContent_NoThanks", "tap HomePage_NavigationBar_Theatres", "@8", "tap ActiveButton #8", "@5", "show" }
+			var output = await HostProcess.Run(new[] { "tap OnboardingItem_ButtonContent_NoThanks", "tap HomePage_NavigationBar_Theatres", "@8", "tap ActiveButton #8", "@5", "show" }
 				.Concat(SignIn)
 				.Concat(new[] { "show", "tap ActiveButton #4", "@8", "show" }).ToArray());
 
@@ -232,70 +230,5 @@ namespace Telmevan.Corporate.Tests
 				.Select(show => "Window: " + string.Join("\n", show.Split('\n').TakeWhile((line, i) => i == 0 || line.StartsWith(" ") || line.StartsWith("ContentDialog") || line.StartsWith("Flyout"))) + "\n")
 				.ToArray();
 
-		/// <summary>
-		/// Runs the host on a first launch (its own device folder), types the commands once the first
-		/// page shows ("@N" waits N seconds before the next), and gives its output.
-		/// </summary>
-		private static async Task<string> RunHost(params string[] commands)
-		{
-			var host = new ProcessStartInfo("dotnet", "exec " + Path.Combine(AppContext.BaseDirectory, "Telmevan.Host.dll"))
-			{
-				RedirectStandardInput = true,
-				RedirectStandardOutput = true,
-				RedirectStandardError = true,
-				WorkingDirectory = Path.Combine(Path.GetTempPath(), "loyalty-test-" + Guid.NewGuid().ToString("N")),
-			};
-			Directory.CreateDirectory(host.WorkingDirectory);
-			host.Environment["DEVICE_DATA_DIR"] = Path.Combine(host.WorkingDirectory, "device");
-			var output = new StringBuilder();
-			var firstPage = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
-			try
-			{
-				using var process = Process.Start(host);
-				process.OutputDataReceived += (s, e) =>
-				{
-					lock (output)
-					{
-						output.Append(e.Data).Append('\n');
-					}
-					if (e.Data?.StartsWith("Screen (frame)") ?? false)
-					{
-						firstPage.TrySetResult(true);
-					}
-				};
-				process.ErrorDataReceived += (s, e) => { };
-				process.BeginOutputReadLine();
-				process.BeginErrorReadLine();
-
-				await Task.WhenAny(firstPage.Task, Task.Delay(TimeSpan.FromSeconds(90)));
-				await Task.Delay(TimeSpan.FromSeconds(5));
-				foreach (var command in commands)
-				{
-					if (command.StartsWith("@"))
-					{
-						await Task.Delay(TimeSpan.FromSeconds(int.Parse(command.Substring(1))));
-					}
-					else
-					{
-						process.StandardInput.WriteLine(command);
-					}
-				}
-				await Task.Delay(TimeSpan.FromSeconds(5));
-				process.StandardInput.Close();
-				if (!process.WaitForExit(240000))
-				{
-					process.Kill();
-				}
-				process.WaitForExit();
-			}
-			finally
-			{
-				Directory.Delete(host.WorkingDirectory, recursive: true);
-			}
-			lock (output)
-			{
-				return output.ToString();
-			}
-		}
 	}
 }

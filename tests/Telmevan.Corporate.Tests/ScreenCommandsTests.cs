@@ -1,8 +1,5 @@
 using System;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
-using System.Text;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -13,7 +10,7 @@ namespace Telmevan.Corporate.Tests
 		[Fact]
 		public async Task On_a_first_launch_show_lists_the_onboarding_no_thanks_button_and_tapping_it_goes_on_to_whats_on()
 		{
-			var output = await RunHost("show", "tap OnboardingItem_ButtonContent_NoThanks", "show");
+			var output = await HostProcess.Run("show", "tap OnboardingItem_ButtonContent_NoThanks", "show");
 
 			var shows = Shows(output);
 			Assert.Equal(2, shows.Length);
@@ -29,7 +26,7 @@ namespace Telmevan.Corporate.Tests
 		[Fact]
 		public async Task A_drop_down_shows_its_items_through_their_template_only_while_open_and_a_tapped_item_becomes_the_selection()
 		{
-			var output = await RunHost("tap OnboardingItem_ButtonContent_NoThanks", "show", "tap ComboBox", "show", "tap ComboBoxItem #2", "show");
+			var output = await HostProcess.Run("tap OnboardingItem_ButtonContent_NoThanks", "show", "tap ComboBox", "show", "tap ComboBoxItem #2", "show");
 
 			var shows = Shows(output);
 			Assert.Equal(3, shows.Length);
@@ -50,60 +47,5 @@ namespace Telmevan.Corporate.Tests
 				.Select(show => "Window: " + string.Join("\n", show.Split('\n').TakeWhile((line, i) => i == 0 || line.StartsWith(" ") || line.StartsWith("Popup: "))) + "\n")
 				.ToArray();
 
-		/// <summary>Runs the host on a first launch (its own device folder), types the commands once the first page shows, and gives its output.</summary>
-		private static async Task<string> RunHost(params string[] commands)
-		{
-			var host = new ProcessStartInfo("dotnet", "exec " + Path.Combine(AppContext.BaseDirectory, "Telmevan.Host.dll"))
-			{
-				RedirectStandardInput = true,
-				RedirectStandardOutput = true,
-				RedirectStandardError = true,
-				WorkingDirectory = Path.Combine(Path.GetTempPath(), "screen-test-" + Guid.NewGuid().ToString("N")),
-			};
-			Directory.CreateDirectory(host.WorkingDirectory);
-			host.Environment["DEVICE_DATA_DIR"] = Path.Combine(host.WorkingDirectory, "device");
-			var output = new StringBuilder();
-			var firstPage = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
-			try
-			{
-				using (var process = Process.Start(host))
-				{
-					process.OutputDataReceived += (s, e) =>
-					{
-						lock (output)
-						{
-							output.Append(e.Data).Append('\n');
-						}
-						if (e.Data?.StartsWith("Screen (frame)") ?? false)
-						{
-							firstPage.TrySetResult(true);
-						}
-					};
-					process.ErrorDataReceived += (s, e) => { };
-					process.BeginOutputReadLine();
-					process.BeginErrorReadLine();
-
-					await Task.WhenAny(firstPage.Task, Task.Delay(TimeSpan.FromSeconds(90)));
-					foreach (var command in commands)
-					{
-						process.StandardInput.WriteLine(command);
-					}
-					process.StandardInput.Close();
-					if (!process.WaitForExit(180000))
-					{
-						process.Kill();
-					}
-					process.WaitForExit();
-				}
-			}
-			finally
-			{
-				Directory.Delete(host.WorkingDirectory, recursive: true);
-			}
-			lock (output)
-			{
-				return output.ToString();
-			}
-		}
 	}
 }

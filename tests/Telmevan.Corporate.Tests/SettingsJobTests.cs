@@ -1,7 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
 using System.Text.Json.Nodes;
 using System.Threading.Tasks;
@@ -20,7 +17,7 @@ namespace Telmevan.Corporate.Tests
 		[Fact]
 		public async Task Terms_and_privacy_show_the_agreement_and_the_environment_picked_in_the_settings_is_saved_and_the_services_are_asked_there()
 		{
-			using (var host = new Host())
+			using (var host = await HostProcess.Start())
 			{
 				await host.Send(WhatsOn, Onboarding);
 				await host.Send("Screen (frame): Telmevan.Corporate.Views.Content.SettingsPage", "tap Home_NavigationBar_Account", "tap Account_Settings");
@@ -40,7 +37,7 @@ namespace Telmevan.Corporate.Tests
 		[Fact]
 		public async Task A_web_page_whose_host_does_not_resolve_shows_the_error_whose_retry_loads_it_again_and_close_goes_back()
 		{
-			using (var host = new Host())
+			using (var host = await HostProcess.Start())
 			{
 				await host.Send(WhatsOn, Onboarding);
 				// The account page's help button opens the FAQ in the web page.
@@ -52,88 +49,5 @@ namespace Telmevan.Corporate.Tests
 			}
 		}
 
-		// The host on a device folder of its own; each Send types its commands and waits (up to 90 s)
-		// for a line that starts with the awaited text (Repeat types its command again every 3 s).
-		private sealed class Host : IDisposable
-		{
-			private readonly string _device = Path.Combine(Path.GetTempPath(), "settings-test-" + Guid.NewGuid().ToString("N"));
-			private readonly List<string> _lines = new List<string>();
-			private readonly Process _process;
-			private (string text, TaskCompletionSource<bool> seen) _awaited;
-
-			public Host()
-			{
-				Directory.CreateDirectory(_device);
-				var start = new ProcessStartInfo("dotnet", "exec " + Path.Combine(AppContext.BaseDirectory, "Telmevan.Host.dll"))
-				{
-					RedirectStandardInput = true,
-					RedirectStandardOutput = true,
-					RedirectStandardError = true,
-					WorkingDirectory = _device,
-				};
-				start.Environment["DEVICE_DATA_DIR"] = _device;
-				_process = Process.Start(start);
-				_process.OutputDataReceived += (s, e) =>
-				{
-					lock (_lines)
-					{
-						_lines.Add(e.Data);
-						if (_awaited.text != null && (e.Data?.StartsWith(_awaited.text) ?? false))
-						{
-							_awaited.seen.TrySetResult(true);
-						}
-					}
-				};
-				_process.ErrorDataReceived += (s, e) => { };
-				_process.BeginOutputReadLine();
-				_process.BeginErrorReadLine();
-			}
-
-			public string[] Lines
-			{
-				get
-				{
-					lock (_lines)
-					{
-						return _lines.ToArray();
-					}
-				}
-			}
-
-			public Task Send(string awaited, params string[] commands) => Send(awaited, null, commands);
-
-			// Types the command again every 3 s until the line comes.
-			public Task Repeat(string awaited, string command) => Send(awaited, command, command);
-
-			private async Task Send(string awaited, string again, params string[] commands)
-			{
-				var seen = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
-				lock (_lines)
-				{
-					_awaited = (awaited, seen);
-				}
-				foreach (var command in commands)
-				{
-					_process.StandardInput.WriteLine(command);
-				}
-				var deadline = DateTime.UtcNow.AddSeconds(90);
-				while (await Task.WhenAny(seen.Task, Task.Delay(TimeSpan.FromSeconds(again != null ? 3 : 90))) != seen.Task && again != null && DateTime.UtcNow < deadline)
-				{
-					_process.StandardInput.WriteLine(again);
-				}
-				Assert.True(seen.Task.IsCompleted, $"no line '{awaited}' in:{Environment.NewLine}{string.Join(Environment.NewLine, Lines)}");
-			}
-
-			// The program's user settings as it saved them on the device.
-			public string Settings() => File.ReadAllText(Path.Combine(_device, "files", ".local", "share", "usersettings.json"));
-
-			public void Dispose()
-			{
-				_process.StandardInput.Close();
-				_process.WaitForExit(30000);
-				_process.Dispose();
-				Directory.Delete(_device, recursive: true);
-			}
-		}
 	}
 }

@@ -27,38 +27,7 @@ namespace Telmevan.Corporate.Tests
 		[Fact]
 		public async Task The_host_starts_the_program_into_its_shell_and_a_first_launch_shows_the_onboarding_location_page()
 		{
-			var host = new System.Diagnostics.ProcessStartInfo("dotnet", "exec " + Path.Combine(AppContext.BaseDirectory, "Telmevan.Host.dll"))
-			{
-				RedirectStandardInput = true,
-				RedirectStandardOutput = true,
-				WorkingDirectory = Path.Combine(Path.GetTempPath(), "start-test-" + Guid.NewGuid().ToString("N")),
-			};
-			Directory.CreateDirectory(host.WorkingDirectory);
-			host.Environment["DEVICE_DATA_DIR"] = Path.Combine(host.WorkingDirectory, "device");
-			var output = new StringBuilder();
-			var firstPage = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
-			using (var process = System.Diagnostics.Process.Start(host))
-			{
-				process.OutputDataReceived += (s, e) =>
-				{
-					lock (output)
-					{
-						output.AppendLine(e.Data);
-					}
-					if (e.Data?.StartsWith("Screen (frame)") ?? false)
-					{
-						firstPage.TrySetResult(true);
-					}
-				};
-				process.BeginOutputReadLine();
-
-				await Task.WhenAny(firstPage.Task, Task.Delay(TimeSpan.FromSeconds(90)));
-				process.StandardInput.Close();
-				process.WaitForExit(30000);
-			}
-			Directory.Delete(host.WorkingDirectory, recursive: true);
-
-			var log = output.ToString();
+			var log = await HostProcess.Run();
 			Assert.Contains("Screen (window): Telmevan.Corporate.Views.Shell (DataContext: Telmevan.Corporate.Presentation.ShellViewModel)", log);
 			Assert.Contains("Screen (frame): Telmevan.Corporate.Views.Content.OnboardingItemPage (DataContext: Telmevan.Corporate.Presentation.OnboardingLocationPageViewModel)", log);
 		}

@@ -1,8 +1,5 @@
 using System;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
-using System.Text;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -20,7 +17,7 @@ namespace Telmevan.Corporate.Tests
 		[Fact]
 		public async Task The_theatres_tab_lists_the_near_theatres_nearest_first_and_a_theatre_shows_its_showtimes_of_the_picked_date()
 		{
-			var output = await RunHost(NoThanks, "tap HomePage_NavigationBar_Theatres", "show",
+			var output = await HostProcess.Run(NoThanks, "tap HomePage_NavigationBar_Theatres", "show",
 				"tap Harbourfront Cinemas", "show", "tap More theatre information", "show", "back",
 				"tap Today", "tap ListViewItem #2", "show");
 
@@ -50,7 +47,7 @@ namespace Telmevan.Corporate.Tests
 		[Fact]
 		public async Task Search_lists_the_matching_movies_and_theatres_an_unmatched_text_shows_the_empty_state_and_a_cleared_one_no_results()
 		{
-			var output = await RunHost(NoThanks, "tap ActiveButton #1", "type SearchMovies_SearchWhatsOn Star", "show",
+			var output = await HostProcess.Run(NoThanks, "tap ActiveButton #1", "type SearchMovies_SearchWhatsOn Star", "show",
 				"type SearchMovies_SearchWhatsOn zzz", "show",
 				"tap PART_SelectedItemButton", "tap Theatres", "type SearchTheatres_SearchTheatresOrCities Ottawa", "show",
 				"type SearchTheatres_SearchTheatresOrCities ", "show",
@@ -78,62 +75,5 @@ namespace Telmevan.Corporate.Tests
 				.Select(show => "Window: " + string.Join("\n", show.Split('\n').TakeWhile((line, i) => i == 0 || line.StartsWith(" ") || line.StartsWith("Popup: ") || line.StartsWith("Flyout"))) + "\n")
 				.ToArray();
 
-		/// <summary>Runs the host on a first launch (its own device folder), types the commands once the first page shows, and gives its output.</summary>
-		private static async Task<string> RunHost(params string[] commands)
-		{
-			var host = new ProcessStartInfo("dotnet", "exec " + Path.Combine(AppContext.BaseDirectory, "Telmevan.Host.dll"))
-			{
-				RedirectStandardInput = true,
-				RedirectStandardOutput = true,
-				RedirectStandardError = true,
-				WorkingDirectory = Path.Combine(Path.GetTempPath(), "theatres-test-" + Guid.NewGuid().ToString("N")),
-			};
-			Directory.CreateDirectory(host.WorkingDirectory);
-			host.Environment["DEVICE_DATA_DIR"] = Path.Combine(host.WorkingDirectory, "device");
-			var output = new StringBuilder();
-			var firstPage = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
-			try
-			{
-				using (var process = Process.Start(host))
-				{
-					process.OutputDataReceived += (s, e) =>
-					{
-						lock (output)
-						{
-							output.Append(e.Data).Append('\n');
-						}
-						if (e.Data?.StartsWith("Screen (frame)") ?? false)
-						{
-							firstPage.TrySetResult(true);
-						}
-					};
-					process.ErrorDataReceived += (s, e) => { };
-					process.BeginOutputReadLine();
-					process.BeginErrorReadLine();
-
-					await Task.WhenAny(firstPage.Task, Task.Delay(TimeSpan.FromSeconds(90)));
-					// The onboarding page's commands arrive a little after it shows.
-					await Task.Delay(TimeSpan.FromSeconds(5));
-					foreach (var command in commands)
-					{
-						process.StandardInput.WriteLine(command);
-					}
-					process.StandardInput.Close();
-					if (!process.WaitForExit(240000))
-					{
-						process.Kill();
-					}
-					process.WaitForExit();
-				}
-			}
-			finally
-			{
-				Directory.Delete(host.WorkingDirectory, recursive: true);
-			}
-			lock (output)
-			{
-				return output.ToString();
-			}
-		}
 	}
 }

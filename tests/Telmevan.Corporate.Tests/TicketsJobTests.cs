@@ -1,7 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
 using System.Net.Http;
 using System.Reactive.Concurrency;
@@ -176,101 +173,24 @@ namespace Telmevan.Corporate.Tests
 		[Fact]
 		public async Task Signed_in_the_next_show_s_ticket_is_sent_and_its_link_opened_in_the_running_program_shows_the_accepted_order()
 		{
-			var device = Path.Combine(Path.GetTempPath(), "tickets-job-test-" + Guid.NewGuid().ToString("N"));
-			Directory.CreateDirectory(device);
-			try
-			{
-				using var host = new Device(device);
-				await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.OnboardingItemPage");
-				host.Type("tap \"No thanks\"", "tap Account", "tap \"LOG IN\"", "tap \"Log in with your Telmevan account\"",
-					"type Email alex.morgan@example.com", "type Password Popcorn-2024", "tap LoginButton");
-				await host.Until("Server: POST apis.cinemas.example/prod/connect/v1/GetUserProfileInfo");
-				host.Type("tap \"My tickets\"", "tap \"Send ticket\"", "show");
-				await host.Until("    TextBlock \"Seat J12\"");
-				host.Type("type SendTicket_RecipientName Sam Lee", "tap SendTicket_SendTicket");
-				var mail = await host.Until("Server: share e-mail to Sam Lee:");
-				var link = mail.Split(' ').Last();
+			using var host = await HostProcess.Start();
+			await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.OnboardingItemPage");
+			host.Type("tap \"No thanks\"", "tap Account", "tap \"LOG IN\"", "tap \"Log in with your Telmevan account\"",
+				"type Email alex.morgan@example.com", "type Password Popcorn-2024", "tap LoginButton");
+			await host.Until("Server: POST apis.cinemas.example/prod/connect/v1/GetUserProfileInfo");
+			host.Type("tap \"My tickets\"", "tap \"Send ticket\"", "show");
+			await host.Until("    TextBlock \"Seat J12\"");
+			host.Type("type SendTicket_RecipientName Sam Lee", "tap SendTicket_SendTicket");
+			var mail = await host.Until("Server: share e-mail to Sam Lee:");
+			var link = mail.Split(' ').Last();
 
-				host.Type("back", "open " + link);
-				await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.UpcomingShowTicketsPage");
-				host.Type("show");
+			host.Type("back", "open " + link);
+			await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.UpcomingShowTicketsPage");
+			host.Type("show");
 
-				Assert.StartsWith("telmevan://tickets/AcceptTicket/", link);
-				await host.Until("      TextBlock \"Cancelled Sam Lee\"");
-			}
-			finally
-			{
-				Directory.Delete(device, recursive: true);
-			}
+			Assert.StartsWith("telmevan://tickets/AcceptTicket/", link);
+			await host.Until("      TextBlock \"Cancelled Sam Lee\"");
 		}
 
-		/// <summary>
-		/// The host run as its own process on a device folder: lines typed on its input, and its output
-		/// awaited line by line.
-		/// </summary>
-		private sealed class Device : IDisposable
-		{
-			private readonly Process _process;
-			private readonly List<string> _lines = new List<string>();
-
-			public Device(string folder)
-			{
-				var host = new ProcessStartInfo("dotnet", "exec " + Path.Combine(AppContext.BaseDirectory, "Telmevan.Host.dll"))
-				{
-					RedirectStandardInput = true,
-					RedirectStandardOutput = true,
-					RedirectStandardError = true,
-					WorkingDirectory = folder,
-				};
-				host.Environment["DEVICE_DATA_DIR"] = folder;
-				_process = Process.Start(host);
-				_process.OutputDataReceived += (s, e) => { lock (_lines) { _lines.Add(e.Data ?? ""); } };
-				_process.ErrorDataReceived += (s, e) => { };
-				_process.BeginOutputReadLine();
-				_process.BeginErrorReadLine();
-			}
-
-			public void Type(params string[] commands)
-			{
-				foreach (var command in commands)
-				{
-					_process.StandardInput.WriteLine(command);
-				}
-			}
-
-			// The first line not awaited before that starts with the text, within 120 s.
-			private int _read;
-
-			public async Task<string> Until(string start)
-			{
-				for (var waited = 0; waited < 1200; waited++)
-				{
-					lock (_lines)
-					{
-						var found = _lines.FindIndex(_read, line => line.StartsWith(start));
-						if (found >= 0)
-						{
-							_read = found + 1;
-							return _lines[found];
-						}
-					}
-					await Task.Delay(100);
-				}
-				lock (_lines)
-				{
-					throw new Xunit.Sdk.XunitException($"No line starting with '{start}':{Environment.NewLine}{string.Join(Environment.NewLine, _lines)}");
-				}
-			}
-
-			public void Dispose()
-			{
-				_process.StandardInput.Close();
-				if (!_process.WaitForExit(30000))
-				{
-					_process.Kill(true);
-				}
-				_process.Dispose();
-			}
-		}
 	}
 }
