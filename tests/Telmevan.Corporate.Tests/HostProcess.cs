@@ -85,8 +85,8 @@ namespace Telmevan.Corporate.Tests
 
 		/// <summary>
 		/// A first launch that types the script once the first page has shown and the program has
-		/// had 5 s to set it up ("@N" waits N seconds before the next line), ends its input and
-		/// gives its whole output, its lines ended by '\n'.
+		/// had 5 s to set it up ("@N" waits, once the host has done the lines before, N seconds
+		/// before the next line), ends its input and gives its whole output, its lines ended by '\n'.
 		/// </summary>
 		public static async Task<string> Run(params string[] script)
 		{
@@ -96,6 +96,10 @@ namespace Telmevan.Corporate.Tests
 			{
 				if (line.StartsWith("@"))
 				{
+					// The host answers its lines in turn: once it has answered a line it does not
+					// know, it has done all typed before it; the wait counts from there.
+					host.Type("#");
+					await host.Until("#: no such command");
 					await Task.Delay(TimeSpan.FromSeconds(int.Parse(line.Substring(1))));
 				}
 				else
