@@ -1,10 +1,6 @@
 using System;
-using System.Collections.Generic;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
-using System.Threading;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -21,7 +17,7 @@ namespace Telmevan.Corporate.Tests
 		[Fact]
 		public async Task A_new_customer_creates_an_account_agrees_to_the_terms_signs_in_with_it_and_signs_out()
 		{
-			using var phone = await Phone.FirstLaunchOnAccountPage();
+			using var phone = await FirstLaunchOnAccountPage();
 
 			phone.Type("tap Login_CreateAccount", "tap Social_Sign_Up");
 			await phone.Expect(Shown + "CreateAccountPage");
@@ -52,7 +48,7 @@ namespace Telmevan.Corporate.Tests
 		[Fact]
 		public async Task Sign_in_refuses_an_empty_password_and_a_wrong_one_and_a_password_reset_goes_only_to_a_known_email()
 		{
-			using var phone = await Phone.FirstLaunchOnAccountPage();
+			using var phone = await FirstLaunchOnAccountPage();
 
 			phone.Type("tap Account_LOGIN", "tap Social_Telmevan_Login", "type LoginEmail alex.morgan@example.com", "tap Login_Login");
 			await phone.ShowUntil("TextBlock \"Enter a valid email address.\" uid=LoginEmail_InvalidEmail");
@@ -76,7 +72,7 @@ namespace Telmevan.Corporate.Tests
 		[Fact]
 		public async Task Multi_factor_refuses_a_wrong_code_and_signs_in_with_the_code_the_phone_received()
 		{
-			using var phone = await Phone.FirstLaunchOnAccountPage();
+			using var phone = await FirstLaunchOnAccountPage();
 
 			phone.Type("tap Account_LOGIN", "tap Social_Telmevan_Login", "type LoginEmail sam.lee@example.com", "type LoginPassword Matinee-2024!", "tap Login_Login");
 			await phone.Expect(Shown + "MFAVerificationMethodPage");
@@ -100,7 +96,7 @@ namespace Telmevan.Corporate.Tests
 		[Fact]
 		public async Task The_Google_button_signs_the_device_users_Google_account_in_to_the_account_linked_to_it()
 		{
-			using var phone = await Phone.FirstLaunchOnAccountPage(googleAccount: "alex.morgan@example.com");
+			using var phone = await FirstLaunchOnAccountPage(googleAccount: "alex.morgan@example.com");
 
 			phone.Type("tap Account_LOGIN");
 			await phone.Expect(Shown + "SocialLoginPage");
@@ -113,137 +109,18 @@ namespace Telmevan.Corporate.Tests
 		}
 
 		/// <summary>
-		/// The host on its own device folder: commands typed on its input, its output lines kept.
+		/// A first launch that declines the onboarding's location request and opens the Account tab;
+		/// the device's Google account, if it has one.
 		/// </summary>
-		private sealed class Phone : IDisposable
+		private static async Task<HostProcess> FirstLaunchOnAccountPage(string googleAccount = null)
 		{
-			private readonly string _device = Path.Combine(Path.GetTempPath(), "account-job-test-" + Guid.NewGuid().ToString("N"));
-			private readonly List<string> _lines = new List<string>();
-			private readonly Process _process;
-			private int _read;
-
-			private Phone(string googleAccount)
-			{
-				Directory.CreateDirectory(_device);
-				var host = new ProcessStartInfo("dotnet", "exec " + Path.Combine(AppContext.BaseDirectory, "Telmevan.Host.dll"))
-				{
-					RedirectStandardInput = true,
-					RedirectStandardOutput = true,
-					RedirectStandardError = true,
-					WorkingDirectory = _device,
-				};
-				host.Environment["DEVICE_DATA_DIR"] = _device;
-				host.Environment["DEVICE_GOOGLE_ACCOUNT"] = googleAccount;
-				_process = Process.Start(host);
-				_process.OutputDataReceived += (s, e) =>
-				{
-					lock (_lines)
-					{
-						_lines.Add(e.Data ?? "");
-						Monitor.PulseAll(_lines);
-					}
-				};
-				_process.ErrorDataReceived += (s, e) => { };
-				_process.BeginOutputReadLine();
-				_process.BeginErrorReadLine();
-			}
-
-			/// <summary>
-			/// A first launch that declines the onboarding's location request and opens the Account tab;
-			/// the device's Google account, if it has one.
-			/// </summary>
-			public static async Task<Phone> FirstLaunchOnAccountPage(string googleAccount = null)
-			{
-				var phone = new Phone(googleAccount);
-				await phone.Expect(Shown + "OnboardingItemPage");
-				phone.Type("tap OnboardingItem_ButtonContent_NoThanks");
-				await phone.Expect(Shown + "WhatsOnPage");
-				phone.Type("tap Home_NavigationBar_Account");
-				await phone.Expect(Shown + "AccountPage");
-				return phone;
-			}
-
-			public void Type(params string[] commands)
-			{
-				foreach (var command in commands)
-				{
-					_process.StandardInput.WriteLine(command);
-				}
-			}
-
-			/// <summary>
-			/// Waits (up to 90 s) for a line after the last one expected that contains the text.
-			/// </summary>
-			public Task<string> Expect(string text, TimeSpan? timeout = null) => Task.Run(() =>
-			{
-				var deadline = DateTime.UtcNow + (timeout ?? TimeSpan.FromSeconds(90));
-				lock (_lines)
-				{
-					while (true)
-					{
-						for (; _read < _lines.Count; _read++)
-						{
-							if (_lines[_read].Contains(text))
-							{
-								return _lines[_read++];
-							}
-						}
-						var left = deadline - DateTime.UtcNow;
-						Assert.True(left > TimeSpan.Zero, $"No line with '{text}' came:{Environment.NewLine}{string.Join(Environment.NewLine, _lines)}");
-						Monitor.Wait(_lines, left);
-					}
-				}
-			});
-
-			/// <summary>
-			/// Reads the screen (show) every two seconds until a line of it contains the text.
-			/// </summary>
-			public async Task<string> ShowUntil(string text)
-			{
-				for (var tries = 0; ; tries++)
-				{
-					Type("show");
-					var mark = _read;
-					try
-					{
-						return await Expect(text, TimeSpan.FromSeconds(2));
-					}
-					catch (Xunit.Sdk.XunitException) when (tries < 30)
-					{
-						_read = mark;
-					}
-				}
-			}
-
-			public int Count(string text)
-			{
-				lock (_lines)
-				{
-					return _lines.Count(line => line.Contains(text));
-				}
-			}
-
-			/// <summary>
-			/// The lines from the last one that contains the text on.
-			/// </summary>
-			public string[] Since(string text)
-			{
-				lock (_lines)
-				{
-					return _lines.Skip(_lines.FindLastIndex(line => line.Contains(text))).ToArray();
-				}
-			}
-
-			public void Dispose()
-			{
-				_process.StandardInput.Close();
-				if (!_process.WaitForExit(30000))
-				{
-					_process.Kill(entireProcessTree: true);
-				}
-				_process.Dispose();
-				Directory.Delete(_device, recursive: true);
-			}
+			var phone = await HostProcess.Start(null, ("DEVICE_GOOGLE_ACCOUNT", googleAccount));
+			await phone.Expect(Shown + "OnboardingItemPage");
+			phone.Type("tap OnboardingItem_ButtonContent_NoThanks");
+			await phone.Expect(Shown + "WhatsOnPage");
+			phone.Type("tap Home_NavigationBar_Account");
+			await phone.Expect(Shown + "AccountPage");
+			return phone;
 		}
 	}
 }

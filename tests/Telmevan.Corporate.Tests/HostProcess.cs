@@ -31,7 +31,7 @@ namespace Telmevan.Corporate.Tests
 		private int _read;
 		private bool _exited;
 
-		private HostProcess(string device)
+		private HostProcess(string device, (string Name, string Value)[] environment)
 		{
 			_ownDevice = device == null;
 			_device = device ?? Path.Combine(Path.GetTempPath(), "host-test-" + Guid.NewGuid().ToString("N"));
@@ -44,6 +44,7 @@ namespace Telmevan.Corporate.Tests
 				WorkingDirectory = _device,
 			};
 			start.Environment["DEVICE_DATA_DIR"] = _device;
+			Array.ForEach(environment, variable => start.Environment[variable.Name] = variable.Value);
 			_process = Process.Start(start);
 			_process.OutputDataReceived += (s, e) =>
 			{
@@ -67,14 +68,14 @@ namespace Telmevan.Corporate.Tests
 
 		/// <summary>
 		/// Starts the host, once it has its turn, on a device folder of its own (deleted when it is
-		/// disposed) or on the one given (kept, for a next launch).
+		/// disposed) or on the one given (kept, for a next launch), with the environment variables given.
 		/// </summary>
-		public static async Task<HostProcess> Start(string device = null)
+		public static async Task<HostProcess> Start(string device = null, params (string Name, string Value)[] environment)
 		{
 			await s_turns.WaitAsync();
 			try
 			{
-				return new HostProcess(device);
+				return new HostProcess(device, environment);
 			}
 			catch
 			{

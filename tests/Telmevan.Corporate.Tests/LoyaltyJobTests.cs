@@ -37,57 +37,72 @@ namespace Telmevan.Corporate.Tests
 	/// </summary>
 	public sealed class LoyaltyJobTests
 	{
+		private const string Frame = "Screen (frame): Telmevan.Corporate.Views.Content.";
 		private static readonly string[] SignIn =
 		{
-			"tap Social_Telmevan_Login", "type LoginEmail alex.morgan@example.com", "type PasswordBox Popcorn-2024", "tap LoginButton", "@12",
+			"tap Social_Telmevan_Login", "type LoginEmail alex.morgan@example.com", "type PasswordBox Popcorn-2024", "tap LoginButton",
 		};
 
 		[Fact]
 		public async Task The_scene_card_page_shows_the_cards_and_points_a_card_made_primary_goes_first_removed_and_added_cards_follow_the_service()
 		{
-			var output = await HostProcess.Run(new[] { "tap OnboardingItem_ButtonContent_NoThanks", "tap Home_NavigationBar_Account", "tap Account_LOGIN" }
-				.Concat(SignIn)
-				.Concat(new[]
-				{
-					"tap ActiveButton #2", "@8", "show",
-					"tap ActiveButton #2", "@6", "show",
-					"tap Edit", "tap ActiveButton #1", "@6", "show", "tap OK", "@2", "tap ActiveButton #1", "@6", "tap OK", "@3",
-					"tap ActiveButton", "type AddSceneCard_CardNumber 0099999999", "type NameOnCardTextBox Alex Morgan", "tap AddSceneCardButton", "@6", "show",
-					"tap OK", "type AddSceneCard_CardNumber 0024681357", "tap AddSceneCardButton", "@8", "show",
-				}).ToArray());
+			using var host = await HostProcess.Start();
+			await host.Until(Frame + "OnboardingItemPage");
+			host.Type(new[] { "tap OnboardingItem_ButtonContent_NoThanks", "tap Home_NavigationBar_Account", "tap Account_LOGIN" }.Concat(SignIn).ToArray());
+			await host.ShowUntil("TextBlock \"Alex Morgan\"");
 
-			var shows = Shows(output);
-			Assert.Equal(5, shows.Length);
-			Assert.Matches("Frame AccountFrame: Telmevan.Corporate.Views.Content.EditSceneCardPage(\n.*)*\n      TextBlock \"\\*{12}5678\"(\n.*)*\n      TextBlock \"12450 points\"(\n.*)*\n      TextBlock \"\\*{12}4321\"(\n.*)*\n      TextBlock \"860 points\"", shows[0]);
+			host.Type("tap ActiveButton #2");
+			await Screen(host, show => Assert.Matches("Frame AccountFrame: Telmevan.Corporate.Views.Content.EditSceneCardPage(\n.*)*\n      TextBlock \"\\*{12}5678\"(\n.*)*\n      TextBlock \"12450 points\"(\n.*)*\n      TextBlock \"\\*{12}4321\"(\n.*)*\n      TextBlock \"860 points\"", show));
 			// Made primary: the service moves it first.
-			Assert.Contains("connect/v1/UpdateSceneSortOrder -> 200", output);
-			Assert.Matches("TextBlock \"\\*{12}4321\"(\n.*)*\n      TextBlock \"\\*{12}5678\"", shows[1]);
+			host.Type("tap ActiveButton #2");
+			await host.Expect("connect/v1/UpdateSceneSortOrder -> 200");
+			await Screen(host, show => Assert.Matches("TextBlock \"\\*{12}4321\"(\n.*)*\n      TextBlock \"\\*{12}5678\"", show));
 			// Removed: the service's message, and the page lists the other card only.
-			Assert.Contains("TextBlock \"The SCENE card ************4321 was removed from your account.\"", shows[2]);
-			Assert.DoesNotContain("4321", shows[2].Substring(0, shows[2].IndexOf("ContentDialog", StringComparison.Ordinal)));
+			host.Type("tap Edit");
+			await host.ShowUntil("AppBarButton \"Done\"");
+			host.Type("tap ActiveButton #1");
+			await Screen(host, show =>
+			{
+				Assert.Contains("TextBlock \"The SCENE card ************4321 was removed from your account.\"", show);
+				Assert.DoesNotContain("4321", show.Substring(0, show.IndexOf("ContentDialog", StringComparison.Ordinal)));
+			});
+			host.Type("tap OK", "tap ActiveButton #1");
+			await host.ShowUntil("TextBlock \"The SCENE card ************5678 was removed from your account.\"");
+			host.Type("tap OK");
+			await host.ShowUntil("uid=EditSceneCard_PointsAsOf");
 			// A number the service refuses: the error message the program shows, on the add page.
-			Assert.Contains("Frame AccountFrame: Telmevan.Corporate.Views.Content.AddSceneCardPage", shows[3]);
-			Assert.Contains("TextBlock \"This SCENE card number is not valid. Check the number on the back of your card.\"", shows[3]);
+			host.Type("tap ActiveButton", "type AddSceneCard_CardNumber 0099999999", "type NameOnCardTextBox Alex Morgan", "tap AddSceneCardButton");
+			await Screen(host, show =>
+			{
+				Assert.Contains("Frame AccountFrame: Telmevan.Corporate.Views.Content.AddSceneCardPage", show);
+				Assert.Contains("TextBlock \"This SCENE card number is not valid. Check the number on the back of your card.\"", show);
+			});
 			// An issued card: back on the scene card page with its points.
-			Assert.Contains("Frame AccountFrame: Telmevan.Corporate.Views.Content.EditSceneCardPage", shows[4]);
-			Assert.Matches("TextBlock \"\\*{12}1357\"\n.*\n      TextBlock \"1500 points\"", shows[4]);
+			host.Type("tap OK", "type AddSceneCard_CardNumber 0024681357", "tap AddSceneCardButton");
+			await Screen(host, show =>
+			{
+				Assert.Contains("Frame AccountFrame: Telmevan.Corporate.Views.Content.EditSceneCardPage", show);
+				Assert.Matches("TextBlock \"\\*{12}1357\"\n.*\n      TextBlock \"1500 points\"", show);
+			});
 		}
 
 		[Fact]
 		public async Task A_theatre_marked_favourite_signed_out_asks_for_the_sign_in_first_then_joins_the_favourites_ahead_and_unmarked_goes_back()
 		{
-			var output = await HostProcess.Run(new[] { "tap OnboardingItem_ButtonContent_NoThanks", "tap HomePage_NavigationBar_Theatres", "@8", "tap ActiveButton #8", "@5", "show" }
-				.Concat(SignIn)
-				.Concat(new[] { "show", "tap ActiveButton #4", "@8", "show" }).ToArray());
+			using var host = await HostProcess.Start();
+			await host.Until(Frame + "OnboardingItemPage");
+			host.Type("tap OnboardingItem_ButtonContent_NoThanks", "tap HomePage_NavigationBar_Theatres");
+			await host.ShowUntil("TextBlock \"Hamilton Mountain Cinemas\"");
 
-			var shows = Shows(output);
-			Assert.Equal(3, shows.Length);
-			Assert.Contains("Frame: Telmevan.Corporate.Views.Content.SocialLoginPage", shows[0]);
+			host.Type("tap ActiveButton #8");
+			await Screen(host, show => Assert.Contains("Frame: Telmevan.Corporate.Views.Content.SocialLoginPage", show));
 			string[] Order(string show) => show.Split('\n').Where(line => line.EndsWith(" Cinemas\"")).Select(line => line.Trim()).ToArray();
-			Assert.Contains("connect/v1/AddFavouriteTheatre -> 200", output);
-			Assert.Equal(new[] { "Harbourfront", "Oshawa Centre", "Yonge & Finch", "Mississauga Square", "Hamilton Mountain" }.Select(name => $"TextBlock \"{name} Cinemas\""), Order(shows[1]));
-			Assert.Contains("connect/v1/RemoveFavouriteTheatre -> 200", output);
-			Assert.Equal(new[] { "Harbourfront", "Yonge & Finch", "Mississauga Square", "Oshawa Centre", "Hamilton Mountain" }.Select(name => $"TextBlock \"{name} Cinemas\""), Order(shows[2]));
+			host.Type(SignIn);
+			await host.Expect("connect/v1/AddFavouriteTheatre -> 200");
+			await Screen(host, show => Assert.Equal(new[] { "Harbourfront", "Oshawa Centre", "Yonge & Finch", "Mississauga Square", "Hamilton Mountain" }.Select(name => $"TextBlock \"{name} Cinemas\""), Order(show)));
+			host.Type("tap ActiveButton #4");
+			await host.Expect("connect/v1/RemoveFavouriteTheatre -> 200");
+			await Screen(host, show => Assert.Equal(new[] { "Harbourfront", "Yonge & Finch", "Mississauga Square", "Oshawa Centre", "Hamilton Mountain" }.Select(name => $"TextBlock \"{name} Cinemas\""), Order(show)));
 		}
 
 		[Fact]
@@ -224,11 +239,29 @@ namespace Telmevan.Corporate.Tests
 			return (UserApplicationRequestData)Services().Resolve<IObjectSerializer>().FromString(json, typeof(UserApplicationRequestData));
 		}
 
-		/// <summary>The answers of the `show` commands: each starts at its "Window:" line and runs over its pages' and dialogs' lines.</summary>
-		private static string[] Shows(string output)
-			=> output.Split("Window: ").Skip(1)
-				.Select(show => "Window: " + string.Join("\n", show.Split('\n').TakeWhile((line, i) => i == 0 || line.StartsWith(" ") || line.StartsWith("ContentDialog") || line.StartsWith("Flyout"))) + "\n")
-				.ToArray();
+		/// <summary>
+		/// Reads the screen (show) until it passes the checks (up to 60 s; then their failure stands):
+		/// the answer of a show runs from its "Window:" line over its pages' and dialogs' lines.
+		/// </summary>
+		private static async Task Screen(HostProcess host, Action<string> checks)
+		{
+			for (var tries = 1; ; tries++)
+			{
+				// The host answers its lines in turn: the show has answered once "#" has.
+				host.Type("show", "#");
+				await host.Until("#: no such command");
+				var show = host.Since("Window: ");
+				try
+				{
+					checks(string.Join("\n", show.TakeWhile((line, i) => i == 0 || line.StartsWith(" ") || line.StartsWith("ContentDialog") || line.StartsWith("Flyout"))) + "\n");
+					return;
+				}
+				catch (Xunit.Sdk.XunitException) when (tries < 40)
+				{
+					await Task.Delay(1500);
+				}
+			}
+		}
 
 	}
 }
