@@ -49,7 +49,12 @@ namespace Telmevan.Corporate.Tests
 			using var host = await HostProcess.Start();
 			await host.Until(Frame + "OnboardingItemPage");
 			host.Type(new[] { "tap OnboardingItem_ButtonContent_NoThanks", "tap Home_NavigationBar_Account", "tap Account_LOGIN" }.Concat(SignIn).ToArray());
-			await host.ShowUntil("TextBlock \"Alex Morgan\"");
+			// Signed in: the sign-in pages have closed over the account page.
+			await Screen(host, show =>
+			{
+				Assert.DoesNotContain("LoginPage", show);
+				Assert.Contains("TextBlock \"Alex Morgan\"", show);
+			});
 
 			host.Type("tap ActiveButton #2");
 			await Screen(host, show => Assert.Matches("Frame AccountFrame: Telmevan.Corporate.Views.Content.EditSceneCardPage(\n.*)*\n      TextBlock \"\\*{12}5678\"(\n.*)*\n      TextBlock \"12450 points\"(\n.*)*\n      TextBlock \"\\*{12}4321\"(\n.*)*\n      TextBlock \"860 points\"", show));
@@ -99,7 +104,11 @@ namespace Telmevan.Corporate.Tests
 			string[] Order(string show) => show.Split('\n').Where(line => line.EndsWith(" Cinemas\"")).Select(line => line.Trim()).ToArray();
 			host.Type(SignIn);
 			await host.Expect("connect/v1/AddFavouriteTheatre -> 200");
-			await Screen(host, show => Assert.Equal(new[] { "Harbourfront", "Oshawa Centre", "Yonge & Finch", "Mississauga Square", "Hamilton Mountain" }.Select(name => $"TextBlock \"{name} Cinemas\""), Order(show)));
+			await Screen(host, show =>
+			{
+				Assert.DoesNotContain("LoginPage", show);
+				Assert.Equal(new[] { "Harbourfront", "Oshawa Centre", "Yonge & Finch", "Mississauga Square", "Hamilton Mountain" }.Select(name => $"TextBlock \"{name} Cinemas\""), Order(show));
+			});
 			host.Type("tap ActiveButton #4");
 			await host.Expect("connect/v1/RemoveFavouriteTheatre -> 200");
 			await Screen(host, show => Assert.Equal(new[] { "Harbourfront", "Yonge & Finch", "Mississauga Square", "Oshawa Centre", "Hamilton Mountain" }.Select(name => $"TextBlock \"{name} Cinemas\""), Order(show)));
