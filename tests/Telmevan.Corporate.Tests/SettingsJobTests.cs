@@ -41,7 +41,8 @@ namespace Telmevan.Corporate.Tests
 			{
 				await host.Send(WhatsOn, Onboarding);
 				// The account page's help button opens the FAQ in the web page.
-				await host.Send("Web view: loads https://help.cinemas.example/hc/en", "tap Home_NavigationBar_Account", "tap ActiveButton");
+				await host.Send("Screen (frame): Telmevan.Corporate.Views.Content.AccountPage", "tap Home_NavigationBar_Account");
+				await host.Send("Web view: loads https://help.cinemas.example/hc/en", "tap ActiveButton");
 				await host.Send("    TextBlock \"This content could not be loaded.\"", "tap \"Try again\"", "show");
 				Assert.Equal(2, host.Lines.Count(line => line == "Web view: loads https://help.cinemas.example/hc/en"));
 
