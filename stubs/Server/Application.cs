@@ -111,7 +111,7 @@ namespace Server
 				var zip = request.Query["Zip"].ToString().Replace(" ", "");
 				var theatres = Near(store, position, radius)
 					.Where(theatre => city.Length == 0 || Contains(theatre.Text("City"), city) || Contains(theatre.Text("Name"), city))
-					.Where(theatre => zip.Length == 0 || (theatre.Text("PostalCode") ?? "").Replace(" ", "").StartsWith(zip, StringComparison.OrdinalIgnoreCase));
+					.Where(theatre => zip.Length == 0 || (zip.Equals("vip", StringComparison.OrdinalIgnoreCase) ? Food.Serves(store, theatre) : (theatre.Text("PostalCode") ?? "").Replace(" ", "").StartsWith(zip, StringComparison.OrdinalIgnoreCase)));
 				return Json.List(theatres.Select(theatre => Theatre(store, request, theatre, position)));
 			});
 

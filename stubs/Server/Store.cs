@@ -80,6 +80,11 @@ namespace Server
 		public HashSet<string> SignedOut { get; } = new HashSet<string>();
 
 		/// <summary>
+		/// The food orders the program created (Food: CreateOrder), by their order id.
+		/// </summary>
+		public Dictionary<string, Food.Order> FoodOrders { get; } = new Dictionary<string, Food.Order>();
+
+		/// <summary>
 		/// The user session token a sign-in gives an account. It is worked out from the account, so
 		/// a device that signed in before the server restarted stays signed in.
 		/// </summary>
