@@ -61,6 +61,13 @@ namespace Telmevan.Corporate.Presentation
                    await that._navigationController()
                        .NavigateToAsync<MenuPageViewModel>(ct, () => new MenuPageViewModel(input.Item2, that.Menu));
 
+                   // Until the food onboarding is completed, it opens over the menu.
+                   if (!input.Item1)
+                   {
+                       await that._navigationController()
+                           .ShowModalAsync(ct, Fenmerix.Modules.Navigation.NavigationModule.Registrations, () => new FoodOnboardingPageViewModel(input.Item2, that.Menu));
+                   }
+
                    return Unit.Default;
                })
            .Capture(that._userSettingsService().IsFoodOnboardingCompleted)
