@@ -85,6 +85,9 @@ namespace Telmevan.Corporate.Presentation
             )
             .Loaded(OnLoaded)
             );
+            // HasAlcoholCaloriesInformation reads ItemDetails while the properties are attached,
+            // before Build's services are resolved, so the food service comes from the locator.
+            _foodService = () => ServiceLocator.GetInstance<IFoodService>();
             Initialize();
         }
 
