@@ -1,6 +1,7 @@
 using System;
 using System.Reactive;
 using System.Reactive.Disposables;
+using System.Reactive.Linq;
 using Uno;
 using Uno.Extensions;
 
@@ -9,9 +10,10 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Operators
 	partial class AsyncOperatorFeed<TSource, TResult> : IRefreshableFeed
 	{
 		/// <summary>
-		/// Each notification of the signal goes to the refresh subject, which every subscription
-		/// combines with the source to run the strategy again. As for the other refreshable feeds,
-		/// a registration is never removed: it ends when this feed is disposed.
+		/// Each value the signal sends goes to the refresh subject, which every subscription
+		/// combines with the source to run the strategy again; the signal's initial notification
+		/// (no value, e.g. a command not executed yet) is no refresh. As for the other refreshable
+		/// feeds, a registration is never removed: it ends when this feed is disposed.
 		/// </summary>
 		public bool RegisterRefresh(Feed<Unit> signal)
 		{
@@ -26,6 +28,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Operators
 			{
 				signal
 					.GetAndObserveNotifications(this)
+					.Where(notification => notification.Data != null)
 					.Subscribe(_refresh.OnNext)
 					.DisposeWith(Subscriptions);
 			}
