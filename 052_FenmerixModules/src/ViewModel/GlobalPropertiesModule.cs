@@ -32,13 +32,13 @@ namespace Fenmerix.Modules.ViewModel
 		/// <summary>
 		/// The view model factory of the navigation: the view models it binds get the global
 		/// properties and the container as their service locator, and their views load on the UI
-		/// dispatcher.
+		/// dispatcher (a view the frame has already loaded counts as loaded).
 		/// </summary>
 		public static IViewModelFactory GetViewModelFactory(Container container)
 		{
 			var factory = new ViewModelFactory(
 				container,
-				(view, viewModel) => new GenericView(view, container.ResolveNamed<IScheduler>("DispatcherNormal"), Schedulers.Default));
+				(view, viewModel) => new GenericView(view, container.ResolveNamed<IScheduler>("DispatcherNormal"), Schedulers.Default, view.IsLoaded));
 
 			factory.AppendViewModelBuilder(builder => builder.Properties(properties =>
 			{
