@@ -574,6 +574,9 @@ namespace Windows.UI.Xaml.Controls
 	{
 		private INotifyCollectionChanged _observedSource;
 
+		/// <summary>The items source as the list reads it: the framework's bindable collections give their view for the current thread.</summary>
+		private object _source;
+
 		public ItemsControl()
 		{
 			Items = new ItemCollection();
@@ -702,8 +705,25 @@ namespace Windows.UI.Xaml.Controls
 			}
 			panel.Children.Clear();
 			ItemContainerGenerator.Containers.Clear();
-			foreach (var item in Items.ToArray())
+			// A grouped view with a group style shows each group's header before its items.
+			var groupStyle = GroupStyle.FirstOrDefault();
+			var groups = groupStyle != null && _source is Windows.UI.Xaml.Data.ICollectionView grouped && grouped.CollectionGroups.Count > 0
+				? grouped.CollectionGroups.OfType<Windows.UI.Xaml.Data.ICollectionViewGroup>().ToArray()
+				: null;
+			var items = groups == null
+				? Items.ToArray().Select(item => (item, header: (Windows.UI.Xaml.Data.ICollectionViewGroup)null))
+				: groups.SelectMany(group => group.GroupItems.Select((item, index) => (item, header: index == 0 ? group : null))
+					.DefaultIfEmpty((item: (object)null, header: groupStyle.HidesIfEmpty ? null : group)).Where(entry => entry.item != null || entry.header != null));
+			foreach (var (item, header) in items.ToArray())
 			{
+				if (header != null)
+				{
+					panel.Children.Add(new ContentPresenter { DataContext = header.Group, ContentTemplate = groupStyle.HeaderTemplate, Content = header.Group });
+				}
+				if (item == null)
+				{
+					continue;
+				}
 				var container = IsItemItsOwnContainerOverride(item) ? item as DependencyObject : GetContainerForItemOverride();
 				if (!ReferenceEquals(container, item))
 				{
@@ -743,7 +763,9 @@ namespace Windows.UI.Xaml.Controls
 				_observedSource.CollectionChanged -= OnSourceCollectionChanged;
 				_observedSource = null;
 			}
-			_observedSource = e.NewValue as INotifyCollectionChanged;
+			var viewOf = e.NewValue?.GetType().GetMethod("GetForCurrentThread", Type.EmptyTypes);
+			_source = viewOf != null && typeof(Windows.UI.Xaml.Data.ICollectionView).IsAssignableFrom(viewOf.ReturnType) ? viewOf.Invoke(e.NewValue, null) : e.NewValue;
+			_observedSource = _source as INotifyCollectionChanged;
 			if (_observedSource != null)
 			{
 				_observedSource.CollectionChanged += OnSourceCollectionChanged;
@@ -761,7 +783,7 @@ namespace Windows.UI.Xaml.Controls
 		private void ReloadItems()
 		{
 			Items.Clear();
-			if (ItemsSource is IEnumerable source)
+			if (_source is IEnumerable source)
 			{
 				foreach (var item in source)
 				{

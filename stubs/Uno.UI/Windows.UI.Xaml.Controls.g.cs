@@ -301,7 +301,7 @@ namespace Windows.UI.Xaml.Controls
 		public TextPointer ContentEnd { get; set; }
 		public double BaselineOffset { get; set; }
 		public global::System.Collections.Generic.IList<TextHighlighter> TextHighlighters { get; set; } = new global::System.Collections.Generic.List<TextHighlighter>();
-		public TextBlock() { }
+		public TextBlock() { Inlines.SetParent(this); }
 		protected TextBlock(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
 		public static global::Windows.UI.Xaml.DependencyProperty TextProperty { get; } = global::Windows.UI.Xaml.DependencyProperty.Register("Text", typeof(string), typeof(TextBlock), new global::Windows.UI.Xaml.FrameworkPropertyMetadata("", global::Windows.UI.Xaml.FrameworkPropertyMetadataOptions.None));
 		public string Text { get => (string)GetValue(TextProperty); set => SetValue(TextProperty, value); }
