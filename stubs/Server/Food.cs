@@ -415,11 +415,6 @@ namespace Server
 			}
 		}
 
-		/// <summary>
-		/// Whether a theatre has a food menu: the program asks for them with the zip code "vip".
-		/// </summary>
-		public static bool Serves(Store store, JsonNode theatre) => MenusOf(store, theatre.Int("Id")).Any();
-
 		private static IEnumerable<JsonNode> MenusOf(Store store, int locationId)
 			=> store.Seed.Items("Menus").Where(menu => menu.Items("Theatres").Any(id => id.GetValue<int>() == locationId));
 

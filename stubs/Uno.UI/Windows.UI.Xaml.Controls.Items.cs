@@ -84,6 +84,9 @@ namespace Windows.UI.Xaml.Controls.Primitives
 
 		/// <summary>Clicks the button, as a tap on it would.</summary>
 		internal void PerformClick() => OnClick();
+
+		/// <summary>True when a click does something: a Click handler or a command is set.</summary>
+		internal bool HasClickHandlers => Click != null || Command != null;
 	}
 
 	public partial class ToggleButton : ButtonBase
@@ -573,9 +576,8 @@ namespace Windows.UI.Xaml.Controls
 	public partial class ItemsControl : Control
 	{
 		private INotifyCollectionChanged _observedSource;
-
-		/// <summary>The items source as the list reads it: the framework's bindable collections give their view for the current thread.</summary>
-		private object _source;
+		// The items shown: ItemsSource, or the view it makes when it is a view factory.
+		private IEnumerable _shownSource;
 
 		public ItemsControl()
 		{
@@ -707,7 +709,7 @@ namespace Windows.UI.Xaml.Controls
 			ItemContainerGenerator.Containers.Clear();
 			// A grouped view with a group style shows each group's header before its items.
 			var groupStyle = GroupStyle.FirstOrDefault();
-			var groups = groupStyle != null && _source is Windows.UI.Xaml.Data.ICollectionView grouped && grouped.CollectionGroups.Count > 0
+			var groups = groupStyle != null && _shownSource is Windows.UI.Xaml.Data.ICollectionView grouped && grouped.CollectionGroups.Count > 0
 				? grouped.CollectionGroups.OfType<Windows.UI.Xaml.Data.ICollectionViewGroup>().ToArray()
 				: null;
 			var items = groups == null
@@ -763,9 +765,8 @@ namespace Windows.UI.Xaml.Controls
 				_observedSource.CollectionChanged -= OnSourceCollectionChanged;
 				_observedSource = null;
 			}
-			var viewOf = e.NewValue?.GetType().GetMethod("GetForCurrentThread", Type.EmptyTypes);
-			_source = viewOf != null && typeof(Windows.UI.Xaml.Data.ICollectionView).IsAssignableFrom(viewOf.ReturnType) ? viewOf.Invoke(e.NewValue, null) : e.NewValue;
-			_observedSource = _source as INotifyCollectionChanged;
+			_shownSource = e.NewValue is Windows.UI.Xaml.Data.ICollectionViewFactory factory ? factory.CreateView() : e.NewValue as IEnumerable;
+			_observedSource = _shownSource as INotifyCollectionChanged;
 			if (_observedSource != null)
 			{
 				_observedSource.CollectionChanged += OnSourceCollectionChanged;
@@ -783,7 +784,7 @@ namespace Windows.UI.Xaml.Controls
 		private void ReloadItems()
 		{
 			Items.Clear();
-			if (_source is IEnumerable source)
+			if (_shownSource is IEnumerable source)
 			{
 				foreach (var item in source)
 				{
@@ -945,6 +946,9 @@ namespace Windows.UI.Xaml.Controls
 		public event DragItemsStartingEventHandler DragItemsStarting;
 		public event Windows.Foundation.TypedEventHandler<ListViewBase, ContainerContentChangingEventArgs> ContainerContentChanging;
 		public event Windows.Foundation.TypedEventHandler<ListViewBase, ChoosingItemContainerEventArgs> ChoosingItemContainer;
+
+		/// <summary>True when a click on an item does something: an ItemClick handler while clicks are on, or a selection.</summary>
+		internal bool TakesItemClick => (IsItemClickEnabled && ItemClick != null) || SelectionMode != ListViewSelectionMode.None;
 
 		/// <summary>A click on an item: ItemClick when clicks are on, selection as the selection mode says.</summary>
 		internal void PerformItemClick(object item)
@@ -1308,7 +1312,9 @@ namespace Windows.UI.Xaml.Controls
 
 	public partial class Flyout : FlyoutBase
 	{
-		public static DependencyProperty ContentProperty { get; } = DependencyProperty.Register("Content", typeof(UIElement), typeof(Flyout), new FrameworkPropertyMetadata(null));
+		// The content takes the flyout as its parent: it gets the flyout's DataContext and templated parent.
+		public static DependencyProperty ContentProperty { get; } = DependencyProperty.Register("Content", typeof(UIElement), typeof(Flyout), new FrameworkPropertyMetadata(null,
+			(s, e) => { if (e.NewValue is UIElement content && content.Store.Parent == null) { content.Store.Parent = s; } }));
 		public static DependencyProperty FlyoutPresenterStyleProperty { get; } = DependencyProperty.Register("FlyoutPresenterStyle", typeof(Style), typeof(Flyout), new FrameworkPropertyMetadata(null));
 
 		public UIElement Content { get => (UIElement)GetValue(ContentProperty); set => SetValue(ContentProperty, value); }

@@ -1779,12 +1779,6 @@ namespace Windows.UI.Xaml.Controls
 		public event Windows.Foundation.TypedEventHandler<WebView, WebViewNewWindowRequestedEventArgs> NewWindowRequested;
 		public event Windows.Foundation.TypedEventHandler<WebView, WebViewUnsupportedUriSchemeIdentifiedEventArgs> UnsupportedUriSchemeIdentified;
 		public event NotifyEventHandler ScriptNotify;
-		public void Navigate(Uri source) => Source = source;
-		public void NavigateToString(string text) { }
-		public void GoBack() { }
-		public void GoForward() { }
-		public void Refresh() { }
-		public void Stop() { }
 		public Windows.Foundation.IAsyncOperation<string> InvokeScriptAsync(string scriptName, global::System.Collections.Generic.IEnumerable<string> arguments) => Windows.Foundation.AsyncInfo.Run(_ => global::System.Threading.Tasks.Task.FromResult(string.Empty));
 	}
 	public partial class MediaElement : FrameworkElement

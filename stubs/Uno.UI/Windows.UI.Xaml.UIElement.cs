@@ -92,7 +92,7 @@ namespace Uno.UI.Controls
 
 		private protected virtual void OnChildViewAdded(Android.Views.View child)
 		{
-			if (child is BindableView bindable)
+			if (child is IDependencyObjectStoreProvider bindable)
 			{
 				bindable.Store.Parent = this;
 			}
@@ -100,7 +100,7 @@ namespace Uno.UI.Controls
 
 		private protected virtual void OnChildViewRemoved(Android.Views.View child)
 		{
-			if (child is BindableView bindable && ReferenceEquals(bindable.Store.Parent, this))
+			if (child is IDependencyObjectStoreProvider bindable && ReferenceEquals(bindable.Store.Parent, this))
 			{
 				bindable.Store.Parent = null;
 			}
@@ -315,7 +315,7 @@ namespace Windows.UI.Xaml
 			}
 			OnLoading();
 			IsLoaded = true;
-			foreach (var child in ChildViews.OfType<UIElement>().ToArray())
+			foreach (var child in ChildElements(this).ToArray())
 			{
 				child.PerformLoad();
 			}
@@ -328,12 +328,36 @@ namespace Windows.UI.Xaml
 			{
 				return;
 			}
-			foreach (var child in ChildViews.OfType<UIElement>().ToArray())
+			foreach (var child in ChildElements(this).ToArray())
 			{
 				child.PerformUnload();
 			}
 			IsLoaded = false;
 			OnElementUnloaded();
+		}
+
+		/// <summary>
+		/// The elements under a view: its element children and those that the native view groups
+		/// among them host (an element there takes the group as its parent, as when it attaches).
+		/// </summary>
+		private static IEnumerable<UIElement> ChildElements(Android.Views.ViewGroup group)
+		{
+			for (var i = 0; i < group.ChildCount; i++)
+			{
+				switch (group.GetChildAt(i))
+				{
+					case UIElement element:
+						element.Store.Parent ??= group;
+						yield return element;
+						break;
+					case Android.Views.ViewGroup native:
+						foreach (var element in ChildElements(native))
+						{
+							yield return element;
+						}
+						break;
+				}
+			}
 		}
 
 		private protected virtual void OnLoading() { }
@@ -505,6 +529,14 @@ namespace Windows.UI.Xaml
 			OnNativeLoaded();
 			OnLoaded();
 			Loaded?.Invoke(this, new RoutedEventArgs(this));
+			// Nothing lays the screen out: an element that no panel arranged takes the window's size
+			// once it is loaded, as the device's layout gives it one.
+			if (ActualWidth == 0 && ActualHeight == 0 && Window.Current?.Bounds is Rect bounds && bounds.Width > 0)
+			{
+				ActualWidth = bounds.Width;
+				ActualHeight = bounds.Height;
+				SizeChanged?.Invoke(this, new SizeChangedEventArgs(this, new Size(0, 0), new Size(bounds.Width, bounds.Height)));
+			}
 		}
 
 		private protected override void OnElementUnloaded()
