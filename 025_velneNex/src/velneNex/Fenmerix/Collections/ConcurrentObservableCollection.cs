@@ -77,7 +77,7 @@ namespace velneNex.Fenmerix.Collections
 
 		bool ICollection.IsSynchronized => true;
 
-		object ICollection.SyncRoot { get; }
+		object ICollection.SyncRoot { get; } = new object();
 
 		/// <inheritdoc />
 		public bool IsReadOnly => false;
