@@ -110,7 +110,7 @@ namespace Telmevan.Corporate.Views.Content
 									c17.IsItemClickEnabled = true;
 									c17.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch;
 									c17.HorizontalContentAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch;
-									c17.SetBinding(global::Windows.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[SelectedMovie]", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime });
+									c17.SetBinding(global::Windows.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[SelectedMovie]", Mode = global::Windows.UI.Xaml.Data.BindingMode.TwoWay });
 									c17.SetBinding(global::Windows.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Data" });
 									c17.SetValue(global::Windows.UI.Xaml.Controls.ItemsControl.ItemTemplateProperty, this.Resources["MovieTemplate"]);
 									global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c17, global::Windows.UI.Xaml.Controls.ItemsControl.ItemContainerStyleProperty, "PickerListViewItemStyle", false);

@@ -55,7 +55,8 @@ namespace velneNex.Fenmerix.Patterns.Persistence
 
 				await Write(ct, context.Committed);
 
-				return new DataPersister2UpdateResult<T>(true, new DataReaderLoadResult<T>(Option.Some(context.Committed)));
+				// A committed null (a state's None) is no value, as the store reads it back.
+				return new DataPersister2UpdateResult<T>(true, new DataReaderLoadResult<T>(context.Committed == null ? Option.None<T>() : Option.Some(context.Committed)));
 			}
 		}
 	}

@@ -37,7 +37,9 @@ namespace velneNex.Fenmerix.Patterns.Persistence
 
 			using (var stream = File.OpenRead(path))
 			{
-				return Task.FromResult(Option.Some((T)_serializer.FromStream(stream, typeof(T))));
+				// A file holding null (a None written) holds no value.
+				var value = (T)_serializer.FromStream(stream, typeof(T));
+				return Task.FromResult(value == null ? Option.None<T>() : Option.Some(value));
 			}
 		}
 
