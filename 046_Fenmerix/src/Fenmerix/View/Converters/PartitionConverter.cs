@@ -6,7 +6,8 @@ namespace Fenmerix.View.Converters
 	/// <summary>
 	/// With a PartitionStrategy, gives what the strategy computes. Otherwise gives the
 	/// InRangeValue of the first partition that holds the value, in list order, and DefaultValue
-	/// when none does.
+	/// when none does (the value itself when no DefaultValue is set: the cart's count shows 9+
+	/// from 10 on, the count below).
 	/// </summary>
 	public class PartitionConverter : ConverterBase
 	{
@@ -14,7 +15,10 @@ namespace Fenmerix.View.Converters
 
 		public List<Partition> Partitions { get; set; } = new List<Partition>();
 
-		public object DefaultValue { get; set; }
+		private object _defaultValue;
+		private bool _hasDefaultValue;
+
+		public object DefaultValue { get => _defaultValue; set { _defaultValue = value; _hasDefaultValue = true; } }
 
 		protected override object Convert(object value, Type targetType, object parameter)
 		{
@@ -31,7 +35,7 @@ namespace Fenmerix.View.Converters
 				}
 			}
 
-			return DefaultValue;
+			return _hasDefaultValue ? DefaultValue : value;
 		}
 	}
 }
