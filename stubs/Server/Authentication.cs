@@ -181,7 +181,9 @@ namespace Server
 			connect.MapPost("/GetUserProfileInfo", async (HttpRequest request) =>
 			{
 				var body = await Json.Body(request);
-				var account = User(store, body, pending: false);
+				// The program asks for the profile as soon as it holds a user session token, before
+				// multi-factor verification ends.
+				var account = User(store, body, pending: true);
 				if (account == null)
 				{
 					return UserSessionExpired(store, body);
@@ -361,7 +363,7 @@ namespace Server
 		/// the user session token of a signed-in account, or, when pending is allowed, of one whose
 		/// sign-in waits for multi-factor verification.
 		/// </summary>
-		private static JsonNode User(Store store, JsonObject body, bool pending)
+		internal static JsonNode User(Store store, JsonObject body, bool pending)
 		{
 			if (!store.IsApplicationSession(body.Text("SessionToken")))
 			{
