@@ -50,29 +50,29 @@ namespace Telmevan.Corporate.Presentation
 						await that._navigationController.Invoke().ShowModalAsync(ct, () => new UnprocessedItemsPageViewModel(
 							unprocessedItems.Safe().ToArray()), false);
 						return Unit.Default;
-					}).Capture(that.UnprocessedItems));
+					}).Capture(that.UnprocessedItems), nameof(ShowUnprocessedItems));
 			UnprocessedItems = _feeds.GetFeed(that => 
 				that._foodOrderService.Invoke().Order
 				.Select(that.GetUnprocessedItems)
-				.Where(that.ShouldDisplayUnprocessedItems));
+				.Where(that.ShouldDisplayUnprocessedItems), nameof(UnprocessedItems));
 			ShowUnprocessedItemsSignal = _feeds.GetFeed(that => 
-				that.UnprocessedItems.AsSignal());
+				that.UnprocessedItems.AsSignal(), nameof(ShowUnprocessedItemsSignal));
 			TipAmount = _feeds.GetFeed(that =>
 					(that.Order.Select(that.GetTip), that.UpdateTip, that.SendCustomTip)
-					    .Merge().SelectWithOptions<decimal>(tipeAmount => tipeAmount.SomeOrDefault(decimal.Zero)));
-			IsAuthenticated = _feeds.GetFeed(that => that._authenticationService.Invoke().IsAuthenticated);
+					    .Merge().SelectWithOptions<decimal>(tipeAmount => tipeAmount.SomeOrDefault(decimal.Zero)), nameof(TipAmount));
+			IsAuthenticated = _feeds.GetFeed(that => that._authenticationService.Invoke().IsAuthenticated, nameof(IsAuthenticated));
 			// The total recomputes whenever the order or the tip changes. For example, 20.00
 			// before tip with a 3.00 tip gives 23.00.
-			TotalAmount = _feeds.GetFeed(that => (that.Order.Select(that.GetTotalBeforeTip), that.TipAmount).Combine().Select((totalBeforeTip, tip) => totalBeforeTip + tip));
+			TotalAmount = _feeds.GetFeed(that => (that.Order.Select(that.GetTotalBeforeTip), that.TipAmount).Combine().Select((totalBeforeTip, tip) => totalBeforeTip + tip), nameof(TotalAmount));
 			OrderShowInfo = _feeds.GetFeed(that =>
-				that._foodOrderService.Invoke().CurrentOrderShowInfo.SelectWithOptions<OrderShowInfo>(orderShowInfo => orderShowInfo.SomeOrDefault()));
-			InnerOrder = _feeds.GetFeed(that => that._foodOrderService.Invoke().Order);
+				that._foodOrderService.Invoke().CurrentOrderShowInfo.SelectWithOptions<OrderShowInfo>(orderShowInfo => orderShowInfo.SomeOrDefault()), nameof(OrderShowInfo));
+			InnerOrder = _feeds.GetFeed(that => that._foodOrderService.Invoke().Order, nameof(InnerOrder));
 			// Order emits only for a non-null order that has at least one item while show info is
 			// present. Tip, total and tip updates therefore all wait on both.
 			Order = _feeds.GetFeed(that => 
 				(that.InnerOrder, that.OrderShowInfo).Combine()
 					.Where(orderAndOrderShowInfo => orderAndOrderShowInfo.Item1 != null && orderAndOrderShowInfo.Item1.Items.Any() && orderAndOrderShowInfo.Item2 != null)
-					.Select((order, orderShowInfo) => order));
+					.Select((order, orderShowInfo) => order), nameof(Order));
 			RemoveItem = _feeds.GetIntent<FoodCartPageViewModel, OrderItem, Unit>(that =>
 				_feeds.IntentFromAsync<OrderItem>(async (ct, orderItem) =>
 				{
@@ -88,7 +88,7 @@ namespace Telmevan.Corporate.Presentation
 					await that._foodOrderService.Invoke().RemoveItem.Capture(orderItem.OrderItemId).Execute(ct);
 					// This delay runs only after the removal succeeded.
 					await Task.Delay(PresentationConstants.FoodDelay.Cart, ct);
-				}));
+				}), nameof(RemoveItem));
 			UpdateTip = _feeds.GetIntent<FoodCartPageViewModel, decimal>(that =>
 				_feeds.IntentFromAsync<(Order, TipMethod), decimal>(async (ct, p) =>
 				{
@@ -101,7 +101,7 @@ namespace Telmevan.Corporate.Presentation
 					return tipAmount;
 				})
 				.Capture(that.Order)
-				.Capture(that.SelectedTipMethod.Get));
+				.Capture(that.SelectedTipMethod.Get), nameof(UpdateTip));
 			SendCustomTip = _feeds.GetIntent<FoodCartPageViewModel, decimal>(that =>
 				_feeds.IntentFromAsync<(TipMethod, decimal, Order), decimal>(async (ct, input) =>
 			    {
@@ -115,21 +115,21 @@ namespace Telmevan.Corporate.Presentation
 				.Capture(that
 				         .SelectedTipMethod.Get.Where(that.IsSelectedMethodCustom), "CustomTipSelectedTipMedthodInput")
 				         .Capture(that.CustomTip.Get.Where(tip => tip != decimal.Zero))
-				         .Capture(that.Order));
+				         .Capture(that.Order), nameof(SendCustomTip));
 			Close = _feeds.GetIntent(that =>
-				_feeds.IntentFromAsync(ct => that._navigationController.Invoke().CloseModal(ct)));
-			ShowMenus = _feeds.GetIntent(that => _feeds.IntentFromAsync(ct => that._navigationController.Invoke().CloseAllModals(ct)));
+				_feeds.IntentFromAsync(ct => that._navigationController.Invoke().CloseModal(ct)), nameof(Close));
+			ShowMenus = _feeds.GetIntent(that => _feeds.IntentFromAsync(ct => that._navigationController.Invoke().CloseAllModals(ct)), nameof(ShowMenus));
 			CloseLocationModal = _feeds.GetIntent(that =>
 			                                          _feeds.IntentFromAsync(async ct =>
 			                                          {
 				                                          that.IsLocationServiceDisabledModalOpen.Value.OnNext(
 					                                          false);
-			                                          }));   
+			                                          }), nameof(CloseLocationModal));   
 			CloseNotThereYetModal = _feeds.GetIntent(that =>
 			                                             _feeds.IntentFromAsync(async ct =>
 			                                             {
 				                                             that.IsNotThereYetModalOpen.Value.OnNext(false);
-			                                             }));
+			                                             }), nameof(CloseNotThereYetModal));
 #if false // other version: checks in through members that exist nowhere (IsCheckInPreRequisiteSatisfied, TheatreValidationResponse, ScanResult, IFoodOrderService.CheckIn, InitializeFoodOrderSignalR, TriggerAreYoureTheLastModal, ProgressLocationServicesDisabledModal, ProgressNotThereYetModal)
 			CheckInModal = _feeds.GetIntent<FoodCartPageViewModel, Unit>(that =>
 				_feeds.IntentFromAsync(async (ct) =>
@@ -174,7 +174,7 @@ namespace Telmevan.Corporate.Presentation
 							                                 itemName: orderItem.Name,
 							                                 cartQuantity: that.CartQuantity,
 							                                 initialOrderItem: orderItem,
-							                                 isComingFromFoodCart: true))));
+							                                 isComingFromFoodCart: true))), nameof(ShowItemDetailPage));
 
 			ShowPlaceOrderWebView = _feeds.GetIntent<FoodCartPageViewModel, Unit>(that =>
 				_feeds.IntentFromAsync<(OrderInfo, TimeWindow, OrderShowInfo, string, decimal)>(async (ct, t) =>
@@ -194,7 +194,7 @@ namespace Telmevan.Corporate.Presentation
 				.Capture(that._foodTimeService.Invoke().ActiveTimeWindow.Where(activeTimeWindow => activeTimeWindow != null))
 				.Capture(that.OrderShowInfo)
 				.Capture(that._foodOrderService.Invoke().FoodPurchaseUrl)
-				.Capture(that.TipAmount));
+				.Capture(that.TipAmount), nameof(ShowPlaceOrderWebView));
 			
 			// The store id is assigned before Initialize runs.
 			__feedStoreId = Fenmerix.Feeds.Building.FeedStoreId.Next();
