@@ -1,6 +1,7 @@
 // Stand-in for the Uno helper library (Uno.Core): Option and Option<T>, a value that is either
-// Some(value) or None. Options are reference types; callers test them for null as well. An option
-// with a value is a Some<T> (callers cast to it to read Value).
+// Some(value) or None. Options are reference types; callers test them for null as well, and == compares
+// them by reference (the feeds tell a new notification's data from a replayed one so), while Equals
+// compares their values. An option with a value is a Some<T> (callers cast to it to read Value).
 using System;
 using System.Collections.Generic;
 
@@ -110,10 +111,6 @@ namespace Uno
 		public override bool Equals(object obj) => obj is Option<T> other && Equals(other);
 
 		public override int GetHashCode() => _hasValue ? EqualityComparer<T>.Default.GetHashCode(_value) ^ 0x5a5a : 0;
-
-		public static bool operator ==(Option<T> left, Option<T> right) => left is null ? right is null : left.Equals(right);
-
-		public static bool operator !=(Option<T> left, Option<T> right) => !(left == right);
 
 		public override string ToString() => _hasValue ? $"Some({_value})" : "None";
 	}
