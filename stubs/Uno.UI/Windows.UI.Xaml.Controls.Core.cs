@@ -341,7 +341,7 @@ namespace Windows.UI.Xaml.Controls
 		/// <summary>The view the presenter shows.</summary>
 		public UIElement ContentTemplateRoot => _shown as UIElement;
 
-		/// <summary>Shows the content: a view as it is, anything else through the content template, with the content as DataContext.</summary>
+		/// <summary>Shows the content: a view as it is, anything else through the content template, with the content as DataContext (no content: the template keeps the DataContext it inherits, as a list's footer with only a template does).</summary>
 		private void Refresh()
 		{
 			var content = Content;
@@ -360,7 +360,7 @@ namespace Windows.UI.Xaml.Controls
 			if (template != null)
 			{
 				var built = template.LoadContent();
-				if (built is FrameworkElement element)
+				if (built is FrameworkElement element && content != null)
 				{
 					element.DataContext = content;
 				}
