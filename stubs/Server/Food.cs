@@ -2,12 +2,14 @@
 // The menus, their categories, items, modifier groups, prices, tax rate and order windows come from
 // the seed's Menus; the past food orders of the accounts from its FoodOrders. The orders the program
 // creates are kept in the store: their lines, tip and totals are worked out from the menu's prices on
-// each call. Paying goes through the billing site, which is not rebuilt: no route pays an order, only
-// a test's own call of Pay does.
+// each call. Paying goes through the billing site (ticketing.cinemas.example/PaymentOptions/ORDER),
+// which is not rebuilt: its page answers an order unpaid; only a test's own call (Pay, or the
+// TestPayment route the program never calls) pays one.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Net;
 using System.Text.Json.Nodes;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
@@ -397,6 +399,40 @@ namespace Server
 						["Items"] = new JsonArray(order.lines.Select(line => (JsonNode)OrderLine(store, line, TaxRate(store, locationId))).ToArray()),
 					}).ToArray()),
 				});
+			});
+
+			// The billing site's payment page of an order (the address the program's FoodPurchaseUrl
+			// builds): an unpaid order is answered unpaid and stays there; an order paid by a test's own
+			// call goes on to the order-complete address the program's web view waits for.
+			routes.MapGet("/PaymentOptions/{orderId}", (string orderId) =>
+			{
+				Order order;
+				lock (store.Gate)
+				{
+					store.FoodOrders.TryGetValue(orderId, out order);
+				}
+				if (order == null)
+				{
+					return Results.Text("<html><body><p>This order does not exist.</p></body></html>", "text/html", statusCode: StatusCodes.Status404NotFound);
+				}
+				return order.Paid
+					? Results.Redirect("/FoodOrderComplete/" + Uri.EscapeDataString(orderId))
+					: Results.Text($"<html><head><title>Payment</title></head><body><p id=\"order\" data-order=\"{WebUtility.HtmlEncode(orderId)}\" data-status=\"unpaid\">Order unpaid: no payment is taken on this site.</p></body></html>", "text/html");
+			});
+			routes.MapGet("/FoodOrderComplete/{orderId}", (string orderId) => Results.Text("<html><body><p>Order complete.</p></body></html>", "text/html"));
+
+			// A test's own call only (the program never makes it): the billing site takes the order's payment.
+			routes.MapPost("/PaymentOptions/{orderId}/TestPayment", (string orderId) =>
+			{
+				lock (store.Gate)
+				{
+					if (!store.FoodOrders.ContainsKey(orderId))
+					{
+						return Results.NotFound();
+					}
+				}
+				Pay(store, orderId);
+				return Results.Ok();
 			});
 		}
 

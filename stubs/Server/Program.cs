@@ -21,7 +21,7 @@ namespace Server
 		/// The hosts of the program's services that this server answers for: the device's name
 		/// lookup (DEVICE_HOSTS) maps them to its address.
 		/// </summary>
-		public static readonly string[] ServiceHosts = { "apis.cinemas.example", "edge.api.brightcove.com", "connect.cinemas.example", "uat-connect.cinemas.example" };
+		public static readonly string[] ServiceHosts = { "apis.cinemas.example", "edge.api.brightcove.com", "connect.cinemas.example", "uat-connect.cinemas.example", "ticketing.cinemas.example" };
 
 		public const string DefaultUrl = "http://127.0.0.1:5080";
 
