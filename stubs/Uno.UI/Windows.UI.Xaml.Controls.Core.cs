@@ -360,7 +360,8 @@ namespace Windows.UI.Xaml.Controls
 			if (template != null)
 			{
 				var built = template.LoadContent();
-				if (built is FrameworkElement element && content != null)
+				var bindsDataContext = (built as FrameworkElement)?.GetBindingExpression(FrameworkElement.DataContextProperty) != null;
+				if (built is FrameworkElement element && content != null && !bindsDataContext)
 				{
 					element.DataContext = content;
 				}
@@ -368,6 +369,11 @@ namespace Windows.UI.Xaml.Controls
 				{
 					_shown = built;
 					AddView(built);
+				}
+				if (bindsDataContext && content != null)
+				{
+					// A root that binds its own DataContext reads it from the content, as an inherited one.
+					((FrameworkElement)built).SetValue(FrameworkElement.DataContextProperty, content, DependencyPropertyValuePrecedences.Inheritance);
 				}
 			}
 			else if (content != null)
