@@ -13,12 +13,12 @@ namespace Telmevan.Corporate.Tests
 	/// The food job through the host, as a signed-in user at the theatre runs it: an item without its
 	/// required size is refused where the order takes it, with a size it goes into the cart (badge,
 	/// lines and the server's totals, a tip), and placing the order opens the billing site's payment
-	/// page, which answers it unpaid until the test's own call pays it.
+	/// page, which answers it unpaid until the test's own call pays it; then the confirmation shows the order.
 	/// </summary>
 	public class FoodJobTests
 	{
 		[Fact]
-		public async Task Signed_in_at_the_theatre_a_popcorn_needs_its_size_goes_into_the_cart_and_its_order_stays_unpaid_until_paid()
+		public async Task Signed_in_at_the_theatre_a_popcorn_needs_its_size_goes_into_the_cart_and_its_order_stays_unpaid_until_paid_then_is_confirmed()
 		{
 			var device = Path.Combine(Path.GetTempPath(), "food-job-test-" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(device);
@@ -76,6 +76,12 @@ namespace Telmevan.Corporate.Tests
 				(await http.PostAsync($"http://127.0.0.1:{port}/PaymentOptions/{order}/TestPayment", null)).EnsureSuccessStatusCode();
 				host.Type("back", "tap \"Place order\"");
 				await host.Until($"Server: GET ticketing.cinemas.example/FoodOrderComplete/{order} -> 200");
+				await host.Until("Server: POST apis.cinemas.example/prod/connect/v1/FoodAndConcession/GetOrderConfirmation -> 200");
+				await Task.Delay(3000);
+				host.Type("show");
+				await host.Until("  Frame: Telmevan.Corporate.Views.Content.FoodConfirmationPage");
+				await host.Until("    TextBlock \"A confirmation was sent to alex.morgan@example.com\"");
+				await host.Until("    TextBlock \"Seat F-12\"");
 			}
 			finally
 			{
