@@ -1,7 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
 using System.Net.Http;
 using System.Threading.Tasks;
@@ -20,141 +17,64 @@ namespace Telmevan.Corporate.Tests
 		[Fact]
 		public async Task Signed_in_at_the_theatre_a_popcorn_needs_its_size_goes_into_the_cart_and_its_order_stays_unpaid_until_paid_then_is_confirmed()
 		{
-			var device = Path.Combine(Path.GetTempPath(), "food-job-test-" + Guid.NewGuid().ToString("N"));
-			Directory.CreateDirectory(device);
-			try
-			{
-				using var host = new Device(device);
-				var port = (await host.Until("Host: the cinema's services stand-in listens on")).Split(':').Last();
-				await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.OnboardingItemPage");
-				host.Type("location 43.6416 -79.3871", "tap SetupButton", "allow", "tap Account", "tap \"LOG IN\"",
-					"tap \"Log in with your Telmevan account\"", "type Email alex.morgan@example.com", "type Password Popcorn-2024", "tap LoginButton");
-				await host.Until("Server: POST apis.cinemas.example/prod/connect/v1/GetUserProfileInfo");
-				host.Type("tap Food", "tap \"View menu\"");
-				await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.FoodOnboardingPage");
-				await Task.Delay(3000);
-				host.Type("tap Next", "tap \"Popcorn & Snacks\"", "tap View");
-				await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.MenuItemDetailsPage");
-				await Task.Delay(3000);
+			using var host = await HostProcess.Start();
+			var port = (await host.Until("Host: the cinema's services stand-in listens on")).Split(':').Last();
+			await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.OnboardingItemPage");
+			host.Type("location 43.6416 -79.3871", "tap SetupButton", "allow", "tap Account", "tap \"LOG IN\"",
+				"tap \"Log in with your Telmevan account\"", "type Email alex.morgan@example.com", "type Password Popcorn-2024", "tap LoginButton");
+			await host.Until("Server: POST apis.cinemas.example/prod/connect/v1/GetUserProfileInfo");
+			host.Type("tap Food", "tap \"View menu\"");
+			await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.FoodOnboardingPage");
+			await Task.Delay(3000);
+			host.Type("tap Next", "tap \"Popcorn & Snacks\"", "tap View");
+			await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.MenuItemDetailsPage");
+			await Task.Delay(3000);
 
-				// No size picked: the order is made for the seat, and the item is refused.
-				host.Type("tap \"Add to cart\"", "tap ActiveButton #2", "tap \"Quiet Harbour\"", "tap ActiveButton #3", "tap \"9:30 PM\"",
-					"type Row F", "type Seat 12", "tap Save");
-				await host.Until("Server: POST apis.cinemas.example/prod/connect/v1/FoodAndConcession/CreateOrder -> 200");
-				await Task.Delay(4000);
-				host.Type("show");
-				await host.Until("  TextBlock \"Popcorn: Choose a size.\"");
+			// No size picked: the order is made for the seat, and the item is refused.
+			host.Type("tap \"Add to cart\"", "tap ActiveButton #2", "tap \"Quiet Harbour\"", "tap ActiveButton #3", "tap \"9:30 PM\"",
+				"type Row F", "type Seat 12", "tap Save");
+			await host.Until("Server: POST apis.cinemas.example/prod/connect/v1/FoodAndConcession/CreateOrder -> 200");
+			await Task.Delay(4000);
+			host.Type("show");
+			await host.Until("  TextBlock \"Popcorn: Choose a size.\"");
 
-				// Regular with caramel: added, counted on the badge, and in the cart with the server's totals.
-				host.Type("tap OK", "tap ActiveButton #3", "tap ActiveButton #9", "tap \"Add to cart\"");
-				await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.AddFoodConfirmation");
-				await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.MenuCategoryPage");
-				await Task.Delay(6000);
-				host.Type("show");
-				Assert.Equal("        TextBlock \"1\"", await host.Until("        TextBlock \"1\""));
-				host.Type("tap ActiveButton #4");
-				await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.FoodCartPage");
-				await Task.Delay(4000);
-				host.Type("tap 15%");
-				await host.Until("Server: POST apis.cinemas.example/prod/connect/v1/FoodAndConcession/AddTipToOrder -> 200");
-				await Task.Delay(2000);
-				host.Type("show");
-				await host.Until("      TextBlock \"Caramel drizzle\"");
-				await host.Until("    TextBlock \"$9.60\"");
-				await host.Until("    TextBlock \"$1.44\"");
-				await host.Until("    TextBlock \"Total$11.04\"");
+			// Regular with caramel: added, counted on the badge, and in the cart with the server's totals.
+			host.Type("tap OK", "tap ActiveButton #3", "tap ActiveButton #9", "tap \"Add to cart\"");
+			await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.AddFoodConfirmation");
+			await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.MenuCategoryPage");
+			await Task.Delay(6000);
+			host.Type("show");
+			Assert.Equal("        TextBlock \"1\"", await host.Until("        TextBlock \"1\""));
+			host.Type("tap ActiveButton #4");
+			await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.FoodCartPage");
+			await Task.Delay(4000);
+			host.Type("tap 15%");
+			await host.Until("Server: POST apis.cinemas.example/prod/connect/v1/FoodAndConcession/AddTipToOrder -> 200");
+			await Task.Delay(2000);
+			host.Type("show");
+			await host.Until("      TextBlock \"Caramel drizzle\"");
+			await host.Until("    TextBlock \"$9.60\"");
+			await host.Until("    TextBlock \"$1.44\"");
+			await host.Until("    TextBlock \"Total$11.04\"");
 
-				// Placing it opens the payment page, which answers the order unpaid.
-				host.Type("tap \"Place order\"");
-				await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.WebViewPage");
-				var page = await host.Until("Server: GET ticketing.cinemas.example/PaymentOptions/");
-				Assert.EndsWith("-> 200", page);
+			// Placing it opens the payment page, which answers the order unpaid.
+			host.Type("tap \"Place order\"");
+			await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.WebViewPage");
+			var page = await host.Until("Server: GET ticketing.cinemas.example/PaymentOptions/");
+			Assert.EndsWith("-> 200", page);
 
-				// Paid by the test's own call: the payment page goes on to the order's completion.
-				var order = page.Split(' ')[2].Split('/').Last();
-				using var http = new HttpClient();
-				(await http.PostAsync($"http://127.0.0.1:{port}/PaymentOptions/{order}/TestPayment", null)).EnsureSuccessStatusCode();
-				host.Type("back", "tap \"Place order\"");
-				await host.Until($"Server: GET ticketing.cinemas.example/FoodOrderComplete/{order} -> 200");
-				await host.Until("Server: POST apis.cinemas.example/prod/connect/v1/FoodAndConcession/GetOrderConfirmation -> 200");
-				await Task.Delay(3000);
-				host.Type("show");
-				await host.Until("  Frame: Telmevan.Corporate.Views.Content.FoodConfirmationPage");
-				await host.Until("    TextBlock \"A confirmation was sent to alex.morgan@example.com\"");
-				await host.Until("    TextBlock \"Seat F-12\"");
-			}
-			finally
-			{
-				Directory.Delete(device, recursive: true);
-			}
-		}
-
-		/// <summary>
-		/// The host run as its own process on a device folder: lines typed on its input, and its output
-		/// awaited line by line.
-		/// </summary>
-		private sealed class Device : IDisposable
-		{
-			private readonly Process _process;
-			private readonly List<string> _lines = new List<string>();
-			private int _read;
-
-			public Device(string folder)
-			{
-				var host = new ProcessStartInfo("dotnet", "exec " + Path.Combine(AppContext.BaseDirectory, "Telmevan.Host.dll"))
-				{
-					RedirectStandardInput = true,
-					RedirectStandardOutput = true,
-					RedirectStandardError = true,
-					WorkingDirectory = folder,
-				};
-				host.Environment["DEVICE_DATA_DIR"] = folder;
-				_process = Process.Start(host);
-				_process.OutputDataReceived += (s, e) => { lock (_lines) { _lines.Add(e.Data ?? ""); } };
-				_process.ErrorDataReceived += (s, e) => { };
-				_process.BeginOutputReadLine();
-				_process.BeginErrorReadLine();
-			}
-
-			public void Type(params string[] commands)
-			{
-				foreach (var command in commands)
-				{
-					_process.StandardInput.WriteLine(command);
-				}
-			}
-
-			// The first line not awaited before that starts with the text, within 120 s.
-			public async Task<string> Until(string start)
-			{
-				for (var waited = 0; waited < 1200; waited++)
-				{
-					lock (_lines)
-					{
-						var found = _lines.FindIndex(_read, line => line.StartsWith(start));
-						if (found >= 0)
-						{
-							_read = found + 1;
-							return _lines[found];
-						}
-					}
-					await Task.Delay(100);
-				}
-				lock (_lines)
-				{
-					throw new Xunit.Sdk.XunitException($"No line starting with '{start}':{Environment.NewLine}{string.Join(Environment.NewLine, _lines)}");
-				}
-			}
-
-			public void Dispose()
-			{
-				_process.StandardInput.Close();
-				if (!_process.WaitForExit(30000))
-				{
-					_process.Kill(true);
-				}
-				_process.Dispose();
-			}
+			// Paid by the test's own call: the payment page goes on to the order's completion.
+			var order = page.Split(' ')[2].Split('/').Last();
+			using var http = new HttpClient();
+			(await http.PostAsync($"http://127.0.0.1:{port}/PaymentOptions/{order}/TestPayment", null)).EnsureSuccessStatusCode();
+			host.Type("back", "tap \"Place order\"");
+			await host.Until($"Server: GET ticketing.cinemas.example/FoodOrderComplete/{order} -> 200");
+			await host.Until("Server: POST apis.cinemas.example/prod/connect/v1/FoodAndConcession/GetOrderConfirmation -> 200");
+			await Task.Delay(3000);
+			host.Type("show");
+			await host.Until("  Frame: Telmevan.Corporate.Views.Content.FoodConfirmationPage");
+			await host.Until("    TextBlock \"A confirmation was sent to alex.morgan@example.com\"");
+			await host.Until("    TextBlock \"Seat F-12\"");
 		}
 	}
 }
