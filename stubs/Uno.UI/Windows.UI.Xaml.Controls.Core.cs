@@ -341,7 +341,7 @@ namespace Windows.UI.Xaml.Controls
 		/// <summary>The view the presenter shows.</summary>
 		public UIElement ContentTemplateRoot => _shown as UIElement;
 
-		/// <summary>Shows the content: a view as it is, anything else through the content template, with the content as DataContext.</summary>
+		/// <summary>Shows the content: a view as it is, anything else through the content template, with the content as DataContext (no content: the template keeps the DataContext it inherits, as a list's footer with only a template does).</summary>
 		private void Refresh()
 		{
 			var content = Content;
@@ -360,7 +360,8 @@ namespace Windows.UI.Xaml.Controls
 			if (template != null)
 			{
 				var built = template.LoadContent();
-				if (built is FrameworkElement element)
+				var bindsDataContext = (built as FrameworkElement)?.GetBindingExpression(FrameworkElement.DataContextProperty) != null;
+				if (built is FrameworkElement element && content != null && !bindsDataContext)
 				{
 					element.DataContext = content;
 				}
@@ -368,6 +369,11 @@ namespace Windows.UI.Xaml.Controls
 				{
 					_shown = built;
 					AddView(built);
+				}
+				if (bindsDataContext && content != null)
+				{
+					// A root that binds its own DataContext reads it from the content, as an inherited one.
+					((FrameworkElement)built).SetValue(FrameworkElement.DataContextProperty, content, DependencyPropertyValuePrecedences.Inheritance);
 				}
 			}
 			else if (content != null)

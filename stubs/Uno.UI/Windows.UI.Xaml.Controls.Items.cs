@@ -707,8 +707,25 @@ namespace Windows.UI.Xaml.Controls
 			}
 			panel.Children.Clear();
 			ItemContainerGenerator.Containers.Clear();
-			foreach (var item in Items.ToArray())
+			// A grouped view with a group style shows each group's header before its items.
+			var groupStyle = GroupStyle.FirstOrDefault();
+			var groups = groupStyle != null && _shownSource is Windows.UI.Xaml.Data.ICollectionView grouped && grouped.CollectionGroups.Count > 0
+				? grouped.CollectionGroups.OfType<Windows.UI.Xaml.Data.ICollectionViewGroup>().ToArray()
+				: null;
+			var items = groups == null
+				? Items.ToArray().Select(item => (item, header: (Windows.UI.Xaml.Data.ICollectionViewGroup)null))
+				: groups.SelectMany(group => group.GroupItems.Select((item, index) => (item, header: index == 0 ? group : null))
+					.DefaultIfEmpty((item: (object)null, header: groupStyle.HidesIfEmpty ? null : group)).Where(entry => entry.item != null || entry.header != null));
+			foreach (var (item, header) in items.ToArray())
 			{
+				if (header != null)
+				{
+					panel.Children.Add(new ContentPresenter { DataContext = header.Group, ContentTemplate = groupStyle.HeaderTemplate, Content = header.Group });
+				}
+				if (item == null)
+				{
+					continue;
+				}
 				var container = IsItemItsOwnContainerOverride(item) ? item as DependencyObject : GetContainerForItemOverride();
 				if (!ReferenceEquals(container, item))
 				{
