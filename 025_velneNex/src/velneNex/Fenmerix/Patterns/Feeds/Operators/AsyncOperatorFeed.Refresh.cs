@@ -1,6 +1,7 @@
 using System;
 using System.Reactive;
 using System.Reactive.Disposables;
+using System.Reactive.Linq;
 using Uno;
 using Uno.Extensions;
 
@@ -31,8 +32,12 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Operators
 
 			if (isAdded)
 			{
+				// Only a raise (data or error) refreshes: the initial notification a signal starts
+				// with (a refresh command's is transient) would otherwise stand as the latest
+				// refresh, and the feed's values would stay transient after it.
 				signal
 					.GetAndObserveNotifications(this)
+					.Where(notification => notification.Data != null || notification.Error != null)
 					.Subscribe(_refresh.OnNext)
 					.DisposeWith(Subscriptions);
 			}
