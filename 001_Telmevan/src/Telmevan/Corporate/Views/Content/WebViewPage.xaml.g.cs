@@ -62,7 +62,7 @@ namespace Telmevan.Corporate.Views.Content
 						c9.SetBinding(global::Fenmerix.Web.WebView.AsyncWebView.SourceMessageProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[HttpRequest]" });
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c9, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "ExtendedAsyncWebviewStyle", false);
 						c9.SetBinding(global::Fenmerix.Web.WebView.AsyncWebView.CompletionCommandProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[LoadCompleted]" });
-						c9.SetBinding(global::Telmevan.Corporate.Views.Behaviors.AsyncWebViewBehavior.CurrentUrlProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[CurrentUrl]", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime });
+						c9.SetBinding(global::Telmevan.Corporate.Views.Behaviors.AsyncWebViewBehavior.CurrentUrlProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "[CurrentUrl]", Mode = global::Windows.UI.Xaml.Data.BindingMode.TwoWay });
 						global::Telmevan.Corporate.Views.Behaviors.AsyncWebViewBehavior.SetIsAdjustResizeSoftInputMode(c9, true);
 						c9.CreationComplete();
 					}));
