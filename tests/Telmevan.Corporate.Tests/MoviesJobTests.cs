@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Http;
 using System.Reactive.Concurrency;
 using System.Threading;
 using System.Threading.Tasks;
@@ -51,12 +53,50 @@ namespace Telmevan.Corporate.Tests
 
 				// The movie's trailer launches its YouTube address; a theatre's trailer plays in the video player with its ad tag.
 				await host.Send("Android: start activity Intent { act=android.intent.action.VIEW dat=vnd.youtube:tmv1002trlr }", "tap ShowTrailerButton");
+
 				await host.Send(Frame + "WhatsOnPage", "back");
 				await host.Send(Frame + "TheatreShowtimesPage", "tap HomePage_NavigationBar_Theatres", "tap Harbourfront Cinemas");
 				await host.Repeat("    ListViewItem", "show");
 				await host.Send("Media player: given https://videos.cinemas.example/", "tap ActiveButton #5");
 				Assert.Contains(host.Lines, line => line?.StartsWith("Media player: given ") == true && line.Contains(" with the ad tag https://"));
 				await host.Send(Frame + "VideoPlayerPage (DataContext: Telmevan.Corporate.Presentation.VideoPlayerPageViewModel)");
+			}
+		}
+
+		[Fact]
+		public async Task Another_date_changes_a_movie_s_showtimes_and_a_showtime_is_bought_on_the_ticketing_site_once_the_test_pays_it()
+		{
+			using (var host = new Host())
+			{
+				await host.Send(Frame + "OnboardingItemPage", "location 43.65 -79.38");
+				await host.Send(Frame + "WhatsOnPage (DataContext: Telmevan.Corporate.Presentation.WhatsOnPageViewModel)", "tap SetupButton", "allow");
+				await host.Repeat("      TextBlock \"Northern Circuit\"", "show");
+				await host.Send(Frame + "MovieShowtimesPage (DataContext: Telmevan.Corporate.Presentation.MovieShowtimesPageViewModel)", "tap Northern Circuit");
+				await host.Repeat("    ActiveButton \"Today\"", "show");
+
+				// Another date changes the showtimes; an experience's presentation opens its description.
+				await host.Send(Frame + "TheatreDatesPickerPage", "tap Today");
+				await host.Send("Server: GET apis.cinemas.example/prod/application/v1/Theatres/1/Movies/1002/Showtimes?Date=", "tap ListViewItem #3");
+				await host.Repeat("    ActiveButton \"7:15 PM\"", "show");
+				await host.Send(Frame + "PresentationTypeDescriptionPage", "tap IMAX");
+				await host.Send("back: handled by the program", "back");
+
+				// A showtime, once signed in, opens the ticketing site's seats page, unpaid; paid by the
+				// test's own call, the site goes on to the order's completion and the program confirms it.
+				await host.Send(Frame + "SocialLoginPage", "tap 7:15 PM");
+				await host.Send(Frame + "LoginPage", "tap Social_Telmevan_Login");
+				await host.Send("Server: GET connect.cinemas.example/Ticketing/Seats/", "type LoginEmail alex.morgan@example.com", "type PasswordBox Popcorn-2024", "tap LoginButton");
+				Assert.Contains(host.Lines, line => line == Frame + "WebViewPage (DataContext: Telmevan.Corporate.Presentation.WebViewPageViewModel)");
+				Assert.DoesNotContain(host.Lines, line => line?.Contains("TicketPurchaseConfirmationPage") == true);
+				var port = host.Lines.First(line => line?.StartsWith("Host: the cinema's services stand-in listens on 127.0.0.1:") == true).Split(':').Last();
+				var session = host.Lines.First(line => line?.StartsWith("Server: GET connect.cinemas.example/Ticketing/Seats/") == true).Split('/', ' ')[5];
+				using (var http = new HttpClient())
+				{
+					(await http.PostAsync($"http://127.0.0.1:{port}/Ticketing/Test/Pay/{session}?email=alex.morgan@example.com", null)).EnsureSuccessStatusCode();
+				}
+				await host.Send("Web view: loads about:blank", "tap WebViewPage_Close");
+				await host.Send(Frame + "TicketPurchaseConfirmationPage", "tap 7:15 PM");
+				await host.Send("Server: POST apis.cinemas.example/prod/connect/v1/GetCompletedBookingDetails -> 200");
 			}
 		}
 
@@ -87,6 +127,24 @@ namespace Telmevan.Corporate.Tests
 
 			Assert.Empty(onMonday.experienceTypes);
 			Assert.Equal(new TimeSpan(12, 55, 0), onSunday.experienceTypes.Single().Showtimes.Single().ShowStartDateTimeWithTimeZone.TimeOfDay);
+		}
+
+		[Fact]
+		public async Task A_showtime_s_order_stays_unpaid_on_the_ticketing_site_until_the_test_s_own_call_pays_it()
+		{
+			// The IMAX showtime at Harbourfront (the schedule's second entry) at 19:15, two days on.
+			var session = $"2{DateTime.Today.AddDays(2):yyMMdd}1915";
+			var site = $"http://{Server.Program.Address(_server)}/Ticketing/";
+			using var http = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false });
+
+			var unpaid = await http.GetAsync(site + "Seats/" + session);
+			Assert.Equal(HttpStatusCode.OK, unpaid.StatusCode);
+			Assert.Contains("data-status=\"unpaid\"", await unpaid.Content.ReadAsStringAsync());
+
+			(await http.PostAsync(site + $"Test/Pay/{session}?email=alex.morgan@example.com", null)).EnsureSuccessStatusCode();
+			var paid = await http.GetAsync(site + "Seats/" + session);
+			Assert.Equal(HttpStatusCode.Redirect, paid.StatusCode);
+			Assert.StartsWith("/Ticketing/OrderComplete/", paid.Headers.Location.OriginalString);
 		}
 
 		private static InterpreterBuilder Interpreters() => InterpreterBuilder.Empty
