@@ -32,12 +32,12 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Operators
 
 			if (isAdded)
 			{
-				// Only a raise (data or error) refreshes: the initial notification a signal starts
-				// with (a refresh command's is transient) would otherwise stand as the latest
-				// refresh, and the feed's values would stay transient after it.
+				// The notifications before a signal's first raise (data or error) are not refreshes:
+				// the initial one a signal starts with (a refresh command's is transient) would
+				// otherwise stand as the latest refresh, and the feed's values would stay transient.
 				signal
 					.GetAndObserveNotifications(this)
-					.Where(notification => notification.Data != null || notification.Error != null)
+					.SkipWhile(notification => notification.Data == null && notification.Error == null)
 					.Subscribe(_refresh.OnNext)
 					.DisposeWith(Subscriptions);
 			}
