@@ -31,6 +31,10 @@ namespace Host
 
 		public static int Main(string[] args)
 		{
+			// The device's clock keeps the time of its own zone (DEVICE_TIME_ZONE, else that of the
+			// seed's cinemas), not the machine's: the program's "today" is the device's local day.
+			System.Environment.SetEnvironmentVariable("TZ", System.Environment.GetEnvironmentVariable("DEVICE_TIME_ZONE") ?? "America/Toronto");
+			TimeZoneInfo.ClearCachedData();
 			ServerStart.Start();
 			var program = Assembly.Load(ProgramAssembly);
 			var applicationType = FindApplication(program);
