@@ -5,7 +5,6 @@ using System.Reactive.Concurrency;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
-using ApplicationFramework.Contracts;
 using ApplicationFramework.Services;
 using Fenmerix.Web.Query.Interpreters;
 using velneNex.Fenmerix.Extensions;
@@ -17,8 +16,8 @@ using Telmevan.Corporate.Business;
 using Telmevan.Corporate.Client;
 using Uno.Serialization;
 using Uno.Serialization.Json;
-using velneNex.Fenmerix.Patterns.IoC;
 using Xunit;
+using static Telmevan.Corporate.Tests.ServerEndpoints;
 
 namespace Telmevan.Corporate.Tests
 {
@@ -96,17 +95,6 @@ namespace Telmevan.Corporate.Tests
 			Assert.Equal(ChronologicalState.Past, window.WithStateFromReferenceTime(noon.AddHours(2).AddMinutes(1)).ChronologicalState);
 			Assert.NotEqual(window, window.WithStateFromReferenceTime(noon));
 		}
-			/// <summary>
-		/// The object serializer as the program registers it: the serialization module, set up by
-		/// the generated configuration.
-		/// </summary>
-		private static IObjectSerializer ModuleSerializer()
-		{
-			var container = new Container();
-			SerializationModuleConfiguration.Initialize();
-			SerializationModule.Initialize(container);
-			return container.Resolve<IObjectSerializer>();
-		}
 
 		private const string SignIn = "{\"UserProfileGuid\":\"5f0c1a7e-0000-4000-8000-000000000002\",\"UserSessionToken\":\"5f0c1a7e-0000-4000-8000-000000000003\","
 			+ "\"mfa\":{\"MfaContactNumber\":\"+14165550100\",\"MfaInvokeChallenge\":true,\"MfaIsEnabled\":true,\"MfaIsEnrolled\":true,\"MfaIsTrusted\":false,\"MfaSkipsRemaining\":2,\"MfaTokenLength\":6},"
@@ -115,7 +103,7 @@ namespace Telmevan.Corporate.Tests
 		[Fact]
 		public void A_sign_in_answer_with_its_mfa_part_is_read_and_written_back_by_the_modules_serializer()
 		{
-			var serializer = ModuleSerializer();
+			var serializer = Services().Resolve<IObjectSerializer>();
 
 			var login = (LoginData)serializer.FromString(SignIn, typeof(LoginData));
 
@@ -128,7 +116,7 @@ namespace Telmevan.Corporate.Tests
 		[Fact]
 		public void An_untrusted_enrolled_device_with_a_number_is_challenged_and_one_without_a_number_is_sent_to_set_up()
 		{
-			var serializer = ModuleSerializer();
+			var serializer = Services().Resolve<IObjectSerializer>();
 
 			var withNumber = (LoginData)serializer.FromString(SignIn, typeof(LoginData));
 			var withoutNumber = (LoginData)serializer.FromString(SignIn.Replace("+14165550100", ""), typeof(LoginData));
@@ -144,7 +132,7 @@ namespace Telmevan.Corporate.Tests
 		[Fact]
 		public void An_mfa_error_tells_its_message_or_else_its_detail_and_nothing_without_an_error_code()
 		{
-			var serializer = ModuleSerializer();
+			var serializer = Services().Resolve<IObjectSerializer>();
 			GetMfaContactNumberResponseData Read(string error)
 				=> (GetMfaContactNumberResponseData)serializer.FromString("{\"MfaContactNumber\":\"+14165550100\",\"result\":{\"success\":false,\"error\":" + error + "}}", typeof(GetMfaContactNumberResponseData));
 
@@ -196,11 +184,7 @@ namespace Telmevan.Corporate.Tests
 				}
 			});
 
-			var services = new Container();
-			services.Register<IQueryBuilderFactory>(c => new QueryBuilderFactory(c, TaskPoolScheduler.Default));
-			services.Register<IObjectSerializer>(c => ModuleSerializer());
-			services.Register<ILanguageProvider>(c => LanguageProvider.Instance);
-			var config = new ApiEndpointConfiguration(services) { RootUri = new Uri($"http://127.0.0.1:{port}/connect/") };
+			var config = new ApiEndpointConfiguration(Services()) { RootUri = new Uri($"http://127.0.0.1:{port}/connect/") };
 			var endpoint = new ConnectEndpoint(ConstantFeed.Create(config, TaskPoolScheduler.Default), () => LanguageProvider.Instance, () => null, InterpreterBuilder.DefaultPipeline);
 			using var cts = new CancellationTokenSource(TimeSpan.FromSeconds(10));
 

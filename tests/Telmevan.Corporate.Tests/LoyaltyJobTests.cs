@@ -1,32 +1,21 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net.Http;
 using System.Reactive.Concurrency;
 using System.Reactive.Linq;
 using System.Reactive.Threading.Tasks;
-using System.Text.Json.Nodes;
 using System.Threading;
 using System.Threading.Tasks;
-using ApplicationFramework.Contracts;
-using ApplicationFramework.Helpers.Interpreters;
-using ApplicationFramework.Services;
-using Fenmerix.Modules.Serialization;
 using Fenmerix.View.Converters;
-using Fenmerix.Web.Query._ApiEndpoints_.Interpreters;
-using Fenmerix.Web.Query.Interpreters;
-using Microsoft.AspNetCore.Builder;
-using Server;
 using Telmevan.Corporate.Business;
 using Telmevan.Corporate.Client;
 using Uno.Serialization;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Sources;
-using velneNex.Fenmerix.Patterns.IoC;
 using velneNex.Fenmerix.Patterns.Persistence;
-using velneNex.Fenmerix.Web.Query;
 using Xunit;
+using static Telmevan.Corporate.Tests.ServerEndpoints;
 
 namespace Telmevan.Corporate.Tests
 {
@@ -121,8 +110,8 @@ namespace Telmevan.Corporate.Tests
 			try
 			{
 				using var cts = new CancellationTokenSource(TimeSpan.FromSeconds(30));
-				var connect = new ConnectEndpoint(Config(server, "https://apis.cinemas.example/prod/connect/v1/"), () => LanguageProvider.Instance, () => null, Interpreters());
-				var request = await SignedIn(server, cts.Token);
+				var connect = Connect(server);
+				var request = await SignedIn(server, Alex, cts.Token);
 
 				var error = await Assert.ThrowsAsync<ConnectEndpointException>(() => connect.AddSceneCard.Execute(cts.Token, (request, "6046460099999999", "Alex Morgan", false)));
 				var otherName = await Assert.ThrowsAsync<ConnectEndpointException>(() => connect.AddSceneCard.Execute(cts.Token, (request, "6046460024681357", "Sam Lee", false)));
@@ -145,7 +134,7 @@ namespace Telmevan.Corporate.Tests
 			try
 			{
 				using var cts = new CancellationTokenSource(TimeSpan.FromSeconds(30));
-				var subscription = new SubscriptionEndpoint(Config(server, ClientConstants.SubscriptionApi.ProductionUrl), Interpreters());
+				var subscription = Subscription(server);
 
 				var answer = await subscription.HasSubscription.With("5f0c1a7e-0000-4000-8000-000000000001").ToTask(cts.Token);
 
@@ -203,49 +192,6 @@ namespace Telmevan.Corporate.Tests
 			Assert.True(partition.Contains(1));
 			Assert.False(partition.Contains(0));
 			Assert.False(new IntervalPartition { LowerBound = 1, LowerBoundMode = BoundMode.Exclusive }.Contains(1));
-		}
-
-		private static Container Services()
-		{
-			var container = new Container();
-			SerializationModuleConfiguration.Initialize();
-			SerializationModule.Initialize(container);
-			container.Register<IQueryBuilderFactory>(c => new QueryBuilderFactory(c, TaskPoolScheduler.Default));
-			container.Register<ILanguageProvider>(c => LanguageProvider.Instance);
-			return container;
-		}
-
-		/// <summary>
-		/// The program's endpoint interpreters (ApplicationModuleConfiguration).
-		/// </summary>
-		private static InterpreterBuilder Interpreters() => InterpreterBuilder.Empty
-			.AppendHttp204ToEmptyInterpreter()
-			.AppendInterpreter(new RichHttpErrorInterpreter())
-			.AppendEmptyCollectionToEmptyInterpreter()
-			.AppendDefaultToEmptyInterpreter()
-			.AppendCallInterpreter()
-			.AppendEndpointInterpretOverride()
-			.AppendInterpreter(UnitResultInterpreter<System.Reactive.Unit>.ReactiveUnit);
-
-		/// <summary>
-		/// A service's configuration as the program writes it, its root's path on the server.
-		/// </summary>
-		private static Feed<ApiEndpointConfiguration> Config(WebApplication server, string root)
-			=> ConstantFeed.Create(
-				new ApiEndpointConfiguration(Services()) { RootUri = new Uri($"http://{Server.Program.Address(server)}{new Uri(root).AbsolutePath}") }.DefaultParam("Language", "en", true),
-				TaskPoolScheduler.Default);
-
-		/// <summary>
-		/// The seed account's user request: an application session and the token its sign-in gives.
-		/// </summary>
-		private static async Task<UserApplicationRequestData> SignedIn(WebApplication server, CancellationToken ct)
-		{
-			using var http = new HttpClient();
-			var session = await http.PostAsync($"http://{Server.Program.Address(server)}/prod/connect/v1/CreateApplicationSession", new StringContent("{\"ApplicationKey\":\"YOUR_APPLICATION_KEY\"}"), ct);
-			var token = JsonNode.Parse(await session.Content.ReadAsStringAsync(ct)).Text("SessionToken");
-			var account = Store.FromSeed().Accounts.First(item => item.Text("Email") == "alex.morgan@example.com");
-			var json = $"{{\"SessionToken\":\"{token}\",\"UserSessionToken\":\"{Store.UserSessionToken(account)}\",\"UserProfileGuid\":\"{account.Text("UserProfileGuid")}\"}}";
-			return (UserApplicationRequestData)Services().Resolve<IObjectSerializer>().FromString(json, typeof(UserApplicationRequestData));
 		}
 
 		/// <summary>

@@ -1,22 +1,14 @@
 using System;
 using System.Linq;
-using System.Reactive.Concurrency;
 using System.Threading;
 using System.Threading.Tasks;
 using ApplicationFramework.Extensions;
-using ApplicationFramework.Helpers.Interpreters;
-using Fenmerix.Modules.Serialization;
-using Fenmerix.Web.Query._ApiEndpoints_.Interpreters;
-using Fenmerix.Web.Query.Interpreters;
 using Microsoft.AspNetCore.Builder;
 using Telmevan.Corporate.Client;
-using Uno.Serialization;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
-using velneNex.Fenmerix.Patterns.Feeds.Sources;
-using velneNex.Fenmerix.Patterns.IoC;
-using velneNex.Fenmerix.Web.Query;
 using Xunit;
+using static Telmevan.Corporate.Tests.ServerEndpoints;
 
 namespace Telmevan.Corporate.Tests
 {
@@ -30,31 +22,6 @@ namespace Telmevan.Corporate.Tests
 
 		public void Dispose() => _server.StopAsync().GetAwaiter().GetResult();
 
-		/// <summary>
-		/// The application endpoint as the program builds it: the serialization module's
-		/// serializer, the query builder, the Language default parameter and the application
-		/// endpoint's interpreters; its root is the production root's path on the server.
-		/// </summary>
-		private ApplicationEndpoint Endpoint()
-		{
-			var container = new Container();
-			SerializationModuleConfiguration.Initialize();
-			SerializationModule.Initialize(container);
-			container.Register<IQueryBuilderFactory>(c => new QueryBuilderFactory(c, TaskPoolScheduler.Default));
-			var root = new Uri(ClientConstants.ApplicationApi.ProductionUrl);
-			var config = new ApiEndpointConfiguration(container) { RootUri = new Uri($"http://{Server.Program.Address(_server)}{root.AbsolutePath}") }
-				.DefaultParam("Language", "en", true);
-			var interpreters = InterpreterBuilder.Empty
-				.AppendHttp204ToEmptyInterpreter()
-				.AppendInterpreter(new RichHttpErrorInterpreter())
-				.AppendEmptyCollectionToEmptyInterpreter()
-				.AppendDefaultToEmptyInterpreter()
-				.AppendCallInterpreter()
-				.AppendEndpointInterpretOverride()
-				.AppendInterpreter(UnitResultInterpreter<System.Reactive.Unit>.ReactiveUnit);
-			return new ApplicationEndpoint(ConstantFeed.Create(config, TaskPoolScheduler.Default), interpreters);
-		}
-
 		[Fact]
 		public async Task The_movies_of_a_date_are_the_released_movies_the_weekly_schedule_plays_that_day()
 		{
@@ -66,7 +33,7 @@ namespace Telmevan.Corporate.Tests
 			var saturday = new DateTimeOffset(day.Year, day.Month, day.Day, 0, 0, 0, TimeSpan.FromHours(-5));
 			using var cts = new CancellationTokenSource(TimeSpan.FromSeconds(20));
 
-			var movies = await Endpoint().MoviesByDate.With((false, saturday)).Source().ToTask(cts.Token).GetAsync();
+			var movies = await Application(_server).MoviesByDate.With((false, saturday)).Source().ToTask(cts.Token).GetAsync();
 
 			Assert.Equal(
 				new[] { "The Lighthouse Keeper's Daughter", "Northern Circuit", "Paper Moons", "Quiet Harbour", "Les Jardins d'hiver", "Starfall Academy", "The Long Weekend" },
@@ -82,7 +49,7 @@ namespace Telmevan.Corporate.Tests
 		{
 			using var cts = new CancellationTokenSource(TimeSpan.FromSeconds(20));
 
-			var error = await Assert.ThrowsAsync<ApplicationEndpointException>(async () => await Endpoint().TheatreById.With(99).ToTask(cts.Token).GetAsync());
+			var error = await Assert.ThrowsAsync<ApplicationEndpointException>(async () => await Application(_server).TheatreById.With(99).ToTask(cts.Token).GetAsync());
 
 			Assert.Equal("The theatre 99 does not exist.", error.Message);
 		}

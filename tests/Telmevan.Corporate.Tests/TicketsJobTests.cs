@@ -1,30 +1,18 @@
 using System;
 using System.Linq;
-using System.Net.Http;
 using System.Reactive.Concurrency;
-using System.Text;
-using System.Text.Json.Nodes;
 using System.Threading;
 using System.Threading.Tasks;
-using ApplicationFramework.Contracts;
 using ApplicationFramework.Extensions;
-using ApplicationFramework.Helpers.Interpreters;
-using ApplicationFramework.Services;
 using Fenmerix.Media.Scan;
-using Fenmerix.Modules.Serialization;
-using Fenmerix.Web.Query._ApiEndpoints_.Interpreters;
-using Fenmerix.Web.Query.Interpreters;
 using Microsoft.AspNetCore.Builder;
 using Telmevan.Corporate.Business;
 using Telmevan.Corporate.Client;
 using Uno.Serialization;
-using velneNex.Fenmerix.Concurrency;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
-using velneNex.Fenmerix.Patterns.Feeds.Sources;
-using velneNex.Fenmerix.Patterns.IoC;
-using velneNex.Fenmerix.Web.Query;
 using Xunit;
+using static Telmevan.Corporate.Tests.ServerEndpoints;
 
 namespace Telmevan.Corporate.Tests
 {
@@ -35,8 +23,6 @@ namespace Telmevan.Corporate.Tests
 	/// </summary>
 	public sealed class TicketsJobTests : IDisposable
 	{
-		private const string Alex = "3b8f2c1e-4d5a-4f6b-9c7d-1a2b3c4d5e01";
-		private const string Sam = "3b8f2c1e-4d5a-4f6b-9c7d-1a2b3c4d5e02";
 		private const int CurrentAndUpcoming = 6, Past = 3;
 
 		private readonly WebApplication _server = Server.Program.Start();
@@ -46,28 +32,8 @@ namespace Telmevan.Corporate.Tests
 
 		public TicketsJobTests()
 		{
-			if (Schedulers.Provider == null)
-			{
-				Schedulers.Provider = new DefaultSchedulersProvider(Scheduler.Default);
-			}
-			var container = new Container();
-			SerializationModuleConfiguration.Initialize();
-			SerializationModule.Initialize(container);
-			container.Register<IQueryBuilderFactory>(c => new QueryBuilderFactory(c, TaskPoolScheduler.Default));
-			container.Register<ILanguageProvider>(c => LanguageProvider.Instance);
-			_serializer = container.Resolve<IObjectSerializer>();
-			var config = new ApiEndpointConfiguration(container) { RootUri = new Uri($"http://{Server.Program.Address(_server)}/prod/connect/v1/") };
-			// The interpreters the program gives its connect endpoint (ConnectEndpointInterpreters).
-			var interpreters = InterpreterBuilder.Empty
-				.AppendHttp204ToEmptyInterpreter()
-				.AppendInterpreter(new ExceptionManagerInterpreter())
-				.AppendHttpErrorInterpreter()
-				.AppendEmptyCollectionToEmptyInterpreter()
-				.AppendDefaultToEmptyInterpreter()
-				.AppendCallInterpreter()
-				.AppendEndpointInterpretOverride()
-				.AppendInterpreter(UnitResultInterpreter<System.Reactive.Unit>.ReactiveUnit);
-			_endpoint = new ConnectEndpoint(ConstantFeed.Create(config, TaskPoolScheduler.Default), () => LanguageProvider.Instance, () => null, interpreters);
+			_serializer = Services().Resolve<IObjectSerializer>();
+			_endpoint = Connect(_server);
 		}
 
 		public void Dispose()
@@ -76,20 +42,7 @@ namespace Telmevan.Corporate.Tests
 			_server.StopAsync().GetAwaiter().GetResult();
 		}
 
-		/// <summary>
-		/// The user request of a seed account signed in on a new application session (its user
-		/// session token is the one a sign-in gives it).
-		/// </summary>
-		private async Task<UserApplicationRequestData> SignedIn(string profile)
-		{
-			using var http = new HttpClient();
-			var session = await http.PostAsync($"http://{Server.Program.Address(_server)}/prod/connect/v1/CreateApplicationSession",
-				new StringContent("{\"ApplicationKey\":\"" + ClientConstants.Connect.GetApplicationKey(ConfigurationType.Production) + "\"}", Encoding.UTF8, "application/json"));
-			var token = JsonNode.Parse(await session.Content.ReadAsStringAsync())["SessionToken"].ToString();
-			var account = new JsonObject { ["UserProfileGuid"] = profile };
-			var request = new JsonObject { ["SessionToken"] = token, ["UserSessionToken"] = Server.Store.UserSessionToken(account), ["UserProfileGuid"] = profile };
-			return (UserApplicationRequestData)_serializer.FromString(request.ToJsonString(), typeof(UserApplicationRequestData));
-		}
+		private Task<UserApplicationRequestData> SignedIn(string profile) => ServerEndpoints.SignedIn(_server, profile, _cts.Token);
 
 		// The first page of the orders of a time frame, once it came in.
 		private async Task<OrderHistory[]> Orders(UserApplicationRequestData user, int timeFrame)
