@@ -1,26 +1,14 @@
 using System;
-using System.Collections.Generic;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
-using System.Reactive.Concurrency;
 using System.Threading;
 using System.Threading.Tasks;
-using ApplicationFramework.Extensions;
-using ApplicationFramework.Helpers.Interpreters;
-using Fenmerix.Modules.Serialization;
-using Fenmerix.Web.Query._ApiEndpoints_.Interpreters;
-using Fenmerix.Web.Query.Interpreters;
 using Microsoft.AspNetCore.Builder;
-using Telmevan.Corporate.Client;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
-using velneNex.Fenmerix.Patterns.Feeds.Sources;
-using velneNex.Fenmerix.Patterns.IoC;
-using velneNex.Fenmerix.Web.Query;
 using Xunit;
+using static Telmevan.Corporate.Tests.ServerEndpoints;
 
 namespace Telmevan.Corporate.Tests
 {
@@ -37,7 +25,7 @@ namespace Telmevan.Corporate.Tests
 		[Fact]
 		public async Task Whats_on_opens_on_today_and_a_movie_opens_its_showtimes_its_details_and_its_trailer_and_a_theatre_s_trailer_plays()
 		{
-			using (var host = new Host())
+			using (var host = await HostProcess.Start())
 			{
 				await host.Send(Frame + "OnboardingItemPage", "location 43.65 -79.38");
 				await host.Send(Frame + "WhatsOnPage (DataContext: Telmevan.Corporate.Presentation.WhatsOnPageViewModel)", "tap SetupButton", "allow");
@@ -66,7 +54,7 @@ namespace Telmevan.Corporate.Tests
 		[Fact]
 		public async Task Another_date_changes_a_movie_s_showtimes_and_a_showtime_is_bought_on_the_ticketing_site_once_the_test_pays_it()
 		{
-			using (var host = new Host())
+			using (var host = await HostProcess.Start())
 			{
 				await host.Send(Frame + "OnboardingItemPage", "location 43.65 -79.38");
 				await host.Send(Frame + "WhatsOnPage (DataContext: Telmevan.Corporate.Presentation.WhatsOnPageViewModel)", "tap SetupButton", "allow");
@@ -104,7 +92,7 @@ namespace Telmevan.Corporate.Tests
 		public async Task A_trailer_is_the_largest_mp4_of_the_movie_s_video_and_an_unknown_video_is_an_error()
 		{
 			using var cts = new CancellationTokenSource(TimeSpan.FromSeconds(20));
-			var endpoint = new BrightcoveEndpoint(Config("https://edge.api.brightcove.com/playback/v1/accounts/"), Interpreters());
+			var endpoint = Brightcove(_server);
 
 			var trailer = await endpoint.TrailerUrl.With(("en", 6301000001002L)).ToTask(cts.Token);
 			Assert.Equal("https://videos.cinemas.example/6301000001002/1080p.mp4", trailer.TrailerUrl);
@@ -120,7 +108,7 @@ namespace Telmevan.Corporate.Tests
 			var monday = DateTime.Today.AddDays(((int)DayOfWeek.Monday - (int)DateTime.Today.DayOfWeek + 7) % 7 + 7);
 			var day = new DateTimeOffset(monday.Year, monday.Month, monday.Day, 0, 0, 0, TimeSpan.FromHours(-5));
 			using var cts = new CancellationTokenSource(TimeSpan.FromSeconds(20));
-			var endpoint = new ApplicationEndpoint(Config(ClientConstants.ApplicationApi.ProductionUrl, config => config.DefaultParam("Language", "en", true)), Interpreters());
+			var endpoint = Application(_server);
 
 			var onMonday = await endpoint.ExperienceTypes.With((day, 1009, 1)).ToTask(cts.Token);
 			var onSunday = await endpoint.ExperienceTypes.With((day.AddDays(-1), 1009, 1)).ToTask(cts.Token);
@@ -145,110 +133,6 @@ namespace Telmevan.Corporate.Tests
 			var paid = await http.GetAsync(site + "Seats/" + session);
 			Assert.Equal(HttpStatusCode.Redirect, paid.StatusCode);
 			Assert.StartsWith("/Ticketing/OrderComplete/", paid.Headers.Location.OriginalString);
-		}
-
-		private static InterpreterBuilder Interpreters() => InterpreterBuilder.Empty
-			.AppendHttp204ToEmptyInterpreter()
-			.AppendInterpreter(new RichHttpErrorInterpreter())
-			.AppendEmptyCollectionToEmptyInterpreter()
-			.AppendDefaultToEmptyInterpreter()
-			.AppendCallInterpreter()
-			.AppendEndpointInterpretOverride()
-			.AppendInterpreter(UnitResultInterpreter<System.Reactive.Unit>.ReactiveUnit);
-
-		// An endpoint's configuration as the program builds it, its root's path on the server.
-		private Feed<ApiEndpointConfiguration> Config(string root, Func<ApiEndpointConfiguration, ApiEndpointConfiguration> defaults = null)
-		{
-			var container = new Container();
-			SerializationModuleConfiguration.Initialize();
-			SerializationModule.Initialize(container);
-			container.Register<IQueryBuilderFactory>(c => new QueryBuilderFactory(c, TaskPoolScheduler.Default));
-			var config = new ApiEndpointConfiguration(container) { RootUri = new Uri($"http://{Server.Program.Address(_server)}{new Uri(root).AbsolutePath}") };
-			return ConstantFeed.Create(defaults?.Invoke(config) ?? config, TaskPoolScheduler.Default);
-		}
-
-		// The host on a device folder of its own; Send types its commands and waits (up to 90 s) for
-		// a line that starts with the awaited text; Repeat types its command again every 3 s.
-		private sealed class Host : IDisposable
-		{
-			private readonly string _device = Path.Combine(Path.GetTempPath(), "movies-test-" + Guid.NewGuid().ToString("N"));
-			private readonly List<string> _lines = new List<string>();
-			private readonly Process _process;
-			private (string text, TaskCompletionSource<bool> seen) _awaited;
-
-			public Host()
-			{
-				Directory.CreateDirectory(_device);
-				var start = new ProcessStartInfo("dotnet", "exec " + Path.Combine(AppContext.BaseDirectory, "Telmevan.Host.dll"))
-				{
-					RedirectStandardInput = true,
-					RedirectStandardOutput = true,
-					RedirectStandardError = true,
-					WorkingDirectory = _device,
-				};
-				start.Environment["DEVICE_DATA_DIR"] = _device;
-				_process = Process.Start(start);
-				_process.OutputDataReceived += (s, e) =>
-				{
-					lock (_lines)
-					{
-						_lines.Add(e.Data);
-						if (_awaited.text != null && (e.Data?.StartsWith(_awaited.text) ?? false))
-						{
-							_awaited.seen.TrySetResult(true);
-						}
-					}
-				};
-				_process.ErrorDataReceived += (s, e) => { };
-				_process.BeginOutputReadLine();
-				_process.BeginErrorReadLine();
-			}
-
-			public string[] Lines
-			{
-				get
-				{
-					lock (_lines)
-					{
-						return _lines.ToArray();
-					}
-				}
-			}
-
-			public Task Send(string awaited, params string[] commands) => Send(awaited, null, commands);
-
-			public Task Repeat(string awaited, string command) => Send(awaited, command, command);
-
-			private async Task Send(string awaited, string again, params string[] commands)
-			{
-				var seen = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
-				lock (_lines)
-				{
-					_awaited = (awaited, seen);
-					if (_lines.Any(line => line?.StartsWith(awaited) ?? false) && commands.Length == 0)
-					{
-						seen.TrySetResult(true);
-					}
-				}
-				foreach (var command in commands)
-				{
-					_process.StandardInput.WriteLine(command);
-				}
-				var deadline = DateTime.UtcNow.AddSeconds(90);
-				while (await Task.WhenAny(seen.Task, Task.Delay(TimeSpan.FromSeconds(again != null ? 3 : 90))) != seen.Task && again != null && DateTime.UtcNow < deadline)
-				{
-					_process.StandardInput.WriteLine(again);
-				}
-				Assert.True(seen.Task.IsCompleted, $"no line '{awaited}' in:{Environment.NewLine}{string.Join(Environment.NewLine, Lines)}");
-			}
-
-			public void Dispose()
-			{
-				_process.StandardInput.Close();
-				_process.WaitForExit(30000);
-				_process.Dispose();
-				Directory.Delete(_device, recursive: true);
-			}
 		}
 	}
 }
