@@ -17,7 +17,8 @@ namespace Telmevan.Corporate.Tests
 		[Fact]
 		public async Task Signed_in_at_the_theatre_a_popcorn_needs_its_size_goes_into_the_cart_and_its_order_stays_unpaid_until_paid_then_is_confirmed()
 		{
-			using var host = await HostProcess.Start();
+			// The device stands in the theatres' time zone (seed TimeZone), so its day and the order windows are theirs.
+			using var host = await HostProcess.Start(null, ("TZ", "America/Toronto"));
 			var port = (await host.Until("Host: the cinema's services stand-in listens on")).Split(':').Last();
 			await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.OnboardingItemPage");
 			host.Type("location 43.6416 -79.3871", "tap SetupButton", "allow", "tap Account", "tap \"LOG IN\"",
@@ -48,6 +49,14 @@ namespace Telmevan.Corporate.Tests
 			host.Type("tap ActiveButton #4");
 			await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.FoodCartPage");
 			await Task.Delay(4000);
+
+			// No tip chosen yet: placing the order asks for one (not an error); Cancel stays on the cart.
+			host.Type("tap \"Place order\"");
+			await Task.Delay(3000);
+			host.Type("show");
+			await host.Until("  TextBlock \"Would you like to add a tip for your server?\"");
+			host.Type("tap Cancel");
+			await Task.Delay(2000);
 			host.Type("tap 15%");
 			await host.Until("Server: POST apis.cinemas.example/prod/connect/v1/FoodAndConcession/AddTipToOrder -> 200");
 			await Task.Delay(2000);

@@ -139,9 +139,9 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Operators
 		KeepTransientStrategyAlive = 64,
 
 		/// <summary>
-		/// The options of the operation of an intent: it runs for every execution, whatever its
-		/// parameters.
+		/// The options of the operation of an intent: it runs for every execution whose parameters
+		/// are not None (a captured feed that gives None, e.g. filtered out by a Where, skips it).
 		/// </summary>
-		IntentDefault = InvokeStrategyForError | InvokeStrategyForNoDataNorError | InvokeStrategyForNone | KeepTransientStrategyAlive,
+		IntentDefault = InvokeStrategyForError | InvokeStrategyForNoDataNorError | KeepTransientStrategyAlive,
 	}
 }
