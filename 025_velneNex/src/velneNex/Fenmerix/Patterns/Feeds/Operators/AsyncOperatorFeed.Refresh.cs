@@ -11,8 +11,8 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Operators
 	{
 		/// <summary>
 		/// Each value the signal sends goes to the refresh subject, which every subscription
-		/// combines with the source to run the strategy again; the signal's initial notification
-		/// (no value, e.g. a command not executed yet) is no refresh. As for the other refreshable
+		/// combines with the source to run the strategy again; the notifications before its first
+		/// raise (e.g. of a command not executed yet) are no refresh. As for the other refreshable
 		/// feeds, a registration is never removed: it ends when this feed is disposed.
 		/// </summary>
 		public bool RegisterRefresh(Feed<Unit> signal)
@@ -33,9 +33,12 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Operators
 
 			if (isAdded)
 			{
+				// The notifications before a signal's first raise (data or error) are not refreshes:
+				// the initial one a signal starts with (a refresh command's is transient) would
+				// otherwise stand as the latest refresh, and the feed's values would stay transient.
 				signal
 					.GetAndObserveNotifications(this)
-					.Where(notification => notification.Data != null)
+					.SkipWhile(notification => notification.Data == null && notification.Error == null)
 					.Subscribe(_refresh.OnNext)
 					.DisposeWith(Subscriptions);
 			}
