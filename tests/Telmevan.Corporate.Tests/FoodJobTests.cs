@@ -17,8 +17,7 @@ namespace Telmevan.Corporate.Tests
 		[Fact]
 		public async Task Signed_in_at_the_theatre_a_popcorn_needs_its_size_goes_into_the_cart_and_its_order_stays_unpaid_until_paid_then_is_confirmed()
 		{
-			// The device stands in the theatres' time zone (seed TimeZone), so its day and the order windows are theirs.
-			using var host = await HostProcess.Start(null, ("TZ", "America/Toronto"));
+			using var host = await HostProcess.Start();
 			var port = (await host.Until("Host: the cinema's services stand-in listens on")).Split(':').Last();
 			await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.OnboardingItemPage");
 			host.Type("location 43.6416 -79.3871", "tap SetupButton", "allow", "tap Account", "tap \"LOG IN\"",
