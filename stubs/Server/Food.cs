@@ -86,16 +86,7 @@ namespace Server
 			food.MapPost("/GetConcessionCategories", async (HttpRequest request) =>
 			{
 				var body = await Json.Body(request);
-				if (!IsSession(store, body))
-				{
-					return SessionExpired();
-				}
-				var menu = MenuAt(store, body.Text("MenuId"), body.Int("LocationId"));
-				if (menu == null)
-				{
-					return NoMenu(body);
-				}
-				return Json.Connect(new JsonObject
+				return WithMenu(store, body, menu => Json.Connect(new JsonObject
 				{
 					["ConcessionCategories"] = new JsonArray(menu.Items("Categories").OrderBy(category => category.Int("SortOrder")).Select(category => (JsonNode)new JsonObject
 					{
@@ -106,50 +97,44 @@ namespace Server
 						["LargeImageURL"] = category.Text("LargeImageURL") ?? "",
 						["SmallImageURL"] = category.Text("SmallImageURL") ?? "",
 					}).ToArray()),
-				});
+				}));
 			});
 
 			food.MapPost("/GetConcessionItemsByCategory", async (HttpRequest request) =>
 			{
 				var body = await Json.Body(request);
-				if (!IsSession(store, body))
+				return WithMenu(store, body, menu =>
 				{
-					return SessionExpired();
-				}
-				var menu = MenuAt(store, body.Text("MenuId"), body.Int("LocationId"));
-				if (menu == null)
-				{
-					return NoMenu(body);
-				}
-				var category = menu.Items("Categories").FirstOrDefault(item => item.Text("Id") == body.Text("CategoryId"));
-				if (category == null)
-				{
-					return Json.Connect(new JsonObject(), Application.Failed, $"The category {body.Text("CategoryId")} is not on this menu.");
-				}
-				var subCategories = category.Items("SubCategories").OrderBy(sub => sub.Int("SortOrder")).ToList();
-				return Json.Connect(new JsonObject
-				{
-					["CategoryName"] = category.Text("Name"),
-					["LargeImageURL"] = category.Text("LargeImageURL") ?? "",
-					["SmallImageURL"] = category.Text("SmallImageURL") ?? "",
-					["ShowAlcoholCalorieChart"] = subCategories.SelectMany(sub => sub.Items("Items")).Any(item => item.Flag("IsAlcohol")),
-					["AlcoholCalorieChartURL"] = menu.Text("AlcoholCalorieChartURL") ?? "",
-					["SubCategories"] = new JsonArray(subCategories.Select(sub => (JsonNode)new JsonObject
+					var category = menu.Items("Categories").FirstOrDefault(item => item.Text("Id") == body.Text("CategoryId"));
+					if (category == null)
 					{
-						["Id"] = sub.Int("Id"),
-						["Name"] = sub.Text("Name"),
-						["SortOrder"] = sub.Int("SortOrder"),
-						["Items"] = new JsonArray(sub.Items("Items").OrderBy(item => item.Int("SortOrder")).Select(item => (JsonNode)new JsonObject
+						return Json.Connect(new JsonObject(), Application.Failed, $"The category {body.Text("CategoryId")} is not on this menu.");
+					}
+					var subCategories = category.Items("SubCategories").OrderBy(sub => sub.Int("SortOrder")).ToList();
+					return Json.Connect(new JsonObject
+					{
+						["CategoryName"] = category.Text("Name"),
+						["LargeImageURL"] = category.Text("LargeImageURL") ?? "",
+						["SmallImageURL"] = category.Text("SmallImageURL") ?? "",
+						["ShowAlcoholCalorieChart"] = subCategories.SelectMany(sub => sub.Items("Items")).Any(item => item.Flag("IsAlcohol")),
+						["AlcoholCalorieChartURL"] = menu.Text("AlcoholCalorieChartURL") ?? "",
+						["SubCategories"] = new JsonArray(subCategories.Select(sub => (JsonNode)new JsonObject
 						{
-							["Id"] = item.Int("Id"),
-							["Name"] = item.Text("Name"),
-							["SortOrder"] = item.Int("SortOrder"),
-							["ExtraInformation"] = item.Text("ExtraInformation") ?? "",
-							["IsAlcohol"] = item.Flag("IsAlcohol"),
-							["IsAvailable"] = item.Flag("IsAvailable"),
-							["Price"] = item.Number("Price"),
+							["Id"] = sub.Int("Id"),
+							["Name"] = sub.Text("Name"),
+							["SortOrder"] = sub.Int("SortOrder"),
+							["Items"] = new JsonArray(sub.Items("Items").OrderBy(item => item.Int("SortOrder")).Select(item => (JsonNode)new JsonObject
+							{
+								["Id"] = item.Int("Id"),
+								["Name"] = item.Text("Name"),
+								["SortOrder"] = item.Int("SortOrder"),
+								["ExtraInformation"] = item.Text("ExtraInformation") ?? "",
+								["IsAlcohol"] = item.Flag("IsAlcohol"),
+								["IsAvailable"] = item.Flag("IsAvailable"),
+								["Price"] = item.Number("Price"),
+							}).ToArray()),
 						}).ToArray()),
-					}).ToArray()),
+					});
 				});
 			});
 
@@ -454,10 +439,21 @@ namespace Server
 		private static IEnumerable<JsonNode> MenusOf(Store store, int locationId)
 			=> store.Seed.Items("Menus").Where(menu => menu.Items("Theatres").Any(id => id.GetValue<int>() == locationId));
 
-		private static JsonNode MenuAt(Store store, string menuId, int locationId) => MenusOf(store, locationId).FirstOrDefault(menu => menu.Text("Id") == menuId);
-
-		private static IResult NoMenu(JsonNode body)
-			=> Json.Connect(new JsonObject(), Application.Failed, $"The menu {body.Text("MenuId")} is not served at the theatre {body.Int("LocationId")}.");
+		/// <summary>
+		/// The answer for the menu that the request names at its theatre, else the error of an expired
+		/// application session or of a menu that the theatre does not serve.
+		/// </summary>
+		private static IResult WithMenu(Store store, JsonObject body, Func<JsonNode, IResult> answer)
+		{
+			if (!IsSession(store, body))
+			{
+				return SessionExpired();
+			}
+			var menu = MenusOf(store, body.Int("LocationId")).FirstOrDefault(item => item.Text("Id") == body.Text("MenuId"));
+			return menu != null
+				? answer(menu)
+				: Json.Connect(new JsonObject(), Application.Failed, $"The menu {body.Text("MenuId")} is not served at the theatre {body.Int("LocationId")}.");
+		}
 
 		private static decimal TaxRate(Store store, int locationId) => (decimal)(MenusOf(store, locationId).FirstOrDefault()?.Number("TaxRate") ?? 0);
 
