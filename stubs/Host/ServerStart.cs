@@ -3,7 +3,6 @@
 // free port of 127.0.0.1 and the device's name lookup maps the program's service hosts to it. The
 // lookup also applies to .NET's own HttpClient of this process (DeviceNetwork).
 using System;
-using System.Linq;
 using Xamarin.Android.Net;
 
 namespace Host
@@ -18,9 +17,7 @@ namespace Host
 				return;
 			}
 			var server = Server.Program.Start();
-			// Google's sign-in hosts go to it too: it stands in for Google's sign-in (Authentication).
-			var google = Server.Authentication.GoogleHosts.Select(host => ";" + host + "=" + Server.Program.Address(server));
-			Environment.SetEnvironmentVariable(AndroidClientHandler.HostsSetting, Server.Program.DeviceHosts(server) + string.Concat(google));
+			Environment.SetEnvironmentVariable(AndroidClientHandler.HostsSetting, Server.Program.DeviceHosts(server));
 			Console.WriteLine($"Host: the cinema's services stand-in listens on {Server.Program.Address(server)}");
 		}
 	}

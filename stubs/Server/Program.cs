@@ -50,9 +50,10 @@ namespace Server
 		public static string Address(WebApplication app) => new Uri(app.Urls.First()).Authority;
 
 		/// <summary>
-		/// The DEVICE_HOSTS value that points the program's service hosts at a started server.
+		/// The DEVICE_HOSTS value that points the program's service hosts, and Google's sign-in hosts it
+		/// stands in for, at a started server.
 		/// </summary>
-		public static string DeviceHosts(WebApplication app) => string.Join(";", ServiceHosts.Select(host => host + "=" + Address(app)));
+		public static string DeviceHosts(WebApplication app) => string.Join(";", ServiceHosts.Concat(Authentication.GoogleHosts).Select(host => host + "=" + Address(app)));
 
 		public static WebApplication Build(string[] args)
 		{
