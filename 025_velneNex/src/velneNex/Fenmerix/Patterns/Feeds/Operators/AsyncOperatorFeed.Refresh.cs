@@ -10,10 +10,12 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Operators
 	partial class AsyncOperatorFeed<TSource, TResult> : IRefreshableFeed
 	{
 		/// <summary>
-		/// Each value the signal sends goes to the refresh subject, which every subscription
-		/// combines with the source to run the strategy again; the notifications before its first
-		/// raise (e.g. of a command not executed yet) are no refresh. As for the other refreshable
-		/// feeds, a registration is never removed: it ends when this feed is disposed.
+		/// Each notification of the signal from its first raise (data or error) on goes to the
+		/// refresh subject, which every subscription combines with the source to run the strategy
+		/// again. The initial one a signal starts with (a refresh command's is transient) is no
+		/// refresh: it would stand as the latest refresh, and the feed's values would stay
+		/// transient. As for the other refreshable feeds, a registration is never removed: it ends
+		/// when this feed is disposed.
 		/// </summary>
 		public bool RegisterRefresh(Feed<Unit> signal)
 		{
@@ -33,9 +35,6 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Operators
 
 			if (isAdded)
 			{
-				// The notifications before a signal's first raise (data or error) are not refreshes:
-				// the initial one a signal starts with (a refresh command's is transient) would
-				// otherwise stand as the latest refresh, and the feed's values would stay transient.
 				signal
 					.GetAndObserveNotifications(this)
 					.SkipWhile(notification => notification.Data == null && notification.Error == null)
