@@ -70,8 +70,9 @@ namespace Windows.UI.Core
 		}
 
 		/// <summary>
-		/// Runs the handler on the UI thread. As in Uno, the operation completes there: a caller off
-		/// the UI thread that awaits it goes on on the UI thread.
+		/// Runs the handler on the UI thread. The operation completes there, but the UI thread has its
+		/// synchronization context, so a caller off the UI thread that awaits it goes on on the thread
+		/// pool (as with Uno's dispatcher), not on the UI thread.
 		/// </summary>
 		public IAsyncAction RunAsync(CoreDispatcherPriority priority, DispatchedHandler agileCallback)
 		{

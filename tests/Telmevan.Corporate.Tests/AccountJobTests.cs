@@ -108,6 +108,31 @@ namespace Telmevan.Corporate.Tests
 			await phone.ShowUntil("TextBlock \"Alex Morgan\"");
 		}
 
+		[Fact]
+		public async Task Log_in_on_the_account_activation_page_shows_one_sign_in_page_that_signing_in_closes()
+		{
+			using var phone = await FirstLaunchOnAccountPage();
+
+			phone.Type("tap Login_CreateAccount", "tap Social_Sign_Up");
+			await phone.Expect(Shown + "CreateAccountPage");
+			phone.Type(
+				"type CreateAccountPage_FirstNameRequired Riley",
+				"type CreateAccountPage_LastNameRequired Chen",
+				"type CreateAccountPage_EmailRequired riley.chen@example.com",
+				"type CreateAccountPage_PasswordRequired Screening-2024!",
+				"type CreateAccountPage_ConfirmPasswordRequired Screening-2024!",
+				"tap SignUp_SignUpForTelmevan");
+			await phone.ShowUntil("Terms of use. These terms apply to your Telmevan account");
+			phone.Type("tap UserAgreementPage_AgreeButton");
+			await phone.Expect(Shown + "ActivateAccountPage");
+
+			phone.Type("tap ActivateAccount_ShowLogin", "tap Social_Telmevan_Login", "type LoginEmail riley.chen@example.com", "type LoginPassword Screening-2024!", "tap Login_Login");
+			await phone.Expect("GetUserProfileInfo -> 200");
+			await phone.ShowUntil("TextBlock \"Riley Chen\"");
+
+			Assert.DoesNotContain(phone.Since("Window: "), line => line.Contains("Views.Content.SocialLoginPage") || line.Contains("Views.Content.LoginPage"));
+		}
+
 		/// <summary>
 		/// A first launch that declines the onboarding's location request and opens the Account tab;
 		/// the device's Google account, if it has one.

@@ -31,12 +31,12 @@ namespace Telmevan.Corporate.Tests
 		private int _read;
 		private bool _exited;
 
-		private HostProcess(string device, (string Name, string Value)[] environment)
+		private HostProcess(string device, (string Name, string Value)[] environment, string link = null)
 		{
 			_ownDevice = device == null;
 			_device = device ?? Path.Combine(Path.GetTempPath(), "host-test-" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(_device);
-			var start = new ProcessStartInfo("dotnet", "exec " + Path.Combine(AppContext.BaseDirectory, "Telmevan.Host.dll"))
+			var start = new ProcessStartInfo("dotnet", "exec " + Path.Combine(AppContext.BaseDirectory, "Telmevan.Host.dll") + (link == null ? "" : " " + link))
 			{
 				RedirectStandardInput = true,
 				RedirectStandardOutput = true,
@@ -110,6 +110,21 @@ namespace Telmevan.Corporate.Tests
 			}
 			host.Exit(TimeSpan.FromSeconds(240));
 			return string.Concat(host.Lines.Select(line => line + "\n"));
+		}
+
+		/// <summary>A first launch on a device folder of its own with the link as the host's argument (a tapped link that starts the program).</summary>
+		public static async Task<HostProcess> Launch(string link, params (string Name, string Value)[] environment)
+		{
+			await s_turns.WaitAsync();
+			try
+			{
+				return new HostProcess(null, environment, link);
+			}
+			catch
+			{
+				s_turns.Release();
+				throw;
+			}
 		}
 
 		public string[] Lines

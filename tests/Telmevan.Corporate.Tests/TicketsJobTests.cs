@@ -145,5 +145,18 @@ namespace Telmevan.Corporate.Tests
 			await host.Until("      TextBlock \"Cancelled Sam Lee\"");
 		}
 
+		[Fact]
+		public async Task A_first_launch_with_a_ticket_link_opens_the_onboarding_and_the_sign_in_the_link_asks_for()
+		{
+			var alex = await SignedIn(Alex);
+			var ticket = (await Orders(alex, CurrentAndUpcoming)).Single().FirstTicketOrder;
+			var sent = await _endpoint.SendTicket.Execute(_cts.Token, (alex, "Sam Lee", ticket.BarCode, ticket.TicketId));
+
+			using var host = await HostProcess.Launch(sent.RecipientMessage.Split(' ').Last(), ("DEVICE_HOSTS", Server.Program.DeviceHosts(_server)));
+			// The initial navigation and the acceptance each open their modal page, in either order.
+			var pages = new[] { await host.Until("Screen (frame)"), await host.Until("Screen (frame)") };
+
+			Assert.Equal(new[] { "OnboardingItemPage", "SocialLoginPage" }, pages.Select(line => line.Split(' ')[2].Split('.').Last()).OrderBy(page => page));
+		}
 	}
 }

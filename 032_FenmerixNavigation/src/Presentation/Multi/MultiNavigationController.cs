@@ -185,7 +185,7 @@ namespace Fenmerix.Navigation.Presentation.Multi
         {
             ct = CancellationToken.None;
 
-            await InnerSetActiveController(ct, typeof(TViewModel), goToRootIfAlreadyActive, withInitialNavigation);
+            await OnUIThread(() => InnerSetActiveController(ct, typeof(TViewModel), goToRootIfAlreadyActive, withInitialNavigation));
 
             if (this.Log().IsEnabled(LogLevel.Information))
             {
@@ -326,6 +326,16 @@ namespace Fenmerix.Navigation.Presentation.Multi
 
                 }
 
+        /// <summary>
+        /// The registrations, the modal stack and the active controller change on the UI thread
+        /// only, as the frames do: a call from another thread (a background task, a view model's
+        /// intent) goes on there, so that two calls at once take their turns.
+        /// </summary>
+        private Task OnUIThread(Func<Task> action)
+            => _rootPanel.Dispatcher.HasThreadAccess
+                ? action()
+                : new CoreDispatcherScheduler(_rootPanel.Dispatcher, CoreDispatcherPriority.High).Run(_ => action(), CancellationToken.None);
+
         public Task ShowModalAsync(
             CancellationToken ct,
             (Type viewModel, Type page)[] registrations,
@@ -334,15 +344,21 @@ namespace Fenmerix.Navigation.Presentation.Multi
         {
             ct = CancellationToken.None;
 
-            foreach (var registration in registrations)
+            return OnUIThread(() =>
             {
-                _registrations[registration.viewModel] = new PageRegistration(registration.viewModel, registration.page);
-            }
+                foreach (var registration in registrations)
+                {
+                    _registrations[registration.viewModel] = new PageRegistration(registration.viewModel, registration.page);
+                }
 
-            return ShowModalAsync(ct, request, clearModalsStack);
+                return ShowModalAsync(ct, request, clearModalsStack);
+            });
         }
 
-        public async Task ShowModalAsync(CancellationToken ct, NavigationRequest request, bool clearModalsStack = false)
+        public Task ShowModalAsync(CancellationToken ct, NavigationRequest request, bool clearModalsStack = false)
+            => OnUIThread(() => InnerShowModalAsync(ct, request, clearModalsStack));
+
+        private async Task InnerShowModalAsync(CancellationToken ct, NavigationRequest request, bool clearModalsStack)
         {
             ct = CancellationToken.None;
 
@@ -446,14 +462,14 @@ namespace Fenmerix.Navigation.Presentation.Multi
         {
             ct = CancellationToken.None;
 
-            return CloseModal(ct, 0);
+            return OnUIThread(() => CloseModal(ct, 0));
         }
 
         public Task CloseAllModals(CancellationToken ct)
         {
             ct = CancellationToken.None;
 
-            return CloseModals(ct, 0);
+            return OnUIThread(() => CloseModals(ct, 0));
         }
 
         public IObservable<bool> GetAndObserveIsTabActive<TViewModel>()
@@ -828,7 +844,7 @@ namespace Fenmerix.Navigation.Presentation.Multi
         {
             ct = CancellationToken.None;
 
-            return _activeController.ClearAsync(ct);
+            return OnUIThread(() => _activeController.ClearAsync(ct));
         }
 
         #endregion

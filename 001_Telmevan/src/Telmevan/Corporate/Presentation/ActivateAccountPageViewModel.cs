@@ -48,8 +48,9 @@ namespace Telmevan.Corporate.Presentation
 					// returned to once sign-in is shown.
 					await that._navigationController().ClearAsync(ct);
 					// The first-launch flag taken by the constructor is passed on to the sign-in
-					// page.
-					await that._navigationController().ShowModalAsync<SocialLoginPageViewModel>(ct, Fenmerix.Modules.Navigation.NavigationModule.Registrations, () => new SocialLoginPageViewModel(that._isFirstLaunch, false, true));
+					// page, which closes the modals beneath it (the sign-in page the account was
+					// created from, this emptied one) as the account page's sign-in does.
+					await that._navigationController().ShowModalAsync<SocialLoginPageViewModel>(ct, Fenmerix.Modules.Navigation.NavigationModule.Registrations, () => new SocialLoginPageViewModel(that._isFirstLaunch, false, true), true);
 				}
 			)
 		);
