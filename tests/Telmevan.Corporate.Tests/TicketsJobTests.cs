@@ -145,5 +145,27 @@ namespace Telmevan.Corporate.Tests
 			await host.Until("      TextBlock \"Cancelled Sam Lee\"");
 		}
 
+		[Fact]
+		public async Task A_refused_ticket_link_shows_the_refusal_and_leaves_my_tickets_as_they_were()
+		{
+			using var host = await HostProcess.Start();
+			await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.OnboardingItemPage");
+			host.Type("tap \"No thanks\"", "tap Account", "tap \"LOG IN\"", "tap \"Log in with your Telmevan account\"",
+				"type Email alex.morgan@example.com", "type Password Popcorn-2024", "tap LoginButton");
+			await host.Until("Server: POST apis.cinemas.example/prod/connect/v1/GetUserProfileInfo");
+			host.Type("tap \"My tickets\"");
+			await host.ShowUntil("TextBlock \"Seat J12\"");
+
+			host.Type("open telmevan://tickets/AcceptTicket/0123456789abcdef");
+			await host.Expect("Server: POST apis.cinemas.example/prod/connect/v1/ShareTicketAccept");
+			await host.ShowUntil("TextBlock \"This ticket link is not valid, or its ticket was already accepted.\"");
+			host.Type("tap OK");
+			await host.Until("tapped Button \"OK\"");
+			await host.ShowUntil("uid=Home_NavigationBar_Account");
+
+			Assert.Contains(host.Since("tapped Button \"OK\""), line => line == "      TextBlock \"Seat J12\"");
+			Assert.DoesNotContain(host.Lines, line => line.Contains("This content could not be loaded."));
+		}
+
 	}
 }
