@@ -64,7 +64,7 @@ namespace velneNex.Fenmerix.Presentation.Light
 
 		/// <summary>
 		/// Two-way binding: state values push into the property subject, and property changes
-		/// coming from elsewhere are written back to the state.
+		/// coming from elsewhere are set on the state through its Set intent.
 		/// </summary>
 		public static IDisposable AttachState<T>(IDynamicPropertiesViewModelBuilder builder, State<T> state, ISubject<PropertyChangedMessage> propertySubject)
 		{
@@ -107,8 +107,7 @@ namespace velneNex.Fenmerix.Presentation.Light
 								}
 								else
 								{
-									var value = Option.Some((T)m.Value);
-									await ((IState<T>)state).Update(ct, value, (_, v) => v); // Supports Create and Update
+									await state.Set.Execute(ct, (T)m.Value); // Supports Create and Update, as a Set of the state
 								}
 
 								if (builder.Log().IsEnabled(LogLevel.Information))
