@@ -3,7 +3,8 @@
 // (DEVICE_HOSTS, see AndroidClientHandler) applies to it. Here .NET's own handler sends such a
 // request; just before it goes out (the handler's diagnostic "start" event), a request to a host
 // the lookup maps is sent to that address over plain http, with the same path, query and Host
-// header, as AndroidClientHandler does.
+// header, as AndroidClientHandler does; with the device's network off, the lookup fails it as it
+// fails there.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

@@ -112,7 +112,7 @@ namespace Host
 
 		// One typed line: `show`, `tap WORDS [#N]`, `type WORDS TEXT`, `back`, `home`, `reopen`,
 		// `open URI`, `allow`, `deny` (in the background: takes back what was granted),
-		// `location LAT LON`. WORDS of `type` is the first word, or
+		// `location LAT LON`, `network off|on`. WORDS of `type` is the first word, or
 		// the words in double quotes (`type "E-mail address" me@x.com`); TEXT is the rest of the
 		// line as typed. Returns the answer to print, null for an empty line.
 		public static string Command(string line)
@@ -208,8 +208,15 @@ namespace Host
 					}
 					DeviceUser.MoveTo(latitude, longitude);
 					return FormattableString.Invariant($"location: the device is at {latitude}, {longitude}");
+				case "network":
+					if (rest != "off" && rest != "on")
+					{
+						return "network: off or on (network off, network on)";
+					}
+					DeviceUser.SetNetwork(rest == "on");
+					return $"network: the device is {(rest == "on" ? "online" : "offline")}";
 				default:
-					return $"{name}: no such command (show, tap, type, back, home, reopen, open, allow, deny, location)";
+					return $"{name}: no such command (show, tap, type, back, home, reopen, open, allow, deny, location, network)";
 			}
 		}
 

@@ -1,8 +1,8 @@
 // Stand-in for the Android runtime for .NET: the state of the stand-in device that every context
 // shares (application info, resources, assets, content resolver, system services, preferences,
 // broadcast receivers, the stack of running activities, the runtime permissions, the position
-// fix) and what the device does when an app starts an activity, sends a broadcast or asks for a
-// permission.
+// fix, the network) and what the device does when an app starts an activity, sends a broadcast
+// or asks for a permission.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -178,6 +178,21 @@ namespace Android.Content
 			};
 			Location = location;
 			LocationChanged?.Invoke(new Android.Locations.Location(location));
+		}
+
+		// The device's network: on until the user turns it off; a change goes to the connectivity
+		// service's callbacks and, as the connectivity broadcast, to the receivers of its action.
+		public static bool IsOnline { get; private set; } = true;
+
+		public static void SetOnline(bool online)
+		{
+			if (IsOnline == online)
+			{
+				return;
+			}
+			IsOnline = online;
+			((Android.Net.ConnectivityManager)GetSystemService(Application.Context, Context.ConnectivityService)).NotifyConnectivity();
+			SendBroadcast(Application.Context, new Intent(Android.Net.ConnectivityManager.ConnectivityAction));
 		}
 
 		public static Java.Lang.Object GetSystemService(Context context, string name)

@@ -1,7 +1,7 @@
 // Stand-in for the Android runtime for .NET: what the device's user does outside the app's own
 // views, for the host to play: the back and home keys, coming back to the app, a tapped link,
 // the answer to the system's permission dialog (or, with the app away, the permissions taken back
-// in the device's settings) and the device's position. The key and link
+// in the device's settings), the device's position and its network. The key and link
 // steps run on the main looper, as the system delivers them.
 using System;
 using Android.App;
@@ -91,5 +91,8 @@ namespace Android.Content
 
 		// The device's position from now on.
 		public static void MoveTo(double latitude, double longitude) => Device.SetLocation(latitude, longitude);
+
+		// The device's network turned off or on.
+		public static void SetNetwork(bool online) => Device.SetOnline(online);
 	}
 }

@@ -1,5 +1,5 @@
 // Stand-in for the Android runtime for .NET: Android.Net. Uri parses and prints as Android's does;
-// the stand-in device is always on one network (the host machine's).
+// the stand-in device is on one network (the host machine's) unless its user turns it off.
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
@@ -171,31 +171,63 @@ namespace Android.Net
 		private readonly Network _network = new Network();
 		private readonly NetworkInfo _info = new NetworkInfo();
 		private readonly List<NetworkCallback> _callbacks = new List<NetworkCallback>();
+		private readonly Android.OS.Handler _handler = ConnectivityThread();
 
 		internal ConnectivityManager() { }
+
+		// Callbacks registered without a handler run, as on a device, one after the other on the
+		// system's connectivity thread.
+		private static Android.OS.Handler ConnectivityThread()
+		{
+			var looper = new System.Threading.Tasks.TaskCompletionSource<Android.OS.Looper>();
+			new System.Threading.Thread(() =>
+			{
+				Android.OS.Looper.Prepare();
+				looper.SetResult(Android.OS.Looper.MyLooper());
+				Android.OS.Looper.Loop();
+			})
+			{ IsBackground = true, Name = "ConnectivityThread" }.Start();
+			return new Android.OS.Handler(looper.Task.Result);
+		}
 
 		public static ConnectivityManager FromContext(Android.Content.Context context)
 			=> (ConnectivityManager)context.GetSystemService(Android.Content.Context.ConnectivityService);
 
-		public NetworkInfo ActiveNetworkInfo => _info;
-		public Network ActiveNetwork => _network;
-		public bool IsDefaultNetworkActive => true;
+		public NetworkInfo ActiveNetworkInfo => Android.Content.Device.IsOnline ? _info : null;
+		public Network ActiveNetwork => Android.Content.Device.IsOnline ? _network : null;
+		public bool IsDefaultNetworkActive => Android.Content.Device.IsOnline;
 		public bool IsActiveNetworkMetered => false;
 
 		public NetworkCapabilities GetNetworkCapabilities(Network network) => network == null ? null : new NetworkCapabilities();
 
 		public NetworkInfo GetNetworkInfo(Network network) => network == null ? null : _info;
 
-		public Network[] GetAllNetworks() => new[] { _network };
+		public Network[] GetAllNetworks() => Android.Content.Device.IsOnline ? new[] { _network } : new Network[0];
 
-		// A registered callback hears at once that the one network is available, as on a device.
+		// A registered callback hears at once that the one network is available, if it is, as on a
+		// device, and then when it is lost or available again.
 		public void RegisterNetworkCallback(NetworkRequest request, NetworkCallback networkCallback)
 		{
 			lock (_callbacks)
 			{
 				_callbacks.Add(networkCallback);
 			}
-			new Android.OS.Handler(Android.OS.Looper.MainLooper).Post(() => networkCallback.OnAvailable(_network));
+			if (Android.Content.Device.IsOnline)
+			{
+				_handler.Post(() => networkCallback.OnAvailable(_network));
+			}
+		}
+
+		internal void NotifyConnectivity()
+		{
+			var online = Android.Content.Device.IsOnline;
+			lock (_callbacks)
+			{
+				foreach (var callback in _callbacks)
+				{
+					_handler.Post(online ? () => callback.OnAvailable(_network) : () => callback.OnLost(_network));
+				}
+			}
 		}
 
 		public void RegisterDefaultNetworkCallback(NetworkCallback networkCallback) => RegisterNetworkCallback(null, networkCallback);

@@ -4,8 +4,8 @@
 // lookup maps (DEVICE_HOSTS) is asked for the page through the device's HTTP handler and its
 // redirects are followed, so the address the page ends on is the one the server answered; any
 // other host is only looked up by name, and a name that does not resolve is reported to the
-// client as an error (net::ERR_NAME_NOT_RESOLVED) before the page finishes. Cookies are kept in
-// memory.
+// client as an error (net::ERR_NAME_NOT_RESOLVED) before the page finishes; with the device's
+// network off no name resolves, so every load fails that way. Cookies are kept in memory.
 using System;
 using System.Collections.Generic;
 using System.Net.Http;
@@ -141,7 +141,7 @@ namespace Android.Webkit
 					Post(() => client.OnPageStarted(this, next, null));
 				}
 			}
-			catch (System.Net.Sockets.SocketException)
+			catch (Exception e) when (e is System.Net.Sockets.SocketException || e is System.Net.WebException)
 			{
 				error = ClientError.HostLookup;
 			}

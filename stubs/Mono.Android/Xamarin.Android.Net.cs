@@ -2,7 +2,9 @@
 // handler that goes through Android's network stack. Here it is .NET's own HTTP handler, and the
 // device's name lookup is a device setting, the environment variable DEVICE_HOSTS
 // ("apis.cinemas.example=127.0.0.1:5080;other.host=127.0.0.1:5080"): a request to a host it maps is
-// sent to that address over plain http, with the same path, query and Host header.
+// sent to that address over plain http, with the same path, query and Host header. With the
+// device's network off, no name resolves: the request fails as the Android handler fails it, with a
+// WebException around java.net's UnknownHostException.
 using System;
 using System.Net.Http;
 using System.Threading;
@@ -39,6 +41,11 @@ namespace Xamarin.Android.Net
 
 		internal static string Lookup(string host)
 		{
+			if (!global::Android.Content.Device.IsOnline)
+			{
+				var error = new Java.Net.UnknownHostException($"Unable to resolve host \"{host}\": No address associated with hostname");
+				throw new System.Net.WebException(error.Message, error, System.Net.WebExceptionStatus.NameResolutionFailure, null);
+			}
 			foreach (var entry in (Environment.GetEnvironmentVariable(HostsSetting) ?? "").Split(';', StringSplitOptions.RemoveEmptyEntries))
 			{
 				var parts = entry.Split('=', 2);

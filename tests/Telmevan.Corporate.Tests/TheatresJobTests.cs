@@ -75,5 +75,48 @@ namespace Telmevan.Corporate.Tests
 				.Select(show => "Window: " + string.Join("\n", show.Split('\n').TakeWhile((line, i) => i == 0 || line.StartsWith(" ") || line.StartsWith("Popup: ") || line.StartsWith("Flyout"))) + "\n")
 				.ToArray();
 
+		[Fact]
+		public async Task With_the_network_off_whats_on_and_the_theatres_show_the_no_network_banner_the_list_fails_to_load_and_with_it_back_on_loads()
+		{
+			const string Banner = "TextBlock \"No internet connection\" uid=BannerTemplate_NoNetworkError";
+			using var host = await HostProcess.Start();
+			await host.Until("Screen (frame)");
+
+			// The screen, read again each second (up to 30 times) until it is as awaited.
+			async Task<string> ScreenUntil(Func<string, bool> awaited)
+			{
+				for (var reads = 1; ; reads++)
+				{
+					host.Type("show", "#");
+					await host.Until("#: no such command");
+					var screen = string.Join("\n", host.Since("Window: "));
+					if (awaited(screen) || reads == 30)
+					{
+						return screen;
+					}
+					await Task.Delay(TimeSpan.FromSeconds(1));
+				}
+			}
+
+			host.Type(NoThanks, "network off");
+			await host.Until("network: the device is offline");
+			var whatsOn = await ScreenUntil(screen => screen.Contains(Banner));
+			host.Type("tap HomePage_NavigationBar_Theatres");
+			var failed = await ScreenUntil(screen => screen.Contains("Button \"Try again\""));
+			host.Type("network on", "tap Try again");
+			await host.Until("Server: GET apis.cinemas.example/prod/application/v1/Theatres?");
+			var loaded = await ScreenUntil(screen => screen.Contains("Harbourfront Cinemas") && !screen.Contains(Banner));
+			host.Type("network off");
+			var offline = await ScreenUntil(screen => screen.Contains(Banner));
+
+			Assert.Contains("Frame WhatsOnFrame", whatsOn);
+			Assert.Contains(Banner, whatsOn);
+			Assert.Contains("Frame TheatresFrame", failed);
+			Assert.Contains("TextBlock \"Check your internet connection and try again.\"", failed);
+			Assert.Contains("TextBlock \"Harbourfront Cinemas\"", loaded);
+			Assert.DoesNotContain(Banner, loaded);
+			Assert.Contains("TextBlock \"Harbourfront Cinemas\"", offline);
+			Assert.Contains(Banner, offline);
+		}
 	}
 }

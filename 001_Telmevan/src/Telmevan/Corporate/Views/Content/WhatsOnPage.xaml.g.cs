@@ -136,7 +136,7 @@ namespace Telmevan.Corporate.Views.Content
 							global::Windows.UI.Xaml.Controls.Grid.SetRow(c22, 0);
 							c22.VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Bottom;
 							c22.HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch;
-							c22.SetBinding(global::Windows.UI.Xaml.FrameworkElement.DataContextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent[ShouldDisplayNetworkDisabledPopup]" });
+							c22.SetBinding(global::Windows.UI.Xaml.FrameworkElement.DataContextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Parent.Parent[ShouldDisplayNetworkDisabledPopup]" });
 							c22.CreationComplete();
 						}));
 						c17.CreationComplete();
