@@ -61,12 +61,20 @@ namespace Windows.UI.Xaml.Controls.Primitives
 			OnCanExecuteChanged(this, EventArgs.Empty);
 		}
 
+		/// <summary>
+		/// A command that can't run disables the button over the IsEnabled it is given (a coerced
+		/// value): that value and its binding stay, and the button is enabled when both allow it.
+		/// </summary>
 		private void OnCanExecuteChanged(object sender, EventArgs e)
 		{
 			var command = Command;
-			if (command != null)
+			if (command != null && !command.CanExecute(CommandParameter))
 			{
-				IsEnabled = command.CanExecute(CommandParameter);
+				this.SetValue(IsEnabledProperty, false, DependencyPropertyValuePrecedences.Coercion);
+			}
+			else
+			{
+				this.ClearValue(IsEnabledProperty, DependencyPropertyValuePrecedences.Coercion);
 			}
 		}
 

@@ -218,5 +218,30 @@ namespace Telmevan.Corporate.Tests
 			}
 		}
 
+		[Fact]
+		public async Task The_add_card_button_stays_disabled_until_the_number_has_ten_digits_though_its_command_can_run()
+		{
+			using var host = await HostProcess.Start();
+			await host.Until(Frame + "OnboardingItemPage");
+			host.Type("tap OnboardingItem_ButtonContent_NoThanks", "tap Home_NavigationBar_Account", "tap Account_LOGIN", "tap Social_Telmevan_Login",
+				"type LoginEmail jordan.kim@example.com", "type PasswordBox Premiere-2024!", "tap LoginButton", "tap MFASetUp_SecondaryButton");
+			// Signed in: the sign-in pages have closed over the account page.
+			await Screen(host, show => Assert.DoesNotContain("\n  Frame: ", show));
+			host.Type("tap ActiveButton #2");
+			await host.Until(Frame + "EditSceneCardPage");
+			host.Type("tap ActiveButton");
+			await host.Until(Frame + "AddSceneCardPage");
+
+			// The form binds the button's IsEnabled: nine digits and a name leave it off.
+			host.Type("type NameOnCardTextBox Jordan Kim", "type AddSceneCard_CardNumber 002468135");
+			await Screen(host, show => Assert.Contains("PrefixedTextBox \"002468135\" uid=AddSceneCard_CardNumber placeholder=\"Card number\"\n"
+				+ "    TextBox \"Jordan Kim\" name=NameOnCardTextBox uid=AddSceneCard_NameOnCard placeholder=\"Name on card\"\n"
+				+ "    ActiveButton \"Add card\" name=AddSceneCardButton uid=AddSceneCard_AddButton [disabled]\n", show));
+			Assert.Equal(0, host.Count("connect/v1/AddSceneCard"));
+			// Ten digits: the tap reaches the service.
+			host.Type("type AddSceneCard_CardNumber 0024681357", "tap AddSceneCardButton");
+			await host.Expect("connect/v1/AddSceneCard -> 200");
+		}
+
 	}
 }
