@@ -200,6 +200,21 @@ namespace Windows.UI.Xaml.Controls.Primitives
 			_syncing = false;
 		}
 
+		/// <summary>A new source that doesn't hold the selected item leaves nothing selected; one that holds it gives its new index.</summary>
+		protected override void OnItemsSourceChanged(DependencyPropertyChangedEventArgs e)
+		{
+			base.OnItemsSourceChanged(e);
+			var index = SelectedItem == null ? -1 : Items.IndexOf(SelectedItem);
+			if (index < 0)
+			{
+				SelectedItem = null;
+			}
+			else
+			{
+				SelectedIndex = index;
+			}
+		}
+
 		private protected virtual void OnSelectionChanged(SelectionChangedEventArgs args) => SelectionChanged?.Invoke(this, args);
 
 		public static bool GetIsSelectionActive(DependencyObject element) => false;
