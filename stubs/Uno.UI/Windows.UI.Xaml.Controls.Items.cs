@@ -1084,6 +1084,27 @@ namespace Windows.UI.Xaml.Controls
 
 		protected override bool IsItemItsOwnContainerOverride(object item) => item is ComboBoxItem;
 
+		private protected override void OnTemplateApplied()
+		{
+			base.OnTemplateApplied();
+			UpdateContentPresenter();
+		}
+
+		private protected override void OnSelectionChanged(SelectionChangedEventArgs args)
+		{
+			UpdateContentPresenter();
+			base.OnSelectionChanged(args);
+		}
+
+		/// <summary>The template's "ContentPresenter" part shows the selected item, or its "PlaceholderTextBlock" while none is.</summary>
+		private void UpdateContentPresenter()
+		{
+			if (GetTemplateChild("ContentPresenter") is ContentPresenter presenter)
+			{
+				presenter.Content = SelectedItem ?? GetTemplateChild("PlaceholderTextBlock");
+			}
+		}
+
 		/// <summary>The template's "Popup" part holds the items: it opens and closes with the drop-down.</summary>
 		private void OnIsDropDownOpenChanged(bool isOpen)
 		{
