@@ -61,12 +61,20 @@ namespace Windows.UI.Xaml.Controls.Primitives
 			OnCanExecuteChanged(this, EventArgs.Empty);
 		}
 
+		/// <summary>
+		/// A command that can't run disables the button over the IsEnabled it is given (a coerced
+		/// value): that value and its binding stay, and the button is enabled when both allow it.
+		/// </summary>
 		private void OnCanExecuteChanged(object sender, EventArgs e)
 		{
 			var command = Command;
-			if (command != null)
+			if (command != null && !command.CanExecute(CommandParameter))
 			{
-				IsEnabled = command.CanExecute(CommandParameter);
+				this.SetValue(IsEnabledProperty, false, DependencyPropertyValuePrecedences.Coercion);
+			}
+			else
+			{
+				this.ClearValue(IsEnabledProperty, DependencyPropertyValuePrecedences.Coercion);
 			}
 		}
 
@@ -190,6 +198,21 @@ namespace Windows.UI.Xaml.Controls.Primitives
 			var index = (int)e.NewValue;
 			SelectedItem = index >= 0 && index < Items.Count ? Items[index] : null;
 			_syncing = false;
+		}
+
+		/// <summary>A new source that doesn't hold the selected item leaves nothing selected; one that holds it gives its new index.</summary>
+		protected override void OnItemsSourceChanged(DependencyPropertyChangedEventArgs e)
+		{
+			base.OnItemsSourceChanged(e);
+			var index = SelectedItem == null ? -1 : Items.IndexOf(SelectedItem);
+			if (index < 0)
+			{
+				SelectedItem = null;
+			}
+			else
+			{
+				SelectedIndex = index;
+			}
 		}
 
 		private protected virtual void OnSelectionChanged(SelectionChangedEventArgs args) => SelectionChanged?.Invoke(this, args);
@@ -1060,6 +1083,27 @@ namespace Windows.UI.Xaml.Controls
 		protected override DependencyObject GetContainerForItemOverride() => new ComboBoxItem();
 
 		protected override bool IsItemItsOwnContainerOverride(object item) => item is ComboBoxItem;
+
+		private protected override void OnTemplateApplied()
+		{
+			base.OnTemplateApplied();
+			UpdateContentPresenter();
+		}
+
+		private protected override void OnSelectionChanged(SelectionChangedEventArgs args)
+		{
+			UpdateContentPresenter();
+			base.OnSelectionChanged(args);
+		}
+
+		/// <summary>The template's "ContentPresenter" part shows the selected item, or its "PlaceholderTextBlock" while none is.</summary>
+		private void UpdateContentPresenter()
+		{
+			if (GetTemplateChild("ContentPresenter") is ContentPresenter presenter)
+			{
+				presenter.Content = SelectedItem ?? GetTemplateChild("PlaceholderTextBlock");
+			}
+		}
 
 		/// <summary>The template's "Popup" part holds the items: it opens and closes with the drop-down.</summary>
 		private void OnIsDropDownOpenChanged(bool isOpen)
