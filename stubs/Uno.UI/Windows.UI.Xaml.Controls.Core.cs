@@ -170,6 +170,7 @@ namespace Windows.UI.Xaml.Controls
 	public partial class ContentControl : Control
 	{
 		private Android.Views.View _directContent;
+		private DataTemplate _directTemplate;
 
 		public ContentControl() { }
 
@@ -268,11 +269,15 @@ namespace Windows.UI.Xaml.Controls
 		private void ShowDirectContent()
 		{
 			var content = Content;
-			if (_directContent != null && (!ReferenceEquals(_directContent, content) || !(content is Android.Views.View)))
+			var template = content is Android.Views.View ? null : ContentTemplate ?? ContentTemplateSelector?.SelectTemplate(content, this);
+			// As in Uno, content given to the template shown keeps the root built from it: only its DataContext changes.
+			var kept = template != null && content != null && template == _directTemplate ? _directContent : null;
+			if (_directContent != null && kept == null && (!ReferenceEquals(_directContent, content) || !(content is Android.Views.View)))
 			{
 				RemoveView(_directContent);
 				_directContent = null;
 			}
+			_directTemplate = template;
 			if (content is Android.Views.View view)
 			{
 				if (!ReferenceEquals(_directContent, view))
@@ -282,16 +287,15 @@ namespace Windows.UI.Xaml.Controls
 				}
 				return;
 			}
-			var template = ContentTemplate ?? ContentTemplateSelector?.SelectTemplate(content, this);
 			if (template != null)
 			{
 				// With no content the template is built all the same, and takes the inherited DataContext.
-				var built = template.LoadContent();
+				var built = kept ?? template.LoadContent();
 				if (built is FrameworkElement element && content != null)
 				{
 					element.DataContext = content;
 				}
-				if (built != null)
+				if (built != null && kept == null)
 				{
 					_directContent = built;
 					AddView(built);
@@ -303,6 +307,7 @@ namespace Windows.UI.Xaml.Controls
 	public partial class ContentPresenter : FrameworkElement
 	{
 		private Android.Views.View _shown;
+		private DataTemplate _shownTemplate;
 
 		public ContentPresenter() { }
 
@@ -345,27 +350,30 @@ namespace Windows.UI.Xaml.Controls
 		private void Refresh()
 		{
 			var content = Content;
-			if (_shown != null)
+			var template = content is Android.Views.View ? null : ContentTemplate ?? ContentTemplateSelector?.SelectTemplate(content, this);
+			// As in Uno, content given to the template shown keeps the root built from it: only its DataContext changes.
+			var kept = template != null && content != null && template == _shownTemplate ? _shown : null;
+			if (_shown != null && kept == null)
 			{
 				RemoveView(_shown);
 				_shown = null;
 			}
+			_shownTemplate = template;
 			if (content is Android.Views.View view)
 			{
 				_shown = view;
 				AddView(view);
 				return;
 			}
-			var template = ContentTemplate ?? ContentTemplateSelector?.SelectTemplate(content, this);
 			if (template != null)
 			{
-				var built = template.LoadContent();
+				var built = kept ?? template.LoadContent();
 				var bindsDataContext = (built as FrameworkElement)?.GetBindingExpression(FrameworkElement.DataContextProperty) != null;
 				if (built is FrameworkElement element && content != null && !bindsDataContext)
 				{
 					element.DataContext = content;
 				}
-				if (built != null)
+				if (built != null && kept == null)
 				{
 					_shown = built;
 					AddView(built);

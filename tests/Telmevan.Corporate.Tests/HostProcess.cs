@@ -123,6 +123,18 @@ namespace Telmevan.Corporate.Tests
 			}
 		}
 
+		/// <summary>The lines of its standard error (the program's log) so far; all of them once it has exited.</summary>
+		public string[] Errors
+		{
+			get
+			{
+				lock (_lines)
+				{
+					return _errors.ToArray();
+				}
+			}
+		}
+
 		public void Type(params string[] commands)
 		{
 			foreach (var command in commands)

@@ -69,6 +69,22 @@ namespace Telmevan.Corporate.Tests
 			Assert.Contains("TextBlock \"Yonge & Finch Cinemas\"", shows[4]);
 		}
 
+		[Fact]
+		public async Task The_theatres_tab_and_a_theatre_s_showtimes_create_their_ad_banners_from_the_page_s_services()
+		{
+			using (var host = await HostProcess.Start())
+			{
+				await host.Send("Screen (frame): Telmevan.Corporate.Views.Content.TheatreListPage", NoThanks, "tap HomePage_NavigationBar_Theatres");
+				await host.ShowUntil("TextBlock \"Harbourfront Cinemas\"");
+				await host.Send("Screen (frame): Telmevan.Corporate.Views.Content.TheatreShowtimesPage", "tap Harbourfront Cinemas");
+				await host.ShowUntil("\"4:00 PM\"");
+				host.Exit(TimeSpan.FromSeconds(60));
+				// Each banner creates its ad (the ads stand-in has none to fill it) with the ad unit
+				// of its page, from the services of the page's view model that it finds above it.
+				Assert.DoesNotContain(host.Errors, line => line.Contains("Failed to get the view for ads"));
+			}
+		}
+
 		/// <summary>The answers of the `show` commands: each starts at its "Window:" line and runs over its pages' lines.</summary>
 		private static string[] Shows(string output)
 			=> output.Split("Window: ").Skip(1)
