@@ -134,5 +134,29 @@ namespace Telmevan.Corporate.Tests
 			Assert.Equal(HttpStatusCode.Redirect, paid.StatusCode);
 			Assert.StartsWith("/Ticketing/OrderComplete/", paid.Headers.Location.OriginalString);
 		}
+
+		[Fact]
+		public async Task A_movie_s_theatre_expands_to_its_showtimes_and_collapses_and_opens_its_own_showtimes_page()
+		{
+			using (var host = await HostProcess.Start())
+			{
+				await host.Send(Frame + "OnboardingItemPage", "location 43.65 -79.38");
+				await host.Send(Frame + "WhatsOnPage (DataContext: Telmevan.Corporate.Presentation.WhatsOnPageViewModel)", "tap SetupButton", "allow");
+				await host.Repeat("      TextBlock \"Northern Circuit\"", "show");
+				await host.Send(Frame + "MovieShowtimesPage (DataContext: Telmevan.Corporate.Presentation.MovieShowtimesPageViewModel)", "tap Northern Circuit");
+
+				// The nearest theatre, Harbourfront (IMAX at 12:30 daily), comes expanded: it collapses, and
+				// the next, Yonge & Finch (daily at 16:30), expands.
+				await host.Repeat("    ToggleButton [unchecked]", "show");
+				await host.Send("tapped ToggleButton [checked]", "tap ToggleButton #1");
+				await host.Send("tapped ToggleButton [unchecked]", "tap ToggleButton #2");
+				var shown = await host.ShowUntil("\"4:30 PM\"");
+				var lines = host.Lines;
+				Assert.DoesNotContain(lines.Take(Array.LastIndexOf(lines, shown)).Reverse().TakeWhile(line => !line.StartsWith("Window: ")), line => line.Contains("\"12:30 PM\""));
+
+				await host.Send(Frame + "TheatreShowtimesPage", "tap Yonge & Finch Cinemas");
+				await host.ShowUntil("TextBlock \"5600 Yonge Street, Toronto, ON, M2M 3T2\"");
+			}
+		}
 	}
 }

@@ -130,7 +130,7 @@ namespace Telmevan.Corporate.Presentation
 
             this.ShowTheatreShowtimes = _feeds.GetIntent((that => _feeds.IntentFromAsync<Theatre>(async (ct, theatre) =>
                 {
-                    await that._navigationController().NavigateToAsync(ct, () => new TheatreShowtimesPageViewModel(that.SelectedTheatre, that.ToggleFavouriteForSelectedTheatre));
+                    await that._navigationController().NavigateToAsync(ct, () => new TheatreShowtimesPageViewModel(that._theatreService().SearchTheatreById.With(theatre.Id), that.ToggleFavouriteForSelectedTheatre));
                 })), nameof(ShowTheatreShowtimes));
 
             this.TheatreListItems = _feeds.GetFeed((that => (that.Movie, that.TheatresDates, that.SelectedDate)

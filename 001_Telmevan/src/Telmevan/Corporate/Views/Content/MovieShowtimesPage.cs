@@ -5,6 +5,7 @@ using Telmevan.Corporate.Views.Controls;
 using Windows.ApplicationModel.Resources;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
 using Windows.UI.Xaml.Data;
 
 namespace Telmevan.Corporate.Views.Content
@@ -13,10 +14,10 @@ namespace Telmevan.Corporate.Views.Content
 	/// The showtimes of a movie, over a MovieShowtimesPageViewModel: the movie's header, the movie
 	/// details button, the date picker ([PickDate], showing [SelectedDate]), the card of the
 	/// selected theatre and the theatres that show the movie on that date ([FilteredTheatreListItems],
-	/// each with its experiences and their showtimes from MovieShowtimesTemplates, or the page's
-	/// empty state), one above the other in a scrolling panel, all bound to the page's view model;
-	/// and the pre-sale prompt, a modal opened by [IsModalPromptOpen] that offers to sign in to a
-	/// guest.
+	/// each opening its own showtimes and expanding to its experiences and their showtimes from
+	/// MovieShowtimesTemplates, or the page's empty state), one above the other in a scrolling
+	/// panel, all bound to the page's view model; and the pre-sale prompt, a modal opened by
+	/// [IsModalPromptOpen] that offers to sign in to a guest.
 	/// </summary>
 	public sealed class MovieShowtimesPage : Page
 	{
@@ -71,8 +72,10 @@ namespace Telmevan.Corporate.Views.Content
 		private object Resource(string key) => Resources.TryGetValue(key, out var value) || Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(key, out value) ? value : null;
 
 		/// <summary>
-		/// The theatres of the date (the AVP's Data): each one's name, and the experiences the
-		/// view model gives it ([ExperienceType], the expanded theatres'), each with its showtimes.
+		/// The theatres of the date (the AVP's Data): each one's name, which opens the theatre's
+		/// showtimes (Parent[ShowTheatreShowtimes] with its Theatre), the toggle that expands and
+		/// collapses it ([IsExpanded], two-way), and the experiences the view model gives it
+		/// ([ExperienceType], the expanded theatres'), each with its showtimes.
 		/// </summary>
 		private Android.Views.View TheatreList()
 		{
@@ -84,7 +87,17 @@ namespace Telmevan.Corporate.Views.Content
 					var name = new TextBlock { Margin = new Thickness(20, 0, 20, 8), MaxLines = 2 };
 					name.SetBinding(TextBlock.TextProperty, new Binding { Path = "Theatre.Name" });
 					Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(name, FrameworkElement.StyleProperty, "Typo18", false);
-					theatre.Children.Add(name);
+					var open = new ActiveButton { Content = name };
+					open.SetBinding(ActiveButton.ActiveCommandProperty, new Binding { Path = "Parent[ShowTheatreShowtimes]" });
+					open.SetBinding(ButtonBase.CommandParameterProperty, new Binding { Path = "Theatre" });
+					Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(open, FrameworkElement.StyleProperty, "ContentActiveButtonStyle", false);
+					var chevron = new PathControl();
+					Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(chevron, FrameworkElement.StyleProperty, "DropDownPathControlStyle", false);
+					var expander = new ToggleButton { Margin = new Thickness(0, 0, 20, 8), Content = chevron };
+					expander.SetBinding(ToggleButton.IsCheckedProperty, new Binding { Path = "[IsExpanded]", Mode = BindingMode.TwoWay });
+					Grid.SetColumn(expander, 1);
+					var header = new Grid { ColumnDefinitions = { new ColumnDefinition(), new ColumnDefinition { Width = GridLength.Auto } }, Children = { open, expander } };
+					theatre.Children.Add(header);
 					var experiences = new ItemsControl { ItemTemplate = Resource("ExperienceTypeTemplate") as DataTemplate };
 					experiences.SetBinding(ItemsControl.ItemsSourceProperty, new Binding { Path = "[ExperienceType]" });
 					theatre.Children.Add(experiences);
