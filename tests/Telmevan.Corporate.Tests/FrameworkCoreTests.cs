@@ -464,5 +464,30 @@ namespace Telmevan.Corporate.Tests
 			phone.Text = "(5551";
 			Assert.Equal("(555)1", phone.Text);
 		}
+
+		[Fact]
+		public async Task An_execution_of_an_intent_that_captures_a_feed_runs_once_though_the_feed_changes_and_the_intent_is_observed_afterwards()
+		{
+			// As the ticket link's acceptance: the user request is captured and changes after the accept.
+			var tokens = new List<string>();
+			var token = Build("UserRequest", store => store.StateFromValue("signed-in"));
+			var accept = Build("AcceptTicket", store => store.IntentFromAsync<(string token, string hash), string>(async (ct, input) =>
+			{
+				lock (tokens)
+				{
+					tokens.Add(input.token);
+				}
+				return input.hash;
+			})).Capture(token.Get);
+			using var cts = new CancellationTokenSource(TimeSpan.FromSeconds(10));
+
+			Assert.Equal("first", await accept.Execute(cts.Token, "first"));
+			await token.Update(cts.Token, "with-profile");
+			// A feed refreshed by the intent comes only now (My tickets, once the ticket is accepted).
+			using var signal = ((IFeed<System.Reactive.Unit>)accept.AsSignal()).GetAndObserveNotifications().Subscribe(_ => { });
+			Assert.Equal("second", await accept.Execute(cts.Token, "second"));
+
+			Assert.Equal(new[] { "signed-in", "with-profile" }, tokens);
+		}
 	}
 }

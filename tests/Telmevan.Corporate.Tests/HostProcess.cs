@@ -112,13 +112,13 @@ namespace Telmevan.Corporate.Tests
 			return string.Concat(host.Lines.Select(line => line + "\n"));
 		}
 
-		/// <summary>A first launch on a device folder of its own with the link as the host's argument (a tapped link that starts the program).</summary>
-		public static async Task<HostProcess> Launch(string link, params (string Name, string Value)[] environment)
+		/// <summary>A launch with the link as the host's argument (a tapped link that starts the program), on a device folder as <see cref="Start"/>.</summary>
+		public static async Task<HostProcess> Launch(string link, string device, params (string Name, string Value)[] environment)
 		{
 			await s_turns.WaitAsync();
 			try
 			{
-				return new HostProcess(null, environment, link);
+				return new HostProcess(device, environment, link);
 			}
 			catch
 			{

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reactive.Concurrency;
 using System.Threading;
@@ -168,17 +169,53 @@ namespace Telmevan.Corporate.Tests
 		}
 
 		[Fact]
-		public async Task A_first_launch_with_a_ticket_link_opens_the_onboarding_and_the_sign_in_the_link_asks_for()
+		public async Task A_ticket_link_that_starts_the_program_is_accepted_once_after_its_sign_in_and_back_goes_to_my_tickets_once_onboarding_is_done()
 		{
 			var alex = await SignedIn(Alex);
 			var ticket = (await Orders(alex, CurrentAndUpcoming)).Single().FirstTicketOrder;
-			var sent = await _endpoint.SendTicket.Execute(_cts.Token, (alex, "Sam Lee", ticket.BarCode, ticket.TicketId));
+			var hosts = ("DEVICE_HOSTS", Server.Program.DeviceHosts(_server));
+			async Task<string> Send() => (await _endpoint.SendTicket.Execute(_cts.Token, (alex, "Jordan Kim", ticket.BarCode, ticket.TicketId))).RecipientMessage.Split(' ').Last();
 
-			using var host = await HostProcess.Launch(sent.RecipientMessage.Split(' ').Last(), ("DEVICE_HOSTS", Server.Program.DeviceHosts(_server)));
-			// The initial navigation and the acceptance each open their modal page, in either order.
-			var pages = new[] { await host.Until("Screen (frame)"), await host.Until("Screen (frame)") };
+			// A first launch: the onboarding as on any first launch, the sign-in the link asks for
+			// over it; the sender's own link takes the sending back.
+			using (var host = await HostProcess.Launch(await Send(), null, hosts))
+			{
+				await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.OnboardingItemPage");
+				await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.SocialLoginPage");
+				host.Type("tap \"Log in with your Telmevan account\"", "type LoginEmail alex.morgan@example.com", "type PasswordBox Popcorn-2024", "tap LoginButton");
+				await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.UpcomingShowTicketsPage");
+				await host.ShowUntil("TextBlock \"Cancelled Jordan Kim\"");
+				host.Exit(TimeSpan.FromSeconds(60));
 
-			Assert.Equal(new[] { "OnboardingItemPage", "SocialLoginPage" }, pages.Select(line => line.Split(' ')[2].Split('.').Last()).OrderBy(page => page));
+				Assert.Single(host.Errors, line => line.Contains("Executed query POST https://apis.cinemas.example/prod/connect/v1/ShareTicketAccept"));
+				Assert.DoesNotContain(host.Errors, line => line.Contains("non-concurrent collections"));
+			}
+
+			// A launch with the link on a device whose onboarding is done, signed out: the sign-in
+			// over What's On, then the received ticket, and back goes to My tickets.
+			var device = Path.Combine(Path.GetTempPath(), "host-test-" + Guid.NewGuid().ToString("N"));
+			try
+			{
+				using (var host = await HostProcess.Start(device, hosts))
+				{
+					host.Type("tap \"No thanks\"");
+					Assert.True(await host.SettingBecomes("IsOnboardingCompleted", true), host.Settings());
+				}
+				using (var host = await HostProcess.Launch(await Send(), device, hosts))
+				{
+					await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.SocialLoginPage");
+					host.Type("tap \"Log in with your Telmevan account\"", "type LoginEmail jordan.kim@example.com", "type PasswordBox Premiere-2024!", "tap LoginButton", "tap MFASetUp_SecondaryButton");
+					await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.UpcomingShowTicketsPage");
+					await host.ShowUntil("TextBlock \"Ticket sent by Alex Morgan\"");
+					host.Type("back");
+
+					await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.TicketsPage");
+				}
+			}
+			finally
+			{
+				Directory.Delete(device, recursive: true);
+			}
 		}
 	}
 }

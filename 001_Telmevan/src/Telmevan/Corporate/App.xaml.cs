@@ -151,6 +151,9 @@ namespace Telmevan.Corporate
                     {
                         Schedulers.Default.ScheduleTask(async (ct, scheduler) =>
                         {
+                            // Over the first screen: the first tab it activates would close the
+                            // link's sign-in page.
+                            await ApplicationViewModuleConfiguration.InitialNavigation;
                             await AcceptAndShowTickets(ct, hash);
                         });
                     }

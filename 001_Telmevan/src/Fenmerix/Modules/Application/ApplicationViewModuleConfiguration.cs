@@ -191,6 +191,12 @@ namespace Fenmerix.Modules.Application
       }
     }
 
+    /// <summary>
+    /// The first screen's navigation, started with the modules. The first tab it activates closes
+    /// the modals open at that time, so a launch link's pages open once it is done.
+    /// </summary>
+    public static Task InitialNavigation { get; private set; }
+
     private static readonly CompositeDisposable _subscriptions = new CompositeDisposable();
 
     /// <summary>
@@ -257,7 +263,7 @@ namespace Fenmerix.Modules.Application
 
       // Initial navigation runs on the default scheduler so startup does not wait for the settings
       // lookups.
-      scheduler.ScheduleTask((ct, _) => ExecuteInitialNavigation(ct, userSettingsService, navigationController));
+      InitialNavigation = scheduler.Run(ct => ExecuteInitialNavigation(ct, userSettingsService, navigationController));
 
       // The splash screen stays until the first navigation, plus 250 ms so the first page can
       // render; Take(1) makes it dismiss only once.

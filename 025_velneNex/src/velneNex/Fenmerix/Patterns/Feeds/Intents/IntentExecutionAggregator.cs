@@ -52,7 +52,9 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Intents
 		/// <summary>
 		/// Adds an intent whose executions and notifications are aggregated from now on: its
 		/// executions are relayed by <see cref="ToObservable()"/>, and its notifications reach the
-		/// current and future subscribers of <see cref="ToNotificationObservable"/>.
+		/// current and future subscribers of <see cref="ToNotificationObservable"/> until it is
+		/// disposed (an execution that ended): a later subscriber would subscribe its result feed
+		/// again and so run its request again, with the captured feeds' current values.
 		/// </summary>
 		public void AddChild(IIntentExecutionNotifier<TResult> child)
 		{
@@ -61,6 +63,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Intents
 				_children.Add(child);
 				_newChildren.OnNext(child);
 			}
+			child.RegisterExtension(Disposable.Create(() => { lock (_children) { _children.Remove(child); } }));
 
 			child
 				.ObserveExecutions()
