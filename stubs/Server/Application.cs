@@ -319,16 +319,17 @@ namespace Server
 				: null;
 
 		/// <summary>
-		/// The distance in metres between two positions (haversine).
+		/// The distance in metres between two positions (haversine), as the device's GeoCoordinate
+		/// measures it: the program's TheatreData.Distance is the distance WithDistance gives.
 		/// </summary>
 		public static double Distance((double latitude, double longitude) from, (double latitude, double longitude) to)
 		{
-			const double earthRadius = 6371000;
+			const double earthRadius = 6376500;
 			double Radians(double degrees) => degrees * Math.PI / 180;
 			var dLatitude = Radians(to.latitude - from.latitude);
 			var dLongitude = Radians(to.longitude - from.longitude);
-			var a = Math.Sin(dLatitude / 2) * Math.Sin(dLatitude / 2)
-				+ Math.Cos(Radians(from.latitude)) * Math.Cos(Radians(to.latitude)) * Math.Sin(dLongitude / 2) * Math.Sin(dLongitude / 2);
+			var a = Math.Pow(Math.Sin(dLatitude / 2), 2)
+				+ Math.Cos(Radians(from.latitude)) * Math.Cos(Radians(to.latitude)) * Math.Pow(Math.Sin(dLongitude / 2), 2);
 			return 2 * earthRadius * Math.Atan2(Math.Sqrt(a), Math.Sqrt(1 - a));
 		}
 
@@ -408,7 +409,7 @@ namespace Server
 					["Formats"] = Json.Clone(prices?["Formats"]),
 				}),
 			};
-			result["Distance"] = position == null ? 0 : Math.Round(Distance(position.Value, PositionOf(theatre)));
+			result["Distance"] = position == null ? 0 : Distance(position.Value, PositionOf(theatre));
 			result["IsFavourite"] = Account(store, request)?.Items("FavouriteTheatres").Any(favourite => favourite.ToString() == id.ToString(CultureInfo.InvariantCulture)) ?? false;
 			return result;
 		}

@@ -53,5 +53,20 @@ namespace Telmevan.Corporate.Tests
 
 			Assert.Equal("The theatre 99 does not exist.", error.Message);
 		}
+
+		[Fact]
+		public async Task A_theatre_of_the_list_around_a_position_is_the_theatre_by_its_id_at_its_distance_from_there()
+		{
+			// The food page keeps one of each theatre (Distinct compares the whole theatre): its list's
+			// copy, and the copy by id, whose distance WithDistance works out from the device's region.
+			var region = new Region();
+			using var cts = new CancellationTokenSource(TimeSpan.FromSeconds(20));
+			var endpoint = Application(_server);
+
+			var listed = await endpoint.TheatresByGeoLocationAsync.With((region, null, "vip")).Source().ToTask(cts.Token).GetAsync();
+			var byId = await endpoint.TheatreById.With(1).ToTask(cts.Token).GetAsync();
+
+			Assert.Equal(new Business.Theatre(byId.WithDistance(region)), new Business.Theatre(listed.CurrentItems.Single(theatre => theatre.Id == 1)));
+		}
 	}
 }
