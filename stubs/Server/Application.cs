@@ -517,6 +517,7 @@ namespace Server
 				["VistaSessionId"] = show.SessionId,
 				["IsSoldOut"] = false,
 				["InThePast"] = past,
+				["SeatMapUrl"] = $"https://connect.cinemas.example/Ticketing/SeatMap/{show.SessionId}",
 				["TicketingUrl"] = $"https://connect.cinemas.example/Ticketing/Seats/{show.SessionId}",
 				["IsOnlineTicketingAvailable"] = !past && store.Theatre(show.TheatreId).Flag("IsTicketingAvailable"),
 				["ShowtimeShareKey"] = show.SessionId.ToString(CultureInfo.InvariantCulture),

@@ -4,7 +4,9 @@
 // taken here: the page goes on to an order's confirmation (OrderComplete/GUID) only for a showtime
 // whose order a test's own call (POST /Ticketing/Test/Pay/SESSION?email=, which the program never
 // calls) has marked paid; that call adds the order to the account, as a purchase would. A session
-// number that no showtime of the schedule has gets 404.
+// number that no showtime of the schedule has gets 404. The site also answers a showtime's seat map
+// (its SeatMapUrl, which the program's seats preview opens): the seats of its auditorium (the seed's
+// Auditoriums), those that the ticket orders of that showtime took marked taken.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -50,6 +52,35 @@ namespace Server
 					+ $"<p>{WebUtility.HtmlEncode(theatre)}, auditorium {WebUtility.HtmlEncode(show.Entry.Text("Auditorium"))}, {WebUtility.HtmlEncode(time)}</p>"
 					+ $"<p id=\"order\" data-session=\"{sessionId}\" data-status=\"unpaid\">Order unpaid: no payment is taken on this site.</p>"
 					+ "</body></html>",
+					"text/html");
+			});
+
+			routes.MapGet("/Ticketing/SeatMap/{sessionId:long}", (long sessionId) =>
+			{
+				var show = Find(store, sessionId);
+				var auditorium = show?.Entry.Text("Auditorium");
+				var seating = store.Seed.Items("Auditoriums").FirstOrDefault(item => show != null && item.Int("TheatreId") == show.TheatreId && item.Text("Auditorium") == auditorium);
+				if (seating == null)
+				{
+					return Results.Text("<html><body><p>This showtime has no seat map.</p></body></html>", "text/html", statusCode: StatusCodes.Status404NotFound);
+				}
+				HashSet<string> taken;
+				lock (store.Gate)
+				{
+					taken = store.Accounts.SelectMany(account => account.Items("Orders"))
+						.Where(order => order.Int("LocationId") == show.TheatreId && order.Text("Auditorium") == auditorium && Tickets.Showtime(store, order) == show.Start)
+						.SelectMany(order => order.Items("Tickets")).Select(ticket => ticket.Text("Seat")).ToHashSet();
+				}
+				var rows = Enumerable.Range(0, seating.Int("Rows")).Select(row => ((char)('A' + row)).ToString())
+					.Select(row => (row, seats: Enumerable.Range(1, seating.Int("SeatsPerRow")).Select(number => row + number).ToList())).ToList();
+				var time = show.Start.ToString("dddd MMMM d, h:mm tt", CultureInfo.InvariantCulture);
+				return Results.Text(
+					$"<html><head><title>Seat map</title></head><body>"
+					+ $"<h1>{WebUtility.HtmlEncode(store.Movie(show.MovieId).Text("Name"))}</h1>"
+					+ $"<p>{WebUtility.HtmlEncode(store.Theatre(show.TheatreId).Text("Name"))}, auditorium {WebUtility.HtmlEncode(auditorium)}, {WebUtility.HtmlEncode(time)}</p>"
+					+ $"<table id=\"seatmap\" data-session=\"{sessionId}\" data-seats=\"{rows.Sum(row => row.seats.Count)}\" data-taken=\"{rows.Sum(row => row.seats.Count(taken.Contains))}\">"
+					+ string.Concat(rows.Select(row => $"<tr><th>{row.row}</th>" + string.Concat(row.seats.Select(seat => $"<td data-seat=\"{seat}\" class=\"{(taken.Contains(seat) ? "taken" : "available")}\"></td>")) + "</tr>"))
+					+ "</table><p>Screen</p></body></html>",
 					"text/html");
 			});
 

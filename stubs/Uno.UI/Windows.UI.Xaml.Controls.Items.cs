@@ -649,6 +649,17 @@ namespace Windows.UI.Xaml.Controls
 			PlacePanel(this);
 		}
 
+		private protected override void OnLoading()
+		{
+			// The device lays the items out once the control is in the window: a source that tells no
+			// change (a plain list filled after it was given) shows what it holds by then.
+			if (_shownSource != null && !_shownSource.Cast<object>().SequenceEqual(Items))
+			{
+				ReloadItems();
+			}
+			base.OnLoading();
+		}
+
 		private static ItemsPresenter FindPresenter(UIElement element)
 		{
 			if (element == null)

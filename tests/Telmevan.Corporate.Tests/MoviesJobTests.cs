@@ -134,5 +134,39 @@ namespace Telmevan.Corporate.Tests
 			Assert.Equal(HttpStatusCode.Redirect, paid.StatusCode);
 			Assert.StartsWith("/Ticketing/OrderComplete/", paid.Headers.Location.OriginalString);
 		}
+
+		[Fact]
+		public async Task A_showtime_s_seats_preview_loads_its_seat_map_from_the_ticketing_site_and_another_showtime_loads_its_own()
+		{
+			// Three days on, the IMAX showtimes at Harbourfront; Alex's order took J12 at 7:15 PM.
+			var day = TimeZoneInfo.ConvertTime(DateTimeOffset.Now, TimeZoneInfo.FindSystemTimeZoneById("America/Toronto")).Date.AddDays(3);
+			var seatMap = $"https://connect.cinemas.example/Ticketing/SeatMap/2{day:yyMMdd}";
+			using (var host = await HostProcess.Start())
+			{
+				await host.Send(Frame + "OnboardingItemPage", "location 43.65 -79.38");
+				await host.Send(Frame + "WhatsOnPage (DataContext: Telmevan.Corporate.Presentation.WhatsOnPageViewModel)", "tap SetupButton", "allow");
+				await host.Repeat("      TextBlock \"Northern Circuit\"", "show");
+				await host.Send(Frame + "MovieShowtimesPage (DataContext: Telmevan.Corporate.Presentation.MovieShowtimesPageViewModel)", "tap Northern Circuit");
+				await host.Repeat("    ActiveButton \"Today\"", "show");
+				await host.Send(Frame + "TheatreDatesPickerPage", "tap Today");
+				await host.Send("Server: GET apis.cinemas.example/prod/application/v1/Theatres/1/Movies/1002/Showtimes?Date=", "tap ListViewItem #4");
+				await host.Repeat("    ActiveButton \"7:15 PM\"", "show");
+
+				// IMAX comes second on the days the regular showtimes play too (Friday to Sunday).
+				var imax = day.DayOfWeek == DayOfWeek.Friday || day.DayOfWeek == DayOfWeek.Saturday || day.DayOfWeek == DayOfWeek.Sunday ? " #2" : "";
+				await host.Send("Web view: loads " + seatMap + "1230", "tap \"Seats preview\"" + imax);
+				await host.Send("Server: GET connect.cinemas.example/Ticketing/SeatMap/2" + $"{day:yyMMdd}1915 -> 200", "tap \"7:15 PM\"");
+				Assert.Contains("Web view: loads " + seatMap + "1915", host.Lines);
+
+				// The map the site answered: the auditorium's seats, J12 taken by the order.
+				var port = host.Lines.First(line => line?.StartsWith("Host: the cinema's services stand-in listens on 127.0.0.1:") == true).Split(':').Last();
+				using (var http = new HttpClient())
+				{
+					var page = await http.GetStringAsync($"http://127.0.0.1:{port}/Ticketing/SeatMap/2{day:yyMMdd}1915");
+					Assert.Contains("<td data-seat=\"J12\" class=\"taken\">", page);
+					Assert.Contains("<td data-seat=\"J11\" class=\"available\">", page);
+				}
+			}
+		}
 	}
 }
