@@ -2,9 +2,10 @@
 // The menus, their categories, items, modifier groups, prices, tax rate and order windows come from
 // the seed's Menus; the past food orders of the accounts from its FoodOrders. The orders the program
 // creates are kept in the store: their lines, tip and totals are worked out from the menu's prices on
-// each call. Paying goes through the billing site (ticketing.cinemas.example/PaymentOptions/ORDER),
-// which is not rebuilt: its page answers an order unpaid; only a test's own call (Pay, or the
-// TestPayment route the program never calls) pays one.
+// each call. Where the kitchen keeps a stock of an item (its Stock), processing an order serves its
+// lines from what is left, and the item is unavailable once none is. Paying goes through the billing
+// site (ticketing.cinemas.example/PaymentOptions/ORDER), which is not rebuilt: its page answers an
+// order unpaid; only a test's own call (Pay, or the TestPayment route the program never calls) pays one.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -32,8 +33,9 @@ namespace Server
 			public DateTimeOffset ShowStart;
 			public List<Line> Lines = new List<Line>();
 			/// <summary>
-			/// The lines the last processing took out of the order (their item is not available),
-			/// told once to the next answer that processes the order.
+			/// The lines processing took out of the order (their item is not available, or its stock
+			/// left can't serve them), told by each answer that processes the order until a line is
+			/// added or removed.
 			/// </summary>
 			public List<Line> Unprocessed = new List<Line>();
 			public int NextLineId = 1;
@@ -48,6 +50,10 @@ namespace Server
 			public int ItemId;
 			public int Quantity;
 			public string SpecialInstructions;
+			/// <summary>
+			/// Whether a processing of the order served the line (took it from its item's stock).
+			/// </summary>
+			public bool Served;
 			public List<(int Id, int Quantity)> Modifiers = new List<(int, int)>();
 		}
 
@@ -130,7 +136,7 @@ namespace Server
 								["SortOrder"] = item.Int("SortOrder"),
 								["ExtraInformation"] = item.Text("ExtraInformation") ?? "",
 								["IsAlcohol"] = item.Flag("IsAlcohol"),
-								["IsAvailable"] = item.Flag("IsAvailable"),
+								["IsAvailable"] = IsAvailable(store, item),
 								["Price"] = item.Number("Price"),
 							}).ToArray()),
 						}).ToArray()),
@@ -239,6 +245,7 @@ namespace Server
 					{
 						return Json.Connect(new JsonObject(), Application.Failed, $"The option {unknown.Id} is not offered with {item.Text("Name")}.");
 					}
+					order.Unprocessed.Clear();
 					order.Lines.Add(new Line
 					{
 						OrderItemId = order.NextLineId++,
@@ -256,8 +263,15 @@ namespace Server
 				var body = await Json.Body(request);
 				return WithOrder(store, body, order =>
 				{
-					var removed = order.Lines.RemoveAll(line => line.OrderItemId == body.Int("OrderItemId"));
-					return removed == 0
+					var removed = order.Lines.Where(line => line.OrderItemId == body.Int("OrderItemId")).ToList();
+					foreach (var line in removed.Where(line => line.Served && Item(store, line.ItemId)["Stock"] != null))
+					{
+						// A served line goes back to its item's stock.
+						Item(store, line.ItemId)["Stock"] = Item(store, line.ItemId).Int("Stock") + line.Quantity;
+					}
+					order.Lines.RemoveAll(removed.Contains);
+					order.Unprocessed.Clear();
+					return removed.Count == 0
 						? Json.Connect(new JsonObject(), Application.Failed, $"The order has no item {body.Int("OrderItemId")}.")
 						: Json.Connect(new JsonObject());
 				});
@@ -286,11 +300,25 @@ namespace Server
 					var unprocessed = new List<Line>();
 					if (body.Flag("ProcessOrder") && !order.Paid)
 					{
-						// Processing takes out the lines whose item is no longer available and tells them once.
-						order.Unprocessed.AddRange(order.Lines.Where(line => !Item(store, line.ItemId).Flag("IsAvailable")));
+						// Processing serves the lines not served yet, each from its item's stock where the
+						// kitchen keeps one, and takes out the lines whose item is no longer available or
+						// whose stock left can't serve them.
+						foreach (var line in order.Lines.Where(line => !line.Served))
+						{
+							var item = Item(store, line.ItemId);
+							if (!IsAvailable(store, item) || item.Int("Stock", int.MaxValue) < line.Quantity)
+							{
+								order.Unprocessed.Add(line);
+								continue;
+							}
+							if (item["Stock"] != null)
+							{
+								item["Stock"] = item.Int("Stock") - line.Quantity;
+							}
+							line.Served = true;
+						}
 						order.Lines.RemoveAll(order.Unprocessed.Contains);
 						unprocessed.AddRange(order.Unprocessed);
-						order.Unprocessed.Clear();
 					}
 					return Json.Connect(Details(store, order, unprocessed));
 				});
@@ -464,6 +492,18 @@ namespace Server
 			=> store.Seed.Items("Menus").SelectMany(menu => menu.Items("Categories")).SelectMany(category => category.Items("SubCategories"))
 				.SelectMany(sub => sub.Items("Items")).FirstOrDefault(item => item.Int("Id") == itemId);
 
+		/// <summary>
+		/// Whether an item can be ordered: the menu offers it and, where the kitchen keeps a stock of
+		/// it, some is left.
+		/// </summary>
+		private static bool IsAvailable(Store store, JsonNode item)
+		{
+			lock (store.Gate)
+			{
+				return item.Flag("IsAvailable") && item.Int("Stock", 1) > 0;
+			}
+		}
+
 		private static (JsonNode group, JsonNode modifier) ModifierOf(JsonNode item, int modifierId)
 			=> item.Items("ModifierGroups").SelectMany(group => group.Items("ExtraModifiers").Select(modifier => (group, modifier)))
 				.FirstOrDefault(pair => pair.modifier.Int("Id") == modifierId);
@@ -514,7 +554,7 @@ namespace Server
 				["ItemSubTotal"] = subTotal,
 				["ItemTax"] = Math.Round(subTotal * taxRate, 2),
 				["ItemTotal"] = subTotal,
-				["IsAvailable"] = item.Flag("IsAvailable"),
+				["IsAvailable"] = IsAvailable(store, item),
 				["OrderExtraModifiers"] = new JsonArray(line.Modifiers.Select(chosen =>
 				{
 					var (group, modifier) = ModifierOf(item, chosen.Id);

@@ -84,5 +84,51 @@ namespace Telmevan.Corporate.Tests
 			await host.Until("    TextBlock \"A confirmation was sent to alex.morgan@example.com\"");
 			await host.Until("    TextBlock \"Seat F-12\"");
 		}
+
+		[Fact]
+		public async Task More_chicken_tenders_than_the_kitchen_has_left_leave_the_line_it_cannot_serve_out_of_the_order_and_the_item_off_the_menu()
+		{
+			// The kitchen has 2 chicken tenders left: a line of 2, then a line of 1.
+			const string Confirmation = "  Frame: Telmevan.Corporate.Views.Content.AddFoodConfirmation";
+			using var host = await HostProcess.Start();
+			await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.OnboardingItemPage");
+			host.Type("location 43.6416 -79.3871", "tap SetupButton", "allow", "tap Account", "tap \"LOG IN\"",
+				"tap \"Log in with your Telmevan account\"", "type Email alex.morgan@example.com", "type Password Popcorn-2024", "tap LoginButton");
+			await host.Until("Server: POST apis.cinemas.example/prod/connect/v1/GetUserProfileInfo");
+			await host.Send("Screen (frame): Telmevan.Corporate.Views.Content.MenuCategoryPage", "tap Food", "tap \"View menu\"", "tap Next", "tap Kitchen");
+			await host.Send("Screen (frame): Telmevan.Corporate.Views.Content.MenuItemDetailsPage", "tap View #2");
+			await host.ShowUntil("TextBlock \"Crispy tenders with plum sauce.\"");
+			host.Type("tap ActiveButton #3", "tap \"Add to cart\"", "tap ActiveButton #2", "tap ListViewItem", "tap ActiveButton #3", "tap ListViewItem",
+				"type Row F", "type Seat 12", "tap Save");
+			await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.AddFoodConfirmation");
+			await host.ShowUntilGone(Confirmation);
+			await host.Send("Screen (frame): Telmevan.Corporate.Views.Content.MenuItemDetailsPage", "tap View #2");
+			await host.ShowUntil("TextBlock \"Crispy tenders with plum sauce.\"");
+			await host.Send("Screen (frame): Telmevan.Corporate.Views.Content.AddFoodConfirmation", "tap \"Add to cart\"");
+			await host.ShowUntilGone(Confirmation);
+
+			// Processing the order (the cart asks for it) serves the line of 2 and leaves out the line of 1.
+			await host.Send("Screen (frame): Telmevan.Corporate.Views.Content.UnprocessedItemsPage", "tap ActiveButton #4");
+			await host.ShowUntil("  Frame: Telmevan.Corporate.Views.Content.UnprocessedItemsPage");
+			Assert.Contains("      TextBlock \"Chicken Tenders\"", host.Since("  Frame: Telmevan.Corporate.Views.Content.UnprocessedItemsPage"));
+
+			// The order goes on with the line served: the cart's totals, then the payment page.
+			host.Type("tap ActiveButton #2");
+			await host.ShowUntilGone("  Frame: Telmevan.Corporate.Views.Content.UnprocessedItemsPage");
+			await host.ShowUntil("    TextBlock \"Total$33.90\"");
+			Assert.Equal(1, host.Since("  Frame: Telmevan.Corporate.Views.Content.FoodCartPage").Count(line => line == "      TextBlock \"Chicken Tenders\""));
+			await host.Send("Server: POST apis.cinemas.example/prod/connect/v1/FoodAndConcession/AddTipToOrder -> 200", "tap 15%");
+			await host.ShowUntil("    TextBlock \"Total$38.40\"");
+			await host.Send("Server: GET ticketing.cinemas.example/PaymentOptions/", "tap \"Place order\"");
+
+			// None left: the menu no longer offers the tenders.
+			await host.Send("Web view: loads about:blank", "back");
+			host.Type("tap Close");
+			await host.ShowUntilGone("  Frame: Telmevan.Corporate.Views.Content.FoodCartPage");
+			await host.Send("Screen (frame): Telmevan.Corporate.Views.Content.MenuPage", "back");
+			await host.Send("Screen (frame): Telmevan.Corporate.Views.Content.MenuCategoryPage", "tap Kitchen");
+			await host.ShowUntil("      TextBlock \"$15.00\"");
+			Assert.Equal(1, host.Since("  Frame FoodFrame: Telmevan.Corporate.Views.Content.MenuCategoryPage").Count(line => line.Contains("ActiveButton \"View\"")));
+		}
 	}
 }

@@ -163,6 +163,30 @@ namespace Telmevan.Corporate.Tests
 			return Await(line => line.Contains(text, StringComparison.Ordinal), $"contains '{text}'", _read, "show", TimeSpan.FromSeconds(2));
 		}
 
+		/// <summary>
+		/// Reads the screen (show) every 2 s until a screen it shows holds no line that contains the
+		/// text (a popup gone); the host's answer to a line it does not know closes each screen read.
+		/// </summary>
+		public async Task ShowUntilGone(string text)
+		{
+			var deadline = DateTime.UtcNow + LineTimeout;
+			while (true)
+			{
+				var from = Lines.Length;
+				Type("show", "#");
+				await Await(line => line == "#: no such command", "is '#: no such command'", from);
+				if (!Lines.Skip(from).TakeWhile(line => line != "#: no such command").Any(line => line.Contains(text)))
+				{
+					return;
+				}
+				if (DateTime.UtcNow >= deadline)
+				{
+					throw new Xunit.Sdk.XunitException($"A screen with '{text}' still shows:{Environment.NewLine}{string.Join(Environment.NewLine, Lines.Skip(from))}");
+				}
+				await Task.Delay(TimeSpan.FromSeconds(2));
+			}
+		}
+
 		public int Count(string text)
 		{
 			lock (_lines)
