@@ -201,8 +201,8 @@ namespace Telmevan.Corporate.Tests
 			{
 				var from = Lines.Length;
 				Type("show", "#");
-				await Await(line => line == "#: no such command", "is '#: no such command'", from);
-				if (!Lines.Skip(from).TakeWhile(line => line != "#: no such command").Any(line => line.Contains(text)))
+				await Await(line => line.StartsWith("#: no such command"), "starts with '#: no such command'", from);
+				if (!Lines.Skip(from).TakeWhile(line => !line.StartsWith("#: no such command")).Any(line => line.Contains(text)))
 				{
 					return;
 				}
