@@ -38,6 +38,8 @@ namespace Telmevan.Corporate.Tests
 			phone.Type("tap ActivateAccount_ShowLogin", "tap Social_Telmevan_Login", "type LoginEmail riley.chen@example.com", "type LoginPassword Screening-2024!", "tap Login_Login");
 			await phone.Expect("GetUserProfileInfo -> 200");
 			await phone.ShowUntil("TextBlock \"Riley Chen\"");
+			// The activation's Log in opened one sign-in page, which signing in closed.
+			Assert.DoesNotContain(phone.Since("Window: "), line => line.Contains("Views.Content.SocialLoginPage") || line.Contains("Views.Content.LoginPage"));
 
 			phone.Type("tap Account_Settings", "tap Settings_Logout", "tap SecondaryButton");
 			await phone.ShowUntil("ActiveButton \"Log in\" uid=Settings_Login");
@@ -106,31 +108,6 @@ namespace Telmevan.Corporate.Tests
 			await phone.Expect("Server: GET www.googleapis.com/plus/v1/people/me -> 200");
 			await phone.Expect("Login -> 200");
 			await phone.ShowUntil("TextBlock \"Alex Morgan\"");
-		}
-
-		[Fact]
-		public async Task Log_in_on_the_account_activation_page_shows_one_sign_in_page_that_signing_in_closes()
-		{
-			using var phone = await FirstLaunchOnAccountPage();
-
-			phone.Type("tap Login_CreateAccount", "tap Social_Sign_Up");
-			await phone.Expect(Shown + "CreateAccountPage");
-			phone.Type(
-				"type CreateAccountPage_FirstNameRequired Riley",
-				"type CreateAccountPage_LastNameRequired Chen",
-				"type CreateAccountPage_EmailRequired riley.chen@example.com",
-				"type CreateAccountPage_PasswordRequired Screening-2024!",
-				"type CreateAccountPage_ConfirmPasswordRequired Screening-2024!",
-				"tap SignUp_SignUpForTelmevan");
-			await phone.ShowUntil("Terms of use. These terms apply to your Telmevan account");
-			phone.Type("tap UserAgreementPage_AgreeButton");
-			await phone.Expect(Shown + "ActivateAccountPage");
-
-			phone.Type("tap ActivateAccount_ShowLogin", "tap Social_Telmevan_Login", "type LoginEmail riley.chen@example.com", "type LoginPassword Screening-2024!", "tap Login_Login");
-			await phone.Expect("GetUserProfileInfo -> 200");
-			await phone.ShowUntil("TextBlock \"Riley Chen\"");
-
-			Assert.DoesNotContain(phone.Since("Window: "), line => line.Contains("Views.Content.SocialLoginPage") || line.Contains("Views.Content.LoginPage"));
 		}
 
 		/// <summary>

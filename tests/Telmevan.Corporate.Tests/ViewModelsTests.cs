@@ -138,10 +138,10 @@ namespace Telmevan.Corporate.Tests
 			}
 		}
 
-		private static async Task<object> WaitFor(Func<object> read, object expected)
+		internal static async Task<object> WaitFor(Func<object> read, object expected)
 		{
 			var value = read();
-			for (var i = 0; !Equals(value, expected) && i < 200; i++)
+			for (var i = 0; !Equals(value, expected) && i < 400; i++)
 			{
 				await Task.Delay(25);
 				value = read();

@@ -68,15 +68,15 @@ namespace Telmevan.Corporate.Tests
 					return Find<ComboBox>(page);
 				});
 				DateTimeOffset? Selected() => (dateList.SelectedItem as WhatsOnItemViewModel)?.Date;
-				Assert.Equal(today, await WaitFor(Selected, today));
+				Assert.Equal(today, await ViewModelsTests.WaitFor(() => Selected(), today));
 
 				// The device's clock past midnight: the date service gives the new day.
 				var tomorrow = today.AddDays(1);
 				dates.Now.OnNext(tomorrow);
 
-				Assert.Equal(tomorrow, await WaitFor(Selected, tomorrow));
+				Assert.Equal(tomorrow, await ViewModelsTests.WaitFor(() => Selected(), tomorrow));
 				Assert.Equal(0, dateList.SelectedIndex);
-				Assert.Equal(tomorrow, await WaitFor(() => viewModel["SelectedDate"], tomorrow));
+				Assert.Equal(tomorrow, await ViewModelsTests.WaitFor(() => viewModel["SelectedDate"], tomorrow));
 			}
 			finally
 			{
@@ -98,17 +98,6 @@ namespace Telmevan.Corporate.Tests
 				}
 			}
 			return null;
-		}
-
-		private static async Task<object> WaitFor<T>(Func<T> read, object expected)
-		{
-			object value = read();
-			for (var i = 0; !Equals(value, expected) && i < 400; i++)
-			{
-				await Task.Delay(25);
-				value = read();
-			}
-			return value;
 		}
 
 		private sealed class DateServiceDouble : IDateService
