@@ -48,10 +48,8 @@ namespace Telmevan.Corporate.Tests
 			// Regular with caramel: added, counted on the badge, and in the cart with the server's totals.
 			host.Type("tap OK", "tap ActiveButton #3", "tap ActiveButton #9", "tap \"Add to cart\"");
 			await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.AddFoodConfirmation");
-			await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.MenuCategoryPage");
-			await Task.Delay(6000);
-			host.Type("show");
-			Assert.Equal("        TextBlock \"1\"", await host.Until("        TextBlock \"1\""));
+			await host.ShowUntilGone("  Frame: Telmevan.Corporate.Views.Content.AddFoodConfirmation");
+			await host.Repeat("        TextBlock \"1\"", "show");
 			host.Type("tap ActiveButton #4");
 			await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.FoodCartPage");
 			await Task.Delay(4000);
@@ -105,7 +103,7 @@ namespace Telmevan.Corporate.Tests
 			await host.Send("Screen (frame): Telmevan.Corporate.Views.Content.MenuCategoryPage", "tap Food", "tap \"View menu\"", "tap Next", "tap Kitchen");
 			await host.Send("Screen (frame): Telmevan.Corporate.Views.Content.MenuItemDetailsPage", "tap View #2");
 			await host.ShowUntil("TextBlock \"Crispy tenders with plum sauce.\"");
-			host.Type("tap ActiveButton #3", "tap \"Add to cart\"", "tap ActiveButton #2", "tap ListViewItem", "tap ActiveButton #3", "tap ListViewItem",
+			host.Type("tap ActiveButton #3", "tap \"Add to cart\"", "tap ActiveButton #2", "tap \"Quiet Harbour\"", "tap ActiveButton #3", "tap \"9:30 PM\"",
 				"type Row F", "type Seat 12", "tap Save");
 			await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.AddFoodConfirmation");
 			await host.ShowUntilGone(Confirmation);
