@@ -114,7 +114,11 @@ namespace Telmevan.Corporate.Tests
 				}
 			}
 
-			host.Type(NoThanks, "network off");
+			// The banner shows over What's On's loaded movies: the network goes off once they show
+			// (offline, their loading fails and the page shows its error instead).
+			host.Type(NoThanks);
+			await ScreenUntil(screen => screen.Contains("Frame WhatsOnFrame") && screen.Contains("GridViewItem"));
+			host.Type("network off");
 			await host.Until("network: the device is offline");
 			var whatsOn = await ScreenUntil(screen => screen.Contains(Banner));
 			host.Type("tap HomePage_NavigationBar_Theatres");
