@@ -137,6 +137,15 @@ namespace Telmevan.Corporate.Tests
 
 			Assert.True(await set.Task.WaitAsync(TimeSpan.FromSeconds(10)));
 			Assert.Equal("UAT", await environment.Get.ToTask(CancellationToken.None).GetAsync());
+
+			// Typed a key at a time: each write sets the state, and none of the earlier values comes back.
+			foreach (var text in new[] { "S", "St", "Sta", "Star", "Starf", "Starfa", "Starfal", "Starfall" })
+			{
+				viewModel["Environment"] = text;
+			}
+			await Task.Delay(2000);
+			Assert.Equal("Starfall", viewModel["Environment"]);
+			Assert.Equal("Starfall", await environment.Get.ToTask(CancellationToken.None).GetAsync());
 		}
 	}
 }

@@ -125,8 +125,11 @@ namespace velneNex.Fenmerix.Presentation.Light
 							finally
 							{
 								// Cleared even on failure, otherwise state notifications would
-								// stay suppressed.
-								isUpdating = false;
+								// stay suppressed; a write cancelled by the next one leaves it to that one.
+								if (!ct.IsCancellationRequested)
+								{
+									isUpdating = false;
+								}
 							}
 						})
 						.Subscribe(_ => { }, e =>
