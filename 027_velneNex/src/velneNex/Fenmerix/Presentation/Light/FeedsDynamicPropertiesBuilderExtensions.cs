@@ -64,7 +64,7 @@ namespace velneNex.Fenmerix.Presentation.Light
 
 		/// <summary>
 		/// Two-way binding: state values push into the property subject, and property changes
-		/// coming from elsewhere are set on the state through its Set intent.
+		/// coming from elsewhere are written back to the state.
 		/// </summary>
 		public static IDisposable AttachState<T>(IDynamicPropertiesViewModelBuilder builder, State<T> state, ISubject<PropertyChangedMessage> propertySubject)
 		{
@@ -107,7 +107,8 @@ namespace velneNex.Fenmerix.Presentation.Light
 								}
 								else
 								{
-									await state.Set.Execute(ct, (T)m.Value); // Supports Create and Update, as a Set of the state
+									var value = Option.Some((T)m.Value);
+									await ((IState<T>)state).Update(ct, value, (_, v) => v); // Supports Create and Update
 								}
 
 								if (builder.Log().IsEnabled(LogLevel.Information))
@@ -125,11 +126,8 @@ namespace velneNex.Fenmerix.Presentation.Light
 							finally
 							{
 								// Cleared even on failure, otherwise state notifications would
-								// stay suppressed; a write cancelled by the next one leaves it to that one.
-								if (!ct.IsCancellationRequested)
-								{
-									isUpdating = false;
-								}
+								// stay suppressed.
+								isUpdating = false;
 							}
 						})
 						.Subscribe(_ => { }, e =>
