@@ -150,11 +150,9 @@ namespace Telmevan.Corporate.Tests
 			return value;
 		}
 
-		internal sealed class NavigationControllerDouble : IMultiNavigationController
+		private sealed class NavigationControllerDouble : IMultiNavigationController
 		{
 			public List<NavigationRequest> Requests { get; } = new List<NavigationRequest>();
-
-			public Type ActiveTab { get; set; }
 
 			public Task NavigateToAsync(CancellationToken ct, NavigationRequest request, NavigationOptions options = null)
 			{
@@ -171,7 +169,7 @@ namespace Telmevan.Corporate.Tests
 			public Task CloseAllModals(CancellationToken ct) => throw new NotSupportedException();
 			public IObservable<INavigationController> GetAndObserveActiveController() => throw new NotSupportedException();
 			public IObservable<(Type viewModel, INavigationController controller)> GetAndObserveActiveControllerAndViewModel() => throw new NotSupportedException();
-			public IObservable<bool> GetAndObserveIsTabActive<TViewModel>() => System.Reactive.Linq.Observable.Return(typeof(TViewModel) == ActiveTab);
+			public IObservable<bool> GetAndObserveIsTabActive<TViewModel>() => throw new NotSupportedException();
 			public IObservable<bool> GetAndObserveIsModalActive() => throw new NotSupportedException();
 			public void Register(Type viewModel, Type page) => throw new NotSupportedException();
 			public void Register(IDictionary<Type, PageRegistration> registrations) => throw new NotSupportedException();

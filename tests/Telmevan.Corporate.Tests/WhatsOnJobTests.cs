@@ -51,7 +51,7 @@ namespace Telmevan.Corporate.Tests
 				var today = DateTimeOffset.Now;
 				var dates = new DateServiceDouble(today);
 				var container = new Container();
-				container.Register<IMultiNavigationController>(new ViewModelsTests.NavigationControllerDouble { ActiveTab = typeof(WhatsOnPageViewModel) });
+				container.Register<IMultiNavigationController>(new NavigationDouble());
 				container.Register<INetworkService>(new NetworkDouble());
 				container.Register<Uno.UI.IResourcesService>(new Uno.UI.Services.ResourcesService(Android.App.Application.Context ?? new Android.App.Application()));
 				container.Register<IRegionService>(new RegionDouble());
@@ -138,6 +138,31 @@ namespace Telmevan.Corporate.Tests
 			public bool TryTrackAction(TelmevanAnalyticsEntry telmevanAnalyticsEntry) => true;
 
 			public void TrackError(Exception error, string context) { }
+		}
+
+		private sealed class NavigationDouble : IMultiNavigationController
+		{
+			public IObservable<bool> GetAndObserveIsTabActive<TViewModel>() => Observable.Return(typeof(TViewModel) == typeof(WhatsOnPageViewModel));
+
+			public IEnumerable<ControllerRegistration> ControllerRegistrations => throw new NotSupportedException();
+			public Task NavigateToAsync(CancellationToken ct, NavigationRequest request, NavigationOptions options = null) => throw new NotSupportedException();
+			public Task ShowModalAsync(CancellationToken ct, NavigationRequest request, bool clearModalsStack = false) => throw new NotSupportedException();
+			public Task ShowModalAsync(CancellationToken ct, (Type viewModel, Type page)[] registrations, NavigationRequest request, bool clearModalsStack = false) => throw new NotSupportedException();
+			public Task SetActiveController<TViewModel>(CancellationToken ct, bool goToRootIfAlreadyActive = false, bool withInitialNavigation = true) => throw new NotSupportedException();
+			public Task NavigateBackToAsync<TViewModel>(CancellationToken ct) => throw new NotSupportedException();
+			public Task CloseModal(CancellationToken ct) => throw new NotSupportedException();
+			public Task CloseAllModals(CancellationToken ct) => throw new NotSupportedException();
+			public IObservable<INavigationController> GetAndObserveActiveController() => throw new NotSupportedException();
+			public IObservable<(Type viewModel, INavigationController controller)> GetAndObserveActiveControllerAndViewModel() => throw new NotSupportedException();
+			public IObservable<bool> GetAndObserveIsModalActive() => throw new NotSupportedException();
+			public void Register(Type viewModel, Type page) => throw new NotSupportedException();
+			public void Register(IDictionary<Type, PageRegistration> registrations) => throw new NotSupportedException();
+			public Task GoBackAsync(CancellationToken ct) => throw new NotSupportedException();
+			public Task<bool> RemovePreviousAsync(CancellationToken ct) => throw new NotSupportedException();
+			public ImmutableList<NavigationRequest> History => throw new NotSupportedException();
+			public IEnumerable<PageRegistration> Registrations => throw new NotSupportedException();
+			public IObservable<NavigationNotification> ObserveNavigation() => throw new NotSupportedException();
+			public Task ClearAsync(CancellationToken ct) => throw new NotSupportedException();
 		}
 	}
 }
