@@ -264,10 +264,14 @@ namespace Server
 				return WithOrder(store, body, order =>
 				{
 					var removed = order.Lines.Where(line => line.OrderItemId == body.Int("OrderItemId")).ToList();
-					foreach (var line in removed.Where(line => line.Served && Item(store, line.ItemId)["Stock"] != null))
+					foreach (var line in removed.Where(line => line.Served))
 					{
 						// A served line goes back to its item's stock.
-						Item(store, line.ItemId)["Stock"] = Item(store, line.ItemId).Int("Stock") + line.Quantity;
+						var item = Item(store, line.ItemId);
+						if (item["Stock"] != null)
+						{
+							item["Stock"] = item.Int("Stock") + line.Quantity;
+						}
 					}
 					order.Lines.RemoveAll(removed.Contains);
 					order.Unprocessed.Clear();

@@ -70,19 +70,8 @@ namespace Telmevan.Corporate.Tests
 		/// Starts the host, once it has its turn, on a device folder of its own (deleted when it is
 		/// disposed) or on the one given (kept, for a next launch), with the environment variables given.
 		/// </summary>
-		public static async Task<HostProcess> Start(string device = null, params (string Name, string Value)[] environment)
-		{
-			await s_turns.WaitAsync();
-			try
-			{
-				return new HostProcess(device, environment);
-			}
-			catch
-			{
-				s_turns.Release();
-				throw;
-			}
-		}
+		public static Task<HostProcess> Start(string device = null, params (string Name, string Value)[] environment)
+			=> Launch(null, device, environment);
 
 		/// <summary>
 		/// A first launch that types the script once the first page has shown and the program has
