@@ -42,6 +42,7 @@ namespace Telmevan.Corporate.Tests
 			Assert.DoesNotContain(phone.Since("Window: "), line => line.Contains("Views.Content.SocialLoginPage") || line.Contains("Views.Content.LoginPage"));
 
 			phone.Type("tap Account_Settings", "tap Settings_Logout", "tap SecondaryButton");
+			await phone.Expect("connect/v1/LogOut -> 200");
 			await phone.ShowUntil("ActiveButton \"Log in\" uid=Settings_Login");
 			phone.Type("back");
 			await phone.ShowUntil("ActiveButton \"LOG IN\" uid=Account_LOGIN");

@@ -1,9 +1,13 @@
 using System;
+using System.Reactive;
 using System.Reactive.Concurrency;
 using System.Reactive.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using velneNex.Fenmerix.Concurrency;
+using velneNex.Fenmerix.Extensions;
+using velneNex.Fenmerix.Patterns.Feeds;
+using velneNex.Fenmerix.Patterns.Feeds.Building;
 using velneNex.Fenmerix.Patterns.IoC;
 using velneNex.Fenmerix.Presentation.ActiveCommands;
 using velneNex.Fenmerix.Presentation.Light;
@@ -102,6 +106,50 @@ namespace Telmevan.Corporate.Tests
 			Assert.Equal(ActiveCommandResult.Unsuccessful, result);
 			Assert.Same(failure, await handled.Task.WaitAsync(TimeSpan.FromSeconds(5)));
 			Assert.True(await (await OnUiThread(() => command.GetAndObserveCanExecute(null))).FirstAsync());
+		}
+
+		private sealed class EnvironmentViewModel : ViewModelBase
+		{
+			public EnvironmentViewModel(State<string> environment)
+			{
+				Build(b => b
+					.Properties(pb => pb
+						.Attach("Environment", environment)));
+			}
+		}
+
+		[Fact]
+		public async Task A_value_written_to_a_property_bound_to_a_state_is_a_set_of_the_state_and_the_last_of_quick_writes_stays()
+		{
+			State<string> environment;
+			using (FeedPropertyInfo.Dynamic("Environment", typeof(PresentationFrameworkTests), null, 0, TaskPoolScheduler.Default))
+			{
+				environment = ((IFeedStore)null).StateFromValue("PROD");
+			}
+			var set = new TaskCompletionSource<bool>();
+			using var signal = ((IFeed<Unit>)environment.Set.AsSignal()).GetAndObserveNotifications()
+				.Where(notification => notification.Data != null && !notification.IsTransient())
+				.Subscribe(_ => set.TrySetResult(true));
+			var viewModel = new EnvironmentViewModel(environment) { ServiceLocator = new Container() };
+			Assert.Equal("PROD", WaitFor(() => viewModel["Environment"]));
+
+			viewModel["Environment"] = "UAT";
+
+			Assert.True(await set.Task.WaitAsync(TimeSpan.FromSeconds(10)));
+			Assert.Equal("UAT", await environment.Get.ToTask(CancellationToken.None).GetAsync());
+
+			// Typed a key at a time: the state ends on the last text, and no earlier one comes back.
+			foreach (var text in new[] { "S", "St", "Sta", "Star", "Starf", "Starfa", "Starfal", "Starfall" })
+			{
+				viewModel["Environment"] = text;
+			}
+			for (var i = 0; await environment.Get.ToTask(CancellationToken.None).GetAsync() != "Starfall" && i < 100; i++)
+			{
+				await Task.Delay(50);
+			}
+			await Task.Delay(1000);
+			Assert.Equal("Starfall", await environment.Get.ToTask(CancellationToken.None).GetAsync());
+			Assert.Equal("Starfall", viewModel["Environment"]);
 		}
 	}
 }

@@ -238,10 +238,11 @@ namespace Telmevan.Corporate.Business
 				{
 					// The server and social-provider logouts are scheduled and not awaited. The
 					// local reset does not wait for them, and their failure does not stop it. They
-					// use their own token ct2, not ct.
+					// use their own token ct2, not ct. The request is read before the reset clears it.
+					var userApplicationRequest = await that.UserApplicationRequest.ToTask(ct);
 					Schedulers.Default.ScheduleTask(async (ct2, _) =>
 					{
-						await that._connectEndpoint().Logout.Capture(that.UserApplicationRequest).Execute(ct2);
+						await that._connectEndpoint().Logout.Execute(ct2, userApplicationRequest);
 						await that._socialUserProvider().LogOut.Execute(ct2);
 					});
 

@@ -64,7 +64,7 @@ namespace velneNex.Fenmerix.Presentation.Light
 
 		/// <summary>
 		/// Two-way binding: state values push into the property subject, and property changes
-		/// coming from elsewhere are written back to the state.
+		/// coming from elsewhere are set on the state through its Set intent, one after the other.
 		/// </summary>
 		public static IDisposable AttachState<T>(IDynamicPropertiesViewModelBuilder builder, State<T> state, ISubject<PropertyChangedMessage> propertySubject)
 		{
@@ -88,7 +88,7 @@ namespace velneNex.Fenmerix.Presentation.Light
 			var propertyUpdater =
 				propertySubject
 						.Where(m => m.Source != builder)
-						.SelectManyDisposePrevious(async (m, ct) =>
+						.Select(m => Observable.FromAsync(async ct =>
 						{
 							try
 							{
@@ -107,8 +107,7 @@ namespace velneNex.Fenmerix.Presentation.Light
 								}
 								else
 								{
-									var value = Option.Some((T)m.Value);
-									await ((IState<T>)state).Update(ct, value, (_, v) => v); // Supports Create and Update
+									await state.Set.Execute(ct, (T)m.Value); // Supports Create and Update, as a Set of the state
 								}
 
 								if (builder.Log().IsEnabled(LogLevel.Information))
@@ -129,7 +128,9 @@ namespace velneNex.Fenmerix.Presentation.Light
 								// stay suppressed.
 								isUpdating = false;
 							}
-						})
+						}))
+						// Each write waits for the one before, so the state ends on the last value written.
+						.Concat()
 						.Subscribe(_ => { }, e =>
 							builder.Log().ErrorIfEnabled(() => $"Error in the DynamicProperty state update subscription.", e));
 
