@@ -41,9 +41,7 @@ namespace Telmevan.Corporate.Tests
 			host.Type("tap \"Add to cart\"", "tap ActiveButton #2", "tap \"Quiet Harbour\"", "tap ActiveButton #3", "tap \"9:30 PM\"",
 				"type Row F", "type Seat 12", "tap Save");
 			await host.Until("Server: POST apis.cinemas.example/prod/connect/v1/FoodAndConcession/CreateOrder -> 200");
-			await Task.Delay(4000);
-			host.Type("show");
-			await host.Until("  TextBlock \"Popcorn: Choose a size.\"");
+			await host.ShowUntil("  TextBlock \"Popcorn: Choose a size.\"");
 
 			// Regular with caramel: added, counted on the badge, and in the cart with the server's totals.
 			host.Type("tap OK", "tap ActiveButton #3", "tap ActiveButton #9", "tap \"Add to cart\"");
@@ -56,16 +54,12 @@ namespace Telmevan.Corporate.Tests
 
 			// No tip chosen yet: placing the order asks for one (not an error); Cancel stays on the cart.
 			host.Type("tap \"Place order\"");
-			await Task.Delay(3000);
-			host.Type("show");
-			await host.Until("  TextBlock \"Would you like to add a tip for your server?\"");
+			await host.ShowUntil("  TextBlock \"Would you like to add a tip for your server?\"");
 			host.Type("tap Cancel");
 			await Task.Delay(2000);
 			host.Type("tap 15%");
 			await host.Until("Server: POST apis.cinemas.example/prod/connect/v1/FoodAndConcession/AddTipToOrder -> 200");
-			await Task.Delay(2000);
-			host.Type("show");
-			await host.Until("      TextBlock \"Caramel drizzle\"");
+			await host.ShowUntil("      TextBlock \"Caramel drizzle\"");
 			await host.Until("    TextBlock \"$9.60\"");
 			await host.Until("    TextBlock \"$1.44\"");
 			await host.Until("    TextBlock \"Total$11.04\"");
@@ -83,9 +77,7 @@ namespace Telmevan.Corporate.Tests
 			host.Type("back", "tap \"Place order\"");
 			await host.Until($"Server: GET ticketing.cinemas.example/FoodOrderComplete/{order} -> 200");
 			await host.Until("Server: POST apis.cinemas.example/prod/connect/v1/FoodAndConcession/GetOrderConfirmation -> 200");
-			await Task.Delay(3000);
-			host.Type("show");
-			await host.Until("  Frame: Telmevan.Corporate.Views.Content.FoodConfirmationPage");
+			await host.ShowUntil("  Frame: Telmevan.Corporate.Views.Content.FoodConfirmationPage");
 			await host.Until("    TextBlock \"A confirmation was sent to alex.morgan@example.com\"");
 			await host.Until("    TextBlock \"Seat F-12\"");
 		}

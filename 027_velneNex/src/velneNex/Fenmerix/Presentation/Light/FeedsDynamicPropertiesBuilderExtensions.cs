@@ -10,6 +10,7 @@ using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using System.Runtime.CompilerServices;
+using System.Threading;
 using Uno;
 using Uno.Extensions;
 using Uno.Logging;
@@ -68,26 +69,30 @@ namespace velneNex.Fenmerix.Presentation.Light
 		/// </summary>
 		public static IDisposable AttachState<T>(IDynamicPropertiesViewModelBuilder builder, State<T> state, ISubject<PropertyChangedMessage> propertySubject)
 		{
-			// Set while a write to the state is in flight so the resulting state notification is
+			// The writes received and not yet done: meanwhile the resulting state notifications are
 			// not echoed back into the property.
-			var isUpdating = false; // Flag to ensure to avoid recursive calls.
+			var pendingWrites = 0; // Counter to ensure to avoid recursive calls.
 			var isValueType = !typeof(T).IsByRef;
 
-			// Build state based on property changes
-			var propertyNotifier =
+			// Build state based on property changes; observed again once the writes are done, so the
+			// property takes the state's value even where another writer set it meanwhile.
+			var propertyNotifier = new SerialDisposable();
+			void ObserveState() => propertyNotifier.Disposable =
 				((IFeed)((IState<T>)state).Get)
 					.GetAndObserveNotifications()
 					.Where(n => n.Data != null)
 					.DistinctUntilChanged(n => (T)(Option<T>)n.Data, ((IState<T>)state).Comparer)
-					.Where(b => !isUpdating)
+					.Where(b => pendingWrites == 0)
 					.Select(n => (T)(Option<T>)n.Data)
 					.Select(v => new PropertyChangedMessage(builder, v))
 					.Subscribe(propertySubject);
+			ObserveState();
 
 			// Update property based on state changes
 			var propertyUpdater =
 				propertySubject
 						.Where(m => m.Source != builder)
+						.Do(_ => Interlocked.Increment(ref pendingWrites))
 						.Select(m => Observable.FromAsync(async ct =>
 						{
 							try
@@ -96,8 +101,6 @@ namespace velneNex.Fenmerix.Presentation.Light
 								{
 									builder.Log().Debug($"Writing to state '{((IState)state).Name}' after property changed.");
 								}
-
-								isUpdating = true;
 
 								// A null value when isValueType is true clears the state to None
 								// rather than storing a value.
@@ -124,9 +127,12 @@ namespace velneNex.Fenmerix.Presentation.Light
 							}
 							finally
 							{
-								// Cleared even on failure, otherwise state notifications would
+								// Counted even on failure, otherwise state notifications would
 								// stay suppressed.
-								isUpdating = false;
+								if (Interlocked.Decrement(ref pendingWrites) == 0)
+								{
+									ObserveState();
+								}
 							}
 						}))
 						// Each write waits for the one before, so the state ends on the last value written.
