@@ -489,5 +489,21 @@ namespace Telmevan.Corporate.Tests
 
 			Assert.Equal(new[] { "signed-in", "with-profile" }, tokens);
 		}
+
+		[Fact]
+		public async Task A_state_subscribed_again_while_it_gives_its_first_value_gives_that_value_to_the_later_subscriber_too()
+		{
+			// As the food order's seat page: the selected movie is seen by the showtimes, and by the page's other feeds as it comes.
+			for (var i = 0; i < 5000; i++)
+			{
+				var movie = Build("SelectedMovie", store => store.StateFromValue("Quiet Harbour"));
+				var received = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
+				using var first = ((IFeed<string>)movie.Get).GetAndObserveNotifications().Subscribe(_ => { });
+				Thread.SpinWait(i % 250);
+				using var later = ((IFeed<string>)movie.Get).GetAndObserveNotifications().Where(n => !n.IsTransient()).Subscribe(_ => received.TrySetResult(true));
+
+				Assert.True(await Task.WhenAny(received.Task, Task.Delay(2000)) == received.Task, $"No value for the later subscriber in run {i}");
+			}
+		}
 	}
 }

@@ -191,6 +191,17 @@ namespace Fenmerix.Feeds.Operators
 					return new Subscription(_owner, ImmutableList<Observer>.Empty, _last, _subscription);
 				}
 
+				/// <summary>
+				/// The value to replay is kept in a new snapshot, swapped in as an added observer's is, so an
+				/// observer added while the value is sent is either sent it or replays it.
+				/// </summary>
+				public Subscription Next(IFeedNotification<T> value)
+				{
+					return _owner._isReplay && _observers.Count > 0
+						? new Subscription(_owner, _observers, System.Reactive.Notification.CreateOnNext<IFeedNotification<T>>(value), _subscription)
+						: this;
+				}
+
 				public void Enable(Observer observer = null)
 				{
 					// Each snapshot runs its connect or disconnect work at most once, even if
@@ -233,11 +244,6 @@ namespace Fenmerix.Feeds.Operators
 
 				public void OnNext(IFeedNotification<T> value)
 				{
-					if (_owner._isReplay)
-					{
-						_last = System.Reactive.Notification.CreateOnNext<IFeedNotification<T>>(value);
-					}
-
 					foreach (var observer in _observers)
 					{
 						observer.OnNext(value);
@@ -374,7 +380,7 @@ namespace Fenmerix.Feeds.Operators
 			{
 				lock (_observerGate)
 				{
-					_current.OnNext(value);
+					Transactional.Update(ref _current, c => c.Next(value)).OnNext(value);
 				}
 			}
 
