@@ -18,7 +18,7 @@ namespace Server
 		public Store(JsonObject seed)
 		{
 			Seed = seed;
-			TimeZone = TimeZoneInfo.FindSystemTimeZoneById(seed.Text("TimeZone") ?? "UTC");
+			TimeZone = TimeZoneInfo.FindSystemTimeZoneById(Environment.GetEnvironmentVariable("THEATRES_TIME_ZONE") ?? seed.Text("TimeZone") ?? "UTC");
 			StartDay = TimeZoneInfo.ConvertTime(DateTimeOffset.Now, TimeZone).Date;
 		}
 
@@ -31,7 +31,8 @@ namespace Server
 		public JsonObject Seed { get; }
 
 		/// <summary>
-		/// The theatres' time zone: the weekly schedule's times are its local times.
+		/// The theatres' time zone (the setting THEATRES_TIME_ZONE, else the seed's): the weekly
+		/// schedule's times are its local times.
 		/// </summary>
 		public TimeZoneInfo TimeZone { get; }
 

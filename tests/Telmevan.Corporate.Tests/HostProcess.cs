@@ -101,6 +101,19 @@ namespace Telmevan.Corporate.Tests
 			return string.Concat(host.Lines.Select(line => line + "\n"));
 		}
 
+		/// <summary>
+		/// The device's and the theatres' zone (DEVICE_TIME_ZONE, THEATRES_TIME_ZONE): one fixed-offset
+		/// zone in which it is now 10 AM to 11 AM, so the day's evening shows are to come and its first
+		/// food order window is open, whatever the hour the test runs.
+		/// </summary>
+		public static (string Name, string Value)[] LateMorning()
+		{
+			// Hours ahead of UTC, -12 to +11; Etc/GMT-N is N hours ahead.
+			var offset = (10 - DateTime.UtcNow.Hour + 36) % 24 - 12;
+			var zone = "Etc/GMT" + (offset == 0 ? "" : (-offset).ToString("+0;-0"));
+			return new[] { ("DEVICE_TIME_ZONE", zone), ("THEATRES_TIME_ZONE", zone) };
+		}
+
 		/// <summary>A launch with the link as the host's argument (a tapped link that starts the program), on a device folder as <see cref="Start"/>.</summary>
 		public static async Task<HostProcess> Launch(string link, string device, params (string Name, string Value)[] environment)
 		{
