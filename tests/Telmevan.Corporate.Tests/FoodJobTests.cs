@@ -14,17 +14,10 @@ namespace Telmevan.Corporate.Tests
 	/// </summary>
 	public class FoodJobTests
 	{
-		/// <summary>
-		/// The device keeps the time of a zone 18 or 19 hours ahead of the theatres', so the day it asks the
-		/// VIP showtimes of is the theatres' day before 5 AM at the theatres (6 AM in summer) and their next day after: the day's 9:30 PM
-		/// show is always to come, whenever the test runs.
-		/// </summary>
-		private static readonly (string, string) Kiritimati = ("DEVICE_TIME_ZONE", "Pacific/Kiritimati");
-
 		[Fact]
 		public async Task Signed_in_at_the_theatre_a_popcorn_needs_its_size_goes_into_the_cart_and_its_order_stays_unpaid_until_paid_then_is_confirmed()
 		{
-			using var host = await HostProcess.Start(null, Kiritimati);
+			using var host = await HostProcess.Start(null, HostProcess.LateMorning());
 			var port = (await host.Until("Host: the cinema's services stand-in listens on")).Split(':').Last();
 			await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.OnboardingItemPage");
 			host.Type("location 43.6416 -79.3871", "tap SetupButton", "allow", "tap Account", "tap \"LOG IN\"",
@@ -87,7 +80,7 @@ namespace Telmevan.Corporate.Tests
 		{
 			// The kitchen has 2 chicken tenders left: a line of 2, then a line of 1.
 			const string Confirmation = "  Frame: Telmevan.Corporate.Views.Content.AddFoodConfirmation";
-			using var host = await HostProcess.Start(null, Kiritimati);
+			using var host = await HostProcess.Start(null, HostProcess.LateMorning());
 			await host.Until("Screen (frame): Telmevan.Corporate.Views.Content.OnboardingItemPage");
 			host.Type("location 43.6416 -79.3871", "tap SetupButton", "allow", "tap Account", "tap \"LOG IN\"",
 				"tap \"Log in with your Telmevan account\"", "type Email alex.morgan@example.com", "type Password Popcorn-2024", "tap LoginButton");
