@@ -45,6 +45,28 @@ namespace Telmevan.Corporate.Tests
 		}
 
 		[Fact]
+		public void A_replay_one_subject_gives_a_late_subscriber_its_last_value_before_the_end_that_comes_meanwhile()
+		{
+			// As an intent execution's result, observed as the operation reports its last value and ends on its own thread.
+			var result = new ReplayOneSubject<string>(Scheduler.Immediate);
+			result.OnNext("Completed");
+
+			var received = new List<string>();
+			using var subscription = result.Subscribe(
+				value =>
+				{
+					// The end is sent while the replayed value is still on its way here.
+					var ending = new Thread(result.OnCompleted);
+					ending.Start();
+					ending.Join();
+					received.Add(value);
+				},
+				() => received.Add("end"));
+
+			Assert.Equal(new[] { "Completed", "end" }, received);
+		}
+
+		[Fact]
 		public void The_cache_reads_the_max_age_and_the_date_of_a_stored_response()
 		{
 			var metadata = new[]

@@ -23,6 +23,7 @@ namespace velneNex.Fenmerix.Observables
 		private Exception _error;
 		private bool _isCompleted;
 		private bool _isDisposed;
+		private long _version;
 
 		public ReplayOneSubject(IScheduler scheduler, ReplayOneSubjectMode mode = ReplayOneSubjectMode.Default)
 		{
@@ -57,6 +58,7 @@ namespace velneNex.Fenmerix.Observables
 
 				_hasValue = true;
 				_value = value;
+				_version++;
 				observers = _observers;
 			}
 
@@ -124,14 +126,16 @@ namespace velneNex.Fenmerix.Observables
 		{
 			var subscription = new SingleAssignmentDisposable();
 
-			// The current state is replayed on the scheduler; the observer is registered in the same
-			// step, under the lock, so no value pushed meanwhile is lost or sent twice.
-			subscription.Disposable = _scheduler.Schedule(() =>
+			// The current state is replayed on the scheduler, outside the lock; the observer is registered,
+			// under the lock, once what it was given is still the current state (else that is given first),
+			// so what is pushed meanwhile comes after the replayed value, never before, and is not lost.
+			void Replay(long replayed)
 			{
 				bool hasValue;
 				T value;
 				Exception error;
 				bool isCompleted;
+				long version;
 
 				lock (_gate)
 				{
@@ -144,14 +148,16 @@ namespace velneNex.Fenmerix.Observables
 					value = _value;
 					error = _error;
 					isCompleted = _isCompleted;
+					version = _version;
 
-					if (error == null && !isCompleted)
+					if (error == null && !isCompleted && (!hasValue || version == replayed))
 					{
 						_observers = _observers.Add(observer);
+						return;
 					}
 				}
 
-				if (hasValue)
+				if (hasValue && version != replayed)
 				{
 					observer.OnNext(value);
 				}
@@ -164,7 +170,13 @@ namespace velneNex.Fenmerix.Observables
 				{
 					observer.OnCompleted();
 				}
-			});
+				else
+				{
+					Replay(version);
+				}
+			}
+
+			subscription.Disposable = _scheduler.Schedule(() => Replay(-1));
 
 			return new CompositeDisposable(
 				subscription,
