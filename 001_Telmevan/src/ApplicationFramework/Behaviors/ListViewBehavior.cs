@@ -75,18 +75,18 @@ namespace ApplicationFramework.Behaviors
 
         private static void ToBottom(ScrollViewer scrollViewer, int delay)
         {
-            var scheduler = scrollViewer.GetScheduler();
-
             if (scrollViewer != null)
             {
+                var scheduler = scrollViewer.GetScheduler();
+
                 scheduler.Run(async ct =>
                 {
                     // Delay in milliseconds lets items render before scrolling; cancelling the
                     // scheduler token ends the wait.
                     await Task.Delay(delay, ct);
 
-                    // use ViewportHeight to be sure we'll jump at the bottom
-                    scrollViewer.ChangeView(0, scrollViewer.ViewportHeight + 500, 1, true);
+                    // use ScrollableHeight to be sure we'll jump at the bottom
+                    scrollViewer.ChangeView(0, scrollViewer.ScrollableHeight, 1, true);
                 });
             }
         }
@@ -129,7 +129,7 @@ namespace ApplicationFramework.Behaviors
 
         public static readonly DependencyProperty UnSelectItemProperty = DependencyProperty.RegisterAttached(
             "UnSelectItem",
-            typeof(int),
+            typeof(bool),
             typeof(ListViewBehavior),
             new PropertyMetadata(false, OnClickChanged));
 
