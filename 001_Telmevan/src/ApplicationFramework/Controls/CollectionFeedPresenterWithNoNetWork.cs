@@ -288,6 +288,13 @@ namespace ApplicationFramework.Controls
                 GoToState(LoadingState, _lastNotification);
                 return;
             }
+
+            // A non-transient feed in error is considered in ERROR.
+            if (_lastNotification.HasError())
+            {
+                GoToState(ErrorState, _lastNotification);
+                return;
+            }
             
             // The feed is not matching any item.
             if (_lastNotification.Data?.MatchNone() ?? false)
