@@ -180,7 +180,7 @@ namespace ApplicationFramework.Controls
 
         /// <summary>
         /// Example with 2 per paragraph: "A. B. C." splits into "A", "B", "C." and yields "A. B. "
-        /// then "C.. ." because each piece gets ". " appended and the trailing dot is added again.
+        /// then "C." because each piece except the last gets ". " appended.
         /// </summary>
         private static IEnumerable<string> SplitString(string source, int sentencesPerParagraph)
         {
@@ -188,6 +188,7 @@ namespace ApplicationFramework.Controls
             var replaceAllExceptSingleLetter = Regex.Replace(source,
                 "\\\\t|\\\\n|\\\\r", " ");
             var counter = 0;
+            var index = 0;
 
             // Check if the input string ends with a dot or not.
             bool endsWithDot = replaceAllExceptSingleLetter.TrimEnd().EndsWith(".");
@@ -202,7 +203,7 @@ namespace ApplicationFramework.Controls
             {
                 counter++;
 
-                sentenceBuilder.Append(sentence).Append(". ");
+                sentenceBuilder.Append(sentence).Append(++index < sentencesInUI.Length ? ". " : string.Empty);
 
                 // A value of 0 or less yields each sentence as its own paragraph, since the
                 // counter is at least 1 here.
@@ -217,7 +218,7 @@ namespace ApplicationFramework.Controls
             // Emits the remaining sentences that did not fill a whole paragraph.
             if (sentenceBuilder.Length > 0 && counter > 0)
             {
-                if (endsWithDot)
+                if (endsWithDot && !sentenceBuilder.ToString().TrimEnd().EndsWith("."))
                 {
                     sentenceBuilder.Append('.');
                 }
