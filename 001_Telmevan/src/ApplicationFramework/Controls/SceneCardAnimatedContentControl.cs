@@ -30,7 +30,7 @@ namespace ApplicationFramework.Controls
             "ScreenHeight",
             typeof(double),
             typeof(SceneCardAnimatedContentControl),
-            new PropertyMetadata(0, null));
+            new PropertyMetadata(0d, null));
         /// <summary>
         /// Set on each template application to the window height plus 30, so a value assigned
         /// earlier is overwritten.
