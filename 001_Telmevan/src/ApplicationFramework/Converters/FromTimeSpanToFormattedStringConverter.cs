@@ -19,8 +19,8 @@ namespace ApplicationFramework.Converters
 
         private object ConvertInner(TimeSpan timeSpan)
         {
-            // Without a Format, the current culture's long time pattern is used.
-            var format = Format ?? System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.LongTimePattern;
+            // Without a Format, the culture-sensitive general short time span format is used.
+            var format = Format ?? "g";
 
             return timeSpan.ToString(format, System.Globalization.CultureInfo.CurrentCulture);
         }
