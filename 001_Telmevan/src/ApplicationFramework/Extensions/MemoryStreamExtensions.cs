@@ -25,9 +25,9 @@ namespace ApplicationFramework.Extensions
                 {
                     // Rewinds first so the whole stream is written even after earlier reads.
                     stream.Seek(0, SeekOrigin.Begin);
-                    // The stream length is used as the copy buffer size, so an empty stream gives
-                    // a size of zero.
-                    await stream.CopyToAsync(fileStream, (int)stream.Length, ct);
+                    // The stream length is used as the copy buffer size, with a minimum of one
+                    // byte so an empty stream still copies.
+                    await stream.CopyToAsync(fileStream, Math.Max(1, (int)stream.Length), ct);
                 }
                 return new Uri(path);
             }
