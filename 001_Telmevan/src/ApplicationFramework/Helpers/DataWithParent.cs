@@ -23,7 +23,7 @@ namespace ApplicationFramework.Helpers
         /// <summary>
         /// Equality and hashing depend only on Data; a null Data gives false and 0.
         /// </summary>
-        public override bool Equals(object obj) => Data?.Equals(obj) ?? false;
+        public override bool Equals(object obj) => Data?.Equals(obj is DataWithParent<T> other ? other.Data : obj) ?? false;
 
         public override int GetHashCode() => Data?.GetHashCode() ?? 0;
         
