@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Linq;
 using System.Reactive.Concurrency;
+using System.Runtime.CompilerServices;
 using System.Threading;
 using velneNex.Fenmerix.Extensions;
 using Uno;
@@ -85,6 +86,8 @@ namespace ApplicationFramework.RefTimeScheduler
             // The item is returned as the cancellation handle, and disposing it removes it from
             // the queue.
             var item = new ReferenceTimeSchedulerQueueItem(this, state, dueTime, action);
+            // Numbered as it is scheduled, so items due at the same time run in the order they were scheduled.
+            (_queue.KeyComparer as ReferenceTimeSchedulerQueueItemComparer)?.GetOrder(item);
             // Copy-on-write update, so a concurrent add or remove does not lose either change.
             Transactional.Update(ref _queue, item, (q, i) => q.Add(i));
 
@@ -197,15 +200,27 @@ namespace ApplicationFramework.RefTimeScheduler
         public void Dispose() => Dispose(true);
 
         /// <summary>
-        /// Only DueTime is compared. A sorted set treats equal keys as duplicates, so a second item
-        /// with the same due time is not added.
+        /// DueTime is compared first. Distinct items with the same due time are ordered by a stable
+        /// per-item sequence number, taken when the item is scheduled, so none is treated as a duplicate.
         /// </summary>
         private class ReferenceTimeSchedulerQueueItemComparer : IComparer<IReferenceTimeSchedulerQueueItem>
         {
+            private readonly ConditionalWeakTable<IReferenceTimeSchedulerQueueItem, StrongBox<long>> _order = new ConditionalWeakTable<IReferenceTimeSchedulerQueueItem, StrongBox<long>>();
+            private long _nextOrder;
+
             public int Compare(IReferenceTimeSchedulerQueueItem x, IReferenceTimeSchedulerQueueItem y)
             {
-                return x.DueTime.CompareTo(y.DueTime);
+                var result = x.DueTime.CompareTo(y.DueTime);
+                if (result != 0 || ReferenceEquals(x, y))
+                {
+                    return result;
+                }
+
+                return GetOrder(x).CompareTo(GetOrder(y));
             }
+
+            internal long GetOrder(IReferenceTimeSchedulerQueueItem item)
+                => _order.GetValue(item, _ => new StrongBox<long>(Interlocked.Increment(ref _nextOrder))).Value;
         }
 	}
 }
