@@ -84,8 +84,8 @@ namespace ApplicationFramework.RefTimeScheduler
                 // This holds the full round trip. It is halved below.
                 var halfEstimedOneWayTransitTime = stopwatch.Elapsed;
 
-                // Since the received time is from the server, we remove half the round trip time so we really get the time at which we started the request.
-                return time.UtcDateTime.AddTicks(-halfEstimedOneWayTransitTime.Ticks / 2);
+                // Since the received time is from the server, we add half the round trip time so we really get the time at which we received the response.
+                return time.UtcDateTime.AddTicks(halfEstimedOneWayTransitTime.Ticks / 2);
             }
             catch
             {
