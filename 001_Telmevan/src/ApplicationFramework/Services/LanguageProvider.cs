@@ -56,7 +56,7 @@ namespace ApplicationFramework.Services
 		{
 			var currentLanguage = FindCurrentLanguage() ?? defaultLanguage;
 
-			return currentLanguage == LanguageType.English ? EnglishISOLanguageName : "fq";
+			return currentLanguage == LanguageType.English ? EnglishISOLanguageName : FrenchISOLanguageName;
 		}
 
 		public string GetCurrentLanguageCodeCineclubPage(LanguageType defaultLanguage = LanguageType.English)
