@@ -269,6 +269,7 @@ namespace ApplicationFramework.Social.Services
 			var api = Auth.GoogleSignInApi;
 			var client = await _tryGetGoogleApiClient(ct);
 			await api.SignOut(client);
+			_settingsService.SetValue(_SettingName_SavedResponse, default(AuthenticationResponse));
 		}
 
 		private async Task<GoogleSignInAccount> GetGoogleSignInAccount(CancellationToken ct)
