@@ -669,6 +669,10 @@ namespace Fenmerix.Modules.Serialization
 
                 writer.WriteStringValue(localValue.Value.ToString(CultureInfo.InvariantCulture));
 					}
+					else
+					{
+						writer.WriteNullValue();
+					}
 		}
 	}
 }
