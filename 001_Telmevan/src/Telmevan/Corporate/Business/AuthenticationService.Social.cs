@@ -48,9 +48,11 @@ return this.Intents()
 				.FromAsync<string, LoginData>(
 					async (ct, sessionToken) =>
 					{
-						// Unlike SocialLogin, the user is passed to the updater without a null or
-						// Id check.
+						// As in SocialLogin, if the provider yields no user or one without an Id,
+						// this returns null and never calls the server.
 						TUser? user = await userIntent.Execute(ct);
+						if (user == null || user.Id.IsNullOrEmpty())
+							return null;
 
 						return await SignUpCore(ct, sessionToken, signUpRequest => signUpRequestUpdater(signUpRequest, user));
 					},
