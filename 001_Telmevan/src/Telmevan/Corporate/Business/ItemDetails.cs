@@ -73,8 +73,8 @@ namespace Telmevan.Corporate.Business
 		/// </summary>
 		public bool HasPrice => Price > 0;
 		/// <summary>
-		/// Throws when ExtraInformation is null, because Any() is called on the string directly.
+		/// False when ExtraInformation is null or empty.
 		/// </summary>
-		public bool HasPriceAndInformation => ExtraInformation.Any() && HasPrice;
+		public bool HasPriceAndInformation => !string.IsNullOrEmpty(ExtraInformation) && HasPrice;
 	}
 }
