@@ -49,11 +49,11 @@ namespace Telmevan.Corporate.Business
 		public string ImageUrl => this.MovieRatingWarningData?.ImageUrl;
 
 		/// <summary>
-		/// Unlike the accessors, hashing and equality dereference the data object directly.
+		/// Like the accessors, hashing and equality tolerate a null data object.
 		/// </summary>
-		public override int GetHashCode() => this.MovieRatingWarningData.GetHashCode();
+		public override int GetHashCode() => this.MovieRatingWarningData?.GetHashCode() ?? 0;
 
 		public override bool Equals(object obj)
-			=> obj is MovieRatingWarning other && this.MovieRatingWarningData.Equals(other.MovieRatingWarningData);
+			=> obj is MovieRatingWarning other && object.Equals(this.MovieRatingWarningData, other.MovieRatingWarningData);
 	}
 }
