@@ -42,7 +42,7 @@ namespace Telmevan.Corporate.Business
         private static IEnumerable<NextShowItem> GetItemsForNextShow(OrderHistory[] orderHistory)
         {
             var nextShowItems = new List<NextShowItem>();
-            var nextShow = orderHistory.FirstOrDefault(order => !order.IsMovieFinished);
+            var nextShow = orderHistory.FirstOrDefault(order => !order.IsMovieFinished && order.TicketOrders.Any());
             if (nextShow != null)
             {
                 // Orders with the same showtime, movie and location count as one show, so every
@@ -53,7 +53,7 @@ namespace Telmevan.Corporate.Business
                     // card per ticket.
                     if (order.IsMobilePickup)
                     {
-                        nextShowItems.Add(new NextShowItem(order.TicketOrders.FirstOrDefault(), order));
+                        nextShowItems.AddRange(order.TicketOrders.Take(1).Select(ticketOrder => new NextShowItem(ticketOrder, order)));
                         continue;
                     }
 
