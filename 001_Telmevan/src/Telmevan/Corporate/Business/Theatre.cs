@@ -66,9 +66,9 @@ namespace Telmevan.Corporate.Business
 		public string Address => "{0}, {1}, {2}, {3}".InvariantCultureFormat(Address1, City, ProvinceCode, PostalCode).Trim(' ', ',');
 
 		/// <summary>
-		/// This uses Address2, not Address1.
+		/// This uses Address1, like Address.
 		/// </summary>
-		public string AddressWithNoPostalCode => "{0}, {1}, {2}".InvariantCultureFormat(Address2, City, ProvinceCode).Trim(' ', ',');
+		public string AddressWithNoPostalCode => "{0}, {1}, {2}".InvariantCultureFormat(Address1, City, ProvinceCode).Trim(' ', ',');
 
 		public string ShortAddress => "{0}, {1}".InvariantCultureFormat(Address1, City).Trim(' ', ',');
 
@@ -156,9 +156,9 @@ namespace Telmevan.Corporate.Business
 		public int GetKeyHashCode() => TheatreData.GetKeyHashCode();
 
 		/// <summary>
-		/// This throws if other is null, for example when the object overload gets a non-Theatre.
+		/// This returns false if other is null, for example when the object overload gets a non-Theatre.
 		/// </summary>
-		public bool KeyEquals(Theatre other) => other.TheatreData.KeyEquals(TheatreData);
+		public bool KeyEquals(Theatre other) => other != null && other.TheatreData.KeyEquals(TheatreData);
 
 		public bool KeyEquals(object other) => KeyEquals(other as Theatre);
 	}
