@@ -39,14 +39,14 @@ namespace Telmevan.Corporate.Business
 
         public override int GetHashCode()
         {
-            return TheatreDatesData.GetHashCode();
+            return TheatreDatesData?.GetHashCode() ?? base.GetHashCode();
         }
 
         public override bool Equals(object obj)
         {
             if (obj != null && obj is TheatreDates theatreDates)
             {
-                return TheatreDatesData.Equals(theatreDates.TheatreDatesData);
+                return TheatreDatesData?.Equals(theatreDates.TheatreDatesData) ?? ReferenceEquals(this, theatreDates);
             }
 
             return false;
