@@ -20,7 +20,7 @@ namespace Telmevan.Corporate.Client
         public DateTimeOffset[] Dates{get;internal set;}
         /// <inheritdoc />
         public override int GetHashCode()
-            => Status.GetHashCode()
+            => Dates?.Length ?? 0
                 ;
 
         private static readonly Func<DateArrayData, object[]> Fields
