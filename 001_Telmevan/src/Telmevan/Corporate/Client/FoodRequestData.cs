@@ -19,11 +19,11 @@ namespace Telmevan.Corporate.Client
 		public bool ProcessOrder { get; internal set; }
 
 		/// <summary>
-		/// Throws when OrderId is null, because the cast to object does not guard against null.
+		/// Returns zero when OrderId is null.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return ((object)OrderId).GetHashCode();
+			return OrderId == null ? 0 : ((object)OrderId).GetHashCode();
 		}
 
 		/// <summary>
