@@ -15,9 +15,8 @@ namespace Telmevan.Corporate.Client
 
 		public override int GetHashCode()
 		{
-			// Throws when MfaContactNumber is null, because the cast to object does not guard
-			// against null.
-			return ((object)MfaContactNumber).GetHashCode();
+			// A null MfaContactNumber hashes to zero.
+			return MfaContactNumber == null ? 0 : MfaContactNumber.GetHashCode();
 		}
 
 		/// <summary>
