@@ -39,7 +39,7 @@ namespace Telmevan.Corporate.Client
 
         /// <inheritdoc />
         public override int GetHashCode()
-            => Name.GetHashCode()
+            => (Name?.GetHashCode() ?? 0)
                 ;
 
         /// <summary>
