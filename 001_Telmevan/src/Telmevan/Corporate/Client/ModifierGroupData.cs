@@ -34,9 +34,9 @@ namespace Telmevan.Corporate.Client
 		/// </summary>
 		public ModifierGroupData(ModifierGroupData source)
 		{
-			// A shallow copy: the ExtraModifiers array is shared with the source, and MaxQuantity
-			// is not copied and stays zero.
+			// A shallow copy: the ExtraModifiers array is shared with the source.
 			ExtraModifiers = source.ExtraModifiers;
+			MaxQuantity = source.MaxQuantity;
 			Id = source.Id;
 			IsMandatory = source.IsMandatory;
 			PromptText = source.PromptText;
@@ -106,8 +106,7 @@ namespace Telmevan.Corporate.Client
 		}
 
 		/// <summary>
-		/// Includes MaxQuantity, which the copy constructor does not carry over, so a copy can
-		/// compare unequal to its source.
+		/// Includes MaxQuantity, which the copy constructor carries over.
 		/// </summary>
 		public Option<bool> EqualsCore(ModifierGroupData other)
 		{
