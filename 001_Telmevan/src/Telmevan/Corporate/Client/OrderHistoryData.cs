@@ -147,7 +147,7 @@ namespace Telmevan.Corporate.Client
 		/// <summary>
 		/// Combines Transaction Id + Vista Session Id (of the first ticket order).
 		/// </summary>
-		public string OrderHistoryKey => $"{TransactionId}_{TicketOrders?.First().VistaSessionId}";
+		public string OrderHistoryKey => $"{TransactionId}_{TicketOrders?.FirstOrDefault()?.VistaSessionId}";
 
 		/// <summary>
 		/// OrderHistoryKey is compared too, although it derives from TransactionId and
