@@ -38,8 +38,7 @@ namespace Telmevan.Corporate.Client
 
 		/// <summary>
 		/// Copies the modifier array by reference, so the copy and the source share one array.
-		/// ItemDescription, ItemTax, ItemSubTotal and IsAvailable are not copied and fall back to
-		/// their defaults.
+		/// ItemDescription, ItemTax, ItemSubTotal and IsAvailable are copied as well.
 		/// </summary>
 		public OrderItemData(OrderItemData source)
 		{
@@ -51,6 +50,10 @@ namespace Telmevan.Corporate.Client
 			ItemTotal = source.ItemTotal;
 			Price = source.Price;
 			Name = source.Name;
+			ItemDescription = source.ItemDescription;
+			ItemTax = source.ItemTax;
+			ItemSubTotal = source.ItemSubTotal;
+			IsAvailable = source.IsAvailable;
 		}
 
 		/// <summary>
