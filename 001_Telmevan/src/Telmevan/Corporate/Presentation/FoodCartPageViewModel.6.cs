@@ -72,6 +72,7 @@ namespace Telmevan.Corporate.Presentation
                     .Resolve(out _deviceSettingsService!)
                     .Resolve(out _userSettingsService!)
                     .Resolve(out _locationPermissionManagerService!)
+                    .Resolve(out _foodTimeService!)
                 )
                 .Properties(pb => pb
                     .Attach(nameof(TipMethods), () => _foodOrderService.Invoke().TipMethods)
