@@ -56,9 +56,9 @@ namespace Telmevan.Corporate.Presentation
 
 		public bool CanOrder => Menu.IsOrderingAvailable && FoodItem.IsAvailable;
 
-		public int GetKeyHashCode() => @_theatre?.GetHashCode() ?? 0;
+		public int GetKeyHashCode() => ((@_theatre?.GetHashCode() ?? 0) * 397) ^ (((object)FoodItem?.Id)?.GetHashCode() ?? 0);
 
-		public bool KeyEquals(MenuSubCategoryItemViewModel other) => @_theatre?.KeyEquals(other?.@_theatre) ?? false;
+		public bool KeyEquals(MenuSubCategoryItemViewModel other) => (@_theatre?.KeyEquals(other?.@_theatre) ?? false) && object.Equals(FoodItem?.Id, other?.FoodItem?.Id);
 
 		public bool KeyEquals(object other) => KeyEquals(other as MenuSubCategoryItemViewModel);
 
