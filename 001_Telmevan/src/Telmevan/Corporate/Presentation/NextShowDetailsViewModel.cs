@@ -251,15 +251,14 @@ namespace Telmevan.Corporate.Presentation
 			that._nextShowItems.Select(item => that.CreateNextShowItemViewModel(that, item)));
 
 		/// <summary>
-		/// Starts on the first order. Any index set later must stay within the current item list,
-		/// because it is used directly as an indexer.
+		/// Starts on the first order. An index outside the current item list selects no item.
 		/// </summary>
 		private State<int> SelectedNextShowItemIndex { get; } = _feeds.GetState(that => _feeds.StateFromValue(0));
 
 		public Feed<INextShowItemViewModel> SelectedNextShowItemViewModel { get; } =_feeds.GetFeed(that =>
 			(that.SelectedNextShowItemIndex.Get, that.NextShowItems.CurrentItems())
 				.Combine()
-				.Select((selectedItemIndex, items) => items[selectedItemIndex]));
+				.Select((selectedItemIndex, items) => items.ElementAtOrDefault(selectedItemIndex)));
 
 		private Feed<Theatre> Theatre { get; } = _feeds.GetFeed(that =>
 			that._theatreService().ById
