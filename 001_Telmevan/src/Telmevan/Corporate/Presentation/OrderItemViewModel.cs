@@ -23,11 +23,11 @@ namespace Telmevan.Corporate.Presentation
 		public OrderItem OrderItem { get; }
 
 		/// <summary>
-		/// Compares the wrapped item against obj itself, not against another wrapper's item.
+		/// Compares the wrapped item against the item of another wrapper.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
-			return OrderItem?.Equals(obj) ?? false;
+			return obj is OrderItemViewModel other && Equals(OrderItem, other.OrderItem);
 		}
 
 		public override int GetHashCode() => OrderItem?.GetHashCode() ?? 0;
