@@ -85,9 +85,9 @@ namespace Telmevan.Corporate.Presentation
                 // whether the dialog or EnableLocationPermission runs.
                 var locationAndStatus = await that._locationService.Invoke().GetCurrentLocationAndStatus(ct, BusinessConstants.Location.GetValidLocationTimeout);
 
-                // A Ready status shows the dialog. Any other status enables the permission setting
+                // A status other than Ready shows the dialog. A Ready status enables the permission setting
                 // first. In both cases the request at the end of this block still runs.
-                if (locationAndStatus.Status == GeoPositionStatus.Ready)
+                if (locationAndStatus.Status != GeoPositionStatus.Ready)
                 {
                     await that._messageDialogService.Invoke().ShowMessage(ct, mb => mb.TitleResource("LocationDisabled_Title").ContentResource("LocationDisabled_Body").OkCommand());
                 }
