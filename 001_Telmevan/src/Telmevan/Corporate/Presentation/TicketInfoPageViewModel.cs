@@ -180,6 +180,11 @@ namespace Telmevan.Corporate.Presentation
         {
             var orderShowInfo = await that.OrderShowInfo.ToTask(ct);
 
+            if (orderShowInfo is null)
+            {
+                return;
+            }
+
             // Check past show date
             if (orderShowInfo.StartDateTimeWithUtcOrOffSet < Schedulers.Default.Now)
             {
