@@ -25,7 +25,7 @@ namespace Telmevan.Corporate.Presentation
 
 		public override bool Equals(object obj)
 		{
-			return TimeWindow?.Equals(obj) ?? false;
+			return TimeWindow?.Equals(obj is TimeWindowViewModel other ? other.TimeWindow : obj) ?? false;
 		}
 
 		public override int GetHashCode()
