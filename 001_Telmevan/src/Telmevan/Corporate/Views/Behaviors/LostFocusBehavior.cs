@@ -34,14 +34,21 @@ namespace Telmevan.Corporate.Views.Behaviors
         {
             if (frameworkElement != null)
             {
-                // Every change adds another lambda and none are removed, so setting the command
-                // again makes a single focus loss run both the old and the new command.
-                frameworkElement.LostFocus += (snd, e) =>
+                // A single handler is attached, and it runs the current command when focus is lost.
+                frameworkElement.LostFocus -= OnLostFocus;
+                if (newValue != null)
                 {
-                    // The parameter is read when focus is lost, so its latest value is used.
-                    newValue.StartExecute(GetCommandParameter(frameworkElement));
-                };
+                    frameworkElement.LostFocus += OnLostFocus;
+                }
             }
+        }
+
+        private static void OnLostFocus(object sender, RoutedEventArgs e)
+        {
+            var frameworkElement = (FrameworkElement)sender;
+            var command = (IActiveCommand)frameworkElement.GetValue(ActiveCommandProperty);
+            // The parameter is read when focus is lost, so its latest value is used.
+            command?.StartExecute(GetCommandParameter(frameworkElement));
         }
     }
 }
