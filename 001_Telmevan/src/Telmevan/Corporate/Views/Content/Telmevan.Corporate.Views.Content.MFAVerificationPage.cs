@@ -70,7 +70,7 @@ namespace Telmevan.Corporate.Views.Content
 				{
 
 					parsedComponent.RowDefinitions.Add(new global::Windows.UI.Xaml.Controls.RowDefinition(){Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto)});
-					parsedComponent.RowDefinitions.Add(new global::Windows.UI.Xaml.Controls.RowDefinition(){Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto)});
+					parsedComponent.RowDefinitions.Add(new global::Windows.UI.Xaml.Controls.RowDefinition(){Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star)});
 					parsedComponent.Children.Add(
 						new global::Windows.UI.Xaml.Controls.CommandBar() {IsParsing = true, Content = ""}
 						.Apply(c2 => c2.CreationComplete()));
