@@ -170,11 +170,11 @@ namespace Telmevan.Corporate.Views.Controls
 
 			if ((bool)e.NewValue)
 			{
-				dropDownListExpander._flyout.ShowAt(dropDownListExpander._layoutRoot);
+				dropDownListExpander._flyout?.ShowAt(dropDownListExpander._layoutRoot);
 			}
 			else
 			{
-				dropDownListExpander._flyout.Hide();
+				dropDownListExpander._flyout?.Hide();
 			}
 
 			dropDownListExpander._isInnerExpandOperation = false;
