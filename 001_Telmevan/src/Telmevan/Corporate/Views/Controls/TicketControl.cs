@@ -44,7 +44,7 @@ namespace Telmevan.Corporate.Views.Controls
         }
 
         /// <summary>
-        /// The value type is DateTimeOffset while its metadata default is null.
+        /// The value type is DateTimeOffset and its metadata default is default(DateTimeOffset).
         /// </summary>
         public DateTimeOffset Showtime
         {
@@ -113,7 +113,7 @@ namespace Telmevan.Corporate.Views.Controls
 
         // Using a DependencyProperty as the backing store for Showtime.  This enables animation, styling, binding, etc...
         public static readonly DependencyProperty ShowtimeProperty =
-            DependencyProperty.Register("Showtime", typeof(DateTimeOffset), typeof(TicketControl), new PropertyMetadata(null));
+            DependencyProperty.Register("Showtime", typeof(DateTimeOffset), typeof(TicketControl), new PropertyMetadata(default(DateTimeOffset)));
 
         // Using a DependencyProperty as the backing store for TicketType.  This enables animation, styling, binding, etc...
         public static readonly DependencyProperty TicketTypeProperty =
