@@ -38,12 +38,10 @@ namespace Telmevan.Corporate.__Resources {
 					c.SetBinding(
 						global::Windows.UI.Xaml.UIElement.VisibilityProperty, 
 						new global::Windows.UI.Xaml.Data.Binding() {
-							// This binds to the templated parent's IsActive rather than the ring's
-							// own, so the ring collapses whenever the hosting control is inactive
-							// even while its IsActive binding reports waiting. FallbackValue
-							// "Collapsed" keeps it hidden when no templated parent exists, as when
-							// this template is used outside a control template.
-							RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
+							// This binds to the ring's own IsActive, so the ring is visible
+							// exactly while its IsActive binding reports waiting. FallbackValue
+							// "Collapsed" keeps it hidden when the path cannot be resolved.
+							RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.Self),
 							Path = "IsActive",
 							Converter = _AsyncValuePresenterConverters.Resolve("TrueToVisible"),
 							FallbackValue = "Collapsed"
