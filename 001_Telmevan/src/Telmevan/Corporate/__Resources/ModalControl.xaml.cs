@@ -212,9 +212,9 @@ internal class _ModalControl_aa48bd837c59e57e97be23ba5fb4c562_ModalControlRDSC1
 				});
 			});
 			global::Windows.UI.Xaml.DependencyObject __rootInstance = __that;
-			// The name scope is attached only if the root grid itself acts as a scope. Otherwise
-			// the registered names stay only in the local __rootScope.
-			if(__rootInstance is global::Windows.UI.Xaml.Markup.INameScope dependencyObjectScope)
+			// The name scope is attached to the root grid so that the registered names can be
+			// looked up from it.
+			if(__rootInstance != null)
 			{
 				global::Windows.UI.Xaml.NameScope.SetNameScope(__rootInstance, __rootScope);
 			}
