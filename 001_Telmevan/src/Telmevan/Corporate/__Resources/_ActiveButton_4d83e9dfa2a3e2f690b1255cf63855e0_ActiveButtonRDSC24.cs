@@ -154,8 +154,8 @@ namespace Telmevan.Corporate.__Resources
 }))),
 							(global::Windows.UI.Xaml.Controls.ProgressRing)(ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0XamlApplyExtensions.ActiveButton_4d83e9dfa2a3e2f690b1255cf63855e0_XamlApply(new global::Windows.UI.Xaml.Controls.ProgressRing{
 								// The ring starts inactive, disabled and collapsed. The Executing
-								// setters turn on IsEnabled and IsActive, but no setter changes
-								// its Visibility. Any change to how the spinner appears must take
+								// setters turn on IsEnabled and IsActive and set its Visibility
+								// to Visible. Any change to how the spinner appears must take
 								// that into account.
 								Name = "LoadingIndicator",
 								IsActive = false,
@@ -323,6 +323,7 @@ namespace Telmevan.Corporate.__Resources
 								Setters = {
 									(global::Windows.UI.Xaml.Setter)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_LoadingIndicatorSubject, "IsEnabled"), "True")),
 									(global::Windows.UI.Xaml.Setter)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_LoadingIndicatorSubject, "IsActive"), "True")),
+									(global::Windows.UI.Xaml.Setter)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_LoadingIndicatorSubject, "Visibility"), "Visible")),
 									(global::Windows.UI.Xaml.Setter)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_ContentPresenterSubject, "Visibility"), "Collapsed")),
 									(global::Windows.UI.Xaml.Setter)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_WalletImageBlockSubject, "Visibility"), "Collapsed")),
 									(global::Windows.UI.Xaml.Setter)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_ButtonContentSubject, "Background"), "White")),
