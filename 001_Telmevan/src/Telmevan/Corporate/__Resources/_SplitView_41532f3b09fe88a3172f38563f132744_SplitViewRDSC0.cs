@@ -510,10 +510,18 @@ namespace Telmevan.Corporate.__Resources
 					nameScope.RegisterName("ClosedCompactLeft", c117);
 					this.ClosedCompactLeft = c117;
 				}));
-				// ClosedCompactRight mirrors the left compact layout and adds no clip keyframe.
-				// How much of the right-aligned pane shows therefore rests on the column widths
-				// and alignment set here.
+				// ClosedCompactRight mirrors the left compact layout. It clips the right-aligned
+				// pane to RightClip, so only the compact strip shows while the pane is closed.
 				displayModeStates.States.Add(new global::Windows.UI.Xaml.VisualState { Name = "ClosedCompactRight", Storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard { Children = {
+					new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames { KeyFrames = { new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame { KeyTime = global::System.TimeSpan.FromTicks(0) }.SplitView_41532f3b09fe88a3172f38563f132744_XamlApply((c118) =>
+					{
+						c118.SetBinding(global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "TemplateSettings.RightClip", RelativeSource = global::Windows.UI.Xaml.Data.RelativeSource.TemplatedParent });
+					}) } }.SplitView_41532f3b09fe88a3172f38563f132744_XamlApply((c131) =>
+					{
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c131, "Clip");
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c131, "PaneRoot");
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c131, this._PaneRootSubject);
+					}),
 					new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames { KeyFrames = { new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame { KeyTime = global::System.TimeSpan.FromTicks(0), Value = "*" } } }.SplitView_41532f3b09fe88a3172f38563f132744_XamlApply((c119) =>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c119, "ColumnDefinition1");
