@@ -233,6 +233,7 @@ namespace Telmevan.Corporate.__Resources {
             // two takes the compact width. Content keeps column 0 with span 1, and the pane stays
             // right-aligned across both columns.
             ClosedCompactRight = AddVisualState(group, nameScope, "ClosedCompactRight", CreateStoryboard(
+                CreateBoundKeyFrameAnimation("PaneRoot", "Clip", "TemplateSettings.RightClip", null),
                 CreateKeyFrameAnimation("ColumnDefinition1", "Width", "*"),
                 CreateBoundKeyFrameAnimation("ColumnDefinition2", "Width", "TemplateSettings.CompactPaneGridLength", "0"),
                 CreateKeyFrameAnimation("ContentRoot", GridColumnSpanProperty, "1"),
