@@ -168,9 +168,9 @@ namespace velneNex.Fenmerix.Components.Media
 		{
 			switch (playbackState)
 			{
-				// Ready is deliberately left without a state change so the Playing or Paused state
-				// set by Play and Pause is kept.
+				// Ready reports Playing or Paused from the player's play-when-ready flag.
 				case PlaybackStateReady:
+					CurrentState = playWhenReady ? MediaElementState.Playing : MediaElementState.Paused;
 					break;
 
 				case PlaybackStateBuffering:
