@@ -469,7 +469,7 @@ namespace velneNex.Fenmerix.Components.Media
 		private void OnPlatformStop()
 		{
 			this.IsFullscreen = false;
-			_mediaPlayer.Stop();
+			_mediaPlayer?.Stop();
 		}
 		/// <summary>
 		/// Clearing AutoPlay before nulling Source keeps a later source assignment from starting on
