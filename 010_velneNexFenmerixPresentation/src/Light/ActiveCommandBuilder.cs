@@ -62,7 +62,7 @@ namespace velneNex.Fenmerix.Presentation.Light
 			set;
 		}
 
-		public string GroupName {get;}
+		public string GroupName {get;set;}
 		public RepeatPermission RepeatPermission {get;}
 
 		public Func<ISubject<bool>, IActiveCommand> CommandFactory {get;set;}
