@@ -101,23 +101,33 @@ namespace Fenmerix.View.Extensions
 		{
 			// Only the first CanExecute value for this item is awaited; when it is false the click
 			// is dropped.
-			if (!ActiveItemExecutionContexts.TryGetValue(parameter, out var existingExecution) 
-				&& await activeCommand
-				.GetAndObserveCanExecute(parameter)
-				.FirstAsync(ct))
+			if (ActiveItemExecutionContexts.TryGetValue(parameter, out var existingExecution))
 			{
-				// We run the command on the UI thread to ensure a correct behavior based on UI thread affinity
-				var executionContext = await dispatcherScheduler.Run(() => activeCommand.StartExecute(parameter), ct);
+				return;
+			}
 
-				// Recorded only once StartExecute has returned, so a second click before that
-				// point is not yet blocked.
-				ActiveItemExecutionContexts.Add(parameter, executionContext);
+			// The item is reserved before any await, so a second click is blocked from here on.
+			ActiveItemExecutionContexts.Add(parameter, null);
+			try
+			{
+				if (await activeCommand
+					.GetAndObserveCanExecute(parameter)
+					.FirstAsync(ct))
+				{
+					// We run the command on the UI thread to ensure a correct behavior based on UI thread affinity
+					var executionContext = await dispatcherScheduler.Run(() => activeCommand.StartExecute(parameter), ct);
 
-				// To ensure proper concurrency support, we release the UI Thread (await on task that was commenced on UI thread) 
-				await executionContext.ExecutionTask;
+					// The reservation is replaced by the running execution once StartExecute has returned.
+					ActiveItemExecutionContexts.Remove(parameter);
+					ActiveItemExecutionContexts.Add(parameter, executionContext);
 
-				// The entry is not removed if the execution task throws, which leaves the item
-				// blocked for later clicks.
+					// To ensure proper concurrency support, we release the UI Thread (await on task that was commenced on UI thread) 
+					await executionContext.ExecutionTask;
+				}
+			}
+			finally
+			{
+				// The entry is removed however the execution ends, so later clicks run again.
 				ActiveItemExecutionContexts.Remove(parameter);
 			}
 		}
