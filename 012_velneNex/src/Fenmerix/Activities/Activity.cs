@@ -382,9 +382,8 @@ namespace Fenmerix.Activities
 			var result = await _backgroundScheduler
 				.Run(ct2 => TryStart(ct2, parameters), ct);
 
-			// Only an Aborted result throws here; a Disabled result returns normally with
-			// _instance still null.
-			if (result == ViewActivityStartingResult.Aborted)
+			// An Aborted or Disabled result throws here, since _instance is still null.
+			if (result == ViewActivityStartingResult.Aborted || result == ViewActivityStartingResult.Disabled)
 			{
 				throw new InvalidOperationException($"Cannot start the activity '{Definition.Name}'.");
 			}
