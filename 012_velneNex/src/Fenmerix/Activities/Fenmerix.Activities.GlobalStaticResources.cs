@@ -343,7 +343,7 @@ namespace Fenmerix.Activities
 					global::Windows.UI.Xaml.Controls.ScrollMode.Auto))));
 
 				instance.Setters.Add(((global::Windows.UI.Xaml.Setter)(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.ScrollViewer.VerticalScrollBarVisibilityProperty,
-					global::Windows.UI.Xaml.Controls.ScrollBarVisibility.Disabled))));
+					global::Windows.UI.Xaml.Controls.ScrollBarVisibility.Hidden))));
 
 					__Diag_ScrollViewerBackingField = instance;
 					_Diag_ScrollViewerInitialized = true;
