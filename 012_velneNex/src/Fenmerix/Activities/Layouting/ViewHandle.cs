@@ -225,10 +225,10 @@ namespace Fenmerix.Activities.Layouting
 			}
 
 			/// <summary>
-			/// Reading Result blocks until the view exists, and throws if creation failed.
+			/// The content type is shown only once the view was created successfully.
 			/// </summary>
 			public override string ToString()
-				=> $"View of '{Name}' ({_view?.Result?.Content?.GetType()}).";
+				=> $"View of '{Name}' ({(_view?.Status == TaskStatus.RanToCompletion ? _view.Result?.Content?.GetType() : null)}).";
 
 			public void Dispose()
 			{
