@@ -210,7 +210,7 @@ namespace Fenmerix.Activities.Layouting
 			var cur = _current.Previous;
 			// The top entry is Visible. Entries below it are Covered until an opaque entry is
 			// passed, then Hidden. Entries after current are always Hidden.
-			ViewState nextState = _current.Value.Handle.IsOpaque ? ViewState.Covered : ViewState.Hidden;
+			ViewState nextState = _current.Value.Handle.IsOpaque ? ViewState.Hidden : ViewState.Covered;
 			while (cur != null)
 			{
 				cur.Value.Handle.SetState(nextState);
