@@ -173,6 +173,7 @@ namespace Fenmerix.Activities.Presentation
 			private readonly ActionAsync<Exception> _onError;
 			private readonly IScheduler _scheduler;
 			private readonly SerialDisposable _execution = new SerialDisposable();
+			private readonly SerialDisposable _ending = new SerialDisposable();
 			private int _isExecuting;
 
 			public ViewActivityCommand(string name, Func<ActionAsync<object>> execute, ActionAsync<Exception> onError, IScheduler scheduler)
@@ -222,10 +223,10 @@ namespace Fenmerix.Activities.Presentation
 							}
 							finally
 							{
-								// Replacing the serial disposable also disposes the running task's
-								// handle. The busy flag is reset only through this call, so every
-								// exit path must reach it.
-								_execution.Disposable = Scheduler.Schedule(dispatcher, EndExecuting);
+								// The dispatch is kept apart from the task's handle, so assigning
+								// that handle cannot cancel it. The busy flag is reset only through
+								// this call, so every exit path must reach it.
+								_ending.Disposable = Scheduler.Schedule(dispatcher, EndExecuting);
 							}
 						});
 					}
