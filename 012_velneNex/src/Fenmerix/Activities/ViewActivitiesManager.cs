@@ -111,9 +111,9 @@ namespace Fenmerix.Activities
 		{
 			var infos = _parentController.ActivityRegistry.GetActivity(request.Activity);
 
-			// Launches are serialized per activity name only, so requests for different activities
-			// can still run concurrently, even within the same group.
-			using (await _launchLocks.GetOrAdd(infos.Activity.Name, _ => new FastAsyncLock()).LockAsync(ct))
+			// Launches are serialized per group name for unique groups, and per activity name otherwise.
+			var lockKey = infos.Group.Multiplicity == ActivityRole.Unique ? infos.Group.Name : infos.Activity.Name;
+			using (await _launchLocks.GetOrAdd(lockKey, _ => new FastAsyncLock()).LockAsync(ct))
 			{
 				return await LaunchCore(infos, request, allowRemove, ct);
 			}
