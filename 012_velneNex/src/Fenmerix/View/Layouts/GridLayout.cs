@@ -133,7 +133,7 @@ namespace Fenmerix.View.Layouts
 							 ? GetColumn(dpo) is var c && c >= 0 ? c : item.index
 							 : item.index
 						 select new { column, item.item }
-				).ToDictionary(i => i.column, i => i.item);
+				).OrderBy(i => i.column).ToDictionary(i => i.column, i => i.item);
 
 			if (!index.Keys.SequenceEqual(Enumerable.Range(0, index.Count)))
 			{
