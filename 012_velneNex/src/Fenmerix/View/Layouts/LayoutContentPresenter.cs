@@ -202,7 +202,7 @@ namespace Fenmerix.View.Layouts
 						break;
 					case ViewHandleStack.OperationKind.Removed:
 						Children.Remove(change.entry.Element);
-						break;
+						continue;
 					default:
 						// Unknown operations abort the reset before the handle states are updated.
 						throw new ArgumentOutOfRangeException(nameof(change), $"Change operation {change.operation} is unknown.");
