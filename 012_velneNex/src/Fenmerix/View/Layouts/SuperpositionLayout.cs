@@ -62,7 +62,7 @@ namespace Fenmerix.View.Layouts
 				Children
 					.Select(async (child, index) =>
 					{
-						var isGoal = index == goal.index;
+						var isGoal = goal.layout != null && index == goal.index;
 						var childContext = context[child];
 						childContext.IsGoal = isGoal;
 						childContext.SelectedPath = isGoal ? request.GoalSelectedPath : default(CandidatePath);
