@@ -250,7 +250,8 @@ namespace Fenmerix.View.Layouts
 			private void UpdateSelection()
 			{
 				var selected = _pivot.SelectedItem is PivotItem pivotItem
-					? _pivotItemToPresenter[pivotItem]
+					&& _pivotItemToPresenter.TryGetValue(pivotItem, out var presenter)
+					? presenter
 					: null;
 
 				_owner.OnSelectedPresenterChange(selected);
