@@ -86,14 +86,14 @@ namespace velneNex.Fenmerix.Presentation.Activities
 
 		private IConnectableObservable<ConditionsValidationSummary> Validate(IConditionValidator[] conditions, IScheduler scheduler)
 		{
-			// With no validators, the single result is the empty summary, published without
-			// replay.
+			// With no validators, the single result is the empty summary, replayed to later
+			// subscribers.
 			if (conditions.None())
 			{
 				return
 
 					Observable.Return(ConditionsValidationSummary.Empty, scheduler)
-						.Publish();
+						.Replay(1, scheduler);
 			}
             
             {
@@ -109,8 +109,8 @@ namespace velneNex.Fenmerix.Presentation.Activities
 
 		public void Dispose()
 		{
-			this._restoreGateCombiner.Dispose();
-			this._conditionsSubscription.Dispose();
+			this._restoreGateCombiner?.Dispose();
+			this._conditionsSubscription?.Dispose();
 		}
 	}
 }
