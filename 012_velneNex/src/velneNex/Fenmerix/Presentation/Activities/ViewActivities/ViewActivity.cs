@@ -27,8 +27,7 @@ namespace velneNex.Fenmerix.Presentation.Activities.ViewActivities
 		public IEnumerable<IViewActivity> Dependencies { get; }
 
 		/// <summary>
-		/// Names are compared ignoring case, but GetHashCode is case-sensitive, so "A" and "a" are
-		/// equal yet can hash differently.
+		/// Names are compared and hashed ignoring case, so "A" and "a" are equal and hash alike.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -38,7 +37,7 @@ namespace velneNex.Fenmerix.Presentation.Activities.ViewActivities
 
 		public override int GetHashCode()
 		{
-			return Name.GetHashCode();
+			return StringComparer.OrdinalIgnoreCase.GetHashCode(Name);
 		}
 	}
 }
