@@ -74,6 +74,7 @@ namespace velneNex.Fenmerix.Views.Activities
 		private IEnumerable<KeyValuePair<string, object>> _instanceLaunchParameters;
 		private ViewModelBase _viewModel;
 		private ViewActivityView _activityView;
+		private LayoutableView _replacingView;
 
 		static ActivityInstance()
 		{
@@ -199,7 +200,9 @@ namespace velneNex.Fenmerix.Views.Activities
 				return await _view
 					.Update(ct, async (ct2, oldView) =>
 					{
+						_replacingView = oldView;
 						oldView?.Dispose(); // Dispose existing view first to avoid warnings adding the new view to the tree
+						_replacingView = null;
 
 						var view = new LayoutableView(_layoutInfos, layoutingInfos, windowId, _controller.ViewProvider, dispatcher, _backgroundScheduler);
 						view.EnforceDataContext(() => _viewModel);
@@ -207,8 +210,14 @@ namespace velneNex.Fenmerix.Views.Activities
 						// When this view is disposed, the reference is cleared only if it still
 						// holds this same view, so an already newer view is not lost.
 						view.LinkDisposable(Disposable.Create(() => _view.RunAsync((ct3, reference) => reference.CompareClear(ct3, view))));
-						// Disposing any view also stops the instance with Force.
-						view.LinkDisposable(Disposable.Create(() => _view.RunAsync((ct3, reference) => RequestStop(ct3, StopOptions.Force))));
+						// Disposing a view also stops the instance with Force, unless it is being replaced by a new view.
+						view.LinkDisposable(Disposable.Create(() =>
+						{
+							if(_replacingView != view)
+							{
+								_view.RunAsync((ct3, reference) => RequestStop(ct3, StopOptions.Force));
+							}
+						}));
 
 						if(_activityView == null)
 						{
