@@ -137,11 +137,11 @@ namespace velneNex.Fenmerix.Views.Activities.Layouting
 				return false;
 			}
 
-			// Compares with the oldest item of the stack; an empty stack yields null, so the check
+			// Compares with the currently shown item of the stack; an empty stack yields null, so the check
 			// fails whenever activity.Group is not null.
 			lock (_stack)
 			{
-				var current = _stack.FirstOrDefault();
+				var current = _stack.LastOrDefault();
 				return current?.Main.Group == activity.Group; // A layout cannot permit 2 navigation in the same time
 			}
 		}
