@@ -23,6 +23,7 @@ namespace velneNex.Fenmerix.Views.Activities.Layouts
 			Root = panel;
 			Name = name;
 			Presenter = (PanelViewPresenterAdapter)panel;
+			_isPrimary = isPrimary;
 			_isPrimaryObservable = new ReplayOneSubject<bool>(Schedulers.Default, isPrimary);
 			_stateObservable = CreateStateObservable();
 		}
