@@ -68,6 +68,8 @@ namespace velneNex.Fenmerix.Views.Messaging
 
 			// Transparent background so only the content draws.
 			dialog.Window.SetBackgroundDrawableResource(Android.Resource.Color.Transparent);
+			// The shared container may still sit in an earlier dialog; detach it first.
+			(((View)_popup).Parent as ViewGroup)?.RemoveView(_popup);
 			dialog.SetContentView(_popup, new ViewGroup.LayoutParams(-1, -1));
 			// When false, the back key does not close the dialog.
 			dialog.SetCancelable(_isLightDismiss);
