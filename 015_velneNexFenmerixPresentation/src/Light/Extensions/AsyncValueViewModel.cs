@@ -339,7 +339,7 @@ namespace velneNex.Fenmerix.Presentation.Light.Extensions
 								{
 									if (_isEmptyPredicate?.Invoke(value) == true)
 									{
-										SetState(AsyncValueDataState.Waiting, null, null);
+										UpdateState(AsyncValueDataState.Waiting, null, null, initialFullState);
 										return;
 									}
 
@@ -347,7 +347,7 @@ namespace velneNex.Fenmerix.Presentation.Light.Extensions
 									{
 										_startingData = null;
 										_gotFirstValue = true;
-										SetState(AsyncValueDataState.Refreshing, new ValueContext(value, CachePolicy.CacheOnly), null);
+										UpdateState(AsyncValueDataState.Refreshing, new ValueContext(value, CachePolicy.CacheOnly), null, initialFullState);
 									}
 								}
 							},
