@@ -122,7 +122,14 @@ namespace velneNex.Fenmerix.Async
 			d.Disposable = _scheduler.ScheduleTask(
 				async (ct, _) =>
 				{
-					await operation(ct, this);
+					try
+					{
+						await operation(ct, this);
+					}
+					finally
+					{
+						_asynchronousOperations.Remove(d);
+					}
 				});
 		}
 
