@@ -18,9 +18,9 @@ namespace Fenmerix.Environment.Network
 			// the caller turns that into an InvalidOperationException.
 			var cm = ConnectivityManager.FromContext(_context);
 			var activeNetwork = cm.ActiveNetworkInfo;
-			var isConnected = activeNetwork != null && cm.IsDefaultNetworkActive;
+			var isConnected = activeNetwork != null && activeNetwork.IsConnected;
 
-			// The request runs only when a default network is active, so an offline device never
+			// The request runs only when the active network is connected, so an offline device never
 			// waits for the timeout.
 			isConnected =
 				isConnected
