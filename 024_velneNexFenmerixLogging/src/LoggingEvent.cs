@@ -51,8 +51,8 @@ namespace velneNex.Fenmerix.Logging
 			}
 			else
 			{
-				// This adds Stopwatch ticks as DateTime ticks, which are 100 ns each.
-				return _startTime.AddTicks(_stopwatch.ElapsedTicks);
+				// Elapsed converts Stopwatch ticks to a TimeSpan, whose ticks are 100 ns each.
+				return _startTime.Add(_stopwatch.Elapsed);
 			}
 		}
 
