@@ -149,9 +149,8 @@ namespace Fenmerix.Collections
 				// Swapped before notifying, so handlers that read Head see the new state.
 				Alterations = stack;
 
-				// CollectionChanged receives the raw source args, while callbacks receive the
-				// coerced changes.
-				CollectionChanged?.Invoke(this, args);
+				// CollectionChanged and callbacks both receive the coerced changes.
+				CollectionChanged?.Invoke(this, sourceChanges);
 
 				foreach (var callback in _callbacks)
 				{
@@ -164,8 +163,8 @@ namespace Fenmerix.Collections
 
 		public event NotifyCollectionReadEventHandler CollectionRead
 		{
-			add => _source.CollectionRead += value;
-			remove => _source.CollectionRead -= value;
+			add { if (_source != null) _source.CollectionRead += value; }
+			remove { if (_source != null) _source.CollectionRead -= value; }
 		}
 
 		public IObservableCollectionSnapshot<T> CurrentItems => throw new NotSupportedException($"This collection does not support the DEPRECATED {nameof(CurrentItems)} property.");
@@ -181,8 +180,8 @@ namespace Fenmerix.Collections
 			Action<RichNotifyCollectionChangedEventArgs> callback,
 			out IObservableCollectionSnapshot<T> current)
 		{
-			// Throws when the context is on the dispatcher.
-			if (context != null && context.IsOnDispatcher)
+			// Throws when the context is not on the dispatcher.
+			if (context != null && !context.IsOnDispatcher)
 			{
 				throw new NotSupportedException($"This collection does not support multi threading. (Usually this means you are not using UI driven pagination, cf. FeedsConfiguration.UseUIPagination.)");
 			}
