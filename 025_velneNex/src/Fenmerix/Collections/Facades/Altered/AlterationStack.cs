@@ -116,7 +116,12 @@ namespace Fenmerix.Collections.Facades.Altered
 			{
 				// Because changes from source is done, there is no longer need to track alterations over it,
 				// and we can just forward a Reset with current collection state.
-				var resetter = new AlterationStack(Option.Some(head));
+				var resetter = new AlterationStack(
+					Option.Some(head),
+					ImmutableList<ICollectionAlterationSource>.Empty,
+					ImmutableList<AlterationStackEntry>.Empty,
+					Option.Some(head),
+					_persistence);
 				// A None Result gives an empty item list.
 				var resetterArgs = RichNotifyCollectionChangedEventArgs.Reset(Result.SomeOrDefault()?.AsList() ?? new object[0], args.ResetNewItems);
 
