@@ -63,8 +63,8 @@ namespace Fenmerix.Feeds.Diagnostics
 				var childDiag = child as IFeedDiagnostics;
 				_trace.WriteEvent(
 					FeedsEvent.AddDynamicDependency,
-					parent.Name, parentDiag.Id, parent.ValueType.ToString(),
-					child.Name, childDiag.Id);
+					parent.Name, parentDiag?.Id, parent.ValueType.ToString(),
+					child.Name, childDiag?.Id);
 			}
 		}
 
