@@ -31,7 +31,7 @@ namespace Fenmerix.Feeds.Operators
 		}
 
 		/// <summary>
-		/// A null left error counts as equal to any right error.
+		/// A null left error counts as equal only to a null right error.
 		/// </summary>
 		public bool Equals(IFeedNotification<T> left, IFeedNotification<T> right)
 		{
@@ -43,7 +43,7 @@ namespace Fenmerix.Feeds.Operators
 				&& ReferenceEquals(left.Source, right.Source)
 				&& left.Status == right.Status
 				&& _dataComparer.Equals(left.Data, right.Data)
-				&& (left.Error?.Equals(right.Error) ?? true)
+				&& (left.Error?.Equals(right.Error) ?? right.Error == null)
 				&& left.Progress.Equals(right.Progress))
 			{
 				return true;
