@@ -411,7 +411,7 @@ namespace velneNex.Fenmerix.Collections
 					throw new InvalidOperationException("Enumeration is forbidden on this collection.");
 				}
 
-				return new ConcurrentObservableCollection<T>.Enumerator(_parent, _current, false);
+				return new ConcurrentObservableCollection<T>.Enumerator(_parent, _current, _isOnDispatcher);
 			}
 
 			public void CopyTo(Array array, int index)
