@@ -340,7 +340,12 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Operators
 				{
 					// Disposes the empty slot so any later assignment is disposed immediately.
 					_subscription.Dispose();
-					ReportError(err, false);
+					// Start runs under the parent's lock, so this invocation's lock is not taken here
+					// to keep the lock order of the report methods.
+					_value = null;
+					_error = err;
+					_progress = null;
+					PublishLocalResult(_parent.ReportError(this, err, false));
 				}
 			}
 
