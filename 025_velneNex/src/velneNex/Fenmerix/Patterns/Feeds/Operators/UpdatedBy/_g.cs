@@ -24,6 +24,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Operators.UpdatedBy
 	internal class MutationTrackingHandler : IProgressReporter, IDisposable
 	{
 		private PropagationStatus _status;
+		private readonly PropagationTracker _parent;
 
 		public PropagationTracker Tracker { get; }
 
@@ -34,6 +35,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Operators.UpdatedBy
 			Tracker = new PropagationTracker(tracker, (IProgressReporter)this, reportScheduler);
 			Tracker.Initialize(Enumerable.Empty<IProgressReporter>());
 			_status = PropagationStatus.Unknown;
+			_parent = tracker;
 			tracker.AddChild(this);
 		}
 
@@ -54,7 +56,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Operators.UpdatedBy
 
 		public void Dispose()
 		{
-			Tracker.RemoveChild(this);
+			_parent.RemoveChild(this);
 		}
 	}
 }
