@@ -56,7 +56,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Tuples
 				ImmutableList<IFeedAggregatorEntry>.Empty,
 				0,
 				construct,
-				Deconstruct.Cast<T>,
+				deconstruct,
 				meta
 			);
 		}
