@@ -139,11 +139,11 @@ namespace Fenmerix.Media.MediaPlayer
 			DependencyProperty.Register(nameof(IsPlayerHeightTakingSpaceLeft), typeof(bool), typeof(MediaPlayerControl), new PropertyMetadata(false, OnPlayerHeightChanged));
 
 		/// <summary>
-		/// The default is boxed as an int, not a double; it must match the registered double type,
+		/// The default is boxed as a double; it must match the registered double type,
 		/// so any change here should keep the value a double.
 		/// </summary>
 		public static readonly DependencyProperty PlayerAbsoluteBottomMarginProperty =
-			DependencyProperty.Register(nameof(PlayerAbsoluteBottomMargin), typeof(double), typeof(MediaPlayerControl), new PropertyMetadata(0, OnPlayerHeightChanged));
+			DependencyProperty.Register(nameof(PlayerAbsoluteBottomMargin), typeof(double), typeof(MediaPlayerControl), new PropertyMetadata(0d, OnPlayerHeightChanged));
 
 		public static readonly DependencyProperty IsAutoPlayOnUrlProperty =
 			DependencyProperty.Register(nameof(IsAutoPlayOnUrl), typeof(bool), typeof(MediaPlayerControl), new PropertyMetadata(false));
