@@ -179,7 +179,7 @@ namespace Fenmerix.Media.Scan
 			// Ties the lifecycle subscription to the current load; unloading disposes
 			// _subscriptions and with it this observer. If OnNativeLoaded runs before OnLoaded,
 			// _subscriptions is still null here.
-			_activityLifecycleDisposable.DisposeWith(_subscriptions);
+			Disposable.Create(() => _activityLifecycleDisposable.Disposable = null).DisposeWith(_subscriptions);
 
 			_activityLifecycleDisposable.Disposable = ViewExtensions.ObserveActivityLifeCycle(this)
 				.Do(state =>
