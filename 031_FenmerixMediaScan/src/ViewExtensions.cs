@@ -149,7 +149,7 @@ namespace Fenmerix.Media.Scan
 
             public ViewState State { get; private set; }
 
-            private Activity Activity { set; get; }
+            public Activity Activity { private set; get; }
         }
     }
 }
