@@ -758,6 +758,9 @@ namespace Fenmerix.Navigation.Presentation.Multi
 
             var isSwitchingController = targetController != _activeController;
             var isClearingStack = options?.ClearBackStack == true;
+            var targetRootViewModel = isSwitchingController && this.FindContainingRegistration(request.TargetViewModel, out var switchRegistration)
+                ? switchRegistration.ViewModel
+                : request.TargetViewModel;
 
             // When the back stack is cleared, the target controller navigates first and the active
             // tab is switched after that. Without clearing, the switch comes first so that the
@@ -771,7 +774,7 @@ namespace Fenmerix.Navigation.Presentation.Multi
                 {
                     await InnerSetActiveController(
                         ct,
-                        request.TargetViewModel,
+                        targetRootViewModel,
                         false,
                         false);
                 }
@@ -782,7 +785,7 @@ namespace Fenmerix.Navigation.Presentation.Multi
                 {
                     await InnerSetActiveController(
                         ct,
-                        request.TargetViewModel,
+                        targetRootViewModel,
                         false,
                         false);
                 }
