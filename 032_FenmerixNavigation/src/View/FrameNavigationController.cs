@@ -335,7 +335,7 @@ namespace Fenmerix.Navigation.View
 							}
 						};
 
-						var result = _frame.Navigate(pageType.Page, request.Parameters, transitionInfo);
+						var result = _frame.Navigate(pageType.Page, targetRequest.Parameters, transitionInfo);
 						_frame.NavigationFailed -= onNavigationFailed;
 						if(!result)
 						{
