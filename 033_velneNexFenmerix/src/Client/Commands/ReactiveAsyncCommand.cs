@@ -148,9 +148,9 @@ namespace velneNex.Fenmerix.Client.Commands
 			params ICommand[] dependencies)
 			: this(name, executionScheduler, dispatcherScheduler, canExecute, sourceGetter, subscriber, onError, dependencies)
 		{
-			// This assignment replaces the dependency subscription set by the chained constructor,
-			// so that one is no longer held for disposal.
-			_subscription = raiseCanExecute.Subscribe(
+			// This subscription is combined with the dependency subscription set by the chained
+			// constructor, so both are held for disposal.
+			var raiseSubscription = raiseCanExecute.Subscribe(
 				_ => RaiseCanExecuteChanged()
 				, ex =>
 				{
@@ -161,6 +161,7 @@ namespace velneNex.Fenmerix.Client.Commands
 						this.Log().Error("Can execute subscription failed (async - unit).", ex);
 					}
 				});
+			_subscription = new CompositeDisposable(_subscription ?? Disposable.Empty, raiseSubscription);
 		}
 
 		/// <summary>
@@ -187,7 +188,7 @@ namespace velneNex.Fenmerix.Client.Commands
 		{
 			// The last pushed value is applied to every parameter; DistinctUntilChanged avoids
 			// raising CanExecuteChanged when the value repeats.
-			_subscription = canExecute
+			var canExecuteSubscription = canExecute
 				.DistinctUntilChanged()
 				.Do(value => _canExecute = param => value)
 				.Subscribe(_ => RaiseCanExecuteChanged(), ex =>
@@ -199,6 +200,7 @@ namespace velneNex.Fenmerix.Client.Commands
 						this.Log().Error("Can execute subscription failed (async - bool).", ex);
 					}
 				});
+			_subscription = new CompositeDisposable(_subscription ?? Disposable.Empty, canExecuteSubscription);
 		}
 		#endregion
 
@@ -299,9 +301,10 @@ namespace velneNex.Fenmerix.Client.Commands
 				// sees the caller's view context.
 				var currentContext = ViewContext.FindForCurrentThread();
 
-				// The lambda reads the _tokenSource field when the scheduler runs it, not when it
-				// is queued.
-				_scheduler.ScheduleTask((_, __) => ExecuteInternal(_tokenSource.Token, parameter, currentContext, _tokenSource));
+				// The lambda uses the token source created by this call, captured when it is
+				// queued.
+				var tokenSource = _tokenSource;
+				_scheduler.ScheduleTask((_, __) => ExecuteInternal(tokenSource.Token, parameter, currentContext, tokenSource));
 			}
 		}
 
