@@ -98,7 +98,11 @@ namespace Fenmerix.View.Controls
 			var self = ((IfDataContext)dependencyobject);
 			var newValue = args.NewValue;
 
+#if __ANDROID__
 			self.HoldNativeReference(newValue as Java.Lang.Object);
+#else
+			self.HoldNativeReference(newValue);
+#endif
 		}
 
 		public static readonly DependencyProperty ContentProperty =
@@ -163,6 +167,7 @@ namespace Fenmerix.View.Controls
 		public IfDataContext(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer)
 		{
 			_no = _nextNo++;
+			_dispatcher = CoreDispatcherScheduler.MainNormal;
 		}
 #endif
 
