@@ -185,13 +185,13 @@ namespace velneNex.Fenmerix.Presentation.PageState
 			get
 			{
 				EnsureStateExists(query);
-				return _states[query].Value;
+				return _states.TryGetValue(query, out var stateData) ? stateData.Value : null;
 			}
 		}
 
 		private void EnsureStateExists(string property)
 		{
-			if (_states.Keys.Any(p => p.Equals(property, StringComparison.OrdinalIgnoreCase)))
+			if (_states.ContainsKey(property))
 			{
 				return;
 			}
