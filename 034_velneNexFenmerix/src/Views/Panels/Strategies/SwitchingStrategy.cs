@@ -78,7 +78,7 @@ namespace velneNex.Fenmerix.Views.Panels.Strategies
 
 			foreach (var child in childArr)
 			{
-				var childWidth = MakeChildrenSameSize ? maxChildWidth : parent.GetDesiredSize(child).Width;
+				var childWidth = MakeChildrenSameSize || !isHorizontal ? maxChildWidth : parent.GetDesiredSize(child).Width;
 
 				var childSize = ArrangeChildCore(
 					child,
