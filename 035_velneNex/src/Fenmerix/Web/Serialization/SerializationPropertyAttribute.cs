@@ -19,6 +19,7 @@ namespace Fenmerix.Web.Serialization
 
 		public string Name
 		{
+			get { return _name; }
 			set { _name = value; }
 		}
 	}
