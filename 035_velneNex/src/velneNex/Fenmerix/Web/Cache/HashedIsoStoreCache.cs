@@ -119,25 +119,47 @@ namespace velneNex.Fenmerix.Web.Cache
 			{
 				try
 				{
-					using (Performance.Measure("Hashed_isoStoreCache.UpdateItemMetadata.AcquireLock"))
+					ImmutableList<CacheMetadata> original;
+					try
 					{
-						// The lock is taken inside try, so an exception from EnterWriteLock still
-						// runs finally.
-						_syncLock.EnterWriteLock();
+						using (Performance.Measure("Hashed_isoStoreCache.UpdateItemMetadata.AcquireLock"))
+						{
+							// The lock is taken inside try, so an exception from EnterWriteLock still
+							// runs finally.
+							_syncLock.EnterWriteLock();
+						}
+
+						var directory = DirectoryHash(cacheKey);
+						var file = GetCacheEntry(cacheKey, directory);
+						if (file == null)
+						{
+							// Null means no entry exists for the key. It does not mean empty metadata.
+							return null;
+						}
+
+						original = file.Metadata.ToImmutableList();
+					}
+					finally
+					{
+						_syncLock.ExitWriteLock();
 					}
 
-					var directory = DirectoryHash(cacheKey);
-					var file = GetCacheEntry(cacheKey, directory);
-					if (file != null)
+					// The lock is thread-affine, so it is not held across the await.
+					var updated = await metadataUpdater(ct, original);
+					// If the updater returns an equal list, nothing is written to disk.
+					if (original.Equals(updated))
 					{
-						var original = file.Metadata.ToImmutableList();
-						var updated = await metadataUpdater(ct, original);
-						// If the updater returns an equal list, nothing is written to disk. The
-						// lock is held across the await, so no other cache operation can
-						// interleave during the update.
-						if (original.Equals(updated))
+						return original;
+					}
+
+					try
+					{
+						_syncLock.EnterWriteLock();
+
+						var file = GetCacheEntry(cacheKey, DirectoryHash(cacheKey));
+						if (file == null)
 						{
-							return original;
+							return null;
 						}
 
 						file.Metadata = updated.ToArray();
@@ -145,18 +167,15 @@ namespace velneNex.Fenmerix.Web.Cache
 
 						return updated;
 					}
-
-					// Null means no entry exists for the key. It does not mean empty metadata.
-					return null;
+					finally
+					{
+						_syncLock.ExitWriteLock();
+					}
 				}
 				catch(Exception e)
 				{
 					_log.LogDebug(e, string.Empty);
 					throw;
-				}
-				finally
-				{
-					_syncLock.ExitWriteLock();
 				}
 			}
 		}
