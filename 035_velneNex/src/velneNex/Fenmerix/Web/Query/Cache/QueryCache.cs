@@ -78,10 +78,9 @@ namespace velneNex.Fenmerix.Web.Query.Cache
                     .Select(p =>
                     {
                         var split = p.Split('=');
-                        // Each kept entry is the whole unescaped "name=value" pair, and a
-                        // parameter with no "=" keeps only an empty string, so such flags leave a
-                        // bare "&" in the key.
-                        return new {Param = Uri.UnescapeDataString(split[0]), Value = split.Length > 1 ? Uri.UnescapeDataString(p) : string.Empty};
+                        // Each kept entry is the whole "name=value" pair as it appears in the
+                        // query, still escaped, and a parameter with no "=" keeps its name.
+                        return new {Param = Uri.UnescapeDataString(split[0]), Value = p};
                     })
                     .Where(k => !_ignoredQueryParameters.Contains(k.Param))
                     .Select(k => k.Value)
