@@ -204,7 +204,7 @@ namespace velneNex.Fenmerix.Web.Query.Collections
 				}
 				else
 				{
-					return _parent._collection.IndexOf(_currentItems.Last());
+					return _parent._collection.IndexOf(_currentItems.Last()) + 1;
 				}
 			}
 
