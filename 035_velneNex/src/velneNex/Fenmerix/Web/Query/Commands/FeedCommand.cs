@@ -55,6 +55,10 @@ namespace velneNex.Fenmerix.Web.Query.Commands
 				{
 					await InternalQuery(ct, ctx.receiver, ctx.endpointConfig, parameter, ctx.queryCreator, ctx.scheduler);
 				}
+				catch (OperationCanceledException) when (ct.IsCancellationRequested)
+				{
+					// A canceled operation (a refresh or retry wait) shouldn't be flagged as an error.
+				}
 				catch (Exception e)
 				{
 					// Anything escaping the query loop, including an error rethrown when auto
