@@ -62,7 +62,7 @@ namespace velneNex.Fenmerix.Web.Query.Commands
 			{
 				// After the last page, an empty end marker is emitted on the query scheduler so
 				// the collection stops asking for more.
-				if (currentPage is End)
+				if (currentPage?.Next is End)
 				{
 					return Observable.Return(PageContent<TItem>.End, endpointConfig.QueryScheduler);
 				}
