@@ -108,7 +108,7 @@ namespace velneNex.Fenmerix.Web.Query
 		/// </summary>
 		public static void SetMetaData(object entity, QueryResponse response)
 		{
-			if (entity != null)
+			if (entity != null && response.Headers != null)
 			{
 				foreach (var header in response.Headers)
 				{
