@@ -214,7 +214,7 @@ namespace velneNex.Fenmerix.Concurrency
 				{
 					// Lower priority value sorts first, so int.MaxValue, used by the direct
 					// Schedule methods, runs last among queued items.
-					var cmp = Value.Priority - other.Value.Priority;
+					var cmp = Value.Priority.CompareTo(other.Value.Priority);
 
 					if (cmp == 0)
 					{
