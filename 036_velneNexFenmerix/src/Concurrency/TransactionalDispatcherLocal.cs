@@ -246,7 +246,7 @@ namespace velneNex.Fenmerix.Concurrency
 					var updateApplied = Interlocked.CompareExchange(ref _current, updateTo, updateFrom);
 					if (ReferenceEquals(updateApplied, updateFrom))
 					{
-						c.Apply();
+						c?.Apply();
 					}
 					else if (updateFrom.Number >= _current.Number && updateFrom.Number > _current.Number)
 					{
@@ -267,6 +267,7 @@ namespace velneNex.Fenmerix.Concurrency
 		{
 			private readonly TransactionalDispatcherLocal<THolder, TValue> _owner;
 			private readonly object _gate = new object();
+			private Version _current;
 
 			public ImmediateHolderManager(TransactionalDispatcherLocal<THolder, TValue> owner)
 			{
@@ -285,7 +286,9 @@ namespace velneNex.Fenmerix.Concurrency
 
 				lock (_gate)
 				{
-					if (handler.Init(_owner._current.Value) is IValueUpdateCallback callback)
+					var version = _owner._current;
+					_current = version;
+					if (handler.Init(version.Value) is IValueUpdateCallback callback)
 					{
 						callback.Apply();
 					}
@@ -296,6 +299,16 @@ namespace velneNex.Fenmerix.Concurrency
 			{
 				lock (_gate)
 				{
+					while (!ReferenceEquals(_current, from))
+					{
+						Monitor.Wait(_gate);
+					}
+
+					// Moved on before applying, so an update made by a handler on this thread
+					// follows instead of waiting for itself.
+					_current = to;
+					Monitor.PulseAll(_gate);
+
 					if (Holder.PrepareUpdate(from.Value, to.Value) is IValueUpdateCallback callback)
 					{
 						callback.Apply();
