@@ -63,6 +63,7 @@ namespace velneNex.Fenmerix.Extensions
 
 			var hasValue = false;
 			var src = Interlocked.Increment(ref _sourceNumber);
+			var key = Observable.Defer(() => observable);
 
 			// Note: It Won't be the same instance even if you use the same instance of the observable!
 			//       source = Observable.Publish(); var c = new ObservableCombiner(); c.Add(source); c.Add(source); is a valid with 2 different IObservable<T>
@@ -79,7 +80,7 @@ namespace velneNex.Fenmerix.Extensions
 				.Finally(() =>
 				{
 					// The source has been completed. We have to remove it from the sources.
-					Transactional.Update(ref _currentValues, values => values.Remove(observable));
+					Transactional.Update(ref _currentValues, values => values.Remove(key));
 					// A source that ends before producing a value must still leave the missing
 					// count, or the count never reaches zero.
 					if (hasValue == false)
@@ -96,9 +97,9 @@ namespace velneNex.Fenmerix.Extensions
 				})
 				.Subscribe(value =>
 				{
-					// Keys are the observable instances, so a later value replaces the earlier one
+					// Keys are unique per added source, so a later value replaces the earlier one
 					// from the same source instead of adding another entry.
-					Transactional.Update(ref _currentValues, values => values.SetItem(observable, value));
+					Transactional.Update(ref _currentValues, values => values.SetItem(key, value));
 					if (hasValue == false)
 					{
 						hasValue = true;
