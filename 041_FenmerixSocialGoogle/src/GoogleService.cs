@@ -51,6 +51,7 @@ namespace Fenmerix.Social.Google
 		private GoogleApiClient _googleApiClient;
 		private bool _connectionFailed;
 		private TaskCompletionSource<GoogleSignInAccount> _tcs;
+		private TaskCompletionSource<Unit> _connectionTcs;
 		private FuncAsync<GoogleApiClient> _tryGetGoogleApiClient;
 
 		/// <summary>
@@ -82,6 +83,7 @@ namespace Fenmerix.Social.Google
 
                 // Completed once the GoogleApiClient is connected.
                 TaskCompletionSource<Unit> connectionTcs = new TaskCompletionSource<Unit>();
+                _connectionTcs = connectionTcs;
 
 				_googleApiClient = new GoogleApiClient.Builder(activity)
 					.EnableAutoManage(activity, this)
@@ -95,8 +97,8 @@ namespace Fenmerix.Social.Google
                 SubscribeActivityResult(activity);
 				BaseActivity.CurrentChanged += OnBaseActivityCurrentChanged;
 
-                // Waits for the connection callback so callers never get a client that is not yet
-                // connected.
+                // Waits for the connection callback, or for a connection failure, before returning
+                // the client.
                 await connectionTcs.Task;
                 return _googleApiClient;
 			}, ct);
@@ -305,6 +307,7 @@ namespace Fenmerix.Social.Google
 		{
             _connectionFailed = true;
             this.Log().ErrorIfEnabled(() => $"Google sign-in failed: {result}.");
+            _connectionTcs?.TrySetResult(Unit.Default);
 		}
 
 		public async Task<AuthenticationResponse> Authenticate(CancellationToken ct)
