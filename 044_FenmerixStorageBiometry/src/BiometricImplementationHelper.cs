@@ -16,7 +16,10 @@ public class BiometricImplementationHelper
 		}
 
 		// Check if permissions have been granted.
-		if (Android.App.Application.Context.CheckSelfPermission(Android.Manifest.Permission.UseBiometric) != Android.Content.PM.Permission.Granted)
+		var permission = (int) Android.OS.Build.VERSION.SdkInt >= (int) Android.OS.BuildVersionCodes.P
+			? Android.Manifest.Permission.UseBiometric
+			: Android.Manifest.Permission.UseFingerprint;
+		if (Android.App.Application.Context.CheckSelfPermission(permission) != Android.Content.PM.Permission.Granted)
 		{
 			return BiometricImplementation.Unavailable;
 		}
