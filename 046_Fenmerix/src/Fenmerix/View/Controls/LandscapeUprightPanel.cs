@@ -22,7 +22,7 @@ namespace Fenmerix.View.Controls
 			_orientationSensor = SimpleOrientationSensor.GetDefault();
 
 			if (_orientationSensor != null)
-				_orientationSensor.OrientationChanged += (s, e) => InvalidateMeasure();
+				_orientationSensor.OrientationChanged += (s, e) => Dispatcher.RunAsync(Windows.UI.Core.CoreDispatcherPriority.Normal, () => InvalidateMeasure());
 
 			Loaded += (s, e) => InvalidateMeasure();
 		}
@@ -48,9 +48,9 @@ namespace Fenmerix.View.Controls
 			else
 				child.RenderTransform = new RotateTransform() { Angle = Rotation };
 
-			double x = GetIsUpsideDown() ? 0 : this.ActualWidth;
-			double y = GetIsUpsideDown() ? this.ActualHeight : 0;
-			ArrangeElement(child, new Windows.Foundation.Rect(x, y, this.ActualHeight, this.ActualWidth));
+			double x = GetIsUpsideDown() ? 0 : finalSize.Width;
+			double y = GetIsUpsideDown() ? finalSize.Height : 0;
+			ArrangeElement(child, new Windows.Foundation.Rect(x, y, finalSize.Height, finalSize.Width));
 			return finalSize;
 		}
 
