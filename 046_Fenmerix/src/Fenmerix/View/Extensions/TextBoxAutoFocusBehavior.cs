@@ -28,19 +28,26 @@ namespace Fenmerix.View.Extensions
 
         public static readonly DependencyProperty IsAutoFocusProperty =
             DependencyProperty.RegisterAttached("IsAutoFocus", typeof(bool), typeof(TextBoxAutoFocusBehavior),
-                new PropertyMetadata(null, IsAutoFocusChanged));
+                new PropertyMetadata(false, IsAutoFocusChanged));
+
+        private static readonly DependencyProperty LoadedSubscriptionProperty =
+            DependencyProperty.RegisterAttached("LoadedSubscription", typeof(IDisposable), typeof(TextBoxAutoFocusBehavior),
+                new PropertyMetadata(null));
 
         private static void IsAutoFocusChanged(object dependencyObject, DependencyPropertyChangedEventArgs eventArgs)
         {
             var textBox = dependencyObject as TextBox;
 
-            RequestFocus(textBox);
+            (textBox?.GetValue(LoadedSubscriptionProperty) as IDisposable)?.Dispose();
+            textBox?.ClearValue(LoadedSubscriptionProperty);
 
             if (eventArgs != null && (bool)eventArgs.NewValue)
             {
+                RequestFocus(textBox);
+
                 // Loaded is raised each time the field enters the visual tree again, so focus is
                 // requested on every showing, not only once.
-                Observable
+                var subscription = Observable
                     .FromEventPattern<RoutedEventHandler, RoutedEventArgs>(
                         h => textBox.Loaded += h,
                         h => textBox.Loaded -= h, Scheduler.Immediate)
@@ -56,6 +63,7 @@ namespace Fenmerix.View.Extensions
                                 log.DebugFormat("{0}: TextBoxAutoFocusBehavior Loaded error: {1} ; {2}", textBox.Name, err.Message, err.StackTrace);
                             }
                         });
+                textBox?.SetValue(LoadedSubscriptionProperty, subscription);
             }
         }
 
