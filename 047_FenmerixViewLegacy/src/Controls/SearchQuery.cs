@@ -96,9 +96,9 @@ namespace Fenmerix.View.Legacy.Controls
 
         public async Task<TResult[]> Execute(CancellationToken ct, string searchTerm, SearchMode mode)
         {
-            // This is true only when the flag was still 0. Every path that touches the flag sets
-            // it to 1.
-            var isAutoSearchFromExternalModificationToItems = Interlocked.Exchange(ref _isAutoSearchFromExternalModificationToItems, 1) == 0;
+            // This is true only when an external change set the flag to 1. Reading it resets the
+            // flag to 0.
+            var isAutoSearchFromExternalModificationToItems = Interlocked.Exchange(ref _isAutoSearchFromExternalModificationToItems, 0) == 1;
             var shouldUpdateItems = true;
 
             var results = default(IEnumerable<TResult>);
