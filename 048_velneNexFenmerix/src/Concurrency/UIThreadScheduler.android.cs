@@ -267,10 +267,10 @@ namespace velneNex.Fenmerix.Concurrency
 		internal class Pool<T> where T : class
 		{
 			/// <summary>
-			/// The queue is static, so all pools of the same T share one set of idle instances, no
-			/// matter which scheduler made them.
+			/// Each pool keeps its own queue, so idle instances are reused only by the scheduler
+			/// that made them.
 			/// </summary>
-			static readonly Queue<T> _pool = new Queue<T>();
+			readonly Queue<T> _pool = new Queue<T>();
 
 			private readonly Func<Pool<T>, T> _factory;
 
