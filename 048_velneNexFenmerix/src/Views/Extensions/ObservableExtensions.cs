@@ -42,21 +42,17 @@ namespace velneNex.Fenmerix.Views.Extensions
 			var observable = GetIsLoadedObservable(element, mustStartLoaded, mustDetectInitialState)
 				.DistinctUntilChanged()
 				.SelectManyDisposePrevious(loaded => loaded
-					? source
-					: Observable.Empty<T>(Scheduler.Immediate));
+					? source.Materialize()
+					: Observable.Empty<Notification<T>>(Scheduler.Immediate));
 			// Without ResubscribeOnLoadEvenIfCompleted, the whole subscription ends once the
-			// source errors or completes. This TakeUntil subscribes to the source a second time.
-			if (!mustResubscribeOnLoadEvenIfStreamCompleted)
+			// source errors or completes. Otherwise a completion of the source is ignored.
+			if (mustResubscribeOnLoadEvenIfStreamCompleted)
 			{
 				observable = observable
-					.TakeUntil(
-						source
-							.Materialize()
-							.Where(n => n.Kind == NotificationKind.OnError || n.Kind == NotificationKind.OnCompleted)
-					);
+					.Where(n => n.Kind != NotificationKind.OnCompleted);
 			}
 
-			return observable.Subscribe(observer);
+			return observable.Dematerialize().Subscribe(observer);
 		}
 
 		private static IObservable<bool> GetIsLoadedObservable(
