@@ -156,7 +156,7 @@ namespace velneNex.Fenmerix.Views.Extensions
 		public static T FindClosest<T>(this IEnumerable<T> source, Func<T, Size> selector, Size target, ClosestOption option = ClosestOption.Closer)
 		{
 			// Stays null for an empty source or when the filter rejects everything, and then
-			// default(T) is returned unless an "OrCloser" option falls back.
+			// default(T) is returned unless Closer or an "OrCloser" option falls back.
 			ClosestRanking<T> match = null;
 
 			// Materialized once so the filtered pass and the fallback both see the same
@@ -186,9 +186,9 @@ namespace velneNex.Fenmerix.Views.Extensions
 
 			if (match == null)
 			{
-				// Only the "OrCloser" options fall back to the nearest item; UpperOnly and
+				// Closer and the "OrCloser" options fall back to the nearest item; UpperOnly and
 				// LowerOnly return default when nothing qualifies.
-				if (option == ClosestOption.UpperOrCloser || option == ClosestOption.LowerOrCloser)
+				if (option == ClosestOption.Closer || option == ClosestOption.UpperOrCloser || option == ClosestOption.LowerOrCloser)
 				{
 					match = rankings.FirstOrDefault();
 				}
