@@ -43,6 +43,7 @@ namespace Fenmerix.Web.Transfer
 		private readonly ITransferHandler<T> _handler;
 		private readonly IScheduler _completionScheduler;
 		private readonly AsyncLock _serviceGate = new AsyncLock();
+		private readonly object _enqueueGate = new object();
 		private DownloadManager _service;
 		private readonly IScheduler _progressPropagationScheduler;
 		private readonly IObservableDataPersister<IImmutableList<TransferData<T>>> _queue;
@@ -330,14 +331,17 @@ namespace Fenmerix.Web.Transfer
 
 				// Adding to pendings before persisting lets a concurrent TryEnqueue for the same
 				// item find this transfer in the check below.
-				if (!_pendings.TryAdd(enqueuingOperation.Transfer.NativeId, enqueuingOperation.Transfer))
+				lock (_enqueueGate)
 				{
-					throw new InvalidOperationException("Inconsistent state: Two transfers of the session have the same id.");
-				}
+					if (!_pendings.TryAdd(enqueuingOperation.Transfer.NativeId, enqueuingOperation.Transfer))
+					{
+						throw new InvalidOperationException("Inconsistent state: Two transfers of the session have the same id.");
+					}
 
-				// If another call won the race for the same item, this native download is removed
-				// and the other call's transfer is returned.
-				existingTransfer = FindTransfer(item, except: enqueuingOperation.Transfer);
+					// If another call won the race for the same item, this native download is removed
+					// and the other call's transfer is returned.
+					existingTransfer = FindTransfer(item, except: enqueuingOperation.Transfer);
+				}
 				if (existingTransfer != null)
 				{
 					// Another concurrent operation added the transfer (it's valid)
@@ -609,8 +613,7 @@ namespace Fenmerix.Web.Transfer
 				this.Log().LogTrace($"Reading the progress of the download '{Id}'.");
 
 				// The status is read again on each change of the query cursor. A missing row falls
-				// to the default case, which throws and ends the progress subscription with an
-				// error.
+				// to the default case, which reports the transfer as cancelled.
 				switch (CursorProperty.Get(cursor, DownloadManagerProperties.Status))
 				{
 					case DownloadStatus.Pending:
@@ -652,7 +655,7 @@ namespace Fenmerix.Web.Transfer
 
 					default:
 						this.Log().Error($"The download '{Id}' was not found.");
-						throw new ArgumentOutOfRangeException();
+						return TransferProgress.CreateCancelled();
 				}
 			}
 
