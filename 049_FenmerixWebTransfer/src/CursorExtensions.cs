@@ -40,6 +40,7 @@ namespace Fenmerix.Web.Transfer
 					// registered.
 					if(!initial.MoveToFirst())
 					{
+						initial.Close();
 						return Observable.Empty<T>(scheduler);
 					}
 					return initial
@@ -50,13 +51,14 @@ namespace Fenmerix.Web.Transfer
 						{
 							var item = readItem(cursor);
 							// Each re-queried cursor is closed after reading; the initial cursor
-							// stays open because it carries the registered observer.
+							// stays open while subscribed because it carries the registered observer.
 							cursor.Close();
 
 							return item;
 						})
 						.StartWith(readItem(initial))
-						.ObserveOn(scheduler);
+						.ObserveOn(scheduler)
+						.Finally(() => initial.Close());
 				});
 
 		/// <summary>
