@@ -42,7 +42,7 @@ namespace Fenmerix.Web.Transfer
 		{
 			// With a URI ending in a slash there is no file name, so a random 32-character hex
 			// name is used.
-			var filename = Path.GetFileName(ctx.SourceUri.OriginalString);
+			var filename = Path.GetFileName(ctx.SourceUri.OriginalString).Split('?')[0];
 			if(filename.IsNullOrWhiteSpace())
 			{
 				filename = Guid.NewGuid().ToString("N");
