@@ -598,7 +598,10 @@ namespace Fenmerix.Web.Transfer
 			if (!fileSystemInfo.Exists)
 			{
 				// The next scavanging will clean the invalid state...
-				RunScavanging();
+				if (Volatile.Read(ref _scavangingDisableCount) == 0)
+				{
+					RunScavanging();
+				}
 
 				throw new FileNotFoundException("The content could not be found in the working directory.");
 			}
