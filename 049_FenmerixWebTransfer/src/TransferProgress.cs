@@ -178,7 +178,7 @@ namespace Fenmerix.Web.Transfer
 				Downloaded = downloaded,
 				TotalToDownload = totalToDownload,
 				DownloadProgress = CalculateProgress(downloaded, totalToDownload),
-				Progress = CalculateProgress(uploaded, uploaded, downloaded, totalToDownload),// use only download if we want to notify steps by steps
+				Progress = CalculateProgress(uploaded, totalToUpload, downloaded, totalToDownload),// use only download if we want to notify steps by steps
 			};
 		}
 
