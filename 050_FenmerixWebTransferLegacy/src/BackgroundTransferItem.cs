@@ -192,12 +192,12 @@ namespace Fenmerix.Web.Transfer.Legacy
                 })
                 .TakeWhile(item => item != null)
                 .TakeWhileWithLast(downloadItem => downloadItem.Status != DownloadStatus.Successful)
+                .StartWith(currentDownloadItem)
                 .Finally(() =>
                 {
                     observedCursor.UnregisterContentObserver(obs);
                     observedCursor.Close();
-                })
-                .StartWith(currentDownloadItem);
+                });
         }
 
         private DownloadManager.Query GetQuery()
@@ -258,6 +258,7 @@ namespace Fenmerix.Web.Transfer.Legacy
             TransferPreference = transferPreference;
             Priority = priority;
             EnqueueDate = enqueueDate;
+            EnqueuedDate = enqueueDate;
         }
 
         /// <summary>
@@ -328,9 +329,9 @@ namespace Fenmerix.Web.Transfer.Legacy
         public async Task<IStreamProvider> GetDownloadContent(CancellationToken ct)
         {
             // Only the first emitted state is read; it can be null when the download is missing,
-            // and reading State then throws.
+            // and null is then returned.
             var state = await GetAndObserveState().FirstAsync(ct);
-            switch (state.State)
+            switch (state?.State)
             {
                 // Any state other than Complete gives null, not an exception.
                 case TransferState.Complete:
@@ -342,8 +343,7 @@ namespace Fenmerix.Web.Transfer.Legacy
         }
 
         /// <summary>
-        /// This settable EnqueueDate is what the constructor fills; EnqueuedDate is never assigned
-        /// here and stays default.
+        /// This settable EnqueueDate is filled by the constructor, together with EnqueuedDate.
         /// </summary>
         public DateTime EnqueueDate { get; set; }
     }
