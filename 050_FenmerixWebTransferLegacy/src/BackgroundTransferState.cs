@@ -126,11 +126,11 @@ namespace Fenmerix.Web.Transfer.Legacy
 		}
 
 		/// <summary>
-		/// Ignores x and compares this instance with y.
+		/// Compares x with y.
 		/// </summary>
 		public bool Equals(BackgroundTransferState x, BackgroundTransferState y)
 		{
-			return this.Equals((object)y);
+			return object.Equals(x, y);
 		}
 
 		/// <summary>
