@@ -234,12 +234,12 @@ namespace Fenmerix.Modules.ViewModel
 		}
 
 		/// <summary>
-		/// A lookup counts as unknown when it is empty or wrapped in brackets, e.g.
-		/// "[Save_Error_Title]"; a null text throws here.
+		/// A lookup counts as unknown when it is null, empty or wrapped in brackets, e.g.
+		/// "[Save_Error_Title]".
 		/// </summary>
 		private static bool IsUnknownResource(string text)
 		{
-			return text == ""
+			return string.IsNullOrEmpty(text)
 				|| (text.StartsWith("[", StringComparison.OrdinalIgnoreCase) && text.EndsWith("]", StringComparison.OrdinalIgnoreCase));
 		}
 
