@@ -150,10 +150,9 @@ namespace Fenmerix.Modules.Application
 			activity.Window.SetBackgroundDrawable(new Android.Graphics.Drawables.ColorDrawable(Android.Graphics.Color.White));
 
 			//Set screen to pan without overlapping the virtual keyboard if it is not already specified by tech code in the AndroidManifest.
-			if (!activity.Window.Attributes.SoftInputMode.HasFlag(SoftInput.AdjustNothing | SoftInput.AdjustPan | SoftInput.AdjustResize | SoftInput.AdjustUnspecified))
+			if ((activity.Window.Attributes.SoftInputMode & SoftInput.MaskAdjust) == SoftInput.AdjustUnspecified)
 			{
-				// HasFlag needs every listed flag to be set, so the workaround applies unless all
-				// four are present.
+				// The workaround applies only when no adjust mode has been set.
 				Uno.UI.AndroidBug5497WorkaroundForXamarinAndroid.AssistActivity(activity);
 			}
 		}
