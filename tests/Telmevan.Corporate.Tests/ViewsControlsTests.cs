@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using ApplicationFramework.Controls;
 using Fenmerix.View.Controls;
 using Fenmerix.View.Converters;
 using Fenmerix.View.Legacy.Converters;
@@ -163,6 +165,22 @@ namespace Telmevan.Corporate.Tests
 
 			expander.SelectedItem = "3D";
 			Assert.Equal(new object[] { "2D", "IMAX" }, (object[])expander.DropDownListItemsSource);
+		}
+
+		[Fact]
+		public void A_long_text_is_shown_a_sentence_a_paragraph_and_its_last_sentence_keeps_its_one_dot()
+		{
+			var paragraphs = new ListView { Name = "PART_ItemsContainer" };
+			var text = new LongTextBlock
+			{
+				Template = new ControlTemplate(() => paragraphs),
+				SentencesPerParagraph = 1,
+				Text = "Tickets are not refundable. Enjoy the show.",
+			};
+			var popup = new Popup { Child = text, IsOpen = true };
+
+			Assert.Equal(new[] { "Tickets are not refundable. ", "Enjoy the show." }, ((IEnumerable<string>)paragraphs.ItemsSource).ToArray());
+			popup.IsOpen = false;
 		}
 	}
 }
