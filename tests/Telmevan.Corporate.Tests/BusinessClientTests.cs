@@ -96,6 +96,23 @@ namespace Telmevan.Corporate.Tests
 			Assert.NotEqual(window, window.WithStateFromReferenceTime(noon));
 		}
 
+		[Fact]
+		public void The_next_show_s_ticket_cards_pass_over_an_earlier_order_whose_tickets_were_all_refunded()
+		{
+			OrderHistoryData Order(long transaction, int ticket, bool refunded, int days)
+			{
+				var showtime = $"/Date({DateTimeOffset.Now.AddDays(days).ToUnixTimeMilliseconds()}+0000)/";
+				var json = $"{{\"TransactionId\":{transaction},\"LocationId\":1,\"IsMovieFinished\":false,\"AllTicketsRefunded\":{(refunded ? "true" : "false")},"
+					+ $"\"TicketOrder\":[{{\"TicketId\":{ticket},\"TransactionId\":{transaction},\"FilmId\":1002,\"IsRefunded\":{(refunded ? "true" : "false")},\"Showtime\":\"{showtime}\"}}]}}";
+				var reader = new StringJsonReader(json);
+				return TelmevanCorporateClient_OrderHistoryData_StaticJsonSerializer.Instance.Deserialize(reader, reader.ReadNonWhiteSpaceChar(), out _);
+			}
+
+			var cards = NextShowItemsFactory.GetNextShowItems(new[] { Order(71, 710, true, 1), Order(72, 720, false, 2) }).ToArray();
+
+			Assert.Equal(720, ((TicketOrder)cards.Single().Data).TicketId);
+		}
+
 		private const string SignIn = "{\"UserProfileGuid\":\"5f0c1a7e-0000-4000-8000-000000000002\",\"UserSessionToken\":\"5f0c1a7e-0000-4000-8000-000000000003\","
 			+ "\"mfa\":{\"MfaContactNumber\":\"+14165550100\",\"MfaInvokeChallenge\":true,\"MfaIsEnabled\":true,\"MfaIsEnrolled\":true,\"MfaIsTrusted\":false,\"MfaSkipsRemaining\":2,\"MfaTokenLength\":6},"
 			+ "\"Session\":{\"IsAuthenticated\":true},\"Result\":{\"Status\":1}}";
