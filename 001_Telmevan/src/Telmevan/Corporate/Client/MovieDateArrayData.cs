@@ -13,13 +13,10 @@ namespace Telmevan.Corporate.Client
     public class MovieDateArrayData
         : StatusResultData
     {
-        /// <summary>
-        /// The hash is taken from this array reference and throws when Dates is null.
-        /// </summary>
         public DateTimeOffset[] Dates{get;internal set;}
         /// <inheritdoc />
         public override int GetHashCode()
-            => Dates.GetHashCode()
+            => Dates?.Length ?? 0
                 ;
 
         private static readonly Func<MovieDateArrayData, object[]> Fields
