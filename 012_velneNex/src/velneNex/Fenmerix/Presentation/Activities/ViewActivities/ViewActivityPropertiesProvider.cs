@@ -45,6 +45,7 @@ namespace velneNex.Fenmerix.Presentation.Activities.ViewActivities
 			private readonly IScheduler _scheduler;
 
 			private readonly SerialDisposable _execution = new SerialDisposable();
+			private readonly SerialDisposable _ending = new SerialDisposable();
 			private int _isExecuting;
 
 			public ViewActivityCommand(string name, Func<ActionAsync<object>> execute, ActionAsync<Exception> onError, IScheduler scheduler)
@@ -97,9 +98,9 @@ namespace velneNex.Fenmerix.Presentation.Activities.ViewActivities
 						}
 						finally
 						{
-							// This replaces the running task's disposable in the SerialDisposable
-							// with the end-of-execution scheduling.
-							_execution.Disposable = Scheduler.Schedule(dispatcher, EndExecuting);
+							// Kept apart from the task's handle, so assigning that handle cannot
+							// cancel the end-of-execution scheduling.
+							_ending.Disposable = Scheduler.Schedule(dispatcher, EndExecuting);
 						}
 					});
 				}
