@@ -11,6 +11,7 @@ using velneNex.Fenmerix.Patterns.Feeds.Building;
 using velneNex.Fenmerix.Patterns.IoC;
 using velneNex.Fenmerix.Presentation.ActiveCommands;
 using velneNex.Fenmerix.Presentation.Light;
+using velneNex.Fenmerix.Presentation.Light.Extensions;
 using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using Windows.UI.Core;
 using Xunit;
@@ -150,6 +151,30 @@ namespace Telmevan.Corporate.Tests
 			await Task.Delay(1000);
 			Assert.Equal("Starfall", await environment.Get.ToTask(CancellationToken.None).GetAsync());
 			Assert.Equal("Starfall", viewModel["Environment"]);
+		}
+
+		private sealed class ShowtimesViewModel : ViewModelBase
+		{
+		}
+
+		[Fact]
+		public async Task A_value_shown_from_the_cache_is_then_fetched_again_and_the_fresh_one_is_shown()
+		{
+			var container = new Container();
+			container.Register<ISchedulers>(new GenericSchedulers(null));
+			var owner = new ShowtimesViewModel { ServiceLocator = container };
+			var fetches = 0;
+			var showtimes = owner.AsyncValueViewModelProvider().Create<string>("Showtimes", b => b
+				.CacheOnlyMaxAge(null) // as the program's DefaultAvvmBehavior gives each one
+				.Execute(ct => Task.FromResult(Interlocked.Increment(ref fetches) == 1 ? "cached" : "fresh")));
+			await OnUiThread(() => { showtimes.ViewInitialized(); return true; });
+
+			var shown = await showtimes.FullState
+				.Where(state => state.State == AsyncValueDataState.ValuePresent)
+				.FirstAsync()
+				.Timeout(TimeSpan.FromSeconds(10));
+
+			Assert.Equal("fresh", shown.ValueContext.Value);
 		}
 	}
 }
