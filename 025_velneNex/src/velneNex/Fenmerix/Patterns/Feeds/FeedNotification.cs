@@ -34,10 +34,9 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 		}
 
 		/// <summary>
-		/// ElapsedTicks are Stopwatch ticks, but AddTicks expects 100 ns ticks. The two only match
-		/// when Stopwatch.Frequency is 10,000,000.
+		/// ElapsedTicks are Stopwatch ticks; GetElapsedTime converts them to a TimeSpan.
 		/// </summary>
-		protected static DateTimeOffset GetDateTime(long timeStamp) => _startedDateTime.AddTicks(timeStamp);
+		protected static DateTimeOffset GetDateTime(long timeStamp) => _startedDateTime.Add(Stopwatch.GetElapsedTime(0, timeStamp));
 
 		/// <summary>
 		/// Ids and timestamps are assigned in field initializers, so every notification gets them
