@@ -81,6 +81,16 @@ namespace Telmevan.Corporate.Tests
 			Assert.Null(metadata.GetItemHttpExpires());
 		}
 
+		[Fact]
+		public void Log_entries_written_a_moment_apart_are_stamped_that_moment_apart()
+		{
+			var first = new velneNex.Fenmerix.Logging.LoggingEvent(velneNex.Fenmerix.Logging.LogLevel.Info, null, "first", null, 1);
+			Thread.Sleep(200);
+			var second = new velneNex.Fenmerix.Logging.LoggingEvent(velneNex.Fenmerix.Logging.LogLevel.Info, null, "second", null, 1);
+
+			Assert.InRange(second.Timestamp - first.Timestamp, TimeSpan.FromMilliseconds(150), TimeSpan.FromSeconds(5));
+		}
+
 		private static T Build<T>(string name, Func<IFeedStore, T> factory)
 		{
 			// What the generated Get[Feed|State|Intent] do: the property being built is the context.
