@@ -74,11 +74,12 @@ namespace Fenmerix.Media.MediaPlayer
                 new PropertyMetadata(true));
 
         /// <summary>
-        /// Raw playback-state codes passed to OnStateChanged; only these three are translated into
+        /// Raw playback-state codes passed to OnStateChanged; only these four are translated into
         /// MediaElementState.
         /// </summary>
         private const int PlaybackStatePreparing = 2;
         private const int PlaybackStateBuffering = 3;
+        private const int PlaybackStateReady = 4;
         private const int PlaybackStateEnded = 5;
 
         private ImaPlayer _player;
@@ -362,10 +363,13 @@ namespace Fenmerix.Media.MediaPlayer
         /// <inheritdoc />
         public void OnStateChanged(bool playWhenReady, int playbackState)
         {
-            // Only preparing, buffering and ended are mapped; every other player state leaves
-            // CurrentState as it was, so Playing and Paused come only from Play and Pause.
+            // Ready reports Playing or Paused from the player's play-when-ready flag; every other
+            // unmapped player state leaves CurrentState as it was.
             switch (playbackState)
             {
+                case PlaybackStateReady:
+                    CurrentState = playWhenReady ? MediaElementState.Playing : MediaElementState.Paused;
+                    break;
                 case PlaybackStatePreparing:
                     CurrentState = MediaElementState.Opening;
                     break;

@@ -129,7 +129,7 @@ namespace Telmevan.Corporate.Tests
 			Assert.Equal(MediaElementState.Buffering, element.CurrentState);
 
 			element.OnStateChanged(true, 4);
-			Assert.Equal(MediaElementState.Buffering, element.CurrentState);
+			Assert.Equal(MediaElementState.Playing, element.CurrentState);
 
 			element.OnStateChanged(true, 5);
 			Assert.Equal(MediaElementState.Stopped, element.CurrentState);
