@@ -19,7 +19,10 @@ using velneNex.Fenmerix.Observables;
 using velneNex.Fenmerix.Web.Query;
 using Fenmerix.Web.Query.Interpreters;
 using Fenmerix.Patterns.Laziness;
+using ApplicationFramework.Entities;
 using ApplicationFramework.Extensions;
+using ApplicationFramework.RefTimeScheduler;
+using ApplicationFramework.Services;
 using Fenmerix.Modules.IsolatedStorage;
 using Fenmerix.Navigation.Feeds;
 using Fenmerix.Navigation.Presentation;
@@ -537,5 +540,23 @@ namespace Telmevan.Corporate.Tests
 				Assert.True(await Task.WhenAny(received.Task, Task.Delay(2000)) == received.Task, $"No value for the later subscriber in run {i}");
 			}
 		}
+
+		[Fact]
+		public async Task Two_actions_due_at_the_same_server_time_both_run_in_the_order_they_were_scheduled()
+		{
+			var clock = new HistoricalScheduler(DateTimeOffset.UtcNow);
+			var provider = new ReferenceTimeSchedulerProvider<object>(() => clock, () => new SystemStopwatchProvider(), (ct, _) => Task.FromResult(clock.Now));
+			var scheduler = await provider.GetScheduler(CancellationToken.None);
+			var ran = new List<string>();
+			var due = scheduler.Now.AddMinutes(5);
+			scheduler.Schedule(due, () => ran.Add("doors open"));
+			scheduler.Schedule(due, () => ran.Add("sales close"));
+			clock.AdvanceBy(TimeSpan.FromMinutes(6));
+			Assert.Equal(new[] { "doors open", "sales close" }, ran);
+		}
+
+		[Fact]
+		public void The_help_desk_page_of_a_french_customer_is_asked_in_french()
+			=> Assert.Equal("fr", LanguageProvider.Instance.GetCurrentLanguageCodeHelpdeskPage(LanguageType.French));
 	}
 }
