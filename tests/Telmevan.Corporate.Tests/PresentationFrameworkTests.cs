@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Reactive;
 using System.Reactive.Concurrency;
 using System.Reactive.Linq;
@@ -175,6 +176,30 @@ namespace Telmevan.Corporate.Tests
 				.Timeout(TimeSpan.FromSeconds(10));
 
 			Assert.Equal("fresh", shown.ValueContext.Value);
+		}
+
+		[Fact]
+		public void A_command_started_again_before_its_run_begins_cancels_the_first_run_and_stays_busy_until_the_second_ends()
+		{
+			var execution = new HistoricalScheduler();
+			var tokens = new List<CancellationToken>();
+			var ends = new List<TaskCompletionSource<Unit>>();
+			var command = new velneNex.Fenmerix.Client.Commands.ReactiveAsyncCommand<object, Unit>(
+				"Twice", execution, Scheduler.Immediate, _ => true,
+				(_, ct) => { tokens.Add(ct); ends.Add(new TaskCompletionSource<Unit>()); return ends[ends.Count - 1].Task; },
+				null, (e, ct) => Task.CompletedTask);
+
+			command.Execute(null);
+			command.Execute(null);
+			execution.Start();
+
+			Assert.Equal(2, tokens.Count);
+			Assert.True(tokens[0].IsCancellationRequested);
+			Assert.False(tokens[1].IsCancellationRequested);
+			ends[0].SetResult(Unit.Default);
+			Assert.True(command.IsExecuting);
+			ends[1].SetResult(Unit.Default);
+			Assert.False(command.IsExecuting);
 		}
 	}
 }

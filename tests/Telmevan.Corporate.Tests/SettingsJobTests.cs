@@ -50,5 +50,18 @@ namespace Telmevan.Corporate.Tests
 			}
 		}
 
+		[Fact]
+		public async Task Enable_location_in_the_settings_once_allowed_offers_the_location_settings_and_says_nothing_of_a_location_turned_off()
+		{
+			using (var host = await HostProcess.Start())
+			{
+				await host.Send(WhatsOn, "location 43.65 -79.38", "tap \"No thanks\"");
+				await host.Send("Screen (frame): Telmevan.Corporate.Views.Content.SettingsPage", "tap Home_NavigationBar_Account", "tap Account_Settings");
+				await host.Send("Permission request: android.permission.ACCESS_FINE_LOCATION", "tap \"Enable location\"");
+				await host.Send("allow: android.permission.ACCESS_FINE_LOCATION granted", "allow");
+				await host.ShowUntil("TextBlock \"Manage location settings\"");
+				Assert.DoesNotContain(host.Lines, line => line?.StartsWith("ContentDialog: Location is turned off") == true);
+			}
+		}
 	}
 }
