@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Reactive;
 using System.Reactive.Concurrency;
 using System.Reactive.Linq;
@@ -11,6 +12,7 @@ using velneNex.Fenmerix.Patterns.Feeds.Building;
 using velneNex.Fenmerix.Patterns.IoC;
 using velneNex.Fenmerix.Presentation.ActiveCommands;
 using velneNex.Fenmerix.Presentation.Light;
+using velneNex.Fenmerix.Presentation.Light.Extensions;
 using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using Windows.UI.Core;
 using Xunit;
@@ -150,6 +152,54 @@ namespace Telmevan.Corporate.Tests
 			await Task.Delay(1000);
 			Assert.Equal("Starfall", await environment.Get.ToTask(CancellationToken.None).GetAsync());
 			Assert.Equal("Starfall", viewModel["Environment"]);
+		}
+
+		private sealed class ShowtimesViewModel : ViewModelBase
+		{
+		}
+
+		[Fact]
+		public async Task A_value_shown_from_the_cache_is_then_fetched_again_and_the_fresh_one_is_shown()
+		{
+			var container = new Container();
+			container.Register<ISchedulers>(new GenericSchedulers(null));
+			var owner = new ShowtimesViewModel { ServiceLocator = container };
+			var fetches = 0;
+			var showtimes = owner.AsyncValueViewModelProvider().Create<string>("Showtimes", b => b
+				.CacheOnlyMaxAge(null) // as the program's DefaultAvvmBehavior gives each one
+				.Execute(ct => Task.FromResult(Interlocked.Increment(ref fetches) == 1 ? "cached" : "fresh")));
+			await OnUiThread(() => { showtimes.ViewInitialized(); return true; });
+
+			var shown = await showtimes.FullState
+				.Where(state => state.State == AsyncValueDataState.ValuePresent)
+				.FirstAsync()
+				.Timeout(TimeSpan.FromSeconds(10));
+
+			Assert.Equal("fresh", shown.ValueContext.Value);
+		}
+
+		[Fact]
+		public void A_command_started_again_before_its_run_begins_cancels_the_first_run_and_stays_busy_until_the_second_ends()
+		{
+			var execution = new HistoricalScheduler();
+			var tokens = new List<CancellationToken>();
+			var ends = new List<TaskCompletionSource<Unit>>();
+			var command = new velneNex.Fenmerix.Client.Commands.ReactiveAsyncCommand<object, Unit>(
+				"Twice", execution, Scheduler.Immediate, _ => true,
+				(_, ct) => { tokens.Add(ct); ends.Add(new TaskCompletionSource<Unit>()); return ends[ends.Count - 1].Task; },
+				null, (e, ct) => Task.CompletedTask);
+
+			command.Execute(null);
+			command.Execute(null);
+			execution.Start();
+
+			Assert.Equal(2, tokens.Count);
+			Assert.True(tokens[0].IsCancellationRequested);
+			Assert.False(tokens[1].IsCancellationRequested);
+			ends[0].SetResult(Unit.Default);
+			Assert.True(command.IsExecuting);
+			ends[1].SetResult(Unit.Default);
+			Assert.False(command.IsExecuting);
 		}
 	}
 }
