@@ -1,6 +1,0 @@
-namespace Telmevan.Corporate
-{
-	public sealed partial class GlobalStaticResources
-	{
-	}
-}
