@@ -20,7 +20,7 @@ namespace Telmevan.Corporate.Presentation
 {
 	public partial class FoodCartPageViewModel : ViewModelBase
 	{
-#if false // repeat: these members stand in FoodCartPageViewModel.3.cs (declared) and FoodCartPageViewModel.4.cs (built), which are built
+#if false // repeat: these members stand in FoodCartPageViewModel.FeedsAndIntents.cs (declared) and FoodCartPageViewModel.ParameterlessConstructor.cs (built), which are built
 		private bool _isFirstCall = true;
 
 		LFP<FoodCartPageViewModel, Intent<Unit>> ShowUnprocessedItems
