@@ -1,5 +1,5 @@
-// The members of ExoplayerWrapper that its other parts (ExoplayerWrapper.cs to
-// ExoplayerWrapper.7.cs) name and call but that none of them holds: the Java listener methods the
+// The members of ExoplayerWrapper that its other parts (ExoplayerWrapper.cs and
+// the other ExoplayerWrapper.*.cs) name and call but that none of them holds: the Java listener methods the
 // wrapper takes from the player and the renderers (its method IDs and callback delegates are
 // declared in ExoplayerWrapper.cs), onCues, setCaptionListener, the info listener's implementor
 // and its event arguments, and the emptiness check of the ID3 metadata implementor. Written in the
