@@ -8,6 +8,10 @@ namespace ApplicationFramework.RefTimeScheduler
     internal interface IReferenceTimeSchedulerQueueItem : IDisposable
     {
         long DueTime { get; }
+        /// <summary>
+        /// Rank among the owner's items by scheduling order; it breaks ties between equal due times.
+        /// </summary>
+        long Order { get; }
         void Execute();
     }
 }

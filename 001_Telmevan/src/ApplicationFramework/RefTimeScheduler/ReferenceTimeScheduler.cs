@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Linq;
 using System.Reactive.Concurrency;
-using System.Runtime.CompilerServices;
 using System.Threading;
 using velneNex.Fenmerix.Extensions;
 using Uno;
@@ -29,6 +28,7 @@ namespace ApplicationFramework.RefTimeScheduler
         /// Ordered by due time, so the first element is always the next item to run.
         /// </summary>
         private ImmutableSortedSet<IReferenceTimeSchedulerQueueItem> _queue = ImmutableSortedSet<IReferenceTimeSchedulerQueueItem>.Empty.WithComparer(new ReferenceTimeSchedulerQueueItemComparer());
+        private long _nextOrder;
         /// <summary>
         /// Server ticks minus inner clock ticks at the last sync. Example: server 1000, local 900
         /// gives 100, and a later local 950 reads as 1050.
@@ -85,9 +85,7 @@ namespace ApplicationFramework.RefTimeScheduler
         {
             // The item is returned as the cancellation handle, and disposing it removes it from
             // the queue.
-            var item = new ReferenceTimeSchedulerQueueItem(this, state, dueTime, action);
-            // Numbered as it is scheduled, so items due at the same time run in the order they were scheduled.
-            (_queue.KeyComparer as ReferenceTimeSchedulerQueueItemComparer)?.GetOrder(item);
+            var item = new ReferenceTimeSchedulerQueueItem(this, state, dueTime, action, Interlocked.Increment(ref _nextOrder));
             // Copy-on-write update, so a concurrent add or remove does not lose either change.
             Transactional.Update(ref _queue, item, (q, i) => q.Add(i));
 
@@ -200,27 +198,16 @@ namespace ApplicationFramework.RefTimeScheduler
         public void Dispose() => Dispose(true);
 
         /// <summary>
-        /// DueTime is compared first. Distinct items with the same due time are ordered by a stable
-        /// per-item sequence number, taken when the item is scheduled, so none is treated as a duplicate.
+        /// DueTime is compared first. Items with the same due time are ordered by the order in which
+        /// they were scheduled, so none is treated as a duplicate.
         /// </summary>
         private class ReferenceTimeSchedulerQueueItemComparer : IComparer<IReferenceTimeSchedulerQueueItem>
         {
-            private readonly ConditionalWeakTable<IReferenceTimeSchedulerQueueItem, StrongBox<long>> _order = new ConditionalWeakTable<IReferenceTimeSchedulerQueueItem, StrongBox<long>>();
-            private long _nextOrder;
-
             public int Compare(IReferenceTimeSchedulerQueueItem x, IReferenceTimeSchedulerQueueItem y)
             {
                 var result = x.DueTime.CompareTo(y.DueTime);
-                if (result != 0 || ReferenceEquals(x, y))
-                {
-                    return result;
-                }
-
-                return GetOrder(x).CompareTo(GetOrder(y));
+                return result != 0 ? result : x.Order.CompareTo(y.Order);
             }
-
-            internal long GetOrder(IReferenceTimeSchedulerQueueItem item)
-                => _order.GetValue(item, _ => new StrongBox<long>(Interlocked.Increment(ref _nextOrder))).Value;
         }
 	}
 }

@@ -20,9 +20,10 @@ namespace ApplicationFramework.RefTimeScheduler
         private CoreScheduledAction _action;
         private bool _isDisposed;
 
-        public ReferenceTimeSchedulerQueueItem(ReferenceTimeScheduler owner, object state, long dueTime, CoreScheduledAction action)
+        public ReferenceTimeSchedulerQueueItem(ReferenceTimeScheduler owner, object state, long dueTime, CoreScheduledAction action, long order)
         {
             DueTime = dueTime;
+            Order = order;
 
             _state = state;
             _owner = owner;
@@ -31,6 +32,9 @@ namespace ApplicationFramework.RefTimeScheduler
 
         /// <inheritdoc />
         public long DueTime { get; }
+
+        /// <inheritdoc />
+        public long Order { get; }
 
         /// <inheritdoc />
         public void Execute()
