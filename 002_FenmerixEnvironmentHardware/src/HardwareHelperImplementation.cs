@@ -246,7 +246,7 @@ namespace Fenmerix.Environment.Hardware
                 {
                     // Without the permission granted, biometrics report Unavailable even if
                     // hardware exists.
-                    if (global::Android.App.Application.Context.CheckSelfPermission((int)Build.VERSION.SdkInt >= 28 ? global::Android.Manifest.Permission.UseBiometric : global::Android.Manifest.Permission.UseFingerprint)
+                    if (global::Android.App.Application.Context.CheckSelfPermission(Build.VERSION.SdkInt >= BuildVersionCodes.P ? global::Android.Manifest.Permission.UseBiometric : global::Android.Manifest.Permission.UseFingerprint)
                         == Permission.Granted)
                     {
                         BiometricManager biometricManager = BiometricManager.From(global::Android.App.Application.Context);
