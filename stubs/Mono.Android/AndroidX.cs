@@ -1,7 +1,7 @@
 // Stand-in for the AndroidX libraries for .NET: the activities Uno's BaseActivity builds on
 // (FragmentActivity, AppCompatActivity), the widgets the code names (SwitchCompat,
-// RecyclerView, SwipeRefreshLayout, PagerAdapter), ViewCompat and ContextCompat, and the
-// biometric prompt. The stand-in device has no biometric hardware: the manager says so and a
+// RecyclerView, SwipeRefreshLayout, PagerAdapter), ViewCompat, ContextCompat and FileProvider,
+// and the biometric prompt. The stand-in device has no biometric hardware: the manager says so and a
 // prompt never authenticates anybody.
 using System;
 using Android.Content;
@@ -100,6 +100,26 @@ namespace AndroidX.Core.Content
 		public static Java.Util.Concurrent.IExecutor GetMainExecutor(Context context) => context.MainExecutor;
 
 		public static Android.Content.PM.Permission CheckSelfPermission(Context context, string permission) => context.CheckSelfPermission(permission);
+	}
+
+	// The app's file provider, as its manifest declares it (the authority PACKAGE.fileprovider, one
+	// root <cache-path name="cache" path="." />): a file of the cache folder gets its content
+	// address; another authority or a file elsewhere is refused, as on a device.
+	public partial class FileProvider : Java.Lang.Object
+	{
+		public static Android.Net.Uri GetUriForFile(Context context, string authority, Java.IO.File file)
+		{
+			if (authority != context.PackageName + ".fileprovider")
+			{
+				throw new Java.Lang.IllegalArgumentException("Couldn't find meta-data for provider with authority " + authority);
+			}
+			var root = context.CacheDir.AbsolutePath.TrimEnd('/') + "/";
+			if (!file.AbsolutePath.StartsWith(root, StringComparison.Ordinal))
+			{
+				throw new Java.Lang.IllegalArgumentException("Failed to find configured root that contains " + file.AbsolutePath);
+			}
+			return Android.Net.Uri.Parse("content://" + authority + "/cache/" + System.Uri.EscapeDataString(file.AbsolutePath.Substring(root.Length)).Replace("%2F", "/"));
+		}
 	}
 }
 

@@ -38,13 +38,13 @@ namespace Fenmerix.Modules.Diagnostics
             if(files.Any())
             {
                 var sendFile = files.First();
-                var cachedFile = global::System.IO.Path.Combine(global::Android.OS.Environment.ExternalStorageDirectory.Path, global::System.IO.Path.GetFileName(sendFile));
+                var cachedFile = global::System.IO.Path.Combine(global::Uno.UI.ContextHelper.Current.CacheDir.Path, global::System.IO.Path.GetFileName(sendFile));
                 global::System.IO.File.Copy(sendFile, cachedFile, true);
 
                 var targetShareIntent = new global::Android.Content.Intent(global::Android.Content.Intent.ActionSend);
                 targetShareIntent.SetType("message/rfc822");
                 targetShareIntent.AddFlags(global::Android.Content.ActivityFlags.GrantReadUriPermission);
-                var uri = global::Android.Net.Uri.FromFile(new global::Java.IO.File(cachedFile));
+                var uri = global::AndroidX.Core.Content.FileProvider.GetUriForFile(global::Uno.UI.ContextHelper.Current, global::Uno.UI.ContextHelper.Current.PackageName + ".fileprovider", new global::Java.IO.File(cachedFile));
                 targetShareIntent.PutExtra(global::Android.Content.Intent.ExtraStream, uri);
                 global::Uno.UI.ContextHelper.Current.StartActivity(targetShareIntent);
             }
