@@ -59,7 +59,8 @@ namespace Fenmerix.Social.Share
 
 			var intent = new Intent(Intent.ActionSend)
 				.SetType("image/png")
-				.PutExtra(Intent.ExtraStream, Android.Net.Uri.FromFile(file))
+				.AddFlags(ActivityFlags.GrantReadUriPermission)
+				.PutExtra(Intent.ExtraStream, AndroidX.Core.Content.FileProvider.GetUriForFile(_context, _context.PackageName + ".fileprovider", file))
 				.PutExtra(Intent.ExtraSubject, title);
 
 			if (!string.IsNullOrEmpty(description))
