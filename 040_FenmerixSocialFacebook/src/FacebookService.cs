@@ -56,6 +56,8 @@ namespace Fenmerix.Social.Facebook
                 .Resumed
                 .OfType<FacebookLoginActivity>()
                 .FirstAsync(ct);
+            // The caller's cancellation before the login activity resumes ends the returned task.
+            facebookActivityTask.ContinueWith(_ => tcs.TrySetCanceled(), TaskContinuationOptions.OnlyOnCanceled);
 
             // Runs after StartActivity below, so waiting on the Resumed event sees the login
             // activity once it appears instead of blocking the caller.
@@ -72,25 +74,24 @@ namespace Fenmerix.Social.Facebook
 
                 facebookActivity.RegisterCallback(new FacebookCallback<LoginResult>(result =>
                 {
-                    // Each outcome completes the task exactly once with SetResult or SetException;
-                    // a second callback on the same source would throw.
+                    // TrySet is used because the destroy watcher may already have cancelled the task.
                     if (result == null)
                     {
-                        tcs.SetResult(null);
+                        tcs.TrySetResult(null);
                         this.Log().Error("Authentication failed due to null authentication result.");
                     }
                     else
                     {
                         // Only the access token is kept; the empty string fills the response's
                         // second argument.
-                        tcs.SetResult(new AuthenticationResponse(ProviderName, "", result.AccessToken.Token));
+                        tcs.TrySetResult(new AuthenticationResponse(ProviderName, "", result.AccessToken.Token));
                         this.Log().Info($"Authenticated user with provider: '{ProviderName}'.");
                     }
                 },
                 () =>
                 {
                     // handle user cancel
-                    tcs.SetResult(null);
+                    tcs.TrySetResult(null);
 
                     // finish activity
                     weakReference.GetTarget()?.Finish();
@@ -100,7 +101,7 @@ namespace Fenmerix.Social.Facebook
                 e =>
                 {
                     // handle errors
-                    tcs.SetException(e);
+                    tcs.TrySetException(e);
 
                     // finish activity
                     weakReference.GetTarget()?.Finish();
