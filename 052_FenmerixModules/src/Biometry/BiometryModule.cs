@@ -16,10 +16,10 @@ namespace Fenmerix.Modules.Biometry
 	{
 		public static void Initialize(Container container)
 		{
-			// Casts the application context to a FragmentActivity; resolution throws if the
-			// context is not one.
+			// Casts the current context, the running activity, to a FragmentActivity; resolution
+			// throws if the context is not one.
 			container.Register<IFingerprintService>(c => new FingerprintService(
-				((FragmentActivity)Android.App.Application.Context),
+				((FragmentActivity)ContextHelper.Current),
 				Android.App.Application.Context.ApplicationContext,
 				c.Resolve<IApplicationStateService>().Activated,
 				c.ResolveNamed<System.Reactive.Concurrency.IScheduler>("DispatcherNormal"),
@@ -40,12 +40,12 @@ namespace Fenmerix.Modules.Biometry
 			container.Register<IBiometricEncryptionFlowService>(c => new BiometricEncryptionFlowService(
 				() => c.Resolve<Uno.Serialization.IObjectSerializer>(),
 				() => c.Resolve<IFingerprintService>(),
-				() => GetBiometricEncryptionEventsDelegate(c),
-				() => GetBiometricEncryptionPersistenceDelegate(c)));
+				() => GetBiometricEncryptionEventsDelegate?.Invoke(c),
+				() => GetBiometricEncryptionPersistenceDelegate?.Invoke(c)));
 		}
 
 		/// <summary>
-		/// Optional hook; it may be left unset, but it is invoked without a null check.
+		/// Optional hook; left unset, the flow service gets no delegate.
 		/// </summary>
 		[ModuleAction(IsRequired = false)]
 		public static Func<Container, BiometricEncryptionFlowService.IEventsDelegate> GetBiometricEncryptionEventsDelegate { get; set; }
