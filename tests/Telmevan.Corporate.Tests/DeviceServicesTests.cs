@@ -1,29 +1,54 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reactive.Concurrency;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
+using System.Reactive.Threading.Tasks;
 using System.Threading;
 using System.Threading.Tasks;
 using Android.Content;
 using Android.Content.PM;
 using AndroidX.Fragment.App;
+using ApplicationFramework.Extensions;
 using Fenmerix.Analytics.Core;
 using Fenmerix.Environment.ApplicationLauncher;
+using Fenmerix.Environment.ApplicationState;
 using Fenmerix.Environment.Brightness;
 using Fenmerix.Environment.Permissions;
 using Fenmerix.Location.MapService;
 using Fenmerix.Media.MediaPlayer;
+using Fenmerix.Modules.Biometry;
+using Fenmerix.Modules.Diagnostics;
+using Fenmerix.Social.Authentication;
+using Fenmerix.Social.Facebook;
 using Fenmerix.Social.Review;
+using Fenmerix.Storage.Biometry;
 using Fenmerix.Web.Transfer.Legacy;
+using velneNex.Fenmerix.Client.Commands;
+using velneNex.Fenmerix.Concurrency;
+using velneNex.Fenmerix.Patterns.Feeds;
+using velneNex.Fenmerix.Patterns.IoC;
 using velneNex.Fenmerix.Patterns.Persistence;
+using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using Xunit;
+using static Telmevan.Corporate.Tests.UiThread;
 
 namespace Telmevan.Corporate.Tests
 {
 	public class DeviceServicesTests
 	{
+		static DeviceServicesTests()
+		{
+			// What the program's schedulers and view model modules do at start.
+			if (Schedulers.Provider == null)
+			{
+				Schedulers.Provider = new DefaultSchedulersProvider(Scheduler.Default);
+			}
+			DynamicPropertiesConfiguration.DefaultDynamicPropertyBehavior = default(DynamicPropertyBehavior);
+		}
+
 		[Fact]
 		public async Task Review_service_counts_launches_and_keeps_the_first_launch_time()
 		{
@@ -85,6 +110,10 @@ namespace Telmevan.Corporate.Tests
 			var intent = Assert.Single(activity.Started);
 			Assert.Equal(Intent.ActionView, intent.Action);
 			Assert.Equal("http://maps.google.com/maps?daddr=Cinema%20Paradiso%20%26%20Co", intent.Data.ToString());
+
+			// A theatre's directions button leads to the theatre's position.
+			await service.ShowDirections().Execute(CancellationToken.None, ("Harbourfront Cinemas", new System.Device.Location.GeoCoordinate(43.6416, -79.3871)));
+			Assert.Equal("http://maps.google.com/maps?daddr=43.6416%2C-79.3871", activity.Started.Last().Data.ToString());
 		}
 
 		[Fact]
@@ -151,6 +180,133 @@ namespace Telmevan.Corporate.Tests
 
 			Assert.Contains("WRITE_EXTERNAL_STORAGE", error.Message);
 			Assert.False((await store.Load(CancellationToken.None)).OptionValue.MatchSome());
+		}
+
+		[Fact]
+		public async Task Exporting_the_latest_log_shares_a_private_copy_through_the_file_provider()
+		{
+			var activity = new RecordingActivity();
+			Uno.UI.ContextHelper.Current = activity;
+			Directory.CreateDirectory(Android.OS.Environment.ExternalStorageDirectory.Path);
+			var logs = Directory.CreateDirectory(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), ".isolated-storage", "Logs"));
+			var log = Path.Combine(logs.FullName, "export-" + Guid.NewGuid().ToString("N") + ".log");
+			File.WriteAllText(log, "Application started");
+			try
+			{
+				var container = new Container();
+				container.Register<ISchedulers>(new GenericSchedulers(error => { }, _ => Scheduler.Default, _ => Scheduler.Immediate));
+				var viewModel = new LoggingViewModel { ServiceLocator = container };
+				// The command comes, then runs, in the background.
+				ReactiveAsyncCommand<object, System.Reactive.Unit> command = null;
+				for (var waited = 0; (command = (ReactiveAsyncCommand<object, System.Reactive.Unit>)viewModel["ExportLatestFile"]) == null && waited < 10000; waited += 20)
+				{
+					await Task.Delay(20);
+				}
+				await OnUiThread(() => { command.Execute(null); return true; });
+				for (var waited = 0; command.IsExecuting && waited < 10000; waited += 20)
+				{
+					await Task.Delay(20);
+				}
+			}
+			finally
+			{
+				File.Delete(log);
+			}
+
+			// Android 7 and later refuse a file address in an intent; another app reads the copy
+			// only through the content address it is granted.
+			var intent = Assert.Single(activity.Started);
+			Assert.True(intent.Flags.HasFlag(ActivityFlags.GrantReadUriPermission));
+			Assert.Equal("content://" + activity.PackageName + ".fileprovider/cache/" + Path.GetFileName(log), intent.GetParcelableExtra(Intent.ExtraStream).ToString());
+			Assert.Equal("Application started", File.ReadAllText(Path.Combine(activity.CacheDir.Path, Path.GetFileName(log))));
+			Assert.False(File.Exists(Path.Combine(Android.OS.Environment.ExternalStorageDirectory.Path, Path.GetFileName(log))));
+		}
+
+		[Fact]
+		public async Task Facebook_login_ends_cancelled_when_its_screen_is_destroyed_or_the_caller_cancels_before_it_shows()
+		{
+			var application = (Android.App.Application)Android.App.Application.Context ?? new Android.App.Application();
+			var login = new FacebookLoginWatcher();
+			application.RegisterActivityLifecycleCallbacks(login);
+			var service = new FacebookService(SocialRepository.CreateFacebookRepository(null), Scheduler.Immediate, () => application, "1234567890");
+			try
+			{
+				// Facebook's login screen is destroyed (the device turned) before its answer comes back.
+				var rotated = service.Authenticate(CancellationToken.None);
+				Assert.True(await Task.WhenAny(rotated, Task.Delay(10000)) == rotated, "The login never ended.");
+				Assert.True(rotated.IsCanceled);
+				await login.Finished.Task.WaitAsync(TimeSpan.FromSeconds(10));
+
+				var cancelled = service.Authenticate(new CancellationToken(true));
+				Assert.True(await Task.WhenAny(cancelled, Task.Delay(10000)) == cancelled, "The login never ended.");
+				Assert.True(cancelled.IsCanceled);
+			}
+			finally
+			{
+				application.UnregisterActivityLifecycleCallbacks(login);
+			}
+		}
+
+		[Fact]
+		public async Task Biometric_sign_in_is_checked_on_the_current_activity()
+		{
+			if (Android.App.Application.Context == null)
+			{
+				new Android.App.Application();
+			}
+			Uno.UI.ContextHelper.Current = new PromptingActivity(denied: null, answers: null);
+			var container = new Container();
+			container.Register<IApplicationStateService>(new ApplicationStateDouble());
+			container.Register<IScheduler>("DispatcherNormal", Scheduler.Immediate);
+			container.Register<IScheduler>("GenericBackgroundProcessing", Scheduler.Default);
+			BiometryModule.Initialize(container);
+
+			// This device has no biometric hardware.
+			Assert.False(await container.Resolve<IFingerprintService>().GetAndObserveIsEnabled().FirstAsync().ToTask());
+		}
+
+		// Facebook's login screen is destroyed, as when the device turns, just before its answer
+		// reaches the login activity.
+		private class FacebookLoginWatcher : Java.Lang.Object, Android.App.Application.IActivityLifecycleCallbacks
+		{
+			public TaskCompletionSource<bool> Finished { get; } = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
+
+			public void OnActivityCreated(Android.App.Activity activity, Android.OS.Bundle savedInstanceState)
+			{
+				if (activity.GetType().Name == "FacebookLoginActivity")
+				{
+					((Uno.UI.BaseActivity)activity).ActivityResult += (s, e) =>
+					{
+						// The login watches for the screen's destroy from just after it starts it.
+						Thread.Sleep(200);
+						var screen = Android.App.Activity.Launch(typeof(Xamarin.Facebook.FacebookActivity));
+						screen.PerformPause();
+						screen.PerformStop();
+						screen.PerformDestroy();
+					};
+				}
+			}
+
+			public void OnActivityDestroyed(Android.App.Activity activity)
+			{
+				if (activity.GetType().Name == "FacebookLoginActivity")
+				{
+					Finished.TrySetResult(true);
+				}
+			}
+
+			public void OnActivityPaused(Android.App.Activity activity) { }
+			public void OnActivityResumed(Android.App.Activity activity) { }
+			public void OnActivitySaveInstanceState(Android.App.Activity activity, Android.OS.Bundle outState) { }
+			public void OnActivityStarted(Android.App.Activity activity) { }
+			public void OnActivityStopped(Android.App.Activity activity) { }
+		}
+
+		private class ApplicationStateDouble : IApplicationStateService
+		{
+			public IObservable<bool> ApplicationVisibility { get; } = Observable.Never<bool>();
+			public IObservable<System.Reactive.Unit> Activated { get; } = Observable.Never<System.Reactive.Unit>();
+			public IObservable<System.Reactive.Unit> Deactivated { get; } = Observable.Never<System.Reactive.Unit>();
 		}
 
 		private class RefusingPermissions : IPermissionsService
