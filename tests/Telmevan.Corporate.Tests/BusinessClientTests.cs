@@ -82,6 +82,34 @@ namespace Telmevan.Corporate.Tests
 			Assert.False(side.Equals(null));
 		}
 
+		private static T Read<T>(IStaticSerializer<T> serializer, string json)
+		{
+			var reader = new StringJsonReader(json);
+			return serializer.Deserialize(reader, reader.ReadNonWhiteSpaceChar(), out _);
+		}
+
+		private static T WrittenAndReadAgain<T>(IStaticSerializer<T> serializer, T value)
+		{
+			var text = new StringBuilder();
+			serializer.Serialize(new StringJsonWriter(text), value);
+			return Read(serializer, text.ToString());
+		}
+
+		[Fact]
+		public void Available_dates_written_by_their_serializers_are_read_back_to_the_same_instants()
+		{
+			const string Date = "\"2021-02-12T19:30:00.1234567-05:00\"";
+			var dates = Read(TelmevanCorporateClient_DateArrayData_StaticJsonSerializer.Instance, $"{{\"Date\":[{Date}],\"Status\":1}}");
+			var movieDates = Read(TelmevanCorporateClient_MovieDateArrayData_StaticJsonSerializer.Instance, $"{{\"Dates\":[{Date}],\"Status\":1}}");
+			var showDates = Read(TelmevanCorporateClient_MovieDatesData_StaticJsonSerializer.Instance, $"{{\"ShowDates\":[{Date}]}}");
+			var theatreDates = Read(TelmevanCorporateClient_TheatreDatesData_StaticJsonSerializer.Instance, $"{{\"DateTimes\":[{Date}]}}");
+
+			Assert.Equal(dates.Dates.Single().UtcTicks, WrittenAndReadAgain(TelmevanCorporateClient_DateArrayData_StaticJsonSerializer.Instance, dates).Dates.Single().UtcTicks);
+			Assert.Equal(movieDates.Dates.Single().UtcTicks, WrittenAndReadAgain(TelmevanCorporateClient_MovieDateArrayData_StaticJsonSerializer.Instance, movieDates).Dates.Single().UtcTicks);
+			Assert.Equal(showDates.ShowDates.Single().UtcTicks, WrittenAndReadAgain(TelmevanCorporateClient_MovieDatesData_StaticJsonSerializer.Instance, showDates).ShowDates.Single().UtcTicks);
+			Assert.Equal(theatreDates.DateTimes.Single().UtcTicks, WrittenAndReadAgain(TelmevanCorporateClient_TheatreDatesData_StaticJsonSerializer.Instance, theatreDates).DateTimes.Single().UtcTicks);
+		}
+
 		[Fact]
 		public void A_food_time_window_is_ongoing_from_its_start_to_its_end_and_future_or_past_outside()
 		{

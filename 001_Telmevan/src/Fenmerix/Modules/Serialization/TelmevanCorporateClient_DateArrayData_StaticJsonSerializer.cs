@@ -151,11 +151,11 @@ namespace Fenmerix.Modules.Serialization
 					var datesEnumerator = dates.GetEnumerator();
 					if (datesEnumerator.MoveNext())
 					{
-						writer.WriteStringValue(((global::System.DateTimeOffset)datesEnumerator.Current).ToString(global::System.Globalization.CultureInfo.InvariantCulture));
+						writer.WriteStringValue(((global::System.DateTimeOffset)datesEnumerator.Current).ToString("o", global::System.Globalization.CultureInfo.InvariantCulture));
 						while (datesEnumerator.MoveNext())
 						{
 							writer.Write(',');
-							writer.WriteStringValue(((global::System.DateTimeOffset)datesEnumerator.Current).ToString(global::System.Globalization.CultureInfo.InvariantCulture));
+							writer.WriteStringValue(((global::System.DateTimeOffset)datesEnumerator.Current).ToString("o", global::System.Globalization.CultureInfo.InvariantCulture));
 						}
 					}
 					writer.Write(']');

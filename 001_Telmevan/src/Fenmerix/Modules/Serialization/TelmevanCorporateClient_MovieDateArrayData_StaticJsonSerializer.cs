@@ -132,12 +132,12 @@ namespace Fenmerix.Modules.Serialization
 					{
 						if(enumerator.MoveNext())
 						{
-							writer.WriteStringValue(enumerator.Current.ToString(System.Globalization.CultureInfo.InvariantCulture));
+							writer.WriteStringValue(enumerator.Current.ToString("o", System.Globalization.CultureInfo.InvariantCulture));
 						}
 						while(enumerator.MoveNext())
 						{
 							writer.Write(',');
-							writer.WriteStringValue(enumerator.Current.ToString(System.Globalization.CultureInfo.InvariantCulture));
+							writer.WriteStringValue(enumerator.Current.ToString("o", System.Globalization.CultureInfo.InvariantCulture));
 						}
 					}
 					writer.Write(']');

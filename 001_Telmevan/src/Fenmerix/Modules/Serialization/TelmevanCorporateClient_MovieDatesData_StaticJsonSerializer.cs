@@ -114,12 +114,12 @@ namespace Fenmerix.Modules.Serialization
 					var eenumerator = valueShowDates.GetEnumerator();
 					if (eenumerator.MoveNext())
 					{
-					    writer.WriteStringValue(((global::System.DateTimeOffset)eenumerator.Current).ToString(CultureInfo.InvariantCulture));
+					    writer.WriteStringValue(((global::System.DateTimeOffset)eenumerator.Current).ToString("o", CultureInfo.InvariantCulture));
 					}
 					while (eenumerator.MoveNext())
 					{
                         writer.Write(',');
-                        writer.WriteStringValue(((global::System.DateTimeOffset)eenumerator.Current).ToString(CultureInfo.InvariantCulture));
+                        writer.WriteStringValue(((global::System.DateTimeOffset)eenumerator.Current).ToString("o", CultureInfo.InvariantCulture));
 					}
 					writer.Write(']');
 				}

@@ -105,12 +105,12 @@ namespace Fenmerix.Modules.Serialization
 					if (dateTimes_ItemEnumerator.MoveNext())
 					{
 						var dateTimes_Item = (global::System.DateTimeOffset)dateTimes_ItemEnumerator.Current;
-						writer.WriteStringValue(dateTimes_Item.ToString(CultureInfo.InvariantCulture));
+						writer.WriteStringValue(dateTimes_Item.ToString("o", CultureInfo.InvariantCulture));
 						while (dateTimes_ItemEnumerator.MoveNext())
 						{
 							dateTimes_Item = (global::System.DateTimeOffset)dateTimes_ItemEnumerator.Current;
 							writer.Write(',');
-							writer.WriteStringValue(dateTimes_Item.ToString(CultureInfo.InvariantCulture));
+							writer.WriteStringValue(dateTimes_Item.ToString("o", CultureInfo.InvariantCulture));
 						}
 					}
 
