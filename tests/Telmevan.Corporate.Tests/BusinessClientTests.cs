@@ -111,6 +111,18 @@ namespace Telmevan.Corporate.Tests
 		}
 
 		[Fact]
+		public void A_theatre_offers_food_when_it_takes_vip_or_non_vip_orders_and_not_when_it_takes_neither()
+		{
+			bool IsFoodAvailable(string vip, string nonVip) => new Theatre(Read(TelmevanCorporateClient_TheatreData_StaticJsonSerializer.Instance,
+				$"{{\"Id\":3,\"IsVIPOrderingAvailable\":{vip},\"IsNonVIPOrderingAvailable\":{nonVip}}}")).IsFoodAvailable;
+
+			Assert.True(IsFoodAvailable("true", "false"));
+			Assert.True(IsFoodAvailable("false", "true"));
+			Assert.True(IsFoodAvailable("true", "true"));
+			Assert.False(IsFoodAvailable("false", "false"));
+		}
+
+		[Fact]
 		public void A_food_time_window_is_ongoing_from_its_start_to_its_end_and_future_or_past_outside()
 		{
 			var noon = new DateTimeOffset(2021, 2, 26, 12, 0, 0, TimeSpan.Zero);

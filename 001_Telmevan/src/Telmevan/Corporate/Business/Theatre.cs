@@ -105,9 +105,9 @@ namespace Telmevan.Corporate.Business
 		public AdmissionPrices AdmissionPrices => new AdmissionPrices(TheatreData.AdmissionPrices);
 
 		/// <summary>
-		/// This is true only when both VIP and non-VIP ordering are available.
+		/// This is true when VIP or non-VIP ordering is available.
 		/// </summary>
-		public bool IsFoodAvailable => IsVIPOrderingAvailable && IsNonVIPOrderingAvailable;
+		public bool IsFoodAvailable => IsVIPOrderingAvailable || IsNonVIPOrderingAvailable;
 
 		public string ParkingInformation => TheatreData.ParkingInformation;
 
