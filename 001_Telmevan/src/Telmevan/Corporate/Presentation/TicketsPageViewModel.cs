@@ -163,15 +163,16 @@ namespace Telmevan.Corporate.Presentation
 					}
 					else if (selectedTicketSectionVmType == typeof(UpcomingShowsViewModel))
 					{
-						// Leaving the next show tab resets brightness here, but the earlier next
-						// show subscription is not disposed, so a later ticket change can raise
-						// brightness again.
+						// Leaving the next show tab ends its brightness subscription and resets
+						// brightness; selecting the next show again subscribes anew.
+						that._selectedTicketBrightnessDisposable.Disposable = null;
 						that.ResetBrightness();
 
 						that.Analytics().TryTrackAction(AnalyticsKeyValues.MyTickets.UpcomingShows.UpcomingShowsPage);
 					}
 					else if (selectedTicketSectionVmType == typeof(RecentlyWatchedViewModel))
 					{
+						that._selectedTicketBrightnessDisposable.Disposable = null;
 						that.ResetBrightness();
 
 						that.Analytics().TryTrackAction(AnalyticsKeyValues.MyTickets.RecentlyWatched.RecentlyWatchedPage);
