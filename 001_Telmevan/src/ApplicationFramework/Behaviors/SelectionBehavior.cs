@@ -40,13 +40,15 @@ namespace ApplicationFramework.Behaviors
 			var viewModel = e.NewValue as IListSelectionViewModel;
 			var selector = (Selector)d;
 
+			// Always detach before the conditional attach so a selector keeps at most one handler
+			// and drops it when Source becomes null; detached first, the rebind below doesn't
+			// write a changed copy of the new view model back to Source.
+			selector.SelectionChanged -= OnSelectionChanged;
+
 			selector.ItemsSource = viewModel?.Items;
 			// Only the first selected item is shown; a Selector has one SelectedItem.
 			selector.SelectedItem = viewModel?.Selected?.FirstOrDefault();
 
-			// Always detach before the conditional attach so a selector keeps at most one handler
-			// and drops it when Source becomes null.
-			selector.SelectionChanged -= OnSelectionChanged;
 			if (viewModel != null)
 			{
 				selector.SelectionChanged += OnSelectionChanged;
