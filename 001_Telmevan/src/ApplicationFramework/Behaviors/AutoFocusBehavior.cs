@@ -20,8 +20,8 @@ namespace ApplicationFramework.Behaviors
         public static void SetIsFocused(DependencyObject obj, bool value) => obj.SetValue(IsFocusedProperty, value);
 
         /// <summary>
-        /// Non-Control targets are ignored; setting False moves the element to the Unfocused state
-        /// rather than focusing elsewhere.
+        /// Non-Control targets are ignored; setting False leaves the focus where it is, as Focus
+        /// takes no Unfocused state.
         /// </summary>
         private static void OnIsFocusedChanged(DependencyObject s, DependencyPropertyChangedEventArgs e)
         {
@@ -31,7 +31,10 @@ namespace ApplicationFramework.Behaviors
             }
 
             bool isFocused = (bool)e.NewValue;
-            control.Focus(isFocused ? FocusState.Programmatic : FocusState.Unfocused);
+            if (isFocused)
+            {
+                control.Focus(FocusState.Programmatic);
+            }
         }
     }
 }
