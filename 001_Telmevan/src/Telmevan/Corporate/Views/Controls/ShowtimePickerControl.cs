@@ -182,9 +182,7 @@ namespace Telmevan.Corporate.Views.Controls
         /// </summary>
         private void UpdateSelection(object selectedItem)
         {
-            // Two showtimes count as the same when their start times match, so reselecting the
-            // current time is a no-op; both values must be TheatreShowtimeItem or the casts throw.
-            if (selectedItem == null || (SelectedShowtime != null && ((TheatreShowtimeItem)selectedItem).Showtime.ShowStartDateTime == ((TheatreShowtimeItem)SelectedShowtime).Showtime.ShowStartDateTime))
+            if (selectedItem == null)
             {
                 return;
             }
@@ -202,7 +200,13 @@ namespace Telmevan.Corporate.Views.Controls
                 }
             });
 
-            SelectedShowtime = selectedItem;
+            // Two showtimes count as the same when their start times match, so reselecting the
+            // current time (on rebuilt pages too) leaves SelectedShowtime as it is; both values
+            // must be TheatreShowtimeItem or the casts throw.
+            if (SelectedShowtime == null || ((TheatreShowtimeItem)selectedItem).Showtime.ShowStartDateTime != ((TheatreShowtimeItem)SelectedShowtime).Showtime.ShowStartDateTime)
+            {
+                SelectedShowtime = selectedItem;
+            }
         }
     }
 }
