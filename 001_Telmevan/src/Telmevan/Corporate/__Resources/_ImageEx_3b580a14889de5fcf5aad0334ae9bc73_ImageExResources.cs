@@ -226,9 +226,10 @@ namespace Telmevan.Corporate.__Resources
 												, (c4) =>
 												{
 													// Each storyboard in this group sets both pictures:
-													// the placeholder goes to 0 and the loaded picture
-													// goes to 1. No duration is set, so the animation
-													// uses the default duration.
+													// here and in ImageVisible the placeholder goes to 0
+													// and the loaded picture goes to 1, in DefaultVisible
+													// the other way round. No duration is set, so the
+													// animation uses the default duration.
 													global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c4, "(Windows.UI.Xaml:UIElement.Opacity)");
 													global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c4, "PART_Image");
 													global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c4, this._PART_ImageSubject);
@@ -253,7 +254,7 @@ namespace Telmevan.Corporate.__Resources
 											Children =
 											{
 												global::Telmevan.Corporate.__Resources.ImageEx_3b580a14889de5fcf5aad0334ae9bc73XamlApplyExtensions.ImageEx_3b580a14889de5fcf5aad0334ae9bc73_XamlApply(
-													new global::Windows.UI.Xaml.Media.Animation.DoubleAnimation() { To = 0d }
+													new global::Windows.UI.Xaml.Media.Animation.DoubleAnimation() { To = 1d }
 												, (c6) =>
 												{
 													global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c6, "(Windows.UI.Xaml:UIElement.Opacity)");
@@ -262,7 +263,7 @@ namespace Telmevan.Corporate.__Resources
 												}
 												),
 												global::Telmevan.Corporate.__Resources.ImageEx_3b580a14889de5fcf5aad0334ae9bc73XamlApplyExtensions.ImageEx_3b580a14889de5fcf5aad0334ae9bc73_XamlApply(
-													new global::Windows.UI.Xaml.Media.Animation.DoubleAnimation() { To = 1d }
+													new global::Windows.UI.Xaml.Media.Animation.DoubleAnimation() { To = 0d }
 												, (c7) =>
 												{
 													global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c7, "(Windows.UI.Xaml:UIElement.Opacity)");

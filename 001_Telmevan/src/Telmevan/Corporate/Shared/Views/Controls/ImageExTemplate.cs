@@ -106,9 +106,10 @@ namespace Telmevan.Corporate.Shared.Views.Controls
 		/// </summary>
 		private static VisualState CreateState(string name, Image defaultImage, Image image, NameScope nameScope)
 		{
+			// DefaultVisible shows the placeholder alone; None and ImageVisible show the image.
 			var storyboard = new Storyboard();
-			storyboard.Children.Add(CreateOpacityAnimation(defaultImage, 0d));
-			storyboard.Children.Add(CreateOpacityAnimation(image, 1d));
+			storyboard.Children.Add(CreateOpacityAnimation(defaultImage, name == "DefaultVisible" ? 1d : 0d));
+			storyboard.Children.Add(CreateOpacityAnimation(image, name == "DefaultVisible" ? 0d : 1d));
 
 			var state = new VisualState
 			{
