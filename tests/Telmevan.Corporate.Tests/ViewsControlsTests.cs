@@ -1,10 +1,15 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Immutable;
 using System.Linq;
+using ApplicationFramework.Behaviors;
 using ApplicationFramework.Controls;
 using Fenmerix.View.Controls;
 using Fenmerix.View.Converters;
 using Fenmerix.View.Legacy.Converters;
+using Telmevan.Corporate.Business;
+using Telmevan.Corporate.Client;
+using Telmevan.Corporate.Presentation;
 using Telmevan.Corporate.Views.Controls;
 using Telmevan.Corporate.Views.TemplateSelectors;
 using velneNex.Fenmerix.Web;
@@ -180,6 +185,43 @@ namespace Telmevan.Corporate.Tests
 			var popup = new Popup { Child = text, IsOpen = true };
 
 			Assert.Equal(new[] { "Tickets are not refundable. ", "Enjoy the show." }, ((IEnumerable<string>)paragraphs.ItemsSource).ToArray());
+			popup.IsOpen = false;
+		}
+
+		[Fact]
+		public void A_selector_given_another_list_selection_keeps_it_as_given_and_shows_its_selected_item()
+		{
+			var selector = new ComboBox();
+			SelectionBehavior.SetSource(selector, new ListSelectionViewModel<string>(ImmutableList.Create("A", "B"), "A"));
+			IListSelectionViewModel next = new ListSelectionViewModel<string>(ImmutableList.Create("C", "D"), "D");
+
+			SelectionBehavior.SetSource(selector, next);
+
+			Assert.Same(next, SelectionBehavior.GetSource(selector));
+			Assert.Equal("D", selector.SelectedItem);
+		}
+
+		[Fact]
+		public void A_showtime_picker_shows_its_selected_showtime_again_on_new_pages_after_a_reload_or_new_showtimes()
+		{
+			var first = new TheatreShowtimeItem(null, new Showtime(new ShowtimeData()), default, null);
+			var slideshow = new ImageSlideshow { Name = "PART_DefaultImageSlideShow" };
+			var picker = new ShowtimePickerControl
+			{
+				Template = new ControlTemplate(() => slideshow),
+				ItemsSource = new ListSelectionViewModel<TheatreShowtimeItem>(ImmutableList.Create(first)),
+			};
+			var popup = new Popup { Child = picker, IsOpen = true };
+			Func<int> shownIndex = () => ((List<ListView>)slideshow.ItemsSource).Single().SelectedIndex;
+			Assert.Equal(0, shownIndex());
+
+			popup.IsOpen = false;
+			popup.IsOpen = true;
+			Assert.Equal(0, shownIndex());
+
+			picker.ItemsSource = new ListSelectionViewModel<TheatreShowtimeItem>(ImmutableList.Create(first));
+			Assert.Equal(0, shownIndex());
+			Assert.Same(first, picker.SelectedShowtime);
 			popup.IsOpen = false;
 		}
 	}
