@@ -73,6 +73,17 @@ namespace Fenmerix.View.Layouts
 						// we always prepare an animation for their selection (who's goal pending InView or not).
 						var update = await childContext.Resolver.Resolve(childContext);
 
+						var manager = Manager.Items[child];
+						if (update != null && update.GetOperation().To == null)
+						{
+							(clearedChildren ??= new List<ILayout>()).Add(child);
+							selectedLayoutHasBeenCleared |= manager.CurrentPresenter == _selectorStrategy.SelectedItem;
+						}
+						else if (child.IsOrParentOf(request.GoalSelectedPath))
+						{
+							goalLayout = manager;
+						}
+
 						return update;
 					})
 					.Trim());
