@@ -15,11 +15,10 @@ namespace velneNex.Fenmerix.Presentation.Light.Extensions
         }
 
         /// <summary>
-        /// Both properties are private, so handlers cannot read the view model or cache policy
-        /// through these arguments.
+        /// Handlers read the view model that fetches and the cache policy it fetches with.
         /// </summary>
-        private IAsyncValueViewModel AsyncValueViewModel { set; get; }
-        private CachePolicy CachePolicy { set; get; }
+        public IAsyncValueViewModel AsyncValueViewModel { private set; get; }
+        public CachePolicy CachePolicy { private set; get; }
     }
 
 }
