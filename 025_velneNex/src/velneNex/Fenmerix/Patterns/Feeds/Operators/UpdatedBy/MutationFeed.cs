@@ -85,7 +85,8 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Operators.UpdatedBy
 			TChanges emptyChanges,
 			IMutatorAdapter[] mutators,
 			MutatorRefreshMode? refreshMode,
-			bool ignoreLocalProgress
+			bool ignoreLocalProgress,
+			MutationFeedOptions options = MutationFeedOptions.None
 		) : this(properties, source)
 		{
 			// At least one mutator is required, otherwise the feed would only mirror its source.
@@ -98,6 +99,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Operators.UpdatedBy
 			_mutators = mutators;
 			_refreshMode = refreshMode;
 			_ignoreLocalProgress = ignoreLocalProgress;
+			Options = options;
 
 			// A refresh signal is created only if some refresh can ever be requested, and it is
 			// kept only if the source accepts it.
