@@ -337,6 +337,7 @@ namespace Telmevan.Corporate.Tests
 			Assert.Equal(42, parameter);
 			Assert.Equal("Riverside", await theatre.Get.ToTask(cts.Token).GetAsync());
 			Assert.Same(navigation.History, await restored.Task.WaitAsync(cts.Token));
+			Assert.Null(((IPickerService)pickers).CurrentController);
 		}
 
 		[Fact]

@@ -104,16 +104,12 @@ namespace Fenmerix.Navigation.Presentation
 		}
 
 		/// <summary>
-		/// Throws unless a pick is in progress.
+		/// Null unless a pick is in progress.
 		/// </summary>
 		IPickerController IPickerService.CurrentController
 		{
 			get
 			{
-				if (_controller == null)
-				{
-					throw new InvalidOperationException("There is no currently active picker");
-				}
 				return _controller;
 			}
 		}
