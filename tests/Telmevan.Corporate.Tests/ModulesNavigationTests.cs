@@ -187,10 +187,13 @@ namespace Telmevan.Corporate.Tests
 			Assert.IsType<TargetViewModel>(page.DataContext);
 			Assert.Equal(new[] { typeof(TargetViewModel) }, controller.History.Select(r => r.TargetViewModel));
 
-			// A view model without a registered page fails, and the history loses its entry again.
+			// A view model without a registered page, or one that can't be created, fails to the caller,
+			// and the history loses its entry again.
 			var unknown = controller.ObserveNavigation().OfType<NavigationFailedNotification>().FirstAsync().ToTask();
-			await controller.NavigateToAsync(CancellationToken.None, new NavigationRequest(typeof(UnregisteredViewModel)));
+			await Assert.ThrowsAsync<InvalidOperationException>(() => controller.NavigateToAsync(CancellationToken.None, new NavigationRequest(typeof(UnregisteredViewModel))));
 			await unknown.WaitAsync(TimeSpan.FromSeconds(10));
+			await Assert.ThrowsAsync<InvalidOperationException>(() => controller.NavigateToAsync(CancellationToken.None,
+				new NavigationRequest(typeof(TargetViewModel), ct => throw new InvalidOperationException("No view model."))));
 			Assert.Same(page, frame.Content);
 			Assert.Equal(new[] { typeof(TargetViewModel) }, controller.History.Select(r => r.TargetViewModel));
 		}

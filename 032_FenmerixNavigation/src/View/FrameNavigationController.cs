@@ -391,6 +391,8 @@ namespace Fenmerix.Navigation.View
 					_backgroundScheduler.ScheduleTask(
 						(ct2, b) => CleanHistoryEntry(targetEntry) /* we capture the potentially partial target entry */);
 				}
+
+				throw;
 			}
 
 			return request;
