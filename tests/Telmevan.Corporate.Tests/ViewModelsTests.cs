@@ -16,6 +16,7 @@ using velneNex.Fenmerix.Patterns.Feeds.Building;
 using velneNex.Fenmerix.Concurrency;
 using velneNex.Fenmerix.Patterns.IoC;
 using velneNex.Fenmerix.Presentation.ActiveCommands;
+using velneNex.Fenmerix.Presentation.Feeds.Commands;
 using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using Windows.UI.Core;
 using Xunit;
@@ -76,6 +77,20 @@ namespace Telmevan.Corporate.Tests
 			var next = Assert.IsType<MFAVerificationPageViewModel>(await request.ViewModelProvider(CancellationToken.None));
 			Assert.Equal("(514)555-0102", next.PhoneNumber);
 			Assert.True(next.IsFirstTimeSetup);
+		}
+
+		[Fact]
+		public async Task A_save_whose_page_is_released_while_it_waits_for_its_result_ends_cancelled_not_failed()
+		{
+			// As the ticket page's Save: going back closes the modal, which releases the view model,
+			// and so the command's adapter (aborting the intent's execution), while the command still
+			// waits for that execution's result.
+			FeedToActiveCommandAdapter<System.Reactive.Unit> adapter = null;
+			var save = Build("Save", store => store.IntentFromAsync(async ct => adapter.Dispose()));
+			adapter = FeedToActiveCommandAdapter<System.Reactive.Unit>.Create(save, null, 0, onExecutedWithResult: async (ct, _, result) => { });
+
+			var command = adapter.ToCommand();
+			Assert.Equal(ActiveCommandResult.Canceled, await (await OnUiThread(() => command.StartExecute(null))).ExecutionTask);
 		}
 
 		private static T Build<T>(string name, Func<IFeedStore, T> factory)

@@ -107,6 +107,7 @@ namespace velneNex.Fenmerix.Presentation.Feeds.Commands
 		public Func<object, IObservable<bool>> GetAndObserveCanExecute => _strategy.GetAndObserveCanExecute;
 
 		private readonly Uno.Threading.FastAsyncLock _feedGate = new Uno.Threading.FastAsyncLock();
+		private readonly CancellationTokenSource _disposed = new CancellationTokenSource();
 
 		/// <summary>
 		/// Returning false from onExecuting vetoes the run: nothing is sent and onExecuted is
@@ -182,7 +183,7 @@ namespace velneNex.Fenmerix.Presentation.Feeds.Commands
 			// Else, while the new run gets the busy indicator to false (by cleaning its cache)
 			// the old runs may set the busy indicator again to 'true' when they finish their sequence.
 			using (await _feedGate.LockAsync(ct))
-			using (var executionCancellation = new System.Reactive.Disposables.CancellationDisposable(CancellationTokenSource.CreateLinkedTokenSource(new[] { ct })))
+			using (var executionCancellation = new System.Reactive.Disposables.CancellationDisposable(CancellationTokenSource.CreateLinkedTokenSource(new[] { ct, _disposed.Token })))
 			{
 				// From here on the tracker, the result wait and the propagation wait all use the
 				// linked token, so disposing the linked source at the end of the block cancels any
@@ -243,11 +244,13 @@ namespace velneNex.Fenmerix.Presentation.Feeds.Commands
 		}
 
 		/// <summary>
-		/// The strategy is disposed after the feed, and for intents this also disposes the
-		/// subscription.
+		/// A run still waiting is cancelled first, so it ends cancelled rather than failing when the
+		/// intent execution it waits for is aborted. The strategy is disposed after the feed, and for
+		/// intents this also disposes the subscription (aborting its executions).
 		/// </summary>
 		public void Dispose()
 		{
+			_disposed.Cancel();
 			((IDisposable)_feed)?.Dispose();
 			_strategy?.Dispose();
 		}
