@@ -174,7 +174,12 @@ namespace Telmevan.Corporate.Tests
 			var alex = await SignedIn(Alex);
 			var ticket = (await Orders(alex, CurrentAndUpcoming)).Single().FirstTicketOrder;
 			var hosts = ("DEVICE_HOSTS", Server.Program.DeviceHosts(_server));
-			async Task<string> Send() => (await _endpoint.SendTicket.Execute(_cts.Token, (alex, "Jordan Kim", ticket.BarCode, ticket.TicketId))).RecipientMessage.Split(' ').Last();
+			// Each sending gets its own budget: the hosts started before the second one take their time.
+			async Task<string> Send()
+			{
+				using var budget = new CancellationTokenSource(TimeSpan.FromSeconds(30));
+				return (await _endpoint.SendTicket.Execute(budget.Token, (alex, "Jordan Kim", ticket.BarCode, ticket.TicketId))).RecipientMessage.Split(' ').Last();
+			}
 
 			// A first launch: the onboarding as on any first launch, the sign-in the link asks for
 			// over it; the sender's own link takes the sending back.
