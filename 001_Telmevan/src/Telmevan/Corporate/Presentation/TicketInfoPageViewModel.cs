@@ -6,6 +6,8 @@ using System;
 using System.Collections.Immutable;
 using System.Linq;
 using System.Reactive;
+using System.Reactive.Linq;
+using System.Reactive.Threading.Tasks;
 using System.Threading.Tasks;
 using Fenmerix.Feeds;
 using Fenmerix.Navigation.Presentation.Multi;
@@ -241,6 +243,15 @@ namespace Telmevan.Corporate.Presentation
                 {
                     return Option.None<TipMethod>();
                 });
+
+            // The page under the modal reads the current show info once the modal closes (the menu
+            // item's add goes on with the show chosen here), and the service refreshes it from the
+            // created order only after CreateOrderShowInfo has returned, on its scheduler: the
+            // modal closes once the saved show has reached it.
+            await that._foodOrderService().CurrentOrderShowInfo
+                .ToObservable(velneNex.Fenmerix.Patterns.Feeds.FeedExtensions.FeedToObservableOptions.PropagateErrors)
+                .Where(currentOrderShowInfo => currentOrderShowInfo != that.CurrentOrderShowInfo)
+                .FirstAsync(ct);
 
             await that._navigationController().GoBackAsync(ct);
         }));
