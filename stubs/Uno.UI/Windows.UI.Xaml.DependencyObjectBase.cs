@@ -82,22 +82,9 @@ namespace Windows.UI.Xaml
 			}
 		}
 
-		// Count and IsReadOnly are settable: the generated bindable metadata of the collections writes
-		// them. A smaller Count drops the items past it; the read-only flag is kept as given.
-		public int Count
-		{
-			get => _items.Count;
-			set
-			{
-				while (_items.Count > value)
-				{
-					RemoveAt(_items.Count - 1);
-				}
-			}
-		}
-
+		public int Count => _items.Count;
 		public uint Size => (uint)_items.Count;
-		public bool IsReadOnly { get; set; }
+		public bool IsReadOnly => false;
 
 		public void Add(T item)
 		{

@@ -26,20 +26,15 @@ namespace Telmevan.Corporate
 			}
 			// Size is read-only and returned as uint.
 			type.AddProperty("Size", typeof(uint), GetSize, null);
-			// Count is registered with a setter, so bindings may write to it.
-			type.AddProperty("Count", typeof(int), GetCount, SetCount);
-			type.AddProperty("IsReadOnly", typeof(bool), GetIsReadOnly, SetIsReadOnly);
+			// Count and IsReadOnly are read-only, as on the collection.
+			type.AddProperty("Count", typeof(int), GetCount, null);
+			type.AddProperty("IsReadOnly", typeof(bool), GetIsReadOnly, null);
 			return type;
 
 			object CreateInstance() => new global::Windows.UI.Xaml.Media.Animation.ColorKeyFrameCollection();
 			object GetSize(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) => ((global::Windows.UI.Xaml.Media.Animation.ColorKeyFrameCollection)instance).Size;
 			object GetCount(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) => ((global::Windows.UI.Xaml.Media.Animation.ColorKeyFrameCollection)instance).Count;
-			// A null value is ignored rather than unboxed, since casting null to int would throw;
-			// any other non-int value still fails the cast.
-			void SetCount(object instance, object value, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) { if(value != null) ((global::Windows.UI.Xaml.Media.Animation.ColorKeyFrameCollection)instance).Count = (int)value; }
 			object GetIsReadOnly(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) => ((global::Windows.UI.Xaml.Media.Animation.ColorKeyFrameCollection)instance).IsReadOnly;
-			// Same null guard as for Count: a null write leaves IsReadOnly unchanged.
-			void SetIsReadOnly(object instance, object value, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) { if(value != null) ((global::Windows.UI.Xaml.Media.Animation.ColorKeyFrameCollection)instance).IsReadOnly = (bool)value; }
 		}
 	}
 }

@@ -374,8 +374,8 @@ namespace Telmevan.Corporate
 			}
 
 			bindableType.AddProperty("Size", typeof(uint), new Uno.UI.DataBinding.PropertyGetterHandler(GetSize), null);
-			bindableType.AddProperty("Count", typeof(int), new Uno.UI.DataBinding.PropertyGetterHandler(GetCount), new Uno.UI.DataBinding.PropertySetterHandler(SetCount));
-			bindableType.AddProperty("IsReadOnly", typeof(bool), new Uno.UI.DataBinding.PropertyGetterHandler(GetIsReadOnly), new Uno.UI.DataBinding.PropertySetterHandler(SetIsReadOnly));
+			bindableType.AddProperty("Count", typeof(int), new Uno.UI.DataBinding.PropertyGetterHandler(GetCount), null);
+			bindableType.AddProperty("IsReadOnly", typeof(bool), new Uno.UI.DataBinding.PropertyGetterHandler(GetIsReadOnly), null);
 			bindableType.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), new Uno.UI.DataBinding.PropertyGetterHandler(GetDispatcher), null);
 			bindableType.AddProperty("IsStoreInitialized", typeof(bool), new Uno.UI.DataBinding.PropertyGetterHandler(GetIsStoreInitialized), null);
 			bindableType.AddProperty(global::Windows.UI.Xaml.Controls.SwipeItems.ModeProperty);
@@ -391,9 +391,7 @@ namespace Telmevan.Corporate
 		}
 		static object GetSize(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) => ((global::Windows.UI.Xaml.Controls.SwipeItems)instance).Size;
 		static object GetCount(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) => ((global::Windows.UI.Xaml.Controls.SwipeItems)instance).Count;
-		static void SetCount(object instance, object value, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) { if (value != null) ((global::Windows.UI.Xaml.Controls.SwipeItems)instance).Count = (int)value; }
 		static object GetIsReadOnly(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) => ((global::Windows.UI.Xaml.Controls.SwipeItems)instance).IsReadOnly;
-		static void SetIsReadOnly(object instance, object value, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) { if (value != null) ((global::Windows.UI.Xaml.Controls.SwipeItems)instance).IsReadOnly = (bool)value; }
 		static object GetDispatcher(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) => ((global::Windows.UI.Xaml.Controls.SwipeItems)instance).Dispatcher;
 		static object GetIsStoreInitialized(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) => ((global::Windows.UI.Xaml.Controls.SwipeItems)instance).IsStoreInitialized;
 	}

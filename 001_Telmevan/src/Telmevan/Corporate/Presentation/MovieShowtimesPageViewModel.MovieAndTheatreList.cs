@@ -115,7 +115,7 @@ namespace Telmevan.Corporate.Presentation
 
 		public Intent<Business.Theatre, Unit> GoToSelectedTheatreShowtimes => this.IntentFromAsync<Business.Theatre>((ct, theatre) =>
 				_navigationController.Invoke().NavigateToAsync<TheatreShowtimesPageViewModel>(ct,
-					() => new TheatreShowtimesPageViewModel(SelectedTheatre, ToggleFavouriteForSelectedTheatre)));
+					() => new TheatreShowtimesPageViewModel(_theatreService.Invoke().SearchTheatreById.With(theatre.Id), ToggleFavouriteForSelectedTheatre)));
 
 		/// <summary>
 		/// An unloaded movie gives null, and the filter below drops null or empty lists, so the

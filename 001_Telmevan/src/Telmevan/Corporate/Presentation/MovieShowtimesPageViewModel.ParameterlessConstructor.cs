@@ -139,7 +139,7 @@ namespace Telmevan.Corporate.Presentation
 
 			ShowTheatreShowtimes = _feeds.GetIntent(that => _feeds.IntentFromAsync<Theatre>((ct, theatre) =>
 				that._navigationController.Invoke().NavigateToAsync<TheatreShowtimesPageViewModel>(ct,
-					() => new TheatreShowtimesPageViewModel(that.SelectedTheatre, that.ToggleFavouriteForSelectedTheatre))
+					() => new TheatreShowtimesPageViewModel(that._theatreService.Invoke().SearchTheatreById.With(theatre.Id), that.ToggleFavouriteForSelectedTheatre))
 			));
 
 			TheatreListItems = _feeds.GetFeed(that => (that.Movie, that.TheatresDates, that.SelectedDate).Combine().Select(

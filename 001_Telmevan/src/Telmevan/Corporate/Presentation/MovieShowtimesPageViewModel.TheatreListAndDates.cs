@@ -66,7 +66,7 @@ namespace Telmevan.Corporate.Presentation
 					() => new MovieDetailsPageViewModel(Movie, SelectedTheatre)));
 
 		public Intent<Theatre, Unit> OpenTheater => _feeds.IntentFromAsync<Theatre>(async (CancellationToken ct, Theatre theatre) =>
-				  await _navigationController.Invoke().NavigateToAsync(ct, () => new TheatreShowtimesPageViewModel(SelectedTheatre, ToggleFavouriteForSelectedTheatre)));
+				  await _navigationController.Invoke().NavigateToAsync(ct, () => new TheatreShowtimesPageViewModel(_theatreService.Invoke().SearchTheatreById.With(theatre.Id), ToggleFavouriteForSelectedTheatre)));
 
 		/// <summary>
 		/// Empty or null item lists are filtered out, so the feed keeps its last non-empty list
